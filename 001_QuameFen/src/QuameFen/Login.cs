@@ -109,6 +109,8 @@ namespace QuameFen
                 // The login form is hidden, not closed, so it stays alive behind the main window.
                 this.Hide();
             }
+            else if (ttNsd.ma_dvi == "309")
+            { new fMain_309().Show(); this.Hide(); }
             else
             {
                 // Mở form mặc định

@@ -11,9 +11,6 @@ namespace QuameFen
 {
     public partial class fMain : Office2007Form
     {
-		private System.Windows.Forms.ToolStripMenuItem GD;
-        private System.Windows.Forms.ToolStripMenuItem BC;
-        private System.Windows.Forms.ToolStripMenuItem COD;
         private void bC28ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Report viewers are built fresh on each click and are not MDI children. Repeated

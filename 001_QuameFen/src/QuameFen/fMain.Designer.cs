@@ -12,11 +12,6 @@ namespace QuameFen
 {
     public partial class fMain : Office2007Form
     {
-        private ToolStripMenuItem GD;
-        private ToolStripMenuItem KT;
-        private ToolStripMenuItem BC;
-        private ToolStripMenuItem KQKD;
-        private ToolStripMenuItem BKE_CP_CT;
 
         private void KHIEU_NAI_Click(object sender, EventArgs e)
         {

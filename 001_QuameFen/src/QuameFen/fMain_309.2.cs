@@ -404,17 +404,17 @@ namespace QuameFen
 
 
                 XmlNodeList node = doc.GetElementsByTagName("Exrate");
-                List<Exrate309> Listtygia309 = null;
+                List<Exrate> Listtygia309 = null;
                 if (node != null && node.Count > 0)
                 {
-                    Listtygia309 = new List<Exrate309>();
+                    Listtygia309 = new List<Exrate>();
                     foreach (XmlNode xNode in node)
                     {
                         // A node with a missing attribute or a number that will not parse is
                         // skipped, and the other nodes are still read.
                         try
                         {
-                            Exrate309 TyGia309 = new Exrate309();
+                            Exrate TyGia309 = new Exrate();
                             TyGia309.CurrencyCode = xNode.Attributes["CurrencyCode"].InnerText;
                             TyGia309.CurrencyName = xNode.Attributes["CurrencyName"].InnerText;
                             TyGia309.Buy = float.Parse(xNode.Attributes["Buy"].InnerText);

@@ -10,10 +10,6 @@ namespace QuameFen
         /// Menu handlers of the main window. Screens open as MDI children through Ff_MO. Reports
         /// pass the rights check and the branch 370 / HCM rule, then are built fresh on each click.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem GD;
-        private System.Windows.Forms.ToolStripMenuItem KT;
-        private System.Windows.Forms.ToolStripMenuItem BC;
-        private System.Windows.Forms.ToolStripMenuItem COD;
 
         void DC_PHI_Click(object sender, EventArgs e)
         {

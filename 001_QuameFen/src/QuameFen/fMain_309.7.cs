@@ -18,18 +18,6 @@ namespace QuameFen
 {
     public partial class fMain_309 : DevComponents.DotNetBar.Office2007Form
     {
-        private System.Windows.Forms.ToolStripMenuItem GD;
-        private System.Windows.Forms.ToolStripMenuItem KT;
-        private System.Windows.Forms.ToolStripMenuItem BC;
-        private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.ToolStripMenuItem VTAI_LOAI_XE;
-        private System.Windows.Forms.ToolStripMenuItem VTAI_TEN_XE;
-        private System.Windows.Forms.ToolStripMenuItem COD;
-        /// <summary>
-        /// This notice window may be null or already disposed. Logout closes it only when a live
-        /// instance exists.
-        /// </summary>
-        FrmKhungThongBao _frmThongBaoDonMoi;
         /// <summary>
         /// This opens the tien_ich form inside the MDI frame, with no permission check.
         /// </summary>

@@ -2,10 +2,6 @@ namespace QuameFen
 {
     public partial class fMain_309 : DevComponents.DotNetBar.Office2007Form
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         #region Windows Form Designer generated code
 

@@ -420,17 +420,17 @@ namespace QuameFen
                 doc.LoadXml(respStr);//load xml
                 XmlNodeList lstExrateNode = doc.GetElementsByTagName("Exrate"); // lay cac the Exrate
 
-                List<Exrate545> lstEx = null;
+                List<Exrate> lstEx = null;
                 if (lstExrateNode != null && lstExrateNode.Count > 0)
                 {
-                    lstEx = new List<Exrate545>();
+                    lstEx = new List<Exrate>();
                     foreach (XmlNode node in lstExrateNode) // lap cac the Exrate
                     {
                         // A currency with a missing attribute or a number that float.Parse can't
                         // read in the current culture is skipped on its own.
                         try
                         {
-                            Exrate545 dto = new Exrate545();
+                            Exrate dto = new Exrate();
                             dto.CurrencyCode = node.Attributes["CurrencyCode"].InnerText; // gan du lieu
                             dto.CurrencyName = node.Attributes["CurrencyName"].InnerText;
                             dto.Buy = float.Parse(node.Attributes["Buy"].InnerText);
