@@ -1,0 +1,8 @@
+using System;
+
+namespace Cthuvien
+{
+    public static class ham
+    {
+    }
+}
