@@ -1,0 +1,307 @@
+// Stand-in for CrystalDecisions.CrystalReports.Engine (Crystal Reports): the report document that
+// the program loads, fills (data source, parameters), prints and exports. No report is rendered:
+// the document holds the file it was loaded from, the data and the parameter values it was given;
+// printing only counts the copies asked for; an export writes the data it holds, plainly.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text;
+using CrystalDecisions.Shared;
+
+namespace CrystalDecisions.CrystalReports.Engine
+{
+    public class ReportDocument : IDisposable, CrystalDecisions.ReportSource.IReportSource
+    {
+        private readonly Database database = new Database();
+        private readonly ParameterFields parameterFields = new ParameterFields();
+
+        /// <summary>The report file the document was loaded from.</summary>
+        public string FileName { get; set; }
+
+        public bool IsLoaded { get; private set; }
+
+        public PrintOptions PrintOptions { get; } = new PrintOptions();
+
+        public ExportOptions ExportOptions { get; } = new ExportOptions();
+
+        public Database Database { get { return database; } }
+
+        public ParameterFields ParameterFields { get { return parameterFields; } }
+
+        public DataDefinition DataDefinition { get { return new DataDefinition(parameterFields); } }
+
+        /// <summary>Copies sent to the printer so far (nothing reaches a printer).</summary>
+        public int PrintedCopies { get; private set; }
+
+        public void Load(string filename)
+        {
+            if (!File.Exists(filename))
+                throw new FileNotFoundException("Load report failed.", filename);
+            FileName = filename;
+            IsLoaded = true;
+        }
+
+        /// <summary>Gives the report its data: a table, a set of tables, or rows the caller holds.</summary>
+        public void SetDataSource(object dataSource)
+        {
+            database.Tables.Clear();
+            DataSet ds = dataSource as DataSet;
+            if (ds != null)
+            {
+                foreach (DataTable t in ds.Tables) database.Tables.Add(new Table(t.TableName, t));
+                return;
+            }
+            DataTable dt = dataSource as DataTable;
+            if (dt != null)
+            {
+                database.Tables.Add(new Table(dt.TableName, dt));
+                return;
+            }
+            database.Tables.Add(new Table("Table", dataSource));
+        }
+
+        public void SetParameterValue(string name, object val)
+        {
+            ParameterField f = parameterFields[name];
+            if (f == null)
+            {
+                f = new ParameterField { Name = name };
+                parameterFields.Add(f);
+            }
+            f.CurrentValues.Clear();
+            f.CurrentValues.AddValue(val);
+        }
+
+        public void SetParameterValue(string name, object val, string subreport)
+        {
+            SetParameterValue(name, val);
+        }
+
+        /// <summary>Sets the parameter at a position; positions past the last one add unnamed parameters.</summary>
+        public void SetParameterValue(int index, object val)
+        {
+            while (parameterFields.Count <= index)
+                parameterFields.Add(new ParameterField { Name = "@" + parameterFields.Count });
+            ParameterField f = parameterFields[index];
+            f.CurrentValues.Clear();
+            f.CurrentValues.AddValue(val);
+        }
+
+        public void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
+        {
+            PrintedCopies += nCopies;
+        }
+
+        /// <summary>Exports to the disk file that ExportOptions names.</summary>
+        public void Export()
+        {
+            DiskFileDestinationOptions dest = ExportOptions.DestinationOptions as DiskFileDestinationOptions;
+            if (dest == null || string.IsNullOrEmpty(dest.DiskFileName)) return;
+            ExportToDisk(ExportOptions.ExportFormatType, dest.DiskFileName);
+        }
+
+        public void ExportToDisk(ExportFormatType formatType, string fileName)
+        {
+            List<string> lines = new List<string>();
+            lines.Add(Path.GetFileName(FileName ?? ""));
+            foreach (ParameterField p in parameterFields)
+                lines.Add(p.Name + " = " + (p.CurrentValues.Count > 0 ? Convert.ToString(p.CurrentValues[0].Value) : ""));
+            foreach (Table t in database.Tables)
+            {
+                DataTable dt = t.Data as DataTable;
+                if (dt == null) continue;
+                lines.Add("[" + t.Name + "]");
+                List<string> cols = new List<string>();
+                foreach (DataColumn c in dt.Columns) cols.Add(c.ColumnName);
+                lines.Add(string.Join("\t", cols));
+                foreach (DataRow r in dt.Rows)
+                {
+                    List<string> vals = new List<string>();
+                    foreach (DataColumn c in dt.Columns)
+                        vals.Add(r[c] is byte[] ? "(" + ((byte[])r[c]).Length + " bytes)" : Convert.ToString(r[c]));
+                    lines.Add(string.Join("\t", vals));
+                }
+            }
+            if (formatType == ExportFormatType.PortableDocFormat)
+                File.WriteAllBytes(fileName, PlainPdf.Write(lines));
+            else
+                File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
+        }
+
+        public void Refresh() { }
+
+        public void Close()
+        {
+            IsLoaded = false;
+        }
+
+        public void Dispose()
+        {
+            Close();
+        }
+    }
+
+    public class PrintOptions
+    {
+        public string PrinterName { get; set; } = "";
+        public PaperSize PaperSize { get; set; } = PaperSize.DefaultPaperSize;
+        public PaperOrientation PaperOrientation { get; set; } = PaperOrientation.DefaultPaperOrientation;
+    }
+
+    /// <summary>The tables of a report.</summary>
+    public class Database
+    {
+        public Tables Tables { get; } = new Tables();
+    }
+
+    public class Tables : IEnumerable
+    {
+        private readonly List<Table> list = new List<Table>();
+
+        public int Count { get { return list.Count; } }
+
+        public Table this[int index] { get { return list[index]; } }
+
+        public Table this[string name]
+        {
+            get { return list.Find(t => string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase)); }
+        }
+
+        internal void Add(Table t) { list.Add(t); }
+
+        internal void Clear() { list.Clear(); }
+
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
+    }
+
+    /// <summary>A table of a report and the data it was given.</summary>
+    public class Table
+    {
+        internal Table(string name, object data)
+        {
+            Name = name;
+            Data = data;
+        }
+
+        public string Name { get; private set; }
+
+        public object Data { get; private set; }
+
+        public void SetDataSource(object dataSource)
+        {
+            Data = dataSource;
+        }
+    }
+
+    /// <summary>What a report defines: here, the parameters it holds.</summary>
+    public class DataDefinition
+    {
+        internal DataDefinition(ParameterFields fields)
+        {
+            ParameterFields = new ParameterFieldDefinitions();
+            foreach (ParameterField f in fields) ParameterFields.Add(new ParameterFieldDefinition(f));
+        }
+
+        public ParameterFieldDefinitions ParameterFields { get; private set; }
+    }
+
+    public class ParameterFieldDefinitions : IEnumerable
+    {
+        private readonly List<ParameterFieldDefinition> list = new List<ParameterFieldDefinition>();
+
+        public int Count { get { return list.Count; } }
+
+        public ParameterFieldDefinition this[int index] { get { return list[index]; } }
+
+        internal void Add(ParameterFieldDefinition d) { list.Add(d); }
+
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
+    }
+
+    public class ParameterFieldDefinition
+    {
+        private readonly ParameterField source;
+
+        internal ParameterFieldDefinition(ParameterField field)
+        {
+            source = field;
+        }
+
+        public string ParameterFieldName { get { return source.Name; } }
+
+        public string ReportName { get { return source.ReportName ?? ""; } }
+
+        /// <summary>The kind of value the parameter holds, taken from the value it was given.</summary>
+        public FieldValueType ValueType
+        {
+            get
+            {
+                object v = source.CurrentValues.Count > 0 ? source.CurrentValues[0].Value : null;
+                if (v is bool) return FieldValueType.BooleanField;
+                if (v is DateTime) return FieldValueType.DateTimeField;
+                if (v is int || v is long || v is short) return FieldValueType.Int32sField;
+                if (v is decimal || v is double || v is float) return FieldValueType.NumberField;
+                return FieldValueType.StringField;
+            }
+        }
+
+        public bool IsLinked() { return false; }
+    }
+
+    /// <summary>Writes lines of text as a plain one-font PDF (no layout of the report).</summary>
+    internal static class PlainPdf
+    {
+        internal static byte[] Write(IList<string> lines)
+        {
+            const int perPage = 60;
+            int pages = Math.Max(1, (lines.Count + perPage - 1) / perPage);
+            List<string> objs = new List<string>();
+            // 1 catalog, 2 pages, 3 font, then a page object and a content object per page
+            StringBuilder kids = new StringBuilder();
+            for (int p = 0; p < pages; p++) kids.Append((4 + 2 * p) + " 0 R ");
+            objs.Add("<< /Type /Catalog /Pages 2 0 R >>");
+            objs.Add("<< /Type /Pages /Kids [" + kids + "] /Count " + pages + " >>");
+            objs.Add("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>");
+            for (int p = 0; p < pages; p++)
+            {
+                StringBuilder s = new StringBuilder("BT /F1 9 Tf 40 800 Td 12 TL\n");
+                for (int i = p * perPage; i < Math.Min(lines.Count, (p + 1) * perPage); i++)
+                    s.Append("(" + Escape(lines[i]) + ") '\n");
+                s.Append("ET");
+                string content = s.ToString();
+                objs.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * p) + " 0 R >>");
+                objs.Add("<< /Length " + Encoding.GetEncoding(1252).GetByteCount(content) + " >>\nstream\n" + content + "\nendstream");
+            }
+            Encoding enc = Encoding.GetEncoding(1252);
+            MemoryStream ms = new MemoryStream();
+            List<long> offsets = new List<long>();
+            Action<string> put = t => { byte[] b = enc.GetBytes(t); ms.Write(b, 0, b.Length); };
+            put("%PDF-1.4\n");
+            for (int i = 0; i < objs.Count; i++)
+            {
+                offsets.Add(ms.Position);
+                put((i + 1) + " 0 obj\n" + objs[i] + "\nendobj\n");
+            }
+            long xref = ms.Position;
+            StringBuilder x = new StringBuilder("xref\n0 " + (objs.Count + 1) + "\n0000000000 65535 f \n");
+            foreach (long o in offsets) x.Append(o.ToString("0000000000") + " 00000 n \n");
+            x.Append("trailer\n<< /Size " + (objs.Count + 1) + " /Root 1 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
+            put(x.ToString());
+            return ms.ToArray();
+        }
+
+        private static string Escape(string t)
+        {
+            StringBuilder s = new StringBuilder();
+            foreach (char c in t ?? "")
+            {
+                char a = c > 255 ? '?' : c;
+                if (a == '(' || a == ')' || a == '\\') s.Append('\\');
+                s.Append(a == '\t' ? ' ' : a);
+            }
+            return s.ToString();
+        }
+    }
+}

@@ -1,0 +1,160 @@
+// Stand-in for CrystalDecisions.Shared (Crystal Reports): the option, enum and parameter types
+// that the program's report code names. It holds what it is given; nothing is rendered.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace CrystalDecisions.Shared
+{
+    public enum ExportFormatType
+    {
+        NoFormat = 0,
+        CrystalReport = 1,
+        RichText = 2,
+        WordForWindows = 3,
+        Excel = 4,
+        PortableDocFormat = 5,
+        HTML32 = 6,
+        HTML40 = 7,
+        ExcelRecord = 8,
+        EditableRTF = 9,
+        Text = 10,
+        CharacterSeparatedValues = 11,
+        TabSeperatedText = 12,
+        ExcelWorkbook = 13
+    }
+
+    public enum ExportDestinationType
+    {
+        NoDestination = 0,
+        DiskFile = 1,
+        ExchangeFolder = 2,
+        MicrosoftMail = 3
+    }
+
+    public enum PaperSize
+    {
+        DefaultPaperSize = 0,
+        PaperLetter = 1,
+        PaperLegal = 5,
+        PaperA3 = 8,
+        PaperA4 = 9,
+        PaperA5 = 11,
+        PaperB5 = 13,
+        PaperEnvelope10 = 20
+    }
+
+    public enum PaperOrientation
+    {
+        DefaultPaperOrientation = 0,
+        Portrait = 1,
+        Landscape = 2
+    }
+
+    public enum FieldValueType
+    {
+        Int8sField = 0,
+        Int8uField = 1,
+        Int16sField = 2,
+        Int16uField = 3,
+        Int32sField = 4,
+        Int32uField = 5,
+        NumberField = 6,
+        CurrencyField = 7,
+        BooleanField = 8,
+        DateField = 9,
+        TimeField = 10,
+        StringField = 11,
+        TransientMemoField = 12,
+        PersistentMemoField = 13,
+        BlobField = 14,
+        DateTimeField = 15,
+        BitmapField = 16,
+        IconField = 17,
+        PictureField = 18,
+        OleField = 19,
+        ChartField = 20,
+        SameAsInputField = 21,
+        UnknownField = 22
+    }
+
+    /// <summary>Base of the destination options an export is given.</summary>
+    public interface IDestinationOptions { }
+
+    /// <summary>Base of the format options an export is given.</summary>
+    public interface IFormatOptions { }
+
+    public class DiskFileDestinationOptions : IDestinationOptions
+    {
+        public string DiskFileName { get; set; }
+    }
+
+    public class PdfRtfWordFormatOptions : IFormatOptions
+    {
+        public bool UsePageRange { get; set; }
+        public int FirstPageNumber { get; set; }
+        public int LastPageNumber { get; set; }
+    }
+
+    public class ExcelFormatOptions : IFormatOptions { }
+
+    public class ExportOptions
+    {
+        public ExportDestinationType ExportDestinationType { get; set; }
+        public ExportFormatType ExportFormatType { get; set; }
+        public IDestinationOptions DestinationOptions { get; set; }
+        public IFormatOptions FormatOptions { get; set; }
+    }
+
+    /// <summary>A value a parameter is given.</summary>
+    public class ParameterDiscreteValue
+    {
+        public object Value { get; set; }
+    }
+
+    public class ParameterValues : List<ParameterDiscreteValue>
+    {
+        public void AddValue(object value) { Add(new ParameterDiscreteValue { Value = value }); }
+    }
+
+    /// <summary>A parameter of a report: its name and the values it was given.</summary>
+    public class ParameterField
+    {
+        public string Name { get; set; }
+        public string ParameterFieldName { get { return Name; } set { Name = value; } }
+        public string ReportName { get; set; }
+        public ParameterValues CurrentValues { get; } = new ParameterValues();
+    }
+
+    /// <summary>The parameters of a report, by position and by name.</summary>
+    public class ParameterFields : IEnumerable
+    {
+        private readonly List<ParameterField> list = new List<ParameterField>();
+
+        public int Count { get { return list.Count; } }
+
+        public ParameterField this[int index] { get { return list[index]; } }
+
+        public ParameterField this[string name]
+        {
+            get { return list.Find(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase)); }
+        }
+
+        public void Add(ParameterField field) { list.Add(field); }
+
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
+    }
+
+    public class TableLogOnInfo
+    {
+        public ConnectionInfo ConnectionInfo { get; set; } = new ConnectionInfo();
+    }
+
+    public class ConnectionInfo
+    {
+        public string ServerName { get; set; }
+        public string DatabaseName { get; set; }
+        public string UserID { get; set; }
+        public string Password { get; set; }
+    }
+}
