@@ -799,8 +799,8 @@ namespace Cthuvien
                 document.Open();
                 foreach (iTextSharp.text.pdf.PdfReader pdfR in reader)
                 {
-                    // Lets pages be imported from PDFs that carry an owner password.
-                    iTextSharp.text.pdf.PdfReader.unethicalreading = true;
+                    // The served iTextSharp (the LGPL 4.1.6 port) has no unethicalreading flag, so a PDF
+                    // that carries an owner password is refused when its pages are imported.
                     for (int i = 1; i <= pdfR.NumberOfPages; i++)
                     {
                         if (i == 1)
@@ -1787,9 +1787,8 @@ namespace Cthuvien
         // 0 size.
         wGoc = 0f;
         hGoc = 0f;
-        // unethicalreading is a static iTextSharp flag. It lets pages be imported from PDFs that
-        // carry an owner password, and once set it applies to every reader in the process.
-        iTextSharp.text.pdf.PdfReader.unethicalreading = true;
+        // The served iTextSharp (the LGPL 4.1.6 port) has no unethicalreading flag, so a PDF that
+        // carries an owner password is refused when its pages are imported.
         if (reader == null || reader.NumberOfPages < 1) return null;
 
         iTextSharp.text.Rectangle rect = reader.GetPageSizeWithRotation(1);
