@@ -1,0 +1,845 @@
+// Stand-in for Infragistics (Infragistics.Win.UltraWinGrid): the data grid, its layout, bands, columns,
+// rows and cells, written from the program's callers. The grid shows the rows of its data source
+// (DataTable, DataSet + DataMember, DataView, UltraDataSource, any list) in a DataGridView; rows and cells
+// read and write that data; the grid's events fire with their args.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    /// <summary>What the grid knows of its bound list: the list and its item properties.</summary>
+    internal sealed class BoundList
+    {
+        public IList List;
+        public PropertyDescriptorCollection Properties;
+
+        public static BoundList Resolve(object dataSource, string dataMember)
+        {
+            if (dataSource == null) return null;
+            object src = dataSource;
+            if (src is Infragistics.Win.UltraWinDataSource.UltraDataSource uds) src = uds.Table;
+            IList list;
+            if (src is DataTable dt) list = dt.DefaultView;
+            else if (src is DataSet ds)
+            {
+                if (!string.IsNullOrEmpty(dataMember)) list = ListBindingHelper.GetList(ds, dataMember) as IList;
+                else if (ds.Tables.Count > 0) list = ds.Tables[0].DefaultView;
+                else list = null;
+            }
+            else list = ListBindingHelper.GetList(src, dataMember) as IList;
+            if (list == null) return null;
+            return new BoundList { List = list, Properties = ListBindingHelper.GetListItemProperties(list) };
+        }
+
+        public DataTable Table
+        {
+            get
+            {
+                if (List is DataView dv) return dv.Table;
+                if (List is IBindingList && List is ITypedList && List is BindingSource bs && bs.List is DataView v) return v.Table;
+                return null;
+            }
+        }
+    }
+
+    /// <summary>Base of the grid, the combo and the drop-down: data binding, layout, rows and events.</summary>
+    [ToolboxItem(false)]
+    public class UltraGridBase : UserControl, ISupportInitialize
+    {
+        private object dataSource;
+        private string dataMember = "";
+        private int initCount;
+        internal BoundList bound;
+        private readonly Dictionary<object, UltraGridRow> rowCache = new Dictionary<object, UltraGridRow>();
+        internal UltraGridRow activeRow;
+        internal UltraGridCell activeCell;
+
+        public UltraGridBase()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            Selected = new Selected(this);
+            Rows = new RowsCollection(this, null);
+        }
+
+        public UltraGridLayout DisplayLayout { get; private set; }
+        public RowsCollection Rows { get; private set; }
+        public Selected Selected { get; private set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+        public bool UseAppStyling { get; set; }
+        public TextRenderingMode TextRenderingMode { get; set; }
+        public bool SyncWithCurrencyManager { get; set; } = true;
+        public bool UpdateMode { get; set; }
+
+        [DefaultValue(null)]
+        public object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; if (initCount == 0) DataBind(); }
+        }
+
+        [DefaultValue("")]
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? ""; if (initCount == 0 && dataSource != null) DataBind(); }
+        }
+
+        public void SetDataBinding(object dataSource, string dataMember)
+        {
+            this.dataSource = dataSource;
+            this.dataMember = dataMember ?? "";
+            DataBind();
+        }
+
+        public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns)
+        {
+            SetDataBinding(dataSource, dataMember);
+        }
+
+        /// <summary>Reads the data source again: columns, rows, then InitializeLayout and InitializeRow.</summary>
+        public virtual void DataBind()
+        {
+            bound = BoundList.Resolve(dataSource, dataMember);
+            rowCache.Clear();
+            activeRow = null;
+            activeCell = null;
+            var band = DisplayLayout.Bands.EnsureBand0();
+            band.BindTo(bound);
+            OnBound();
+            OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+            ApplyLayout();
+            if (bound != null)
+                foreach (UltraGridRow row in Rows) OnInitializeRow(new InitializeRowEventArgs(row, false));
+        }
+
+        /// <summary>Lets the control show the newly bound list.</summary>
+        internal virtual void OnBound() { }
+
+        /// <summary>Applies the column settings (caption, width, hidden, activation, format) to the display.</summary>
+        internal virtual void ApplyLayout() { }
+
+        /// <summary>Ends the edit in progress and writes it to the data source.</summary>
+        public virtual void UpdateData()
+        {
+            EndDisplayEdit();
+            if (bound != null && BindingContext != null && dataSource != null)
+            {
+                try { BindingContext[bound.List].EndCurrentEdit(); } catch (Exception) { }
+            }
+            if (bound != null && bound.List is DataView dv)
+                foreach (DataRowView v in dv) if (v.IsEdit) v.EndEdit();
+        }
+
+        internal virtual void EndDisplayEdit() { }
+
+        internal int ListCount { get { return bound == null ? 0 : bound.List.Count; } }
+
+        internal UltraGridRow RowAt(int index)
+        {
+            if (bound == null || index < 0 || index >= bound.List.Count) return null;
+            object item = bound.List[index];
+            object key = item is DataRowView drv ? (object)drv.Row : item;
+            UltraGridRow row;
+            if (!rowCache.TryGetValue(key, out row))
+            {
+                row = new UltraGridRow(this, DisplayLayout.Bands[0], key);
+                rowCache[key] = row;
+            }
+            row.item = item;
+            row.index = index;
+            return row;
+        }
+
+        internal int IndexOf(UltraGridRow row)
+        {
+            if (bound == null || row == null) return -1;
+            if (row.index >= 0 && row.index < bound.List.Count && SameItem(bound.List[row.index], row)) return row.index;
+            for (int i = 0; i < bound.List.Count; i++)
+                if (SameItem(bound.List[i], row)) { row.index = i; return i; }
+            return -1;
+        }
+
+        private static bool SameItem(object item, UltraGridRow row)
+        {
+            object key = item is DataRowView drv ? (object)drv.Row : item;
+            return Equals(key, row.key);
+        }
+
+        public UltraGridRow ActiveRow
+        {
+            get
+            {
+                int i = DisplayRowIndex();
+                if (i >= 0) return RowAt(i);
+                if (activeRow != null && IndexOf(activeRow) < 0) activeRow = null;
+                return activeRow;
+            }
+            set
+            {
+                activeRow = value;
+                if (value != null) ShowActiveRow(value);
+                OnAfterRowActivate(EventArgs.Empty);
+            }
+        }
+
+        public UltraGridCell ActiveCell
+        {
+            get
+            {
+                var c = DisplayActiveCell();
+                if (c != null) return c;
+                return activeCell;
+            }
+            set
+            {
+                activeCell = value;
+                if (value != null) { activeRow = value.Row; ShowActiveCell(value); }
+            }
+        }
+
+        internal virtual int DisplayRowIndex() { return -1; }
+        internal virtual UltraGridCell DisplayActiveCell() { return null; }
+        internal virtual void ShowActiveRow(UltraGridRow row) { }
+        internal virtual void ShowActiveCell(UltraGridCell cell) { }
+        internal virtual void ShowSelection() { }
+        internal virtual void RefreshDisplay() { }
+
+        /// <summary>Does what the program asks of the grid (edit mode, moves, paste, click).</summary>
+        public virtual bool PerformAction(UltraGridAction action)
+        {
+            return PerformAction(action, false, false);
+        }
+
+        public virtual bool PerformAction(UltraGridAction action, bool shift, bool control)
+        {
+            var be = new BeforeUltraGridPerformActionEventArgs(action);
+            OnBeforePerformAction(be);
+            if (be.Cancel) return false;
+            return DoAction(action);
+        }
+
+        internal virtual bool DoAction(UltraGridAction action)
+        {
+            var row = ActiveRow;
+            int i = row == null ? -1 : IndexOf(row);
+            switch (action)
+            {
+                case UltraGridAction.NextRow:
+                case UltraGridAction.BelowCell:
+                    if (i + 1 < ListCount) { ActiveRow = RowAt(i + 1); return true; }
+                    return false;
+                case UltraGridAction.PrevRow:
+                    if (i > 0) { ActiveRow = RowAt(i - 1); return true; }
+                    return false;
+                case UltraGridAction.FirstRowInBand:
+                    if (ListCount > 0) { ActiveRow = RowAt(0); return true; }
+                    return false;
+                case UltraGridAction.CommitRow:
+                case UltraGridAction.ExitEditMode:
+                    UpdateData();
+                    return true;
+                default:
+                    return true;
+            }
+        }
+
+        public void BeginInit() { initCount++; }
+
+        public void EndInit()
+        {
+            if (initCount > 0) initCount--;
+            if (initCount == 0 && dataSource != null) DataBind();
+        }
+
+        public new void BeginUpdate() { }
+        public new void EndUpdate() { }
+
+        // Events the forms handle.
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+        public event EventHandler AfterRowActivate;
+        public event ErrorEventHandler Error;
+        public event BeforeUltraGridPerformActionEventHandler BeforePerformAction;
+
+        protected internal virtual void OnInitializeLayout(InitializeLayoutEventArgs e) { InitializeLayout?.Invoke(this, e); }
+        protected internal virtual void OnInitializeRow(InitializeRowEventArgs e) { InitializeRow?.Invoke(this, e); }
+        protected internal virtual void OnAfterRowActivate(EventArgs e) { AfterRowActivate?.Invoke(this, e); }
+        protected internal virtual void OnError(ErrorEventArgs e) { Error?.Invoke(this, e); }
+        protected internal virtual void OnBeforePerformAction(BeforeUltraGridPerformActionEventArgs e) { BeforePerformAction?.Invoke(this, e); }
+
+        // Hooks the grid overrides.
+        internal virtual void CellValueWritten(UltraGridCell cell) { }
+    }
+
+    /// <summary>The grid: a DataGridView inside a UserControl, showing the rows of its data source.</summary>
+    public class UltraGrid : UltraGridBase
+    {
+        internal readonly DataGridView view;
+        private bool applying;
+        private bool selecting;
+
+        public UltraGrid()
+        {
+            view = new DataGridView
+            {
+                Dock = DockStyle.Fill,
+                AllowUserToAddRows = false,
+                AllowUserToDeleteRows = true,
+                AutoGenerateColumns = true,
+                RowHeadersWidth = 24,
+                SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
+                BackgroundColor = SystemColors.Window,
+            };
+            Controls.Add(view);
+            view.DataBindingComplete += (s, e) => { if (!applying) ApplyLayout(); };
+            view.CellClick += View_CellClick;
+            view.CellDoubleClick += View_CellDoubleClick;
+            view.CellValueChanged += View_CellValueChanged;
+            view.CellBeginEdit += View_CellBeginEdit;
+            view.CurrentCellDirtyStateChanged += (s, e) => { var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
+            view.CurrentCellChanged += (s, e) => { if (view.CurrentCell != null) { activeRow = RowAt(view.CurrentCell.RowIndex); OnAfterRowActivate(EventArgs.Empty); } };
+            view.SelectionChanged += (s, e) => { if (!selecting) { Selected.Rows.SyncFromDisplay(); OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); } };
+            view.UserDeletingRow += View_UserDeletingRow;
+            view.DataError += View_DataError;
+            view.KeyDown += (s, e) => OnKeyDown(e);
+            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyPress += (s, e) => OnKeyPress(e);
+            view.MouseDown += (s, e) => OnMouseDown(e);
+            view.MouseUp += (s, e) => OnMouseUp(e);
+            view.MouseClick += (s, e) => OnClick(e);
+            view.MouseDoubleClick += (s, e) => OnDoubleClick(e);
+            view.EditingControlShowing += (s, e) =>
+            {
+                e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
+                e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
+            };
+        }
+
+        private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+
+        private void Editor_TextChanged(object sender, EventArgs e)
+        {
+            var c = CellOf(view.CurrentCell);
+            if (c != null) OnCellChange(new CellEventArgs(c));
+        }
+
+        /// <summary>The DataGridView that shows the rows (for tests and the exporter).</summary>
+        public DataGridView View { get { return view; } }
+
+        internal override void OnBound()
+        {
+            applying = true;
+            try
+            {
+                view.DataSource = null;
+                view.Columns.Clear();
+                if (bound != null) view.DataSource = bound.List;
+            }
+            finally { applying = false; }
+        }
+
+        internal override void ApplyLayout()
+        {
+            if (applying) return;
+            applying = true;
+            try
+            {
+                var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+                if (band == null) return;
+                // Unbound columns the code added get a display column of their own.
+                foreach (UltraGridColumn col in band.Columns)
+                {
+                    if (col.IsBound || view.Columns.Contains(col.Key)) continue;
+                    var dc = new DataGridViewTextBoxColumn { Name = col.Key, DataPropertyName = "" };
+                    if (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox)
+                    {
+                        view.Columns.Add(new DataGridViewCheckBoxColumn { Name = col.Key });
+                    }
+                    else view.Columns.Add(dc);
+                }
+                foreach (UltraGridColumn col in band.Columns)
+                {
+                    var dc = view.Columns.Contains(col.Key) ? view.Columns[col.Key] : null;
+                    if (dc == null) continue;
+                    dc.HeaderText = string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption;
+                    dc.Visible = !col.Hidden;
+                    if (col.Width > 0) dc.Width = col.Width;
+                    dc.ReadOnly = col.CellActivation != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
+                    if (!string.IsNullOrEmpty(col.Format)) dc.DefaultCellStyle.Format = col.Format;
+                    var al = col.CellAppearance.TextHAlign;
+                    if (al == HAlign.Right) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    else if (al == HAlign.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                    if (col.Header.VisiblePosition >= 0 && col.Header.VisiblePosition < view.Columns.Count) dc.DisplayIndex = col.Header.VisiblePosition;
+                    if (col.SortIndicator == SortIndicator.Disabled) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
+                }
+                if (DisplayLayout.Override.AllowDelete == DefaultableBoolean.False) view.AllowUserToDeleteRows = false;
+                view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
+                if (DisplayLayout.Override.CellClickAction == CellClickAction.RowSelect)
+                    view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                // Values of unbound cells.
+                for (int r = 0; r < view.Rows.Count && r < ListCount; r++)
+                {
+                    var row = RowAt(r);
+                    foreach (var kv in row.unbound)
+                        if (view.Columns.Contains(kv.Key)) view.Rows[r].Cells[kv.Key].Value = kv.Value;
+                }
+            }
+            finally { applying = false; }
+        }
+
+        internal override void RefreshDisplay()
+        {
+            ApplyLayout();
+            view.Invalidate();
+        }
+
+        internal override void EndDisplayEdit()
+        {
+            if (view.IsCurrentCellInEditMode) view.EndEdit();
+        }
+
+        internal override int DisplayRowIndex()
+        {
+            return view.CurrentCell != null && view.CurrentCell.RowIndex < ListCount ? view.CurrentCell.RowIndex : -1;
+        }
+
+        internal override UltraGridCell DisplayActiveCell()
+        {
+            return CellOf(view.CurrentCell);
+        }
+
+        internal UltraGridCell CellOf(DataGridViewCell c)
+        {
+            if (c == null || c.RowIndex < 0 || c.RowIndex >= ListCount) return null;
+            var row = RowAt(c.RowIndex);
+            var key = view.Columns[c.ColumnIndex].Name;
+            if (string.IsNullOrEmpty(key)) key = view.Columns[c.ColumnIndex].DataPropertyName;
+            return row.Band.Columns.Exists(key) ? row.Cells[key] : null;
+        }
+
+        internal override void ShowActiveRow(UltraGridRow row)
+        {
+            int i = IndexOf(row);
+            if (i < 0 || i >= view.Rows.Count) return;
+            var first = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (first == null) return;
+            try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
+        }
+
+        internal override void ShowActiveCell(UltraGridCell cell)
+        {
+            int i = IndexOf(cell.Row);
+            if (i < 0 || i >= view.Rows.Count || !view.Columns.Contains(cell.Column.Key)) return;
+            var dc = view.Columns[cell.Column.Key];
+            if (!dc.Visible) return;
+            try { view.CurrentCell = view.Rows[i].Cells[dc.Index]; } catch (Exception) { }
+        }
+
+        internal override void ShowSelection()
+        {
+            selecting = true;
+            try
+            {
+                view.ClearSelection();
+                foreach (UltraGridRow r in Selected.Rows)
+                {
+                    int i = IndexOf(r);
+                    if (i >= 0 && i < view.Rows.Count) view.Rows[i].Selected = true;
+                }
+            }
+            finally { selecting = false; }
+        }
+
+        internal IEnumerable<int> DisplaySelectedRowIndexes()
+        {
+            var set = new SortedSet<int>();
+            foreach (DataGridViewRow r in view.SelectedRows) set.Add(r.Index);
+            if (view.SelectionMode != DataGridViewSelectionMode.FullRowSelect && set.Count == 0)
+                foreach (DataGridViewCell c in view.SelectedCells) if (c.OwningColumn != null && view.SelectionMode == DataGridViewSelectionMode.FullRowSelect) set.Add(c.RowIndex);
+            return set;
+        }
+
+        internal override bool DoAction(UltraGridAction action)
+        {
+            switch (action)
+            {
+                case UltraGridAction.EnterEditMode:
+                case UltraGridAction.EnterEditModeAndDropdown:
+                    return view.CurrentCell != null && view.BeginEdit(true);
+                case UltraGridAction.ExitEditMode:
+                    if (view.IsCurrentCellInEditMode) return view.EndEdit();
+                    return true;
+                case UltraGridAction.Paste:
+                case UltraGridAction.Repaste:
+                    return Paste();
+                case UltraGridAction.NextCell:
+                case UltraGridAction.NextCellByTab:
+                    return MoveCell(1);
+                case UltraGridAction.PrevCell:
+                case UltraGridAction.PrevCellByTab:
+                    return MoveCell(-1);
+                case UltraGridAction.ToggleRowSel:
+                    if (ActiveRow != null) { ActiveRow.Selected = !ActiveRow.Selected; return true; }
+                    return false;
+                case UltraGridAction.ToggleCellSel:
+                    if (view.CurrentCell != null) { view.CurrentCell.Selected = !view.CurrentCell.Selected; return true; }
+                    return false;
+                case UltraGridAction.Click:
+                    return true;
+                default:
+                    return base.DoAction(action);
+            }
+        }
+
+        private bool MoveCell(int step)
+        {
+            if (view.CurrentCell == null) return false;
+            var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            int ci = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
+            int ri = view.CurrentCell.RowIndex;
+            ci += step;
+            if (ci >= cols.Count) { ci = 0; ri++; }
+            if (ci < 0) { ci = cols.Count - 1; ri--; }
+            if (ri < 0 || ri >= view.Rows.Count || cols.Count == 0) return false;
+            view.CurrentCell = view.Rows[ri].Cells[cols[ci].Index];
+            return true;
+        }
+
+        /// <summary>Pastes the clipboard's tab-separated text from the active cell on (BeforeMultiCellOperation first).</summary>
+        private bool Paste()
+        {
+            string text = null;
+            try { text = Clipboard.GetText(); } catch (Exception) { }
+            if (string.IsNullOrEmpty(text) || view.CurrentCell == null) return false;
+            var lines = text.Replace("\r\n", "\n").TrimEnd('\n').Split('\n');
+            var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            int c0 = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
+            int r0 = view.CurrentCell.RowIndex;
+            var cells = new CellsCollection(null);
+            for (int r = 0; r < lines.Length && r0 + r < ListCount; r++)
+            {
+                var parts = lines[r].Split('\t');
+                for (int c = 0; c < parts.Length && c0 + c < cols.Count; c++)
+                {
+                    var cell = CellOf(view.Rows[r0 + r].Cells[cols[c0 + c].Index]);
+                    if (cell != null) cells.AddCell(cell, parts[c]);
+                }
+            }
+            var e = new BeforeMultiCellOperationEventArgs(MultiCellOperation.Paste, cells);
+            OnBeforeMultiCellOperation(e);
+            if (e.Cancel) return false;
+            foreach (var cell in cells.List)
+            {
+                if (cell.Column.CellActivation != Activation.AllowEdit) continue;
+                try { cell.Value = cells.NewValue(cell); } catch (Exception ex) { OnError(new ErrorEventArgs(ex.Message)); }
+                OnAfterCellUpdate(new CellEventArgs(cell));
+            }
+            OnAfterMultiCellOperation(new AfterMultiCellOperationEventArgs(MultiCellOperation.Paste, cells));
+            view.Invalidate();
+            return true;
+        }
+
+        private void View_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            var cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
+            if (cell != null) OnClickCell(new ClickCellEventArgs(cell));
+        }
+
+        private void View_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= ListCount) return;
+            var row = RowAt(e.RowIndex);
+            if (e.ColumnIndex >= 0)
+            {
+                var cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
+                if (cell != null) OnDoubleClickCell(new DoubleClickCellEventArgs(cell));
+            }
+            OnDoubleClickRow(new DoubleClickRowEventArgs(row, RowArea.Cell));
+        }
+
+        private void View_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            var cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
+            if (cell == null) return;
+            var be = new CancelableCellEventArgs(cell);
+            OnBeforeEnterEditMode(new CancelEventArgs());
+            OnBeforeCellActivate(be);
+            if (be.Cancel) e.Cancel = true;
+        }
+
+        private void View_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (applying || e.RowIndex < 0 || e.ColumnIndex < 0 || e.RowIndex >= ListCount) return;
+            var dcol = view.Columns[e.ColumnIndex];
+            var row = RowAt(e.RowIndex);
+            var cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
+            if (cell == null) return;
+            if (!cell.Column.IsBound) row.unbound[cell.Column.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            OnAfterCellUpdate(new CellEventArgs(cell));
+        }
+
+        private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
+        {
+            if (e.Row.Index < 0 || e.Row.Index >= ListCount) return;
+            var rows = new List<UltraGridRow>();
+            foreach (DataGridViewRow r in view.SelectedRows) if (r.Index < ListCount) rows.Add(RowAt(r.Index));
+            if (rows.Count == 0) rows.Add(RowAt(e.Row.Index));
+            var be = new BeforeRowsDeletedEventArgs(rows.ToArray(), true);
+            OnBeforeRowsDeleted(be);
+            if (be.Cancel) { e.Cancel = true; return; }
+            if (be.DisplayPromptMsg && MessageBox.Show("Delete the selected rows?", "Delete", MessageBoxButtons.YesNo) != DialogResult.Yes) e.Cancel = true;
+        }
+
+        private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            var ee = new ErrorEventArgs(e.Exception == null ? "" : e.Exception.Message);
+            ee.DataErrorInfo = new DataErrorInfo(e.Exception, e.RowIndex >= 0 && e.RowIndex < ListCount ? RowAt(e.RowIndex) : null);
+            OnError(ee);
+            e.ThrowException = false;
+            e.Cancel = ee.Cancel;
+        }
+
+        internal override void CellValueWritten(UltraGridCell cell)
+        {
+            if (cell.Column.IsBound) return;
+            int i = IndexOf(cell.Row);
+            if (i >= 0 && i < view.Rows.Count && view.Columns.Contains(cell.Column.Key))
+            {
+                applying = true;
+                try { view.Rows[i].Cells[cell.Column.Key].Value = cell.Value; }
+                finally { applying = false; }
+            }
+        }
+
+        public override string Text { get { return base.Text; } set { base.Text = value; } }
+
+        // Events the forms handle.
+        public event ClickCellEventHandler ClickCell;
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickCellEventHandler DoubleClickCell;
+        public event CellEventHandler AfterCellUpdate;
+        public event BeforeCellUpdateEventHandler BeforeCellUpdate;
+        public event CellEventHandler CellChange;
+        public event CellEventHandler AfterCellActivate;
+        public event CancelableCellEventHandler BeforeCellActivate;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        public event EventHandler AfterRowsDeleted;
+        public event BeforeMultiCellOperationEventHandler BeforeMultiCellOperation;
+        public event AfterMultiCellOperationEventHandler AfterMultiCellOperation;
+        public event AfterSelectChangeEventHandler AfterSelectChange;
+        public event RowEventHandler AfterRowUpdate;
+        public event CancelableRowEventHandler BeforeRowUpdate;
+        public event RowEventHandler AfterRowInsert;
+        public event CellEventHandler ClickCellButton;
+        public event CellEventHandler AfterExitEditMode;
+        public event EventHandler AfterEnterEditMode;
+
+        protected internal virtual void OnClickCell(ClickCellEventArgs e) { ClickCell?.Invoke(this, e); }
+        protected internal virtual void OnDoubleClickRow(DoubleClickRowEventArgs e) { DoubleClickRow?.Invoke(this, e); }
+        protected internal virtual void OnDoubleClickCell(DoubleClickCellEventArgs e) { DoubleClickCell?.Invoke(this, e); }
+        protected internal virtual void OnAfterCellUpdate(CellEventArgs e) { AfterCellUpdate?.Invoke(this, e); }
+        protected internal virtual void OnCellChange(CellEventArgs e) { CellChange?.Invoke(this, e); }
+        protected internal virtual void OnBeforeCellActivate(CancelableCellEventArgs e) { BeforeCellActivate?.Invoke(this, e); }
+        protected internal virtual void OnBeforeEnterEditMode(CancelEventArgs e) { BeforeEnterEditMode?.Invoke(this, e); }
+        protected internal virtual void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e) { BeforeRowsDeleted?.Invoke(this, e); }
+        protected internal virtual void OnAfterRowsDeleted(EventArgs e) { AfterRowsDeleted?.Invoke(this, e); }
+        protected internal virtual void OnBeforeMultiCellOperation(BeforeMultiCellOperationEventArgs e) { BeforeMultiCellOperation?.Invoke(this, e); }
+        protected internal virtual void OnAfterMultiCellOperation(AfterMultiCellOperationEventArgs e) { AfterMultiCellOperation?.Invoke(this, e); }
+        protected internal virtual void OnAfterSelectChange(AfterSelectChangeEventArgs e) { AfterSelectChange?.Invoke(this, e); }
+    }
+
+    /// <summary>Base of the drop-down grids (combo and drop-down): a value and display member over the rows.</summary>
+    [ToolboxItem(false)]
+    public class UltraDropDownBase : UltraGridBase
+    {
+        private string valueMember = "";
+        private string displayMember = "";
+
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnMembersChanged(); } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnMembersChanged(); } }
+        public int MaxDropDownItems { get; set; } = 8;
+        public int DropDownWidth { get; set; }
+        public DropDownSearchMethod DropDownSearchMethod { get; set; }
+        public UltraGridRow SelectedRow { get; set; }
+
+        internal virtual void OnMembersChanged() { }
+
+        /// <summary>The row whose value member holds the value, or null.</summary>
+        internal UltraGridRow FindRowByValue(object value)
+        {
+            if (value == null || bound == null) return null;
+            string key = string.IsNullOrEmpty(valueMember) ? displayMember : valueMember;
+            if (string.IsNullOrEmpty(key)) return null;
+            for (int i = 0; i < ListCount; i++)
+            {
+                var row = RowAt(i);
+                var v = row.GetValue(key);
+                if (v != null && v != DBNull.Value && string.Equals(v.ToString().Trim(), value.ToString().Trim(), StringComparison.OrdinalIgnoreCase)) return row;
+            }
+            return null;
+        }
+
+        internal string DisplayOf(UltraGridRow row)
+        {
+            if (row == null) return "";
+            string key = string.IsNullOrEmpty(displayMember) ? valueMember : displayMember;
+            var v = string.IsNullOrEmpty(key) ? null : row.GetValue(key);
+            return v == null || v == DBNull.Value ? "" : v.ToString();
+        }
+
+        internal object ValueOf(UltraGridRow row)
+        {
+            if (row == null) return null;
+            string key = string.IsNullOrEmpty(valueMember) ? displayMember : valueMember;
+            return string.IsNullOrEmpty(key) ? null : row.GetValue(key);
+        }
+
+        public event RowSelectedEventHandler RowSelected;
+        protected internal virtual void OnRowSelected(RowSelectedEventArgs e) { RowSelected?.Invoke(this, e); }
+    }
+
+    /// <summary>A drop-down list of rows that a grid column uses as its value list (not shown on its own).</summary>
+    public class UltraDropDown : UltraDropDownBase
+    {
+        public UltraDropDown() { Visible = false; }
+    }
+
+    /// <summary>The combo: an editable box whose list shows the rows of its data source.</summary>
+    public class UltraCombo : UltraDropDownBase
+    {
+        internal readonly ComboBox box;
+        private bool filling;
+        private object value;
+
+        public UltraCombo()
+        {
+            box = new ComboBox { Dock = DockStyle.Fill, DropDownStyle = ComboBoxStyle.DropDown };
+            Controls.Add(box);
+            Height = box.PreferredHeight;
+            box.SelectedIndexChanged += Box_SelectedIndexChanged;
+            box.TextChanged += (s, e) => { if (!filling) OnTextChanged(e); };
+            box.KeyDown += (s, e) => OnKeyDown(e);
+            box.KeyUp += (s, e) => OnKeyUp(e);
+            box.KeyPress += (s, e) => OnKeyPress(e);
+            box.Validating += (s, e) => { if (!filling && box.SelectedIndex < 0) SyncValueFromText(); };
+            box.Click += (s, e) => OnClick(e);
+            box.DropDown += (s, e) => OnBeforeDropDown(new CancelEventArgs());
+            box.DropDownClosed += (s, e) => OnAfterCloseUp(EventArgs.Empty);
+        }
+
+        public DropDownStyle DropDownStyle
+        {
+            get { return box.DropDownStyle == ComboBoxStyle.DropDownList ? DropDownStyle.DropDownList : DropDownStyle.DropDown; }
+            set { box.DropDownStyle = value == DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        public AutoCompleteMode AutoCompleteMode { get; set; }
+        public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+        public Appearance Appearance { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public bool ReadOnly { get { return !box.Enabled; } set { box.Enabled = !value; } }
+        public string NullText { get; set; }
+        public int MaxLength { get; set; }
+        public bool IsDroppedDown { get { return box.DroppedDown; } }
+
+        public void ToggleDropdown() { box.DroppedDown = !box.DroppedDown; }
+
+        public override string Text
+        {
+            get { return box.Text; }
+            set { box.Text = value; SyncValueFromText(); }
+        }
+
+        /// <summary>The value member of the chosen row (or what was set when no row holds it).</summary>
+        public object Value
+        {
+            get { return value; }
+            set
+            {
+                this.value = value;
+                var row = FindRowByValue(value);
+                filling = true;
+                try
+                {
+                    if (row != null) { int i = IndexOf(row); box.SelectedIndex = i < box.Items.Count ? i : -1; box.Text = DisplayOf(row); }
+                    else { box.SelectedIndex = -1; box.Text = value == null || value == DBNull.Value ? "" : value.ToString(); }
+                }
+                finally { filling = false; }
+                SetSelected(row);
+                OnValueChanged(EventArgs.Empty);
+            }
+        }
+
+        private void SyncValueFromText()
+        {
+            var row = FindRowByDisplay(box.Text) ?? FindRowByValue(box.Text);
+            value = row != null ? ValueOf(row) : (object)box.Text;
+            SetSelected(row);
+        }
+
+        private UltraGridRow FindRowByDisplay(string text)
+        {
+            if (bound == null || string.IsNullOrEmpty(DisplayMember)) return null;
+            for (int i = 0; i < ListCount; i++)
+            {
+                var r = RowAt(i);
+                if (string.Equals(DisplayOf(r).Trim(), (text ?? "").Trim(), StringComparison.OrdinalIgnoreCase)) return r;
+            }
+            return null;
+        }
+
+        private void SetSelected(UltraGridRow row)
+        {
+            if (SelectedRow == row) return;
+            SelectedRow = row;
+            activeRow = row;
+            OnRowSelected(new RowSelectedEventArgs(row));
+        }
+
+        private void Box_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (filling) return;
+            var row = box.SelectedIndex >= 0 ? RowAt(box.SelectedIndex) : null;
+            value = row != null ? ValueOf(row) : null;
+            SetSelected(row);
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        internal override void OnBound() { FillBox(); }
+        internal override void OnMembersChanged() { FillBox(); }
+
+        private void FillBox()
+        {
+            filling = true;
+            try
+            {
+                box.Items.Clear();
+                for (int i = 0; i < ListCount; i++) box.Items.Add(DisplayOf(RowAt(i)));
+                var row = FindRowByValue(value);
+                box.SelectedIndex = row != null && IndexOf(row) < box.Items.Count ? IndexOf(row) : -1;
+            }
+            finally { filling = false; }
+        }
+
+        internal override int DisplayRowIndex() { return SelectedRow != null ? IndexOf(SelectedRow) : -1; }
+
+        public event EventHandler ValueChanged;
+        public event CancelEventHandler BeforeDropDown;
+        public event EventHandler AfterCloseUp;
+        protected virtual void OnValueChanged(EventArgs e) { ValueChanged?.Invoke(this, e); }
+        protected virtual void OnBeforeDropDown(CancelEventArgs e) { BeforeDropDown?.Invoke(this, e); }
+        protected virtual void OnAfterCloseUp(EventArgs e) { AfterCloseUp?.Invoke(this, e); }
+    }
+}
