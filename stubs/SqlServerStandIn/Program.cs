@@ -441,8 +441,8 @@ namespace SqlServerStandIn
                     if (d.B() != 0) { d.Unicode(d.B()); d.Unicode(d.B()); d.Unicode(d.U16()); }
                     gt = d.Plp();
                     if (gt == null) return "NULL";
-                    tho = Encoding.Unicode.GetString(gt);
-                    return "N'" + ((string)tho).Replace("'", "''") + "'";
+                    tho = Encoding.Unicode.GetString(gt).TrimStart('\uFEFF');
+                    return "N'" + ThoatChuoi((string)tho) + "'";
                 default:
                     throw new InvalidDataException("type 0x" + kieu.ToString("X2") + " not supported");
             }
