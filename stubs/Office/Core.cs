@@ -1,0 +1,13 @@
+// Stand-in for Microsoft.Office.Core (the shared Office type library): the tri-state flag that the
+// Excel picture calls take.
+namespace Microsoft.Office.Core
+{
+    public enum MsoTriState
+    {
+        msoTrue = -1,
+        msoFalse = 0,
+        msoCTrue = 1,
+        msoTriStateToggle = -3,
+        msoTriStateMixed = -2
+    }
+}
