@@ -1,4 +1,5 @@
 using Cthuvien;
+using QuameFen.Forms.Ma;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinTabbedMdi;
 using System;

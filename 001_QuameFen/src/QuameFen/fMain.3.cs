@@ -79,8 +79,8 @@ namespace QuameFen
             // A non-null result from form2.Ff_MO is reused, and null creates a new screen. The
             // cast throws InvalidCastException if the returned form is of another type, so the
             // name string and the cast type must stay matched.
-            Forms.BP_MA_CUOC_TN f = (Forms.BP_MA_CUOC_TN)form2.Ff_MO("BP_MA_CUOC_TN");
-            if (f == null) { f = new Forms.BP_MA_CUOC_TN(); }
+            BP_MA_CUOC_TN f = (BP_MA_CUOC_TN)form2.Ff_MO("BP_MA_CUOC_TN");
+            if (f == null) { f = new BP_MA_CUOC_TN(); }
             // MdiParent is set before Show so the screen opens inside this window. Activate brings
             // an already-open instance to the front.
             f.MdiParent = this;

@@ -1,4 +1,5 @@
 using COD.apidb;
+using QuameFen.Forms.Ma;
 using Cthuvien;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -13,7 +13,6 @@ using QuameFen.Forms.Ma;
 using QuameFen.Forms.KH;
 using QuameFen.Forms.GD;
 using Cthuvien;
-using CPN.Forms;
 using System.Data.OracleClient;
 namespace QuameFen
 {

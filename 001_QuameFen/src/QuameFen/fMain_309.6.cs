@@ -19,7 +19,7 @@ namespace QuameFen
 		{
 			// An empty first cell means access is granted. Any other text is the refusal message
 			// shown to the user.
-			DataTable dataTable = base.P_KTRA_QU("CPN", "KTC", "X");
+			DataTable dataTable = this.P_KTRA_QU("CPN", "KTC", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				// If Ff_MO yields nothing of this type, a new form is created; either way it is
@@ -42,7 +42,7 @@ namespace QuameFen
 		private void BILL_KH_TEMP_Click(object sender, EventArgs e)
 		{
 			Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
-			DataTable dataTable = base.P_KTRA_QU("CPN", "KTC", "X");
+			DataTable dataTable = this.P_KTRA_QU("CPN", "KTC", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				// Units 650 and 651 get their own variant of the list.
@@ -93,7 +93,7 @@ namespace QuameFen
 
 		private void BC_DTPS_KH_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
@@ -130,7 +130,7 @@ namespace QuameFen
 
 		private void toolStripMenuItem4_Click_1(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
@@ -165,7 +165,7 @@ namespace QuameFen
 
 		private void BC_DT_TINH_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
@@ -490,7 +490,7 @@ namespace QuameFen
 
 		private void CN_PTTT_THANG_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BCN", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BCN", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				QuameFen.Forms.xem_bao_cao_cn xem_bao_cao_cn = new QuameFen.Forms.xem_bao_cao_cn();
@@ -547,7 +547,7 @@ namespace QuameFen
 
 		private void HOAN_CT_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("CPN", "KTC", "X");
+			DataTable dataTable = this.P_KTRA_QU("CPN", "KTC", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				QuameFen.Forms.xem_bao_cao_khai_thac xem_bao_cao_khai_thac = new QuameFen.Forms.xem_bao_cao_khai_thac();
@@ -577,7 +577,7 @@ namespace QuameFen
 
 		private void DT_CP_CT_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				QuameFen.Forms.xem_bao_cao_kqkd xem_bao_cao_kqkd = new QuameFen.Forms.xem_bao_cao_kqkd();
@@ -603,7 +603,7 @@ namespace QuameFen
 
 		private void DT_CP_TH_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				QuameFen.Forms.xem_bao_cao_kqkd xem_bao_cao_kqkd = new QuameFen.Forms.xem_bao_cao_kqkd();
@@ -808,7 +808,7 @@ namespace QuameFen
 
 		private void TCT_DT_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				QuameFen.Forms.xem_bao_cao xem_bao_cao = new QuameFen.Forms.xem_bao_cao();
@@ -840,7 +840,7 @@ namespace QuameFen
 
 		private void TCN_CN_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BCN", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BCN", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
 				QuameFen.Forms.xem_bao_cao xem_bao_cao = new QuameFen.Forms.xem_bao_cao();
@@ -864,7 +864,7 @@ namespace QuameFen
 
 		private void TCT_DT_CT_Click(object sender, EventArgs e)
 		{
-			DataTable dataTable = base.P_KTRA_QU("BC", "BDT", "X");
+			DataTable dataTable = this.P_KTRA_QU("BC", "BDT", "X");
 			Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
 			if (dataTable.Rows[0][0].ToString() == "")
 			{

@@ -7,9 +7,6 @@ using Infragistics.Win;
 using Cthuvien;
 using Infragistics.Win.UltraWinTabbedMdi;
 using DevComponents.DotNetBar;
-using Reports.B03_NKH;
-using Reports.B05_kq;
-using transporter.ktra;
 using transporter.Forms.KT;
 
 namespace QuameFen
