@@ -160,6 +160,24 @@ namespace QuameFen
         }
     }
 
+    public class bke_dieu_phoi : fnhap
+    {
+        public bke_dieu_phoi()
+        {
+            Name = "bke_dieu_phoi";
+            Text = "bke_dieu_phoi";
+        }
+    }
+
+    public class bke_kh_temp_304 : fnhap
+    {
+        public bke_kh_temp_304()
+        {
+            Name = "bke_kh_temp_304";
+            Text = "Xem báo cáo BC 37";
+        }
+    }
+
     public class bp_ma_nsd : fnhap
     {
         public bp_ma_nsd()
@@ -175,6 +193,15 @@ namespace QuameFen
         {
             Name = "bp_ma_nsd_120";
             Text = "NSD";
+        }
+    }
+
+    public class dieu_phoi_206 : fnhap
+    {
+        public dieu_phoi_206()
+        {
+            Name = "dieu_phoi_206";
+            Text = "dieu_phoi_206";
         }
     }
 

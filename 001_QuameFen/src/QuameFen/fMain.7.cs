@@ -1,4 +1,5 @@
 using COD.Forms.KH;
+using COD.Forms.SYS;
 using Cthuvien;
 using DevComponents.DotNetBar;
 using System;

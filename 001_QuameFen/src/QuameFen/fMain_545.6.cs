@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using QuameFen;
 using QuameFen.Forms;
+using COD.Forms.SYS;
 using Cthuvien;
 using Express.Forms;
 using Express.Forms.GD;

@@ -12,7 +12,7 @@ namespace QuameFen.Forms.KH
         public BP_MA_QUOC_GIA()
         {
             Name = "BP_MA_QUOC_GIA";
-            Text = "BP_MA_QUOC_GIA";
+            Text = "Mã nước";
         }
     }
 
