@@ -20,8 +20,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         /// <summary>The report file the document was loaded from.</summary>
         public string FileName { get; set; }
 
-        public bool IsLoaded { get; private set; }
-
         public PrintOptions PrintOptions { get; } = new PrintOptions();
 
         public ExportOptions ExportOptions { get; } = new ExportOptions();
@@ -40,7 +38,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             if (!File.Exists(filename))
                 throw new FileNotFoundException("Load report failed.", filename);
             FileName = filename;
-            IsLoaded = true;
         }
 
         /// <summary>Gives the report its data: a table, a set of tables, or rows the caller holds.</summary>
@@ -130,11 +127,8 @@ namespace CrystalDecisions.CrystalReports.Engine
                 File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
         }
 
-        public void Refresh() { }
-
         public void Close()
         {
-            IsLoaded = false;
         }
 
         public void Dispose()
@@ -147,7 +141,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         public string PrinterName { get; set; } = "";
         public PaperSize PaperSize { get; set; } = PaperSize.DefaultPaperSize;
-        public PaperOrientation PaperOrientation { get; set; } = PaperOrientation.DefaultPaperOrientation;
     }
 
     /// <summary>The tables of a report.</summary>

@@ -9,46 +9,20 @@ namespace CrystalDecisions.Shared
     public enum ExportFormatType
     {
         NoFormat = 0,
-        CrystalReport = 1,
-        RichText = 2,
-        WordForWindows = 3,
-        Excel = 4,
-        PortableDocFormat = 5,
-        HTML32 = 6,
-        HTML40 = 7,
-        ExcelRecord = 8,
-        EditableRTF = 9,
-        Text = 10,
-        CharacterSeparatedValues = 11,
-        TabSeperatedText = 12,
-        ExcelWorkbook = 13
+        PortableDocFormat = 5
     }
 
     public enum ExportDestinationType
     {
         NoDestination = 0,
-        DiskFile = 1,
-        ExchangeFolder = 2,
-        MicrosoftMail = 3
+        DiskFile = 1
     }
 
     public enum PaperSize
     {
         DefaultPaperSize = 0,
-        PaperLetter = 1,
-        PaperLegal = 5,
-        PaperA3 = 8,
         PaperA4 = 9,
-        PaperA5 = 11,
-        PaperB5 = 13,
-        PaperEnvelope10 = 20
-    }
-
-    public enum PaperOrientation
-    {
-        DefaultPaperOrientation = 0,
-        Portrait = 1,
-        Landscape = 2
+        PaperA5 = 11
     }
 
     public enum FieldValueType
@@ -63,19 +37,8 @@ namespace CrystalDecisions.Shared
         CurrencyField = 7,
         BooleanField = 8,
         DateField = 9,
-        TimeField = 10,
         StringField = 11,
-        TransientMemoField = 12,
-        PersistentMemoField = 13,
-        BlobField = 14,
-        DateTimeField = 15,
-        BitmapField = 16,
-        IconField = 17,
-        PictureField = 18,
-        OleField = 19,
-        ChartField = 20,
-        SameAsInputField = 21,
-        UnknownField = 22
+        DateTimeField = 15
     }
 
     /// <summary>Base of the destination options an export is given.</summary>
@@ -91,12 +54,7 @@ namespace CrystalDecisions.Shared
 
     public class PdfRtfWordFormatOptions : IFormatOptions
     {
-        public bool UsePageRange { get; set; }
-        public int FirstPageNumber { get; set; }
-        public int LastPageNumber { get; set; }
     }
-
-    public class ExcelFormatOptions : IFormatOptions { }
 
     public class ExportOptions
     {
@@ -121,7 +79,6 @@ namespace CrystalDecisions.Shared
     public class ParameterField
     {
         public string Name { get; set; }
-        public string ParameterFieldName { get { return Name; } set { Name = value; } }
         public string ReportName { get; set; }
         public ParameterValues CurrentValues { get; } = new ParameterValues();
     }
@@ -143,18 +100,5 @@ namespace CrystalDecisions.Shared
         public void Add(ParameterField field) { list.Add(field); }
 
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
-    }
-
-    public class TableLogOnInfo
-    {
-        public ConnectionInfo ConnectionInfo { get; set; } = new ConnectionInfo();
-    }
-
-    public class ConnectionInfo
-    {
-        public string ServerName { get; set; }
-        public string DatabaseName { get; set; }
-        public string UserID { get; set; }
-        public string Password { get; set; }
     }
 }

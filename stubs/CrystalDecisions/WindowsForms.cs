@@ -26,8 +26,6 @@ namespace CrystalDecisions.Windows.Forms
         public string ViewTimeSelectionFormula { get; set; }
         public bool ShowGroupTreeButton { get; set; }
 
-        public void RefreshReport() { Invalidate(); }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

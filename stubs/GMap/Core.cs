@@ -19,8 +19,6 @@ namespace GMap.NET
 
     public enum MouseWheelZoomType
     {
-        MousePositionAndCenter,
-        MousePositionWithoutCenter,
-        ViewCenter
+        MousePositionAndCenter
     }
 }

@@ -13,16 +13,12 @@ namespace GMap.NET.WindowsForms
     public enum HelperLineOptions
     {
         DontShow,
-        DontShowHelperLines = DontShow,
-        ShowAlways,
-        ShowOnModifierKey
+        DontShowHelperLines = DontShow
     }
 
     public enum ScaleModes
     {
-        Integer,
-        Fractional,
-        Dynamic
+        Integer
     }
 
     public class GMapControl : UserControl
@@ -168,19 +164,8 @@ namespace GMap.NET.WindowsForms.Markers
     public enum GMarkerGoogleType
     {
         none = 0,
-        arrow,
-        blue,
-        blue_small,
         blue_dot,
-        green,
-        green_small,
-        green_dot,
-        red,
-        red_small,
-        red_dot,
-        yellow,
-        yellow_small,
-        yellow_dot
+        red_dot
     }
 
     /// <summary>A marker shown by a kind of pin or by an image.</summary>

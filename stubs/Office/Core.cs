@@ -4,10 +4,7 @@ namespace Microsoft.Office.Core
 {
     public enum MsoTriState
     {
-        msoTrue = -1,
         msoFalse = 0,
-        msoCTrue = 1,
-        msoTriStateToggle = -3,
-        msoTriStateMixed = -2
+        msoCTrue = 1
     }
 }

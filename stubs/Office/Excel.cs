@@ -13,21 +13,17 @@ namespace Microsoft.Office.Interop.Excel
     public enum XlWindowState
     {
         xlMaximized = -4137,
-        xlMinimized = -4140,
         xlNormal = -4143
     }
 
     public enum XlFileFormat
     {
-        xlWorkbookNormal = -4143,
         xlOpenXMLWorkbook = 51
     }
 
     public enum XlSaveAsAccessMode
     {
-        xlNoChange = 1,
-        xlShared = 2,
-        xlExclusive = 3
+        xlNoChange = 1
     }
 
     /// <summary>What the application object offers of itself: the application, reached from it.</summary>

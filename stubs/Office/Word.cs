@@ -10,13 +10,11 @@ namespace Microsoft.Office.Interop.Word
     public enum WdWindowState
     {
         wdWindowStateNormal = 0,
-        wdWindowStateMaximize = 1,
         wdWindowStateMinimize = 2
     }
 
     public enum WdSaveFormat
     {
-        wdFormatDocument = 0,
         wdFormatPDF = 17
     }
 

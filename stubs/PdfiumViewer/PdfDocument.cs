@@ -16,9 +16,6 @@ namespace PdfiumViewer
     public enum PdfRenderFlags
     {
         None = 0,
-        Annotations = 0x01,
-        LcdText = 0x02,
-        NoNativeText = 0x04,
         Grayscale = 0x08,
         ForPrinting = 0x800,
         CorrectFromDpi = 0x1000
