@@ -230,6 +230,7 @@ namespace Infragistics.Win.UltraWinEditors
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
         public int MaxDropDownItems { get { return box.MaxDropDownItems; } set { if (value > 0) box.MaxDropDownItems = value; } }
         public bool SortStyle { get; set; }
+        public int DropDownListWidth { get { return box.DropDownWidth; } set { if (value > 0) box.DropDownWidth = value; } }
         public bool HasItems { get { return Items.Count > 0; } }
 
         public DropDownStyle DropDownStyle

@@ -77,6 +77,9 @@ namespace Infragistics.Win.UltraWinGrid
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool SyncWithCurrencyManager { get; set; } = true;
         public bool UpdateMode { get; set; }
+        public RowUpdateCancelAction RowUpdateCancelAction { get; set; }
+        public string StyleLibraryName { get; set; }
+        public string StyleSetName { get; set; }
 
         [DefaultValue(null)]
         public object DataSource
@@ -285,6 +288,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly DataGridView view;
         private bool applying;
         private bool selecting;
+        private UltraGridRow lastActiveRow;
 
         public UltraGrid()
         {
@@ -305,7 +309,15 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellValueChanged += View_CellValueChanged;
             view.CellBeginEdit += View_CellBeginEdit;
             view.CurrentCellDirtyStateChanged += (s, e) => { var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
-            view.CurrentCellChanged += (s, e) => { if (view.CurrentCell != null) { activeRow = RowAt(view.CurrentCell.RowIndex); OnAfterRowActivate(EventArgs.Empty); } };
+            view.CurrentCellChanged += (s, e) =>
+            {
+                if (view.CurrentCell == null || applying) return;
+                var r = RowAt(view.CurrentCell.RowIndex);
+                bool rowChanged = r != lastActiveRow;
+                activeRow = lastActiveRow = r;
+                if (rowChanged) OnAfterRowActivate(EventArgs.Empty);
+                AfterCellActivate?.Invoke(this, EventArgs.Empty);
+            };
             view.SelectionChanged += (s, e) => { if (!selecting) { Selected.Rows.SyncFromDisplay(); OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); } };
             view.UserDeletingRow += View_UserDeletingRow;
             view.DataError += View_DataError;
@@ -630,7 +642,13 @@ namespace Infragistics.Win.UltraWinGrid
         public event CellEventHandler AfterCellUpdate;
         public event BeforeCellUpdateEventHandler BeforeCellUpdate;
         public event CellEventHandler CellChange;
-        public event CellEventHandler AfterCellActivate;
+        public event EventHandler AfterCellActivate;
+        public event CancelEventHandler BeforeRowDeactivate;
+        public event CancelEventHandler BeforeCellDeactivate;
+        public event BandEventHandler AfterSortChange;
+        public event BandEventHandler BeforeSortChange;
+        public event UIElementEventHandler MouseEnterElement;
+        public event UIElementEventHandler MouseLeaveElement;
         public event CancelableCellEventHandler BeforeCellActivate;
         public event CancelEventHandler BeforeEnterEditMode;
         public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
@@ -672,6 +690,10 @@ namespace Infragistics.Win.UltraWinGrid
         public int DropDownWidth { get; set; }
         public DropDownSearchMethod DropDownSearchMethod { get; set; }
         public UltraGridRow SelectedRow { get; set; }
+        public EditorCheckedListSettings CheckedListSettings { get; private set; } = new EditorCheckedListSettings();
+
+        /// <summary>The rows whose check-state column (CheckedListSettings.CheckStateMember) holds true.</summary>
+        public CheckedRowsCollection CheckedRows { get { return new CheckedRowsCollection(this); } }
 
         internal virtual void OnMembersChanged() { }
 
@@ -709,6 +731,24 @@ namespace Infragistics.Win.UltraWinGrid
         protected internal virtual void OnRowSelected(RowSelectedEventArgs e) { RowSelected?.Invoke(this, e); }
     }
 
+    /// <summary>The checked rows of a combo.</summary>
+    public class CheckedRowsCollection : IEnumerable<UltraGridRow>, IEnumerable
+    {
+        private readonly List<UltraGridRow> rows = new List<UltraGridRow>();
+
+        internal CheckedRowsCollection(UltraDropDownBase combo)
+        {
+            var m = combo.CheckedListSettings.CheckStateMember;
+            if (string.IsNullOrEmpty(m) || combo.DisplayLayout.Bands.Count == 0 || !combo.DisplayLayout.Bands[0].Columns.Exists(m)) return;
+            foreach (UltraGridRow r in combo.Rows) if (UltraCombo.IsTrue(r.Cells[m].Value)) rows.Add(r);
+        }
+
+        public int Count { get { return rows.Count; } }
+        public UltraGridRow this[int index] { get { return rows[index]; } }
+        public IEnumerator<UltraGridRow> GetEnumerator() { return rows.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
     /// <summary>A drop-down list of rows that a grid column uses as its value list (not shown on its own).</summary>
     public class UltraDropDown : UltraDropDownBase
     {
@@ -734,7 +774,12 @@ namespace Infragistics.Win.UltraWinGrid
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.Validating += (s, e) => { if (!filling && box.SelectedIndex < 0) SyncValueFromText(); };
             box.Click += (s, e) => OnClick(e);
-            box.DropDown += (s, e) => OnBeforeDropDown(new CancelEventArgs());
+            box.DropDown += (s, e) =>
+            {
+                var ce = new CancelEventArgs();
+                OnBeforeDropDown(ce);
+                if (IsCheckedList && !ce.Cancel) { FillBox(); BeginInvoke((Action)(() => { box.DroppedDown = false; ShowCheckPopup(); })); }
+            };
             box.DropDownClosed += (s, e) => OnAfterCloseUp(EventArgs.Empty);
         }
 
@@ -748,7 +793,8 @@ namespace Infragistics.Win.UltraWinGrid
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public Appearance Appearance { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public Infragistics.Win.ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public CharacterCasing CharacterCasing { get; set; }
         public bool ReadOnly { get { return !box.Enabled; } set { box.Enabled = !value; } }
         public string NullText { get; set; }
         public int MaxLength { get; set; }
@@ -759,15 +805,20 @@ namespace Infragistics.Win.UltraWinGrid
         public override string Text
         {
             get { return box.Text; }
-            set { box.Text = value; SyncValueFromText(); }
+            set
+            {
+                if (IsCheckedList) { SetChecked(value); return; }
+                box.Text = value; SyncValueFromText();
+            }
         }
 
         /// <summary>The value member of the chosen row (or what was set when no row holds it).</summary>
         public object Value
         {
-            get { return value; }
+            get { return IsCheckedList ? JoinChecked(false) : value; }
             set
             {
+                if (IsCheckedList) { SetChecked(value); return; }
                 this.value = value;
                 var row = FindRowByValue(value);
                 filling = true;
@@ -780,6 +831,85 @@ namespace Infragistics.Win.UltraWinGrid
                 SetSelected(row);
                 OnValueChanged(EventArgs.Empty);
             }
+        }
+
+
+        /// <summary>True when the combo's value is its checked rows (CheckedListSettings).</summary>
+        internal bool IsCheckedList
+        {
+            get
+            {
+                var m = CheckedListSettings.CheckStateMember;
+                return CheckedListSettings.EditorValueSource == EditorWithComboValueSource.CheckedItems && !string.IsNullOrEmpty(m)
+                    && DisplayLayout.Bands.Count > 0 && DisplayLayout.Bands[0].Columns.Exists(m);
+            }
+        }
+
+        internal static bool IsTrue(object v)
+        {
+            if (v is bool b) return b;
+            if (v == null || v == DBNull.Value) return false;
+            var s = v.ToString();
+            return s == "1" || s.Equals("true", StringComparison.OrdinalIgnoreCase) || s.Equals("X", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private string Separator { get { return string.IsNullOrEmpty(CheckedListSettings.ListSeparator) ? ", " : CheckedListSettings.ListSeparator; } }
+
+        private string JoinChecked(bool display)
+        {
+            var parts = new List<string>();
+            foreach (UltraGridRow r in CheckedRows) parts.Add(display ? DisplayOf(r) : Convert.ToString(ValueOf(r)));
+            return string.Join(Separator, parts);
+        }
+
+        /// <summary>Checks the rows whose value is one of the separated parts of the value; unchecks the rest.</summary>
+        private void SetChecked(object v)
+        {
+            var wanted = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            if (v != null && v != DBNull.Value)
+                foreach (var p in v.ToString().Split(new[] { Separator.Trim().Length > 0 ? Separator.Trim() : Separator }, StringSplitOptions.RemoveEmptyEntries))
+                    if (p.Trim().Length > 0) wanted.Add(p.Trim());
+            var m = CheckedListSettings.CheckStateMember;
+            for (int i = 0; i < ListCount; i++)
+            {
+                var r = RowAt(i);
+                var rv = ValueOf(r);
+                r.Cells[m].Value = rv != null && wanted.Contains(rv.ToString().Trim());
+            }
+            ShowCheckedText();
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        private void ShowCheckedText()
+        {
+            filling = true;
+            try { box.SelectedIndex = -1; box.Text = JoinChecked(true); }
+            finally { filling = false; }
+        }
+
+        private ToolStripDropDown checkPopup;
+
+        /// <summary>In checked mode the list opens as check boxes, one per row.</summary>
+        private void ShowCheckPopup()
+        {
+            var list = new CheckedListBox { CheckOnClick = true, BorderStyle = System.Windows.Forms.BorderStyle.None, IntegralHeight = false };
+            var m = CheckedListSettings.CheckStateMember;
+            for (int i = 0; i < ListCount; i++)
+            {
+                var r = RowAt(i);
+                list.Items.Add(DisplayOf(r), IsTrue(r.Cells[m].Value));
+            }
+            list.ItemCheck += (s, e) =>
+            {
+                if (e.Index < 0 || e.Index >= ListCount) return;
+                RowAt(e.Index).Cells[m].Value = e.NewValue == System.Windows.Forms.CheckState.Checked;
+                BeginInvoke((Action)(() => { ShowCheckedText(); OnValueChanged(EventArgs.Empty); }));
+            };
+            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * list.ItemHeight + 6);
+            checkPopup?.Dispose();
+            checkPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Margin = Padding.Empty, Size = list.Size };
+            checkPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });
+            checkPopup.Show(this, new Point(0, Height));
         }
 
         private void SyncValueFromText()
@@ -826,7 +956,8 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 box.Items.Clear();
-                for (int i = 0; i < ListCount; i++) box.Items.Add(DisplayOf(RowAt(i)));
+                if (!IsCheckedList)
+                    for (int i = 0; i < ListCount; i++) box.Items.Add(DisplayOf(RowAt(i)));
                 var row = FindRowByValue(value);
                 box.SelectedIndex = row != null && IndexOf(row) < box.Items.Count ? IndexOf(row) : -1;
             }

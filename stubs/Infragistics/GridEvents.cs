@@ -175,6 +175,18 @@ namespace Infragistics.Win.UltraWinGrid
         public string ErrorText { get { return Exception == null ? "" : Exception.Message; } }
     }
 
+    /// <summary>What went wrong in a multi-cell operation (paste).</summary>
+    public class MultiCellOperationErrorInfo
+    {
+        public MultiCellOperationErrorInfo(MultiCellOperation operation, UltraGridCell cell, Exception exception) { Operation = operation; ErrorCell = cell; Exception = exception; }
+        public MultiCellOperation Operation { get; private set; }
+        public UltraGridCell ErrorCell { get; private set; }
+        public Exception Exception { get; private set; }
+        public bool CanContinueWithRemainingCells { get; set; } = true;
+        public MultiCellOperationErrorInfo.ErrorAction Action { get; set; }
+        public enum ErrorAction { Stop, Continue, ClearCellAndContinue, RevertCellAndContinue }
+    }
+
     public enum ErrorType { Generic, Data, MultiCellOperation, Printing, Export }
 
     public class ErrorEventArgs : CancelEventArgs
@@ -183,6 +195,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string ErrorText { get; set; }
         public ErrorType ErrorType { get; set; }
         public DataErrorInfo DataErrorInfo { get; set; }
+        public MultiCellOperationErrorInfo MultiCellOperationErrorInfo { get; set; }
     }
 
     public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);

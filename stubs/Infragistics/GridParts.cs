@@ -226,6 +226,9 @@ namespace Infragistics.Win.UltraWinGrid
         public int ColHeaderLines { get; set; } = 1;
         public UltraGridLayout LayoutObject { get { return Layout; } }
         public bool AutoPreviewEnabled { get; set; }
+        public bool GroupHeadersVisible { get; set; }
+        public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
+        public int LevelCount { get; set; } = 1;
         public DefaultableBoolean AddButtonCaption { get; set; }
         public string AddButtonToolTipText { get; set; }
 
@@ -287,6 +290,14 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Exists(string key) { return key != null && Find(key) != null; }
         public int IndexOf(string key) { var c = Find(key); return c == null ? -1 : cols.IndexOf(c); }
         public int IndexOf(UltraGridColumn column) { return cols.IndexOf(column); }
+
+        /// <summary>Adds an unbound column with a new key.</summary>
+        public UltraGridColumn Add()
+        {
+            int n = cols.Count;
+            while (Exists("Column " + n)) n++;
+            return Add("Column " + n);
+        }
 
         /// <summary>Adds an unbound column (the grid keeps its values per row).</summary>
         public UltraGridColumn Add(string key)
@@ -412,6 +423,9 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         public UltraGridColumn(string key, int index) : this(key) { }
+        public UltraGridColumn(string key, int index, string valueListKey) : this(key) { ValueListKey = valueListKey; }
+        public UltraGridColumn(string key, int index, string valueListKey, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key) { ValueListKey = valueListKey; SortIndicator = sortIndicator; this.hidden = hidden; }
+        internal string ValueListKey;
         public UltraGridColumn(string key, int index, object valueList, int sortIndex, SortIndicator sortIndicator, bool hidden) : this(key)
         {
             ValueList = valueList;
@@ -438,7 +452,7 @@ namespace Infragistics.Win.UltraWinGrid
         public MaskMode MaskDataMode { get; set; }
         public MaskMode MaskClipMode { get; set; }
         public string MaskInput { get; set; }
-        public bool ForceApplyResources { get; set; }
+        public string ForceApplyResources { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
         public CharacterCasing CharacterCasing { get; set; }
@@ -537,6 +551,7 @@ namespace Infragistics.Win.UltraWinGrid
             this.key = key;
             Appearance = new Appearance();
             RowSelectorAppearance = new Appearance();
+            CellAppearance = new Appearance();
         }
 
         public UltraGridBand Band { get; private set; }
@@ -547,6 +562,7 @@ namespace Infragistics.Win.UltraWinGrid
         public object ListObject { get { return item; } }
         public Appearance Appearance { get; set; }
         public Appearance RowSelectorAppearance { get; set; }
+        public Appearance CellAppearance { get; set; }
         public bool Hidden { get; set; }
         public bool Expanded { get; set; } = true;
         public bool IsDataRow { get { return true; } }

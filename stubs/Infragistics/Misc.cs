@@ -64,6 +64,9 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool ShowFocusRect { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public string StyleLibraryName { get; set; }
+        public string StyleSetName { get; set; }
         public bool ShowOutline { get; set; }
         public bool WrapText { get; set; }
         public bool UseHotTracking { get; set; }

@@ -78,6 +78,7 @@ namespace Infragistics.Win
         public System.Windows.Forms.Cursor Cursor { get; set; }
         public int AlphaLevel { get; set; }
         public Color ImageBackgroundDisabled { get; set; }
+        public string ForceApplyResources { get; set; }
     }
 
     /// <summary>Font settings of an Appearance (only what the designers set).</summary>
@@ -89,6 +90,10 @@ namespace Infragistics.Win
         public DefaultableBoolean Strikeout { get; set; }
         public string Name { get; set; }
         public float SizeInPoints { get; set; }
+        public string BoldAsString { get { return Bold.ToString(); } set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Bold = b; } }
+        public string ItalicAsString { get { return Italic.ToString(); } set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Italic = b; } }
+        public string UnderlineAsString { get { return Underline.ToString(); } set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Underline = b; } }
+        public string StrikeoutAsString { get { return Strikeout.ToString(); } set { DefaultableBoolean b; if (Enum.TryParse(value, out b)) Strikeout = b; } }
     }
 
     /// <summary>A value and its display text, as an item of a combo editor or value list.</summary>
@@ -103,6 +108,7 @@ namespace Infragistics.Win
         public System.Windows.Forms.CheckState CheckState { get; set; }
         public Appearance Appearance { get; set; }
         public int Index { get; internal set; }
+        public string ForceApplyResources { get; set; }
         public override string ToString() { return DisplayText; }
     }
 
@@ -143,6 +149,7 @@ namespace Infragistics.Win
     /// <summary>Check-list settings of a combo editor with check boxes.</summary>
     public class EditorCheckedListSettings
     {
+        public string CheckStateMember { get; set; }
         public EditorWithComboValueSource EditorValueSource { get; set; }
         public ItemCheckArea ItemCheckArea { get; set; }
         public string ListSeparator { get; set; } = ", ";
