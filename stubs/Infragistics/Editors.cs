@@ -326,6 +326,17 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>Empties the items and the text.</summary>
+        public void Clear()
+        {
+            Items.Clear();
+            box.SelectedIndex = -1;
+            box.Text = "";
+        }
+
+        /// <summary>Reads the data source again.</summary>
+        public void DataBind() { if (dataSource != null) LoadFromSource(); }
+
         public bool DroppedDown { get { return box.DroppedDown; } set { box.DroppedDown = value; } }
         public void DropDown() { box.DroppedDown = true; }
         public void CloseUp() { box.DroppedDown = false; }
@@ -383,7 +394,7 @@ namespace Infragistics.Win.UltraWinEditors
         public NumericEditorNullableType NullableType { get; set; }
 
         /// <summary>The number the box holds, of NumericType.</summary>
-        public object Value
+        public virtual object Value
         {
             get
             {
@@ -476,7 +487,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        public object Value
+        public virtual object Value
         {
             get
             {
@@ -484,8 +495,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (EditAs == EditAsType.Date || EditAs == EditAsType.DateTime)
                 {
                     DateTime d;
+                    if (DateTime.TryParseExact(t.Trim(), new[] { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yyyy HH:mm", "dd/MM/yyyy HH:mm:ss", "dd/MM/yy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d;
                     if (DateTime.TryParse(t, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) return d;
-                    if (DateTime.TryParseExact(t, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yyyy HH:mm", "dd/MM/yyyy HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d;
                     return DBNull.Value;
                 }
                 return t;

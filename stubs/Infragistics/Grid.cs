@@ -65,11 +65,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             DisplayLayout = new UltraGridLayout(this);
             Selected = new Selected(this);
-            Rows = new RowsCollection(this, null);
+            Rows = new UltraGridRowsCollection(this, null);
         }
 
         public UltraGridLayout DisplayLayout { get; private set; }
-        public RowsCollection Rows { get; private set; }
+        public UltraGridRowsCollection Rows { get; private set; }
         public Selected Selected { get; private set; }
         public DefaultableBoolean UseFlatMode { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }

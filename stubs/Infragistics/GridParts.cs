@@ -57,7 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; } = new Infragistics.Win.UltraWinScrollBar.ScrollBarLook();
         public int InterBandSpacing { get; set; }
         public Color RowConnectorColor { get; set; }
-        public RowsCollection Rows { get { return Grid == null ? null : Grid.Rows; } }
+        public UltraGridRowsCollection Rows { get { return Grid == null ? null : Grid.Rows; } }
         public UltraGridRow ActiveRow { get { return Grid == null ? null : Grid.ActiveRow; } set { if (Grid != null) Grid.ActiveRow = value; } }
         public UltraGridCell ActiveCell { get { return Grid == null ? null : Grid.ActiveCell; } set { if (Grid != null) Grid.ActiveCell = value; } }
         public bool AutoFitColumns { get { return AutoFitStyle == AutoFitStyle.ResizeAllColumns; } set { AutoFitStyle = value ? AutoFitStyle.ResizeAllColumns : AutoFitStyle.None; } }
@@ -201,7 +201,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Key = key;
             ParentIndex = parentIndex;
-            Columns = new ColumnsCollection(this);
+            Columns = new UltraGridColumnsCollection(this);
             Override = new UltraGridOverride();
             Summaries = new SummarySettingsCollection(this);
             SortedColumns = new SortedColumnsCollection();
@@ -211,7 +211,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridLayout Layout { get; set; }
         public int ParentIndex { get; private set; }
         public int Index { get; internal set; }
-        public ColumnsCollection Columns { get; private set; }
+        public UltraGridColumnsCollection Columns { get; private set; }
         public UltraGridOverride Override { get; private set; }
         public SummarySettingsCollection Summaries { get; private set; }
         public SortedColumnsCollection SortedColumns { get; private set; }
@@ -260,12 +260,12 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>The columns of a band, by key or index.</summary>
-    public class ColumnsCollection : IEnumerable<UltraGridColumn>, IEnumerable
+    public class UltraGridColumnsCollection : IEnumerable<UltraGridColumn>, IEnumerable
     {
         private readonly UltraGridBand band;
         private List<UltraGridColumn> cols = new List<UltraGridColumn>();
 
-        internal ColumnsCollection(UltraGridBand band) { this.band = band; }
+        internal UltraGridColumnsCollection(UltraGridBand band) { this.band = band; }
 
         public int Count { get { return cols.Count; } }
         public UltraGridColumn this[int index] { get { return cols[index]; } }
@@ -384,7 +384,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Fixed { get; set; }
         public UltraGridColumn Column { get; internal set; }
         public UltraGridBand Band { get { return Column == null ? null : Column.Band; } }
-        public void SetHeaderCheckedState(RowsCollection rows, bool check)
+        public void SetHeaderCheckedState(UltraGridRowsCollection rows, bool check)
         {
             if (Column == null || rows == null) return;
             foreach (UltraGridRow r in rows) r.Cells[Column.Key].Value = check;
@@ -489,11 +489,11 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>The rows of the grid: the items of the bound list, in its order.</summary>
-    public class RowsCollection : IEnumerable<UltraGridRow>, IEnumerable
+    public class UltraGridRowsCollection : IEnumerable<UltraGridRow>, IEnumerable
     {
         private readonly UltraGridBase grid;
 
-        internal RowsCollection(UltraGridBase grid, UltraGridRow parent) { this.grid = grid; }
+        internal UltraGridRowsCollection(UltraGridBase grid, UltraGridRow parent) { this.grid = grid; }
 
         public int Count { get { return grid.ListCount; } }
         public UltraGridRow this[int index]

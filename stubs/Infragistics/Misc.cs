@@ -119,6 +119,14 @@ namespace Infragistics.Win.Misc
         public bool IsOpen { get { return open.Count > 0; } }
         public DefaultableBoolean TreatCaptionAsLink { get; set; }
         public DefaultableBoolean TreatTextAsLink { get; set; }
+        public string TextMessage { get; set; }
+        public bool Themed { get; set; }
+
+        /// <summary>Opens the alert with the designer's caption and text.</summary>
+        public void Show() { Show(CaptionText, TextMessage, null); }
+        public void Show(string text) { Show(CaptionText, text, null); }
+
+        public void CloseAll() { Close(); }
 
         public void BeginInit() { }
         public void EndInit() { }
