@@ -101,6 +101,16 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void ExportToDisk(ExportFormatType formatType, string fileName)
         {
+            List<string> lines = PlainLines();
+            if (formatType == ExportFormatType.PortableDocFormat)
+                File.WriteAllBytes(fileName, PlainPdf.Write(lines));
+            else
+                File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
+        }
+
+        /// <summary>What the document holds, as lines: the report file, the parameters, then each table's rows.</summary>
+        internal List<string> PlainLines()
+        {
             List<string> lines = new List<string>();
             lines.Add(Path.GetFileName(FileName ?? ""));
             foreach (ParameterField p in parameterFields)
@@ -121,10 +131,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                     lines.Add(string.Join("\t", vals));
                 }
             }
-            if (formatType == ExportFormatType.PortableDocFormat)
-                File.WriteAllBytes(fileName, PlainPdf.Write(lines));
-            else
-                File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
+            return lines;
         }
 
         public void Close()

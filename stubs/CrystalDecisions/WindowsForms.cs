@@ -1,5 +1,7 @@
 // Stand-in for CrystalDecisions.Windows.Forms (Crystal Reports): the report viewer control. It holds
-// the report it is given and renders nothing; it shows the report file's name.
+// the report it is given and renders no layout: it shows, as plain lines, what the report holds
+// (its file name, parameter values and rows).
+using System.Linq;
 using System.Windows.Forms;
 
 namespace CrystalDecisions.Windows.Forms
@@ -15,7 +17,7 @@ namespace CrystalDecisions.Windows.Forms
             {
                 reportSource = value;
                 CrystalDecisions.CrystalReports.Engine.ReportDocument rpt = value as CrystalDecisions.CrystalReports.Engine.ReportDocument;
-                Text = rpt != null ? System.IO.Path.GetFileName(rpt.FileName ?? "") : "";
+                Text = rpt != null ? string.Join("\n", rpt.PlainLines().Take(200)).Replace("\t", "    ") : "";
                 Invalidate();
             }
         }
@@ -29,7 +31,7 @@ namespace CrystalDecisions.Windows.Forms
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormatFlags.Left | TextFormatFlags.Top);
         }
     }
 }
