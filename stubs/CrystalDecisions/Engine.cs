@@ -40,23 +40,11 @@ namespace CrystalDecisions.CrystalReports.Engine
             FileName = filename;
         }
 
-        /// <summary>Gives the report its data: a table, a set of tables, or rows the caller holds.</summary>
-        public void SetDataSource(object dataSource)
+        /// <summary>Gives the report its data: the table becomes the report's one table.</summary>
+        public void SetDataSource(DataTable dataTable)
         {
             database.Tables.Clear();
-            DataSet ds = dataSource as DataSet;
-            if (ds != null)
-            {
-                foreach (DataTable t in ds.Tables) database.Tables.Add(new Table(t.TableName, t));
-                return;
-            }
-            DataTable dt = dataSource as DataTable;
-            if (dt != null)
-            {
-                database.Tables.Add(new Table(dt.TableName, dt));
-                return;
-            }
-            database.Tables.Add(new Table("Table", dataSource));
+            database.Tables.Add(new Table(dataTable.TableName, dataTable));
         }
 
         public void SetParameterValue(string name, object val)
@@ -67,13 +55,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                 f = new ParameterField { Name = name };
                 parameterFields.Add(f);
             }
-            f.CurrentValues.Clear();
-            f.CurrentValues.AddValue(val);
-        }
-
-        public void SetParameterValue(string name, object val, string subreport)
-        {
-            SetParameterValue(name, val);
+            f.Value = val;
         }
 
         /// <summary>Sets the parameter at a position; positions past the last one add unnamed parameters.</summary>
@@ -81,9 +63,7 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             while (parameterFields.Count <= index)
                 parameterFields.Add(new ParameterField { Name = "@" + parameterFields.Count });
-            ParameterField f = parameterFields[index];
-            f.CurrentValues.Clear();
-            f.CurrentValues.AddValue(val);
+            parameterFields[index].Value = val;
         }
 
         public void PrintToPrinter(int nCopies, bool collated, int startPageN, int endPageN)
@@ -99,13 +79,10 @@ namespace CrystalDecisions.CrystalReports.Engine
             ExportToDisk(ExportOptions.ExportFormatType, dest.DiskFileName);
         }
 
+        /// <summary>Writes what the document holds as a plain PDF (the only format the program asks for).</summary>
         public void ExportToDisk(ExportFormatType formatType, string fileName)
         {
-            List<string> lines = PlainLines();
-            if (formatType == ExportFormatType.PortableDocFormat)
-                File.WriteAllBytes(fileName, PlainPdf.Write(lines));
-            else
-                File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
+            File.WriteAllBytes(fileName, PlainPdf.Write(PlainLines()));
         }
 
         /// <summary>What the document holds, as lines: the report file, the parameters, then each table's rows.</summary>
@@ -114,11 +91,10 @@ namespace CrystalDecisions.CrystalReports.Engine
             List<string> lines = new List<string>();
             lines.Add(Path.GetFileName(FileName ?? ""));
             foreach (ParameterField p in parameterFields)
-                lines.Add(p.Name + " = " + (p.CurrentValues.Count > 0 ? Convert.ToString(p.CurrentValues[0].Value) : ""));
+                lines.Add(p.Name + " = " + Convert.ToString(p.Value));
             foreach (Table t in database.Tables)
             {
-                DataTable dt = t.Data as DataTable;
-                if (dt == null) continue;
+                DataTable dt = t.Data;
                 lines.Add("[" + t.Name + "]");
                 List<string> cols = new List<string>();
                 foreach (DataColumn c in dt.Columns) cols.Add(c.ColumnName);
@@ -164,11 +140,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public Table this[int index] { get { return list[index]; } }
 
-        public Table this[string name]
-        {
-            get { return list.Find(t => string.Equals(t.Name, name, StringComparison.OrdinalIgnoreCase)); }
-        }
-
         internal void Add(Table t) { list.Add(t); }
 
         internal void Clear() { list.Clear(); }
@@ -179,7 +150,7 @@ namespace CrystalDecisions.CrystalReports.Engine
     /// <summary>A table of a report and the data it was given.</summary>
     public class Table
     {
-        internal Table(string name, object data)
+        internal Table(string name, DataTable data)
         {
             Name = name;
             Data = data;
@@ -187,9 +158,9 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public string Name { get; private set; }
 
-        public object Data { get; private set; }
+        public DataTable Data { get; private set; }
 
-        public void SetDataSource(object dataSource)
+        public void SetDataSource(DataTable dataSource)
         {
             Data = dataSource;
         }
@@ -213,8 +184,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public int Count { get { return list.Count; } }
 
-        public ParameterFieldDefinition this[int index] { get { return list[index]; } }
-
         internal void Add(ParameterFieldDefinition d) { list.Add(d); }
 
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
@@ -231,14 +200,15 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public string ParameterFieldName { get { return source.Name; } }
 
-        public string ReportName { get { return source.ReportName ?? ""; } }
+        /// <summary>The subreport the parameter belongs to: none here (parameters are the main report's).</summary>
+        public string ReportName { get { return ""; } }
 
         /// <summary>The kind of value the parameter holds, taken from the value it was given.</summary>
         public FieldValueType ValueType
         {
             get
             {
-                object v = source.CurrentValues.Count > 0 ? source.CurrentValues[0].Value : null;
+                object v = source.Value;
                 if (v is bool) return FieldValueType.BooleanField;
                 if (v is DateTime) return FieldValueType.DateTimeField;
                 if (v is int || v is long || v is short) return FieldValueType.Int32sField;

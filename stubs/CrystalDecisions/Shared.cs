@@ -64,23 +64,11 @@ namespace CrystalDecisions.Shared
         public IFormatOptions FormatOptions { get; set; }
     }
 
-    /// <summary>A value a parameter is given.</summary>
-    public class ParameterDiscreteValue
-    {
-        public object Value { get; set; }
-    }
-
-    public class ParameterValues : List<ParameterDiscreteValue>
-    {
-        public void AddValue(object value) { Add(new ParameterDiscreteValue { Value = value }); }
-    }
-
-    /// <summary>A parameter of a report: its name and the values it was given.</summary>
+    /// <summary>A parameter of a report: its name and the value it was given.</summary>
     public class ParameterField
     {
         public string Name { get; set; }
-        public string ReportName { get; set; }
-        public ParameterValues CurrentValues { get; } = new ParameterValues();
+        public object Value { get; set; }
     }
 
     /// <summary>The parameters of a report, by position and by name.</summary>
