@@ -1427,7 +1427,7 @@ namespace QuameFen
             // 
             this.đồngBộToolStripMenuItem.Name = "đồngBộToolStripMenuItem";
             resources.ApplyResources(this.đồngBộToolStripMenuItem, "đồngBộToolStripMenuItem");
-            this.đồngBộToolStripMenuItem.Click += new System.EventHandler(this.đồngBộToolStripMenuItem_Click);
+            this.đồngBộToolStripMenuItem.Click += new System.EventHandler(this.đồngBộToolStripMenuItem1_Click);
             // 
             // TI
             // 

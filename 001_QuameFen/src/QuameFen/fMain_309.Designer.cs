@@ -574,7 +574,7 @@ namespace QuameFen
             this.đồngBộToolStripMenuItem.Name = "đồngBộToolStripMenuItem";
             this.đồngBộToolStripMenuItem.Size = new System.Drawing.Size(157, 22);
             this.đồngBộToolStripMenuItem.Text = "Đồng bộ bộ mã";
-            this.đồngBộToolStripMenuItem.Click += new System.EventHandler(this.đồngBộToolStripMenuItem_Click);
+            this.đồngBộToolStripMenuItem.Click += new System.EventHandler(this.đồngBộToolStripMenuItem1_Click);
             // 
             // THANH_TOAN
             // 
