@@ -26,7 +26,8 @@ namespace JetOleDb
         private ConnectionState _state = ConnectionState.Closed;
         public override string ConnectionString { get; set; }
         public override string Database { get { return ""; } }
-        public override string DataSource { get { return Part("Data Source"); } }
+        // The program names the workbook with a Windows path; its backslashes are this system's separators.
+        public override string DataSource { get { return Part("Data Source").Replace('\\', Path.DirectorySeparatorChar); } }
         public override string ServerVersion { get { return "04.00.0000"; } }
         public override ConnectionState State { get { return _state; } }
         internal bool Hdr { get { return !Regex.IsMatch(Part("Extended Properties"), @"HDR\s*=\s*NO", RegexOptions.IgnoreCase); } }

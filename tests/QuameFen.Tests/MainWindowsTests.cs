@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Cthuvien;
+using Xunit;
+
+namespace QuameFen.Tests
+{
+    /// <summary>The main windows' jobs (fMain, fMain_545, fMain_309) and the rules they rest on.</summary>
+    public class MainWindowsTests
+    {
+        // ---- the SQL Server stand-in of stubs/SqlServerStandIn, on the port of App.config ----
+        static readonly List<string> sqlLines = new List<string>();
+        static Process sqlProc;
+
+        static void StartSql()
+        {
+            if (sqlProc != null) return;
+            try { using (var c = new TcpClient("127.0.0.1", 1433)) { } throw new InvalidOperationException("port 1433 is taken by another SQL stand-in whose output these tests can't read"); }
+            catch (SocketException) { }
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStandIn.exe");
+            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" 1433") { UseShellExecute = false, RedirectStandardOutput = true };
+            sqlProc = Process.Start(psi);
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
+            var ready = new ManualResetEventSlim();
+            sqlProc.OutputDataReceived += (s, e) => { if (e.Data == null) return; lock (sqlLines) sqlLines.Add(e.Data); if (e.Data.StartsWith("LISTENING")) ready.Set(); };
+            sqlProc.BeginOutputReadLine();
+            Assert.True(ready.Wait(20000), "SQL stand-in did not start");
+        }
+
+        static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
+
+        /// <summary>The stand-in's lines since the mark that contain what, waiting briefly for them.</summary>
+        static List<string> SqlSince(int mark, string what, int atLeast = 1)
+        {
+            List<string> r = null;
+            for (int i = 0; i < 40; i++)
+            {
+                lock (sqlLines) r = sqlLines.Skip(mark).Where(l => l.Contains(what)).ToList();
+                if (r.Count >= atLeast) break;
+                Thread.Sleep(50);
+            }
+            return r;
+        }
+
+        // ---- message boxes the code shows are read and closed, so a test never waits on one ----
+        static List<string> WithDialogs(Action act)
+        {
+            var texts = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    texts.Add(string.Join(" | ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
+                    f.Close();
+                }
+            };
+            t.Start();
+            try { act(); } finally { t.Stop(); t.Dispose(); }
+            return texts;
+        }
+
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+
+        // The unit-code workbook the import reads: BC\KT\TBL_DM.XLS, sheet TBL_DM_BC, 30 columns.
+        static void WriteUnitWorkbook(params string[][] rows)
+        {
+            string[] cols = { "ma", "ten_ct", "stt", "ten", "cap", "bc_chinh", "dc", "dt", "fax", "IP", "tudong",
+                "dv", "ktbk", "bk5k", "bk10k", "bk15k", "bk20k", "bk31", "bk50", "bkqt", "bk_tt",
+                "khaigia", "bchuyen", "mabchuyen", "phuong", "quan", "update", "action", "isrequest", "typechar" };
+            string dir = Path.Combine(Application.StartupPath, "BC", "KT");
+            Directory.CreateDirectory(dir);
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add("TBL_DM_BC");
+                for (int c = 0; c < cols.Length; c++) ws.Cell(1, c + 1).Value = cols[c];
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++) ws.Cell(r + 2, c + 1).SetValue(rows[r][c]);
+                wb.SaveAs(Path.Combine(dir, "TBL_DM.XLS"));
+            }
+        }
+
+        static void ClickMenu(Form f, string item) => Field<ToolStripMenuItem>(f, item).PerformClick();
+
+        [Fact]
+        public void Opening_fMain_asks_the_database_whether_the_unit_has_the_dashboard()
+        {
+            StartSql();
+            SignIn("100");
+            int mark = SqlMark();
+            using (var f = new fMain())
+            {
+                Assert.Single(SqlSince(mark, "cpn_dashboard_ktra"));
+                Assert.Contains("@p0=100", SqlSince(mark, "cpn_dashboard_ktra")[0]);
+                // The stand-in answers with no rows, so the reply holds no ":1": no dashboard.
+                Assert.Null(Field<Panel>(f, "pnlDashboardBg"));
+            }
+        }
+
+        [Fact]
+        public void Dashboard_data_comes_back_as_json_of_every_result_table()
+        {
+            StartSql();
+            SignIn("100");
+            int mark = SqlMark();
+            string json = new COD.apidb.dbsql().Api_Fds_LKE(new object[] { "100" }, "cpn_dashboard_xem", "ketnoi");
+            Assert.Single(SqlSince(mark, "cpn_dashboard_xem"));
+            // No rows and no tables from the stand-in: an empty DataSet, which reads back as one.
+            Assert.Equal(0, Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(json).Tables.Count);
+            Assert.DoesNotContain(":1", json);
+        }
+
+        [Fact]
+        public void Dong_bo_bo_ma_imports_the_workbook_into_ht_ma_dvi()
+        {
+            StartSql();
+            SignIn("100");
+            WriteUnitWorkbook(
+                new[] { "HN01", "HN", "1", "Bưu cục Hà Nội", "1", "", "Số 1 O'Connell" },
+                new[] { "", "HN", "2", "dòng không mã", "1" },
+                new[] { "HP02", "HN", "3", "Hải Phòng", "2", "", "Số 2" });
+            int mark = SqlMark();
+            List<string> shown;
+            using (var f = new fMain())
+                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+            Assert.Contains(shown, m => m.Contains("Đồng bộ mã bưu cục thành công"));
+            var ins = SqlSince(mark, "insert into ht_ma_dvi", 2);
+            Assert.Equal(2, ins.Count); // the row without a code is left out
+            Assert.Contains("@ma=HN01", ins[0]);
+            Assert.Contains("@dchi=Số 1 OConnell", ins[0]); // apostrophes are stripped
+            Assert.Contains("@ma_ct=HN", ins[1]);
+            Assert.Contains("@cap=2", ins[1]);
+        }
+
+        [Fact]
+        public void A_unit_code_of_ten_characters_stops_the_import_keeping_earlier_rows()
+        {
+            StartSql();
+            SignIn("309");
+            WriteUnitWorkbook(
+                new[] { "HN01", "HN", "1", "Hà Nội", "1" },
+                new[] { "ABCDEFGHIJ", "HN", "2", "mã quá dài", "1" },
+                new[] { "HP02", "HN", "3", "Hải Phòng", "2" });
+            int mark = SqlMark();
+            List<string> shown;
+            using (var f = new fMain_309())
+                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+            Assert.Contains(shown, m => m.Contains("Sai Ma DVI:1; ABCDEFGHIJ"));
+            Assert.DoesNotContain(shown, m => m.Contains("thành công"));
+            var ins = SqlSince(mark, "insert into ht_ma_dvi");
+            Thread.Sleep(200);
+            Assert.Single(SqlSince(mark, "insert into ht_ma_dvi"));
+            Assert.Contains("@ma=HN01", ins[0]);
+        }
+
+        [Fact]
+        public void A_level_longer_than_one_character_stops_the_import()
+        {
+            StartSql();
+            SignIn("545");
+            WriteUnitWorkbook(new[] { "HN01", "HN", "1", "Hà Nội", "12" });
+            int mark = SqlMark();
+            List<string> shown;
+            using (var f = new fMain_545())
+                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+            Assert.Contains(shown, m => m.Contains("Sai Cap:0; HN01; 12"));
+            Thread.Sleep(200);
+            Assert.Empty(SqlSince(mark, "insert into ht_ma_dvi", 0));
+        }
+
+        [Fact]
+        public void A_missing_workbook_is_reported_and_nothing_is_inserted()
+        {
+            StartSql();
+            SignIn("100");
+            string path = Path.Combine(Application.StartupPath, "BC", "KT", "TBL_DM.XLS");
+            if (File.Exists(path)) File.Delete(path);
+            int mark = SqlMark();
+            List<string> shown;
+            using (var f = new fMain())
+                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+            Assert.Contains(shown, m => m.Contains("TBL_DM.XLS"));
+            Thread.Sleep(200);
+            Assert.Empty(SqlSince(mark, "insert into ht_ma_dvi", 0));
+        }
+
+        [Fact]
+        public void The_search_menu_opens_the_screen_of_the_signed_in_unit()
+        {
+            StartSql();
+            SignIn("751");
+            using (var f = new fMain())
+            {
+                WithDialogs(() => ClickMenu(f, "TIM_KIEM"));
+                Assert.Contains(f.MdiChildren, c => c is Timkiem_751);
+            }
+        }
+
+        [Fact]
+        public void A_unit_on_the_transporter4_database_gets_the_search_screen_of_that_database()
+        {
+            StartSql();
+            SignIn("900");
+            se.dns_api = new DataTable();
+            se.dns_api.Columns.Add("ma_dvi"); se.dns_api.Columns.Add("db");
+            se.dns_api.Rows.Add("900", "transporter4");
+            try
+            {
+                using (var f = new fMain())
+                {
+                    WithDialogs(() => ClickMenu(f, "TIM_KIEM"));
+                    Assert.Contains(f.MdiChildren, c => c is Timkiem_001);
+                }
+            }
+            finally { se.dns_api = new DataTable(); }
+        }
+
+        [Fact]
+        public void Login_opens_fMain_309_for_unit_309()
+        {
+            StartSql();
+            SignIn("309");
+            using (var l = new Login())
+            {
+                WithDialogs(() => l.GetType().GetMethod("MoFormChinh", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l, null));
+                var main = Application.OpenForms.Cast<Form>().OfType<fMain_309>().ToList();
+                Assert.Single(main);
+                main[0].Dispose();
+            }
+        }
+    }
+}
