@@ -61,17 +61,12 @@ namespace Cthuvien
             return a_kq.ToArray();
         }
 
-        /// <summary>Drops the columns named.</summary>
-        public static void P_BO_COT(ref DataTable b_dt, string[] a_cot)
+        /// <summary>Drops the columns named; each name may also be a comma list ("ten_nnhan", "a,b").</summary>
+        public static void P_BO_COT(ref DataTable b_dt, params string[] a_cot)
         {
-            foreach (string b_cot in a_cot)
-                if (b_dt.Columns.Contains(b_cot)) b_dt.Columns.Remove(b_cot);
-        }
-
-        /// <summary>Drops the columns of a comma list ("ten_nnhan" or "a,b").</summary>
-        public static void P_BO_COT(ref DataTable b_dt, string b_ds)
-        {
-            P_BO_COT(ref b_dt, Fa_TACH(b_ds));
+            foreach (string b_ds in a_cot)
+                foreach (string b_cot in Fa_TACH(b_ds))
+                    if (b_dt.Columns.Contains(b_cot)) b_dt.Columns.Remove(b_cot);
         }
 
         /// <summary>
@@ -80,7 +75,12 @@ namespace Cthuvien
         /// </summary>
         public static void P_BO_COT(ref DataTable b_dt, string b_ds, int b_kieu)
         {
-            string[] a_cot = Fa_TACH(b_ds);
+            P_BO_COT(ref b_dt, Fa_TACH(b_ds), b_kieu);
+        }
+
+        /// <summary>b_kieu 1: keeps only the columns named, in their order; any other b_kieu drops them.</summary>
+        public static void P_BO_COT(ref DataTable b_dt, string[] a_cot, int b_kieu)
+        {
             if (b_kieu != 1) { P_BO_COT(ref b_dt, a_cot); return; }
             List<string> a_giu = new List<string>();
             foreach (string b_cot in a_cot) if (b_dt.Columns.Contains(b_cot)) a_giu.Add(b_dt.Columns[b_cot].ColumnName.ToLower());
@@ -114,17 +114,17 @@ namespace Cthuvien
         }
 
         /// <summary>Adds the columns named that are missing, as text.</summary>
-        public static void P_THEM_COL(ref DataTable b_dt, string[] a_cot)
+        public static void P_THEM_COL(ref DataTable b_dt, params string[] a_cot)
         {
             foreach (string b_cot in a_cot)
                 if (!b_dt.Columns.Contains(b_cot)) b_dt.Columns.Add(b_cot, typeof(string));
         }
 
         /// <summary>Adds column b_cot holding b_gtri in every row.</summary>
-        public static void P_THEM_COL(ref DataTable b_dt, string b_cot, object b_gtri)
+        public static void P_THEM_COL(ref DataTable b_dt, string b_cot, string b_gtri)
         {
-            if (!b_dt.Columns.Contains(b_cot)) b_dt.Columns.Add(b_cot, b_gtri == null || b_gtri == DBNull.Value ? typeof(string) : b_gtri.GetType());
-            foreach (DataRow b_dr in b_dt.Rows) b_dr[b_cot] = b_gtri ?? DBNull.Value;
+            if (!b_dt.Columns.Contains(b_cot)) b_dt.Columns.Add(b_cot, typeof(string));
+            foreach (DataRow b_dr in b_dt.Rows) b_dr[b_cot] = b_gtri;
         }
 
         /// <summary>
@@ -261,6 +261,8 @@ namespace Cthuvien
             StringBuilder b_s = new StringBuilder();
             XmlWriterSettings b_cd = new XmlWriterSettings();
             b_cd.OmitXmlDeclaration = true;
+            // Characters XML does not allow pass through here; lxml.LamSachXML takes them out.
+            b_cd.CheckCharacters = false;
             using (XmlWriter b_w = XmlWriter.Create(b_s, b_cd))
             {
                 b_w.WriteStartElement("DocumentElement");

@@ -9,7 +9,7 @@ namespace Cthuvien
     /// yyyyMMdd as a number (SO) or as text (CSO); a date that can't be read becomes 30000101.
     /// Amounts: CSO is the displayed text with "," between thousands.
     /// </summary>
-    public class chuyen
+    public static class chuyen
     {
         private static readonly CultureInfo b_vh = CultureInfo.InvariantCulture;
         private static readonly string[] a_dd_ngay = { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yy", "d/M/yy", "dd-MM-yyyy", "d-M-yyyy", "dd.MM.yyyy", "ddMMyyyy", "dd/MM/yyyy HH:mm:ss", "d/M/yyyy H:mm:ss", "dd/MM/yyyy HH:mm" };
@@ -53,8 +53,8 @@ namespace Cthuvien
             return DateTime.TryParseExact(b_s, a_dd_ngay, b_vh, DateTimeStyles.None, out b_ngay);
         }
 
-        /// <summary>A dd/MM/yyyy date as the number yyyyMMdd; 30000101 when it can't be read.</summary>
-        public static int CNG_SO(string b_s)
+        /// <summary>A dd/MM/yyyy date as the number yyyyMMdd; 30000101 when it can't be read. Also as ngay.Text.CNG_SO().</summary>
+        public static int CNG_SO(this string b_s)
         {
             DateTime b_ngay;
             if (!Fb_NGAY(b_s, out b_ngay)) return 30000101;

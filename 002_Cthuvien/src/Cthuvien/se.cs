@@ -35,6 +35,8 @@ namespace Cthuvien
         public static DataTable b_dt_sk = new DataTable();
         public static DataTable b_dt_diem_rot = new DataTable();
         public static DataTable b_dt_dv_gt = new DataTable();
+        /// <summary>The value-added services chosen for the bill being entered; null while none is chosen.</summary>
+        public static DataTable dv_gt;
         /// <summary>Paths of the report templates fetched in this session, joined by "***".</summary>
         public static string b_bc_goc_url = "";
 

@@ -1,8 +1,0 @@
-using System;
-
-namespace Cthuvien
-{
-    public static class hethong
-    {
-    }
-}
