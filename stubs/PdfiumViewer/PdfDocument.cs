@@ -35,21 +35,35 @@ namespace PdfiumViewer
         {
             string text = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(path));
             if (!text.StartsWith("%PDF")) throw new IOException("The file is not a PDF document: " + path);
-            List<SizeF> sizes = new List<SizeF>();
-            foreach (Match m in Regex.Matches(text, @"/Type\s*/Page(?![a-zA-Z])[^>]*?(/MediaBox\s*\[\s*([-\d.]+)\s+([-\d.]+)\s+([-\d.]+)\s+([-\d.]+)\s*\])?"))
+            // Each object holding "/Type /Page" is a page; its size is its own media box, or else the
+            // one the page tree gives, or else A4. (Pages kept in compressed object streams are not seen.)
+            Regex page = new Regex(@"/Type\s*/Page(?![a-zA-Z])");
+            Regex pages = new Regex(@"/Type\s*/Pages(?![a-zA-Z])");
+            Regex box = new Regex(@"/MediaBox\s*\[\s*([-\d.]+)\s+([-\d.]+)\s+([-\d.]+)\s+([-\d.]+)\s*\]");
+            SizeF inherited = A4;
+            List<string> pageObjects = new List<string>();
+            foreach (string obj in Regex.Split(text, @"\bendobj\b"))
             {
-                if (m.Groups[1].Success)
-                {
-                    float x0 = float.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture);
-                    float y0 = float.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture);
-                    float x1 = float.Parse(m.Groups[4].Value, CultureInfo.InvariantCulture);
-                    float y1 = float.Parse(m.Groups[5].Value, CultureInfo.InvariantCulture);
-                    sizes.Add(new SizeF(Math.Abs(x1 - x0), Math.Abs(y1 - y0)));
-                }
-                else sizes.Add(A4);
+                if (page.IsMatch(obj)) pageObjects.Add(obj);
+                else if (pages.IsMatch(obj) && box.IsMatch(obj)) inherited = SizeOf(box.Match(obj));
+            }
+            List<SizeF> sizes = new List<SizeF>();
+            foreach (string obj in pageObjects)
+            {
+                Match m = box.Match(obj);
+                sizes.Add(m.Success ? SizeOf(m) : inherited);
             }
             if (sizes.Count == 0) sizes.Add(A4);
             return new PdfDocument(sizes.AsReadOnly());
+        }
+
+        private static SizeF SizeOf(Match m)
+        {
+            float x0 = float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture);
+            float y0 = float.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture);
+            float x1 = float.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture);
+            float y1 = float.Parse(m.Groups[4].Value, CultureInfo.InvariantCulture);
+            return new SizeF(Math.Abs(x1 - x0), Math.Abs(y1 - y0));
         }
 
         public int PageCount { get { return PageSizes.Count; } }
