@@ -4,7 +4,6 @@
 // Showing and printing reach no screen or printer; SaveAs copies the workbook's own file to the
 // new name (values written through the stand-in are not put into it).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 
@@ -93,7 +92,7 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
-    public class Workbooks : IEnumerable
+    public class Workbooks
     {
         private readonly Application app;
         internal readonly List<Workbook> List = new List<Workbook>();
@@ -105,14 +104,10 @@ namespace Microsoft.Office.Interop.Excel
 
         public int Count { get { return List.Count; } }
 
-        /// <summary>The workbook at a 1-based position, or by name.</summary>
+        /// <summary>The workbook at a 1-based position.</summary>
         public Workbook this[object index]
         {
-            get
-            {
-                if (index is string) return List.Find(w => string.Equals(w.Name, (string)index, StringComparison.OrdinalIgnoreCase));
-                return List[Convert.ToInt32(index) - 1];
-            }
+            get { return List[Convert.ToInt32(index) - 1]; }
         }
 
         public Workbook Open(string Filename, object UpdateLinks = null, object ReadOnly = null, object Format = null,
@@ -135,16 +130,12 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         internal void Remove(Workbook wb) { List.Remove(wb); }
-
-        public IEnumerator GetEnumerator() { return List.GetEnumerator(); }
     }
 
     public interface _Workbook
     {
         string FullName { get; }
-        string Name { get; }
         Sheets Worksheets { get; }
-        Sheets Sheets { get; }
         object ActiveSheet { get; }
         Windows Windows { get; }
         void SaveAs(object Filename = null, object FileFormat = null, object Password = null, object WriteResPassword = null,
@@ -165,14 +156,11 @@ namespace Microsoft.Office.Interop.Excel
             sourceFile = fullName;
             FullName = fullName ?? "Book1";
             Worksheets = new Sheets();
-            Worksheets.Add(new Worksheet(this, "Sheet1"));
+            Worksheets.Add(new Worksheet("Sheet1"));
         }
 
-        public Application Application { get { return app; } }
         public string FullName { get; private set; }
-        public string Name { get { return Path.GetFileName(FullName); } }
         public Sheets Worksheets { get; private set; }
-        public Sheets Sheets { get { return Worksheets; } }
         public object ActiveSheet { get { return Worksheets[1]; } }
         public Windows Windows { get; } = new Windows();
 
@@ -195,25 +183,19 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
-    public class Sheets : IEnumerable
+    public class Sheets
     {
         private readonly List<Worksheet> list = new List<Worksheet>();
 
         public int Count { get { return list.Count; } }
 
-        /// <summary>The sheet at a 1-based position, or by name.</summary>
+        /// <summary>The sheet at a 1-based position.</summary>
         public object this[object index]
         {
-            get
-            {
-                if (index is string) return list.Find(w => string.Equals(w.Name, (string)index, StringComparison.OrdinalIgnoreCase));
-                return list[Convert.ToInt32(index) - 1];
-            }
+            get { return list[Convert.ToInt32(index) - 1]; }
         }
 
         internal void Add(Worksheet ws) { list.Add(ws); }
-
-        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
     public interface _Worksheet
@@ -230,14 +212,12 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal readonly Dictionary<long, object> Values = new Dictionary<long, object>();
 
-        internal Worksheet(Workbook parent, string name)
+        internal Worksheet(string name)
         {
-            Parent = parent;
             Name = name;
             Cells = new Range(this);
         }
 
-        public Workbook Parent { get; private set; }
         public string Name { get; set; }
         public Range Cells { get; private set; }
         public Shapes Shapes { get; } = new Shapes();
