@@ -1,7 +1,8 @@
 // Stand-in for the Microsoft Jet 4.0 OLE DB provider ("Provider=Microsoft.Jet.OLEDB.4.0"), which exists
 // only for 32-bit Windows. It does what the program asks of it and no more: through
-// DbProviderFactories ("System.Data.OleDb", registered in App.config), a connection whose Data Source
-// is an Excel workbook and a command "SELECT * FROM [Sheet$]" that reads every row of that sheet.
+// DbProviderFactories ("System.Data.OleDb"), a connection whose Data Source is an Excel workbook and a
+// command "SELECT * FROM [Sheet$]" that reads every row of that sheet. The runtime lists its own OleDb
+// factory ahead of any App.config entry, so P_DANG_KY puts this one in its place in the provider table.
 // The workbook is read with the served ExcelDataReader package (.xls and .xlsx alike). As with Jet's
 // "Excel 8.0;HDR=YES;IMEX=1": the first row gives the column names, cells are read as text, empty
 // cells are DBNull. Nothing else of OLE DB is rebuilt.
@@ -17,6 +18,20 @@ namespace JetOleDb
     public sealed class JetExcelFactory : DbProviderFactory
     {
         public static readonly JetExcelFactory Instance = new JetExcelFactory();
+
+        /// <summary>Makes DbProviderFactories.GetFactory("System.Data.OleDb") hand out this stand-in.</summary>
+        public static void P_DANG_KY()
+        {
+            DbProviderFactories.GetFactoryClasses();
+            var f = typeof(DbProviderFactories).GetField("_providerTable", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var t = f == null ? null : f.GetValue(null) as DataTable;
+            if (t == null) return;
+            DataColumn c = t.Columns["AssemblyQualifiedName"];
+            c.ReadOnly = false;
+            foreach (DataRow r in t.Rows)
+                if ((string)r["InvariantName"] == "System.Data.OleDb") r[c] = typeof(JetExcelFactory).AssemblyQualifiedName;
+            c.ReadOnly = true;
+        }
         public override DbConnection CreateConnection() { return new JetExcelConnection(); }
         public override DbCommand CreateCommand() { return new JetExcelCommand(); }
     }

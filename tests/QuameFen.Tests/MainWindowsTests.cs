@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -17,23 +17,36 @@ namespace QuameFen.Tests
     /// <summary>The main windows' jobs (fMain, fMain_545, fMain_309) and the rules they rest on.</summary>
     public class MainWindowsTests
     {
-        // ---- the SQL Server stand-in of stubs/SqlServerStandIn, on the port of App.config ----
+        // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
         static readonly List<string> sqlLines = new List<string>();
         static Process sqlProc;
+        static string sqlPort;
 
         static void StartSql()
         {
-            if (sqlProc != null) return;
-            try { using (var c = new TcpClient("127.0.0.1", 1433)) { } throw new InvalidOperationException("port 1433 is taken by another SQL stand-in whose output these tests can't read"); }
-            catch (SocketException) { }
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStandIn.exe");
-            var psi = new ProcessStartInfo("mono", "\"" + exe + "\" 1433") { UseShellExecute = false, RedirectStandardOutput = true };
-            sqlProc = Process.Start(psi);
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
-            var ready = new ManualResetEventSlim();
-            sqlProc.OutputDataReceived += (s, e) => { if (e.Data == null) return; lock (sqlLines) sqlLines.Add(e.Data); if (e.Data.StartsWith("LISTENING")) ready.Set(); };
-            sqlProc.BeginOutputReadLine();
-            Assert.True(ready.Wait(20000), "SQL stand-in did not start");
+            if (sqlProc == null)
+            {
+                string exe = Path.Combine(Path.GetDirectoryName(typeof(MainWindowsTests).Assembly.Location), "SqlServerStandIn.exe");
+                bool mono = Type.GetType("Mono.Runtime") != null;
+                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
+                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true };
+                sqlProc = Process.Start(psi);
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
+                AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { sqlProc.Kill(); } catch { } };
+                var ready = new ManualResetEventSlim();
+                sqlProc.OutputDataReceived += (s, e) =>
+                {
+                    if (e.Data == null) return;
+                    if (e.Data.StartsWith("LISTENING")) { sqlPort = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
+                    lock (sqlLines) sqlLines.Add(e.Data);
+                };
+                sqlProc.BeginOutputReadLine();
+                Assert.True(ready.Wait(20000), "the SQL stand-in did not start");
+            }
+            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
+            foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
+            cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
         }
 
         static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
@@ -82,6 +95,7 @@ namespace QuameFen.Tests
             string[] cols = { "ma", "ten_ct", "stt", "ten", "cap", "bc_chinh", "dc", "dt", "fax", "IP", "tudong",
                 "dv", "ktbk", "bk5k", "bk10k", "bk15k", "bk20k", "bk31", "bk50", "bkqt", "bk_tt",
                 "khaigia", "bchuyen", "mabchuyen", "phuong", "quan", "update", "action", "isrequest", "typechar" };
+            JetOleDb.JetExcelFactory.P_DANG_KY();
             string dir = Path.Combine(Application.StartupPath, "BC", "KT");
             Directory.CreateDirectory(dir);
             using (var wb = new XLWorkbook())
@@ -90,7 +104,7 @@ namespace QuameFen.Tests
                 for (int c = 0; c < cols.Length; c++) ws.Cell(1, c + 1).Value = cols[c];
                 for (int r = 0; r < rows.Length; r++)
                     for (int c = 0; c < rows[r].Length; c++) ws.Cell(r + 2, c + 1).SetValue(rows[r][c]);
-                wb.SaveAs(Path.Combine(dir, "TBL_DM.XLS"));
+                using (var ms = new MemoryStream()) { wb.SaveAs(ms); File.WriteAllBytes(Path.Combine(dir, "TBL_DM.XLS"), ms.ToArray()); }
             }
         }
 
@@ -105,7 +119,7 @@ namespace QuameFen.Tests
             using (var f = new fMain())
             {
                 Assert.Single(SqlSince(mark, "cpn_dashboard_ktra"));
-                Assert.Contains("@p0=100", SqlSince(mark, "cpn_dashboard_ktra")[0]);
+                Assert.Contains("@p0=N'100'", SqlSince(mark, "cpn_dashboard_ktra")[0]);
                 // The stand-in answers with no rows, so the reply holds no ":1": no dashboard.
                 Assert.Null(Field<Panel>(f, "pnlDashboardBg"));
             }
@@ -140,10 +154,9 @@ namespace QuameFen.Tests
             Assert.Contains(shown, m => m.Contains("Đồng bộ mã bưu cục thành công"));
             var ins = SqlSince(mark, "insert into ht_ma_dvi", 2);
             Assert.Equal(2, ins.Count); // the row without a code is left out
-            Assert.Contains("@ma=HN01", ins[0]);
-            Assert.Contains("@dchi=Số 1 OConnell", ins[0]); // apostrophes are stripped
-            Assert.Contains("@ma_ct=HN", ins[1]);
-            Assert.Contains("@cap=2", ins[1]);
+            Assert.True(ins[0].Contains("@ma=N'HN01'"), ins[0]);
+            Assert.True(ins[0].Contains("@dchi=N'Số 1 OConnell'"), ins[0]); // apostrophes are stripped
+            Assert.True(ins[1].Contains("@ma=N'HP02'") && ins[1].Contains("@cap=N'2'") && ins[1].Contains("@ma_ct=N'HN'"), ins[1]);
         }
 
         [Fact]
@@ -164,7 +177,7 @@ namespace QuameFen.Tests
             var ins = SqlSince(mark, "insert into ht_ma_dvi");
             Thread.Sleep(200);
             Assert.Single(SqlSince(mark, "insert into ht_ma_dvi"));
-            Assert.Contains("@ma=HN01", ins[0]);
+            Assert.True(ins[0].Contains("values('HN01','1',N'Hà Nội'"), ins[0]); // fMain_309 writes the values into the statement
         }
 
         [Fact]
@@ -187,6 +200,7 @@ namespace QuameFen.Tests
         {
             StartSql();
             SignIn("100");
+            JetOleDb.JetExcelFactory.P_DANG_KY();
             string path = Path.Combine(Application.StartupPath, "BC", "KT", "TBL_DM.XLS");
             if (File.Exists(path)) File.Delete(path);
             int mark = SqlMark();
