@@ -144,7 +144,8 @@ namespace Cthuvien
                     string b_ten = b_i == 0 ? "" : a_hang[(b_i - 1) % 3 + 1];
                     if (a_nhom[b_i] != 0)
                     {
-                        b_kq.Append(" ").Append(Fs_BA_SO(a_nhom[b_i], b_kq.Length > 0)).Append(b_ten);
+                        string b_ba = Fs_BA_SO(a_nhom[b_i], b_kq.Length > 0);
+                        b_kq.Append(" ").Append(b_ba).Append(b_ten);
                         b_co = b_i % 3 != 0;
                     }
                     else if (b_i > 0 && b_i % 3 == 0 && b_co)
