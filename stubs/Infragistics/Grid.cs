@@ -110,7 +110,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Reads the data source again: columns, rows, then InitializeLayout and InitializeRow.</summary>
         public virtual void DataBind()
         {
+            if (bound != null && bound.List is IBindingList obl) obl.ListChanged -= List_ListChanged;
             bound = BoundList.Resolve(dataSource, dataMember);
+            if (bound != null && bound.List is IBindingList nbl) nbl.ListChanged += List_ListChanged;
             rowCache.Clear();
             activeRow = null;
             activeCell = null;
@@ -120,7 +122,33 @@ namespace Infragistics.Win.UltraWinGrid
             OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
             ApplyLayout();
             if (bound != null)
-                foreach (UltraGridRow row in Rows) OnInitializeRow(new InitializeRowEventArgs(row, false));
+            {
+                initializingRow = true;
+                try { foreach (UltraGridRow row in Rows) OnInitializeRow(new InitializeRowEventArgs(row, false)); }
+                finally { initializingRow = false; }
+            }
+        }
+
+        /// <summary>Binds the root band again (after the designer replaced it).</summary>
+        internal void Rebind()
+        {
+            if (bound == null) return;
+            DisplayLayout.Bands[0].BindTo(bound);
+            OnBound();
+            ApplyLayout();
+        }
+
+        private bool initializingRow;
+
+        /// <summary>New and changed items of the bound list get InitializeRow, as bound rows do.</summary>
+        private void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (initializingRow || bound == null) return;
+            if (e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemChanged) return;
+            if (e.NewIndex < 0 || e.NewIndex >= ListCount) return;
+            initializingRow = true;
+            try { OnInitializeRow(new InitializeRowEventArgs(RowAt(e.NewIndex), e.ListChangedType == ListChangedType.ItemChanged)); }
+            finally { initializingRow = false; }
         }
 
         /// <summary>Lets the control show the newly bound list.</summary>
@@ -320,6 +348,22 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.SelectionChanged += (s, e) => { if (!selecting) { Selected.Rows.SyncFromDisplay(); OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); } };
             view.UserDeletingRow += View_UserDeletingRow;
+            view.CellFormatting += View_CellFormatting;
+            view.CellValidating += (s, e) =>
+            {
+                if (applying) return;
+                var ce = new CancelEventArgs();
+                BeforeCellDeactivate?.Invoke(this, ce);
+                if (ce.Cancel) e.Cancel = true;
+            };
+            view.RowValidating += (s, e) =>
+            {
+                if (applying) return;
+                var ce = new CancelEventArgs();
+                BeforeRowDeactivate?.Invoke(this, ce);
+                if (ce.Cancel) e.Cancel = true;
+            };
+            view.UserDeletedRow += (s, e) => OnAfterRowsDeleted(EventArgs.Empty);
             view.DataError += View_DataError;
             view.KeyDown += (s, e) => OnKeyDown(e);
             view.KeyUp += (s, e) => OnKeyUp(e);
@@ -558,6 +602,31 @@ namespace Infragistics.Win.UltraWinGrid
             OnAfterMultiCellOperation(new AfterMultiCellOperationEventArgs(MultiCellOperation.Paste, cells));
             view.Invalidate();
             return true;
+        }
+
+        /// <summary>Colours set on a row, its cells or its column show in the display.</summary>
+        private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= ListCount || e.ColumnIndex < 0) return;
+            var row = RowAt(e.RowIndex);
+            var key = view.Columns[e.ColumnIndex].Name;
+            UltraGridCell cell = null;
+            if (row.Band.Columns.Exists(key))
+            {
+                var col = row.Band.Columns[key];
+                Apply(e.CellStyle, col.CellAppearance);
+                if (row.HasCells) cell = row.Cells[col];
+            }
+            Apply(e.CellStyle, row.Appearance);
+            Apply(e.CellStyle, row.CellAppearance);
+            if (cell != null) Apply(e.CellStyle, cell.Appearance);
+        }
+
+        private static void Apply(DataGridViewCellStyle style, Appearance a)
+        {
+            if (a == null) return;
+            if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
         }
 
         private void View_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -175,6 +175,14 @@ namespace Infragistics.Win.UltraWinGrid
         public void Add(UltraGridBand band)
         {
             band.Layout = layout;
+            if (band.ParentIndex < 0 && bands.Count > 0)
+            {
+                // The designer's root band takes the place of the one made when the data was bound.
+                band.Index = 0;
+                bands[0] = band;
+                layout.Grid?.Rebind();
+                return;
+            }
             band.Index = bands.Count;
             bands.Add(band);
         }
@@ -556,6 +564,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand Band { get; private set; }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
+        internal bool HasCells { get { return cells != null; } }
         public int Index { get { return grid.IndexOf(this); } }
         public int ListIndex { get { return Index; } }
         public int VisibleIndex { get { return Index; } }
