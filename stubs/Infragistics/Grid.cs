@@ -216,7 +216,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 activeRow = value;
-                if (value != null) ShowActiveRow(value);
+                if (value != null) ShowActiveRow(value); else ClearDisplayActive();
                 OnAfterRowActivate(EventArgs.Empty);
             }
         }
@@ -239,6 +239,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual int DisplayRowIndex() { return -1; }
         internal virtual UltraGridCell DisplayActiveCell() { return null; }
         internal virtual void ShowActiveRow(UltraGridRow row) { }
+        internal virtual void ClearDisplayActive() { }
         internal virtual void ShowActiveCell(UltraGridCell cell) { }
         internal virtual void ShowSelection() { }
         internal virtual void RefreshDisplay() { }
@@ -489,6 +490,11 @@ namespace Infragistics.Win.UltraWinGrid
             var first = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
             if (first == null) return;
             try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
+        }
+
+        internal override void ClearDisplayActive()
+        {
+            try { view.CurrentCell = null; } catch (Exception) { }
         }
 
         internal override void ShowActiveCell(UltraGridCell cell)
@@ -882,7 +888,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The value member of the chosen row (or what was set when no row holds it).</summary>
-        public object Value
+        public virtual object Value
         {
             get { return IsCheckedList ? JoinChecked(false) : value; }
             set
