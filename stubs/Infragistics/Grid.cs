@@ -411,21 +411,24 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 if (band == null) return;
-                // Unbound columns the code added get a display column of their own.
+                // Display columns of unbound columns that were removed go too.
+                foreach (var old in view.Columns.Cast<DataGridViewColumn>().ToList())
+                    if (old.Tag is UltraGridColumn uc && band.Columns.IndexOf(uc) < 0 && string.IsNullOrEmpty(old.DataPropertyName)) view.Columns.Remove(old);
                 foreach (UltraGridColumn col in band.Columns)
                 {
-                    if (col.IsBound || view.Columns.Contains(col.Key)) continue;
-                    var dc = new DataGridViewTextBoxColumn { Name = col.Key, DataPropertyName = "" };
-                    if (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox)
+                    var dc = DisplayColumn(col);
+                    // Unbound columns the code added get a display column of their own (a check box for booleans).
+                    bool wantCheck = !col.IsBound && (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox);
+                    if (!col.IsBound && (dc == null || (dc is DataGridViewCheckBoxColumn) != wantCheck))
                     {
-                        view.Columns.Add(new DataGridViewCheckBoxColumn { Name = col.Key });
+                        DataGridViewColumn nc = wantCheck ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        if (dc != null) { int at = dc.Index; view.Columns.Remove(dc); view.Columns.Insert(at, nc); }
+                        else view.Columns.Add(nc);
+                        dc = nc;
                     }
-                    else view.Columns.Add(dc);
-                }
-                foreach (UltraGridColumn col in band.Columns)
-                {
-                    var dc = view.Columns.Contains(col.Key) ? view.Columns[col.Key] : null;
                     if (dc == null) continue;
+                    dc.Tag = col;
+                    dc.Name = col.Key;
                     dc.HeaderText = string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption;
                     dc.Visible = !col.Hidden;
                     if (col.Width > 0) dc.Width = col.Width;
@@ -447,7 +450,10 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var row = RowAt(r);
                     foreach (var kv in row.unbound)
-                        if (view.Columns.Contains(kv.Key)) view.Rows[r].Cells[kv.Key].Value = kv.Value;
+                    {
+                        var dc = band.Columns.Exists(kv.Key) ? DisplayColumn(band.Columns[kv.Key]) : null;
+                        if (dc != null) view.Rows[r].Cells[dc.Index].Value = kv.Value;
+                    }
                 }
             }
             finally { applying = false; }
@@ -474,10 +480,20 @@ namespace Infragistics.Win.UltraWinGrid
             return CellOf(view.CurrentCell);
         }
 
+        /// <summary>The display column that shows a band column.</summary>
+        internal DataGridViewColumn DisplayColumn(UltraGridColumn col)
+        {
+            foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == col) return dc;
+            if (col.Property != null)
+                foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == null && dc.DataPropertyName == col.Property.Name) return dc;
+            return null;
+        }
+
         internal UltraGridCell CellOf(DataGridViewCell c)
         {
             if (c == null || c.RowIndex < 0 || c.RowIndex >= ListCount) return null;
             var row = RowAt(c.RowIndex);
+            if (view.Columns[c.ColumnIndex].Tag is UltraGridColumn uc && row.Band.Columns.IndexOf(uc) >= 0) return row.Cells[uc];
             var key = view.Columns[c.ColumnIndex].Name;
             if (string.IsNullOrEmpty(key)) key = view.Columns[c.ColumnIndex].DataPropertyName;
             return row.Band.Columns.Exists(key) ? row.Cells[key] : null;
@@ -500,8 +516,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void ShowActiveCell(UltraGridCell cell)
         {
             int i = IndexOf(cell.Row);
-            if (i < 0 || i >= view.Rows.Count || !view.Columns.Contains(cell.Column.Key)) return;
-            var dc = view.Columns[cell.Column.Key];
+            var dc = DisplayColumn(cell.Column);
+            if (i < 0 || i >= view.Rows.Count || dc == null) return;
             if (!dc.Visible) return;
             try { view.CurrentCell = view.Rows[i].Cells[dc.Index]; } catch (Exception) { }
         }
@@ -700,10 +716,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (cell.Column.IsBound) return;
             int i = IndexOf(cell.Row);
-            if (i >= 0 && i < view.Rows.Count && view.Columns.Contains(cell.Column.Key))
+            var dc = DisplayColumn(cell.Column);
+            if (i >= 0 && i < view.Rows.Count && dc != null)
             {
                 applying = true;
-                try { view.Rows[i].Cells[cell.Column.Key].Value = cell.Value; }
+                try { view.Rows[i].Cells[dc.Index].Value = cell.Value; }
                 finally { applying = false; }
             }
         }

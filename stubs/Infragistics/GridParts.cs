@@ -468,7 +468,9 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorControl { get { return EditorComponent; } set { EditorComponent = value; } }
         public object DefaultCellValue { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public ColumnStyle Style { get; set; }
+        public ColumnStyle Style { get { return style; } set { style = value; Refresh(); } }
+        private ColumnStyle style;
+        public override string Key { get { return base.Key; } set { base.Key = value; Refresh(); } }
         public DefaultableBoolean IgnoreMultiCellOperation { get; set; }
         public object ValueList { get; set; }
         public AllowRowSummaries AllowRowSummaries { get; set; }
@@ -486,7 +488,7 @@ namespace Infragistics.Win.UltraWinGrid
         public Type DataType
         {
             get { return Property != null ? Property.PropertyType : (dataType ?? typeof(string)); }
-            set { dataType = value; }
+            set { dataType = value; Refresh(); }
         }
         private Type dataType;
 
