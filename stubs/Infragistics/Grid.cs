@@ -377,6 +377,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
+                var cell = CellOf(view.CurrentCell);
+                if (cell != null && cell.Column.ValueList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
             };
         }
 
@@ -626,6 +628,40 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
+        private ToolStripDropDown listPopup;
+
+        /// <summary>A cell whose column has a value list (drop-down rows or items) opens the list to pick from.</summary>
+        private void ShowValueList(UltraGridCell cell, TextBox editor)
+        {
+            var values = new List<object>();
+            var texts = new List<string>();
+            var dd = cell.Column.ValueList as UltraDropDownBase;
+            if (dd != null)
+                for (int i = 0; i < dd.ListCount; i++) { var r = dd.RowAt(i); values.Add(dd.ValueOf(r)); texts.Add(dd.DisplayOf(r)); }
+            else if (cell.Column.ValueList is ValueList vl)
+                foreach (var it in vl.ValueListItems) { values.Add(it.DataValue); texts.Add(it.DisplayText); }
+            if (values.Count == 0 || !view.IsCurrentCellInEditMode) return;
+            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            foreach (var t in texts) list.Items.Add(t);
+            Action pick = () =>
+            {
+                int i = list.SelectedIndex;
+                if (i < 0) return;
+                listPopup.Close();
+                editor.Text = values[i] == null ? "" : values[i].ToString();
+                view.EndEdit();
+                if (dd != null) { var r = dd.RowAt(i); dd.SelectedRow = r; dd.OnRowSelected(new RowSelectedEventArgs(r)); }
+            };
+            list.Click += (s, e) => pick();
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { pick(); e.Handled = true; } else if (e.KeyCode == Keys.Escape) listPopup.Close(); };
+            var rect = view.GetCellDisplayRectangle(view.CurrentCell.ColumnIndex, view.CurrentCell.RowIndex, false);
+            list.Size = new Size(Math.Max(rect.Width, 160), Math.Min(values.Count, 10) * list.ItemHeight + 6);
+            listPopup?.Dispose();
+            listPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Size = list.Size };
+            listPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });
+            listPopup.Show(view, new Point(rect.Left, rect.Bottom));
+        }
+
         /// <summary>Colours set on a row, its cells or its column show in the display.</summary>
         private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -638,6 +674,11 @@ namespace Infragistics.Win.UltraWinGrid
                 var col = row.Band.Columns[key];
                 Apply(e.CellStyle, col.CellAppearance);
                 if (row.HasCells) cell = row.Cells[col];
+            }
+            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.ValueList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
+            {
+                var shown = UltraGridColumn.DisplayTextOf(vc.ValueList, e.Value);
+                if (shown != null) { e.Value = shown; e.FormattingApplied = true; }
             }
             Apply(e.CellStyle, row.Appearance);
             Apply(e.CellStyle, row.CellAppearance);

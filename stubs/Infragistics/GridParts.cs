@@ -492,6 +492,21 @@ namespace Infragistics.Win.UltraWinGrid
         }
         private Type dataType;
 
+        /// <summary>The text a value list (drop-down rows or items) shows for a value, or null.</summary>
+        internal static string DisplayTextOf(object valueList, object value)
+        {
+            if (value == null || value == DBNull.Value) return null;
+            if (valueList is UltraDropDownBase dd)
+            {
+                var r = dd.FindRowByValue(value);
+                return r == null ? null : dd.DisplayOf(r);
+            }
+            if (valueList is ValueList vl)
+                foreach (var i in vl.ValueListItems)
+                    if (i.DataValue != null && i.DataValue.ToString() == value.ToString()) return i.DisplayText;
+            return null;
+        }
+
         public void PerformAutoResize() { }
         public void PerformAutoResize(PerformAutoSizeType type) { }
 
@@ -791,6 +806,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = Value;
                 if (v == null || v == DBNull.Value) return "";
+                var shown = UltraGridColumn.DisplayTextOf(Column.ValueList, v);
+                if (shown != null) return shown;
                 if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, System.Globalization.CultureInfo.CurrentCulture);
                 return v.ToString();
             }
