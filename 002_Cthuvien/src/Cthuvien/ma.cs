@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
@@ -29,7 +28,7 @@ namespace Cthuvien
         public ma()
         {
             KeyPress += ma_KeyPress;
-            Validating += ma_Validating;
+            Leave += ma_Leave;
         }
 
         private void ma_KeyPress(object sender, KeyPressEventArgs e)
@@ -56,13 +55,15 @@ namespace Cthuvien
             return a;
         }
 
-        private void ma_Validating(object sender, CancelEventArgs e)
+        private void ma_Leave(object sender, EventArgs e)
         {
-            if (ReadOnly || !Enabled) return;
+            if (ReadOnly || !Enabled || !Visible) return;
+            Form b_f = FindForm();
+            if (b_f == null || !b_f.Visible || b_f.Disposing || b_f.IsDisposed) return;
             string b_loi = Fs_KTRA();
             if (b_loi == "") return;
-            MessageBox.Show(b_loi);
-            e.Cancel = true;
+            MessageBox.Show(b_f, b_loi);
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (!IsDisposed) Focus(); });
         }
     }
 }

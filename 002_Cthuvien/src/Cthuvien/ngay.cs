@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinMaskedEdit;
@@ -7,9 +6,9 @@ using Infragistics.Win.UltraWinMaskedEdit;
 namespace Cthuvien
 {
     /// <summary>
-    /// Ô nhập ngày dạng dd/mm/yyyy của các form nhập. Text luôn là ngày dạng dd/MM/yyyy (hoặc rỗng);
-    /// nhận cả ngày dạng số yyyymmdd và ngày giờ. Khi rời ô: ngày bắt buộc (ktra) không được trống,
-    /// ngày đã nhập phải là ngày có thật.
+    /// Ô nhập ngày dạng dd/mm/yyyy của các form nhập. Ngày đặt vào ô (chữ, số yyyymmdd, ngày giờ) được
+    /// đưa về dạng dd/MM/yyyy. Khi rời ô: ngày bắt buộc (ktra) không được trống, ngày đã gõ phải là
+    /// ngày có thật và được đưa về dạng dd/MM/yyyy.
     /// </summary>
     public class ngay : UltraMaskedEdit
     {
@@ -37,7 +36,7 @@ namespace Cthuvien
         {
             InputMask = "{LOC}dd/mm/yyyy";
             PromptChar = ' ';
-            Validating += ngay_Validating;
+            Leave += ngay_Leave;
         }
 
         /// <summary>Ngày dạng dd/MM/yyyy, hoặc rỗng khi chưa nhập.</summary>
@@ -78,18 +77,20 @@ namespace Cthuvien
             string b_ten = ten == "" ? Name : ten;
             if (b_s == "") return ktra ? "Phải nhập " + b_ten : "";
             DateTime b_d;
-            if (!DateTime.TryParseExact(b_s.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out b_d))
+            if (!DateTime.TryParseExact(Fs_NGAY(b_s), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out b_d))
                 return "Ngày " + b_ten + " không đúng: " + b_s;
             return "";
         }
 
-        private void ngay_Validating(object sender, CancelEventArgs e)
+        private void ngay_Leave(object sender, EventArgs e)
         {
-            if (ReadOnly || !Enabled) return;
+            if (ReadOnly || !Enabled || !Visible) return;
+            Form b_f = FindForm();
+            if (b_f == null || !b_f.Visible || b_f.Disposing || b_f.IsDisposed) return;
             string b_loi = Fs_KTRA();
-            if (b_loi == "") return;
-            MessageBox.Show(b_loi);
-            e.Cancel = true;
+            if (b_loi == "") { Text = Text; return; }
+            MessageBox.Show(b_f, b_loi);
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (!IsDisposed) Focus(); });
         }
     }
 }

@@ -15,5 +15,7 @@ namespace Cthuvien
         public byte so_tp { get; set; }
         /// <summary>Ghi chú của ô.</summary>
         public string gchu { get; set; } = "";
+        /// <summary>Cờ nhập của ô như thiết kế đặt.</summary>
+        public bool nhap { get; set; }
     }
 }
