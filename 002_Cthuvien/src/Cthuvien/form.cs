@@ -10,6 +10,12 @@ namespace Cthuvien
     /// </summary>
     public static class form
     {
+        /// <summary>Báo lỗi b_loi.</summary>
+        public static void P_LOI(string b_loi)
+        {
+            P_LOI(null, b_loi);
+        }
+
         /// <summary>Báo lỗi b_loi trên form b_f.</summary>
         public static void P_LOI(Form b_f, string b_loi)
         {

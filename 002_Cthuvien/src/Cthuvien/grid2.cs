@@ -29,6 +29,19 @@ namespace Cthuvien
             return b_dt;
         }
 
+        /// <summary>Bảng chép các cột a_cot của các dòng lưới, theo thứ tự dòng của lưới.</summary>
+        public static DataTable Fdt_GRID_BANG(UltraGridBase b_gr, string[] a_cot)
+        {
+            DataTable b_dt = Fdt_CTRUC_BANG(b_gr);
+            for (int i = b_dt.Columns.Count - 1; i >= 0; i--)
+                if (Array.IndexOf(a_cot, b_dt.Columns[i].ColumnName) < 0) b_dt.Columns.RemoveAt(i);
+            foreach (string b_c in a_cot)
+                if (b_dt.Columns.Contains(b_c)) b_dt.Columns[b_c].SetOrdinal(b_dt.Columns.Count - 1);
+                else throw new ArgumentException("Lưới " + b_gr.Name + " không có cột " + b_c);
+            foreach (UltraGridRow b_r in b_gr.Rows) P_THEM_DONG(b_dt, b_r);
+            return b_dt;
+        }
+
         /// <summary>Thêm vào bảng b_dt các dòng đang chọn của lưới.</summary>
         public static void P_THEM_CHON(ref DataTable b_dt, UltraGridBase b_gr)
         {
