@@ -77,7 +77,7 @@ namespace Cthuvien
         /// <summary>Dòng đầu tiên có cột khoá (cột đầu của band 0) bằng b_gtri, null khi không có.</summary>
         public static UltraGridRow Fgr_TIM_ROW(UltraGridBase b_gr, object b_gtri)
         {
-            ColumnsCollection a_c = b_gr.DisplayLayout.Bands[0].Columns;
+            var a_c = b_gr.DisplayLayout.Bands[0].Columns;
             if (a_c.Count == 0) return null;
             return Fgr_TIM(b_gr, a_c[0].Key, b_gtri);
         }
