@@ -15,7 +15,12 @@ namespace Cthuvien
         public string cthich
         {
             get { return m_cthich; }
-            set { m_cthich = value ?? ""; m_tip.SetToolTip(this, m_cthich); }
+            set
+            {
+                m_cthich = value ?? "";
+                m_tip.SetToolTip(this, m_cthich);
+                if (InnerControl != null) m_tip.SetToolTip(InnerControl, m_cthich);
+            }
         }
         /// <summary>Ghi chú của ô.</summary>
         public string gchu { get; set; } = "";
