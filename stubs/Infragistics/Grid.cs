@@ -143,7 +143,16 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>New and changed items of the bound list get InitializeRow, as bound rows do.</summary>
         private void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (initializingRow || bound == null) return;
+            if (bound == null) return;
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+            {
+                // The source's columns changed (a data source filled after binding): bind the band to them.
+                bound.Properties = ListBindingHelper.GetListItemProperties(bound.List);
+                DisplayLayout.Bands[0].BindTo(bound);
+                ApplyLayout();
+                return;
+            }
+            if (initializingRow) return;
             if (e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemChanged) return;
             if (e.NewIndex < 0 || e.NewIndex >= ListCount) return;
             initializingRow = true;
@@ -427,6 +436,13 @@ namespace Infragistics.Win.UltraWinGrid
                         if (dc != null) { int at = dc.Index; view.Columns.Remove(dc); view.Columns.Insert(at, nc); }
                         else view.Columns.Add(nc);
                         dc = nc;
+                    }
+                    if (dc == null && col.IsBound)
+                    {
+                        // A column the source gained after binding.
+                        dc = col.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        dc.DataPropertyName = col.Property.Name;
+                        view.Columns.Add(dc);
                     }
                     if (dc == null) continue;
                     dc.Tag = col;

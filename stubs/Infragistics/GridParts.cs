@@ -572,14 +572,13 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow(UltraGridBase grid, UltraGridBand band, object key)
         {
             this.grid = grid;
-            Band = band;
             this.key = key;
             Appearance = new Appearance();
             RowSelectorAppearance = new Appearance();
             CellAppearance = new Appearance();
         }
 
-        public UltraGridBand Band { get; private set; }
+        public UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
         internal bool HasCells { get { return cells != null; } }
         public int Index { get { return grid.IndexOf(this); } }
