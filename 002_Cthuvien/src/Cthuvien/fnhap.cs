@@ -13,6 +13,15 @@ namespace Cthuvien
         {
         }
 
+        /// <summary>Phím Esc đóng form.</summary>
+        public bool esc { get; set; }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (esc && keyData == Keys.Escape) { Close(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         /// <summary>Chứng từ mới: xoá trắng các ô nhập mã, nội dung, ngày và đưa các ô số về 0.</summary>
         protected virtual void ctu_moi()
         {
