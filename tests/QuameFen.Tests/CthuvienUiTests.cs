@@ -50,6 +50,17 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_type_field_steps_through_its_list_only()
+        {
+            var k = new kieu { lke = "VND;USD" };
+            k.Text = "VND";
+            k.P_CHUYEN(1);
+            Assert.Equal("USD", k.Text);
+            k.P_CHUYEN(1);
+            Assert.Equal("VND", k.Text);
+        }
+
+        [Fact]
         public void Row_text_fills_the_fields_of_the_same_name_and_a_stored_date_reads_as_dd_MM_yyyy()
         {
             using (var f = new FormNhap())
