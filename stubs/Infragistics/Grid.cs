@@ -462,6 +462,9 @@ namespace Infragistics.Win.UltraWinGrid
                 view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
                 if (DisplayLayout.Override.CellClickAction == CellClickAction.RowSelect)
                     view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                var st = DisplayLayout.Override.SelectTypeRow;
+                if (st == SelectType.None || st == SelectType.Single) view.MultiSelect = false;
+                else if (st == SelectType.Extended || st == SelectType.ExtendedAutoDrag) view.MultiSelect = true;
                 if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
                 // Values of unbound cells.
                 for (int r = 0; r < view.Rows.Count && r < ListCount; r++)

@@ -677,13 +677,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal object GetValue(string column)
         {
+            UltraGridColumn col = null;
             if (Band.Columns.Exists(column))
             {
-                var col = Band.Columns[column];
+                col = Band.Columns[column];
                 if (col.Property != null) return col.Property.GetValue(item);
             }
             object v;
-            return unbound.TryGetValue(column, out v) ? v : null;
+            if (unbound.TryGetValue(column, out v)) return v;
+            // An unbound cell not yet written holds the column's default, else DBNull as an empty database value does.
+            return col != null && col.DefaultCellValue != null ? col.DefaultCellValue : DBNull.Value;
         }
     }
 
