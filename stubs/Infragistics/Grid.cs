@@ -152,6 +152,7 @@ namespace Infragistics.Win.UltraWinGrid
                 ApplyLayout();
                 return;
             }
+            UpdateFooter();
             if (initializingRow) return;
             if (e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemChanged) return;
             if (e.NewIndex < 0 || e.NewIndex >= ListCount) return;
@@ -248,6 +249,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual int DisplayRowIndex() { return -1; }
         internal virtual UltraGridCell DisplayActiveCell() { return null; }
         internal virtual void ShowActiveRow(UltraGridRow row) { }
+        internal virtual void UpdateFooter() { }
         internal virtual void ClearDisplayActive() { }
         internal virtual void ShowActiveCell(UltraGridCell cell) { }
         internal virtual void ShowSelection() { }
@@ -324,6 +326,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : UltraGridBase
     {
         internal readonly DataGridView view;
+        private readonly Label footer;
         private bool applying;
         private bool selecting;
         private UltraGridRow lastActiveRow;
@@ -340,7 +343,9 @@ namespace Infragistics.Win.UltraWinGrid
                 SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
                 BackgroundColor = SystemColors.Window,
             };
+            footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(view);
+            Controls.Add(footer);
             view.DataBindingComplete += (s, e) => { if (!applying) ApplyLayout(); };
             view.CellClick += View_CellClick;
             view.CellDoubleClick += View_CellDoubleClick;
@@ -466,6 +471,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (st == SelectType.None || st == SelectType.Single) view.MultiSelect = false;
                 else if (st == SelectType.Extended || st == SelectType.ExtendedAutoDrag) view.MultiSelect = true;
                 if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                UpdateFooter();
                 // Values of unbound cells.
                 for (int r = 0; r < view.Rows.Count && r < ListCount; r++)
                 {
@@ -527,6 +533,27 @@ namespace Infragistics.Win.UltraWinGrid
             var first = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
             if (first == null) return;
             try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
+        }
+
+        /// <summary>The band's summaries (sums, counts) shown in a footer line under the rows.</summary>
+        internal override void UpdateFooter()
+        {
+            var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+            if (band == null || band.Summaries.Count == 0) { footer.Visible = false; return; }
+            var parts = new List<string>();
+            foreach (SummarySettings s in band.Summaries)
+            {
+                if (s.Hidden) continue;
+                var v = s.Value;
+                string text;
+                try { text = string.IsNullOrEmpty(s.DisplayFormat) ? Convert.ToString(v) : string.Format(s.DisplayFormat, v); }
+                catch (FormatException) { text = Convert.ToString(v); }
+                var col = s.SourceColumn;
+                string name = col == null ? "" : (string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption);
+                parts.Add(name.Length > 0 ? name + ": " + text : text);
+            }
+            footer.Text = (band.SummaryFooterCaption ?? "") + string.Join("   ", parts);
+            footer.Visible = parts.Count > 0;
         }
 
         internal override void ClearDisplayActive()
@@ -1057,7 +1084,7 @@ namespace Infragistics.Win.UltraWinGrid
                 RowAt(e.Index).Cells[m].Value = e.NewValue == System.Windows.Forms.CheckState.Checked;
                 BeginInvoke((Action)(() => { ShowCheckedText(); OnValueChanged(EventArgs.Empty); }));
             };
-            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * list.ItemHeight + 6);
+            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * Math.Max(list.ItemHeight, list.Font.Height + 6) + 6);
             checkPopup?.Dispose();
             checkPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Margin = Padding.Empty, Size = list.Size };
             checkPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });

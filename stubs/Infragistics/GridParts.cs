@@ -994,10 +994,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var s = Add(key, type, column); s.SummaryPosition = position; return s;
         }
-        public SummarySettings Add(SummarySettings s) { s.Band = band; list.Add(s); return s; }
+        public SummarySettings Add(SummarySettings s) { s.Band = band; list.Add(s); band.Layout?.Grid?.UpdateFooter(); return s; }
         public void AddRange(SummarySettings[] range) { foreach (var s in range) Add(s); }
-        public void Clear() { list.Clear(); }
-        public void Remove(SummarySettings s) { list.Remove(s); }
+        public void Clear() { list.Clear(); band.Layout?.Grid?.UpdateFooter(); }
+        public void Remove(SummarySettings s) { list.Remove(s); band.Layout?.Grid?.UpdateFooter(); }
         public bool Exists(string key) { return list.Any(s => s.Key == key); }
         public IEnumerator<SummarySettings> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
