@@ -72,7 +72,7 @@ namespace Infragistics.Win.Misc
         public bool UseHotTracking { get; set; }
         public Size ImageSize { get; set; }
         public bool AcceptsFocus { get; set; } = true;
-        public bool ImageTransparentColor { get; set; }
+        public Color ImageTransparentColor { get; set; }
     }
 
     /// <summary>A panel; its ClientArea is the panel itself.</summary>
