@@ -441,8 +441,10 @@ namespace Infragistics.Win.UltraWinEditors
     public enum NumericEditorNullableType { Default, Nullable }
 
     /// <summary>The check editor: a check box.</summary>
-    public class UltraCheckEditor : CheckBox
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public Appearance CheckedAppearance { get; set; } = new Appearance();

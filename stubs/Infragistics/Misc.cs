@@ -11,8 +11,10 @@ using Infragistics.Win;
 namespace Infragistics.Win.Misc
 {
     /// <summary>A label.</summary>
-    public class UltraLabel : Label
+    public class UltraLabel : Label, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private Appearance appearance = new Appearance();
 
         public Appearance Appearance
@@ -41,8 +43,10 @@ namespace Infragistics.Win.Misc
     }
 
     /// <summary>A button.</summary>
-    public class UltraButton : Button
+    public class UltraButton : Button, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         private Appearance appearance = new Appearance();
 
         public Appearance Appearance
@@ -76,8 +80,10 @@ namespace Infragistics.Win.Misc
     }
 
     /// <summary>A panel; its ClientArea is the panel itself.</summary>
-    public class UltraPanel : Panel
+    public class UltraPanel : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Panel ClientArea { get { return this; } }
         public Appearance Appearance { get; set; } = new Appearance();
         public UIElementBorderStyle BorderStyle2 { get; set; }
@@ -190,7 +196,7 @@ namespace Infragistics.Win.UltraWinToolTip
     }
 
     /// <summary>Shows each control's tooltip text through a WinForms ToolTip.</summary>
-    public class UltraToolTipManager : Component
+    public class UltraToolTipManager : Component, ISupportInitialize
     {
         private readonly ToolTip tip = new ToolTip();
         private readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
@@ -203,6 +209,9 @@ namespace Infragistics.Win.UltraWinToolTip
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
         public bool Enabled { get { return tip.Active; } set { tip.Active = value; } }
         public Appearance Appearance { get; set; } = new Appearance();
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void SetUltraToolTip(Control control, UltraToolTipInfo info)
         {
