@@ -333,7 +333,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGrid()
         {
-            view = new DataGridView
+            view = new GridView(this)
             {
                 Dock = DockStyle.Fill,
                 AllowUserToAddRows = false,
@@ -380,8 +380,8 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.UserDeletedRow += (s, e) => OnAfterRowsDeleted(EventArgs.Empty);
             view.DataError += View_DataError;
-            view.KeyDown += (s, e) => OnKeyDown(e);
-            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyDown += (s, e) => { if (!EnterRaised(e)) OnKeyDown(e); };
+            view.KeyUp += (s, e) => { enterRaised = false; OnKeyUp(e); };
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
@@ -390,13 +390,48 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditingControlShowing += (s, e) =>
             {
                 e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
+                e.Control.KeyUp -= Editor_KeyUp; e.Control.KeyUp += Editor_KeyUp;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
                 var cell = CellOf(view.CurrentCell);
                 if (cell != null && cell.Column.ValueList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
             };
         }
 
-        private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private void Editor_KeyDown(object sender, KeyEventArgs e) { if (!EnterRaised(e)) OnKeyDown(e); }
+
+        private void Editor_KeyUp(object sender, KeyEventArgs e) { enterRaised = false; }
+
+        private bool enterRaised;
+
+        private bool EnterRaised(KeyEventArgs e)
+        {
+            bool r = enterRaised && e.KeyCode == Keys.Enter;
+            enterRaised = false;
+            return r;
+        }
+
+        /// <summary>Enter reaches the grid's KeyDown first (the display would take it as a move down).</summary>
+        internal bool RaiseDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) != Keys.Enter) return false;
+            var e = new KeyEventArgs(keyData);
+            OnKeyDown(e);
+            enterRaised = true;
+            return e.Handled || e.SuppressKeyPress;
+        }
+
+        private sealed class GridView : DataGridView
+        {
+            private readonly UltraGrid owner;
+            public GridView(UltraGrid owner) { this.owner = owner; }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if (owner.RaiseDialogKey(keyData)) return true;
+                return base.ProcessDialogKey(keyData);
+            }
+
+        }
 
         private void Editor_TextChanged(object sender, EventArgs e)
         {
