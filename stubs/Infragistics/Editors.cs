@@ -405,7 +405,7 @@ namespace Infragistics.Win.UltraWinEditors
                     if (Nullable && t.Length == 0) return DBNull.Value;
                     d = 0;
                 }
-                switch (NumericType)
+                switch (EffectiveType)
                 {
                     case NumericType.Integer: return (int)Math.Round(Math.Max(Math.Min(d, int.MaxValue), int.MinValue));
                     case NumericType.Double: return (double)d;
@@ -418,7 +418,7 @@ namespace Infragistics.Win.UltraWinEditors
                 decimal d;
                 try { d = Convert.ToDecimal(value, CultureInfo.CurrentCulture); }
                 catch (Exception) { Text = Convert.ToString(value); return; }
-                if (NumericType == NumericType.Integer) d = Math.Round(d);
+                if (EffectiveType == NumericType.Integer) d = Math.Round(d);
                 Text = string.IsNullOrEmpty(FormatString) ? d.ToString(CultureInfo.CurrentCulture) : d.ToString(FormatString, CultureInfo.CurrentCulture);
             }
         }
@@ -434,7 +434,13 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnKeyPress(e);
             if (e.Handled || char.IsControl(e.KeyChar) || ReadOnly) return;
             string dec = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '-' && !(NumericType != NumericType.Integer && dec.IndexOf(e.KeyChar) >= 0)) e.Handled = true;
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '-' && !(EffectiveType != NumericType.Integer && dec.IndexOf(e.KeyChar) >= 0)) e.Handled = true;
+        }
+
+        /// <summary>The number type; a mask with decimals (nnn.nn) keeps decimals even when the type is left Integer.</summary>
+        private NumericType EffectiveType
+        {
+            get { return NumericType == NumericType.Integer && (MaskInput ?? "").Contains(".") ? NumericType.Double : NumericType; }
         }
     }
 
