@@ -221,7 +221,8 @@ namespace Infragistics.Win.UltraWinEditors
             CheckedListSettings = new EditorCheckedListSettings();
         }
 
-        internal override void OnInnerTextChanged() { }
+        /// <summary>Typed text (no item chosen) is the value too.</summary>
+        internal override void OnInnerTextChanged() { if (!filling && box.SelectedIndex < 0) OnValueChanged(EventArgs.Empty); }
 
         public ValueListItemsCollection Items { get; private set; }
         public EditorCheckedListSettings CheckedListSettings { get; private set; }
@@ -320,8 +321,15 @@ namespace Infragistics.Win.UltraWinEditors
                 if (idx < 0 && value != null)
                     for (int i = 0; i < Items.Count; i++)
                         if (Items[i].DataValue != null && string.Equals(Items[i].DataValue.ToString().Trim(), value.ToString().Trim(), StringComparison.OrdinalIgnoreCase)) { idx = i; break; }
-                box.SelectedIndex = idx < box.Items.Count ? idx : -1;
-                if (idx < 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                bool f = filling;
+                filling = true;
+                try
+                {
+                    box.SelectedIndex = idx < box.Items.Count ? idx : -1;
+                    if (idx < 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                }
+                finally { filling = f; }
+                OnSelectionChanged(EventArgs.Empty);
                 OnValueChanged(EventArgs.Empty);
             }
         }
