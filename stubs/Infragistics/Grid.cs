@@ -351,7 +351,8 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellDoubleClick += View_CellDoubleClick;
             view.CellValueChanged += View_CellValueChanged;
             view.CellBeginEdit += View_CellBeginEdit;
-            view.CurrentCellDirtyStateChanged += (s, e) => { var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
+            // Text cells report each change from their edit box; other cells (check boxes) when they turn dirty.
+            view.CurrentCellDirtyStateChanged += (s, e) => { if (view.EditingControl is TextBox || !view.IsCurrentCellDirty) return; var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
             view.CurrentCellChanged += (s, e) =>
             {
                 if (view.CurrentCell == null || applying) return;
@@ -380,7 +381,17 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.UserDeletedRow += (s, e) => OnAfterRowsDeleted(EventArgs.Empty);
             view.DataError += View_DataError;
-            view.KeyDown += (s, e) => { if (!EnterRaised(e)) OnKeyDown(e); };
+            view.KeyDown += (s, e) =>
+            {
+                if (EnterRaised(e)) return;
+                OnKeyDown(e);
+                // Ctrl+V pastes over the cells from the active one on, where the layout allows pasting.
+                if (!e.Handled && e.Control && e.KeyCode == Keys.V && !view.IsCurrentCellInEditMode && AllowsPaste)
+                {
+                    e.Handled = true;
+                    PerformAction(UltraGridAction.Paste);
+                }
+            };
             view.KeyUp += (s, e) => { enterRaised = false; OnKeyUp(e); };
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
@@ -661,6 +672,16 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        private bool AllowsPaste
+        {
+            get
+            {
+                var a = DisplayLayout.Override.AllowMultiCellOperations;
+                if (DisplayLayout.Bands.Count > 0) a |= DisplayLayout.Bands[0].Override.AllowMultiCellOperations;
+                return (a & AllowMultiCellOperation.Paste) != 0;
+            }
+        }
+
         private bool MoveCell(int step)
         {
             if (view.CurrentCell == null) return false;
@@ -685,6 +706,18 @@ namespace Infragistics.Win.UltraWinGrid
             var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             int c0 = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
             int r0 = view.CurrentCell.RowIndex;
+            if (r0 + lines.Length > ListCount)
+            {
+                // More pasted rows than the grid holds from the anchor cell: the Error event says so (the
+                // handler may add rows, cancel, and paste again); otherwise the message is shown.
+                int width = lines.Max(l => l.Split('\t').Length);
+                var ex = new InvalidOperationException("Contents being pasted have more rows than what's available starting from the anchor cell. Paste contents have " + lines.Length + " rows and " + width + " columns.");
+                var ee = new ErrorEventArgs(ex.Message) { ErrorType = ErrorType.MultiCellOperation };
+                ee.MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, null, ex);
+                OnError(ee);
+                if (!ee.Cancel) MessageBox.Show(ex.Message, "Paste");
+                return false;
+            }
             var cells = new CellsCollection(null);
             for (int r = 0; r < lines.Length && r0 + r < ListCount; r++)
             {
@@ -701,7 +734,14 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var cell in cells.List)
             {
                 if (cell.Column.CellActivation != Activation.AllowEdit) continue;
-                try { cell.Value = cells.NewValue(cell); } catch (Exception ex) { OnError(new ErrorEventArgs(ex.Message)); }
+                try { cell.Value = cells.NewValue(cell); }
+                catch (Exception ex)
+                {
+                    var ee = new ErrorEventArgs(ex.Message) { ErrorType = ErrorType.MultiCellOperation };
+                    ee.MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, cell, ex);
+                    OnError(ee);
+                    continue;
+                }
                 OnAfterCellUpdate(new CellEventArgs(cell));
             }
             OnAfterMultiCellOperation(new AfterMultiCellOperationEventArgs(MultiCellOperation.Paste, cells));
