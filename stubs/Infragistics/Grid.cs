@@ -129,6 +129,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && bound != null && bound.List is IBindingList bl) bl.ListChanged -= List_ListChanged;
+            base.Dispose(disposing);
+        }
+
         /// <summary>Binds the root band again (after the designer replaced it).</summary>
         internal void Rebind()
         {
@@ -143,7 +149,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>New and changed items of the bound list get InitializeRow, as bound rows do.</summary>
         private void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (bound == null) return;
+            if (bound == null || IsDisposed) return;
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
                 // The source's columns changed (a data source filled after binding): bind the band to them.
