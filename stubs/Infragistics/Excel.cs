@@ -23,9 +23,11 @@ namespace Infragistics.Documents.Excel
         public void SetCurrentFormat(WorkbookFormat format) { CurrentFormat = format; }
 
         /// <summary>Writes the workbook to the file.</summary>
+        /// <summary>Writes the workbook to the file (an .xlsx package, whatever the file's extension).</summary>
         public void Save(string fileName)
         {
-            using (var xl = ToClosedXml()) xl.SaveAs(fileName);
+            using (var xl = ToClosedXml())
+            using (var fs = System.IO.File.Create(fileName)) xl.SaveAs(fs);
         }
 
         public void Save(System.IO.Stream stream)
