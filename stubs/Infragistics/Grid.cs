@@ -410,7 +410,7 @@ namespace Infragistics.Win.UltraWinGrid
                 e.Control.KeyUp -= Editor_KeyUp; e.Control.KeyUp += Editor_KeyUp;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
                 var cell = CellOf(view.CurrentCell);
-                if (cell != null && cell.Column.ValueList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
+                if (cell != null && cell.Column.PickList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
             };
         }
 
@@ -762,10 +762,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var values = new List<object>();
             var texts = new List<string>();
-            var dd = cell.Column.ValueList as UltraDropDownBase;
+            var dd = cell.Column.PickList as UltraDropDownBase;
             if (dd != null)
                 for (int i = 0; i < dd.ListCount; i++) { var r = dd.RowAt(i); values.Add(dd.ValueOf(r)); texts.Add(dd.DisplayOf(r)); }
-            else if (cell.Column.ValueList is ValueList vl)
+            else if (cell.Column.PickList is ValueList vl)
                 foreach (var it in vl.ValueListItems) { values.Add(it.DataValue); texts.Add(it.DisplayText); }
             if (values.Count == 0 || !view.IsCurrentCellInEditMode) return;
             var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
@@ -802,9 +802,9 @@ namespace Infragistics.Win.UltraWinGrid
                 Apply(e.CellStyle, col.CellAppearance);
                 if (row.HasCells) cell = row.Cells[col];
             }
-            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.ValueList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
+            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.PickList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
             {
-                var shown = UltraGridColumn.DisplayTextOf(vc.ValueList, e.Value);
+                var shown = UltraGridColumn.DisplayTextOf(vc.PickList, e.Value);
                 if (shown != null) { e.Value = shown; e.FormattingApplied = true; }
             }
             Apply(e.CellStyle, row.Appearance);

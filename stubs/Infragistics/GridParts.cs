@@ -473,6 +473,9 @@ namespace Infragistics.Win.UltraWinGrid
         public override string Key { get { return base.Key; } set { base.Key = value; Refresh(); } }
         public DefaultableBoolean IgnoreMultiCellOperation { get; set; }
         public object ValueList { get; set; }
+
+        /// <summary>The list the cells pick from: the value list, or a drop-down grid used as the column's editor.</summary>
+        internal object PickList { get { return ValueList ?? (EditorComponent as UltraDropDownBase); } }
         public AllowRowSummaries AllowRowSummaries { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public int MinWidth { get; set; }
@@ -808,7 +811,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = Value;
                 if (v == null || v == DBNull.Value) return "";
-                var shown = UltraGridColumn.DisplayTextOf(Column.ValueList, v);
+                var shown = UltraGridColumn.DisplayTextOf(Column.PickList, v);
                 if (shown != null) return shown;
                 if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, System.Globalization.CultureInfo.CurrentCulture);
                 return v.ToString();
