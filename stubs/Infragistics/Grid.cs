@@ -479,6 +479,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 if (band == null) return;
+                ResolveValueListKeys();
                 // Display columns of unbound columns that were removed go too.
                 foreach (var old in view.Columns.Cast<DataGridViewColumn>().ToList())
                     if (old.Tag is UltraGridColumn uc && band.Columns.IndexOf(uc) < 0 && string.IsNullOrEmpty(old.DataPropertyName)) view.Columns.Remove(old);
@@ -536,6 +537,31 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             finally { applying = false; }
+        }
+
+        /// <summary>A designer column names its value list by the drop-down's name: find it on the form.</summary>
+        private void ResolveValueListKeys()
+        {
+            var form = FindForm();
+            if (form == null || DisplayLayout.Bands.Count == 0) return;
+            foreach (UltraGridColumn col in DisplayLayout.Bands[0].Columns)
+            {
+                if (col.ValueList != null || string.IsNullOrEmpty(col.ValueListKey)) continue;
+                foreach (var c in form.Controls.Find(col.ValueListKey, true))
+                    if (c is UltraDropDownBase) { col.ValueList = c; break; }
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (bound != null) ApplyLayout();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ApplyLayout();
         }
 
         internal override void RefreshDisplay()
