@@ -134,326 +134,326 @@ namespace QuameFen.Forms.GD
             gr_lke.DisplayLayout.Bands[0].Columns[b_chk.Name].Hidden = !b_chk.Checked;
         }
 
-        private void bill_dtac_CheckedChanged(object sender, System.EventArgs)
+        private void bill_dtac_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(bill_dtac);
         }
 
-        private void btn_bstt_Click(object sender, System.EventArgs)
+        private void btn_bstt_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_excel_Click(object sender, System.EventArgs)
+        private void btn_excel_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_in_Click(object sender, System.EventArgs)
+        private void btn_in_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_in_nhieu_Click(object sender, System.EventArgs)
+        private void btn_in_nhieu_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_ktra_bill_Click(object sender, System.EventArgs)
+        private void btn_ktra_bill_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_mau_Click(object sender, System.EventArgs)
+        private void btn_mau_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_ngay_bke_Click(object sender, System.EventArgs)
+        private void btn_ngay_bke_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_nhap_file_Click(object sender, System.EventArgs)
+        private void btn_nhap_file_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btn_xoa_bill_Click(object sender, System.EventArgs)
+        private void btn_xoa_bill_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void btnchon_Click(object sender, System.EventArgs)
+        private void btnchon_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void button1_Click(object sender, System.EventArgs)
+        private void button1_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void button2_Click(object sender, System.EventArgs)
+        private void button2_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void button3_Click(object sender, System.EventArgs)
+        private void button3_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void button4_Click(object sender, System.EventArgs)
+        private void button4_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void button5_Click(object sender, System.EventArgs)
+        private void button5_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void button6_Click(object sender, System.EventArgs)
+        private void button6_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void chk_bill_td_CheckedChanged(object sender, System.EventArgs)
+        private void chk_bill_td_CheckedChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void chk_dtac_CheckedChanged(object sender, System.EventArgs)
+        private void chk_dtac_CheckedChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void chk_nt_CheckedChanged(object sender, System.EventArgs)
+        private void chk_nt_CheckedChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void cod_CheckedChanged(object sender, System.EventArgs)
+        private void cod_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(cod);
         }
 
-        private void cuoc_bs_CheckedChanged(object sender, System.EventArgs)
+        private void cuoc_bs_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(cuoc_bs);
         }
 
-        private void cuoc_chinh_CheckedChanged(object sender, System.EventArgs)
+        private void cuoc_chinh_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(cuoc_chinh);
         }
 
-        private void dchi_CheckedChanged(object sender, System.EventArgs)
+        private void dchi_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(dchi);
         }
 
-        private void dien_thoai_CheckedChanged(object sender, System.EventArgs)
+        private void dien_thoai_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(dien_thoai);
         }
 
-        private void dr_kh_Leave(object sender, System.EventArgs)
+        private void dr_kh_Leave(object sender, System.EventArgs e)
         {
         }
 
-        private void dr_kh_RowSelected(object sender, Infragistics.Win.UltraWinGrid.RowSelectedEventArgs)
+        private void dr_kh_RowSelected(object sender, Infragistics.Win.UltraWinGrid.RowSelectedEventArgs e)
         {
         }
 
-        private void dthu_CheckedChanged(object sender, System.EventArgs)
+        private void dthu_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(dthu);
         }
 
-        private void ghi_chu_CheckedChanged(object sender, System.EventArgs)
+        private void ghi_chu_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(ghi_chu);
         }
 
-        private void giao_dich_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void giao_dich_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void giao_dich_Load(object sender, System.EventArgs)
+        private void giao_dich_Load(object sender, System.EventArgs e)
         {
         }
 
-        private void giao_dich_Resize(object sender, System.EventArgs)
+        private void giao_dich_Resize(object sender, System.EventArgs e)
         {
         }
 
-        private void gr_ctu_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs)
+        private void gr_ctu_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
         }
 
-        private void gr_ctu_ClickCell(object sender, Infragistics.Win.UltraWinGrid.ClickCellEventArgs)
+        private void gr_ctu_ClickCell(object sender, Infragistics.Win.UltraWinGrid.ClickCellEventArgs e)
         {
         }
 
-        private void gr_ctu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void gr_ctu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void gr_lke_AfterCellActivate(object sender, System.EventArgs)
+        private void gr_lke_AfterCellActivate(object sender, System.EventArgs e)
         {
         }
 
-        private void gr_lke_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs)
+        private void gr_lke_BeforeCellActivate(object sender, Infragistics.Win.UltraWinGrid.CancelableCellEventArgs e)
         {
         }
 
-        private void gr_lke_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs)
+        private void gr_lke_BeforeCellDeactivate(object sender, System.ComponentModel.CancelEventArgs e)
         {
         }
 
-        private void gr_lke_BeforePerformAction(object sender, Infragistics.Win.UltraWinGrid.BeforeUltraGridPerformActionEventArgs)
+        private void gr_lke_BeforePerformAction(object sender, Infragistics.Win.UltraWinGrid.BeforeUltraGridPerformActionEventArgs e)
         {
         }
 
-        private void gr_lke_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs)
+        private void gr_lke_BeforeRowsDeleted(object sender, Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventArgs e)
         {
         }
 
-        private void gr_lke_Click(object sender, System.EventArgs)
+        private void gr_lke_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void gr_lke_ClickCell(object sender, Infragistics.Win.UltraWinGrid.ClickCellEventArgs)
+        private void gr_lke_ClickCell(object sender, Infragistics.Win.UltraWinGrid.ClickCellEventArgs e)
         {
         }
 
-        private void gr_lke_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs)
+        private void gr_lke_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
         }
 
-        private void gr_lke_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void gr_lke_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void gr_lke_Leave(object sender, System.EventArgs)
+        private void gr_lke_Leave(object sender, System.EventArgs e)
         {
         }
 
-        private void gr_lke_MouseEnterElement(object sender, Infragistics.Win.UIElementEventArgs)
+        private void gr_lke_MouseEnterElement(object sender, Infragistics.Win.UIElementEventArgs e)
         {
         }
 
-        private void huyen_CheckedChanged(object sender, System.EventArgs)
+        private void huyen_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(huyen);
         }
 
-        private void kluong_CheckedChanged(object sender, System.EventArgs)
+        private void kluong_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(kluong);
         }
 
-        private void kluong_qd_CheckedChanged(object sender, System.EventArgs)
+        private void kluong_qd_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(kluong_qd);
         }
 
-        private void loai_bp_CheckedChanged(object sender, System.EventArgs)
+        private void loai_bp_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(loai_bp);
         }
 
-        private void ma_bcuoc_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void ma_bcuoc_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void ma_bcuoc_SelectedIndexChanged(object sender, System.EventArgs)
+        private void ma_bcuoc_SelectedIndexChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void ma_kh_CheckedChanged(object sender, System.EventArgs)
+        private void ma_kh_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(ma_kh);
         }
 
-        private void mau_in_ValueChanged(object sender, System.EventArgs)
+        private void mau_in_ValueChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void ng_nhan_CheckedChanged(object sender, System.EventArgs)
+        private void ng_nhan_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(ng_nhan);
         }
 
-        private void ng_phat_CheckedChanged(object sender, System.EventArgs)
+        private void ng_phat_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(ng_phat);
         }
 
-        private void ngay_nh_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void ngay_nh_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void ngay_nh_Leave(object sender, System.EventArgs)
+        private void ngay_nh_Leave(object sender, System.EventArgs e)
         {
         }
 
-        private void phong_CheckedChanged(object sender, System.EventArgs)
+        private void phong_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(phong);
         }
 
-        private void pt_tt_CheckedChanged(object sender, System.EventArgs)
+        private void pt_tt_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(pt_tt);
         }
 
-        private void ret_cod_TextChanged(object sender, System.EventArgs)
+        private void ret_cod_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void ret_ma_kh_TextChanged(object sender, System.EventArgs)
+        private void ret_ma_kh_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void ret_tinh_TextChanged(object sender, System.EventArgs)
+        private void ret_tinh_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void so_hieu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void so_hieu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void so_hieu_Leave(object sender, System.EventArgs)
+        private void so_hieu_Leave(object sender, System.EventArgs e)
         {
         }
 
-        private void so_hieu_TextChanged(object sender, System.EventArgs)
+        private void so_hieu_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void ten_CheckedChanged(object sender, System.EventArgs)
+        private void ten_CheckedChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void ten_ctu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void ten_ctu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void ten_ctu_Leave(object sender, System.EventArgs)
+        private void ten_ctu_Leave(object sender, System.EventArgs e)
         {
         }
 
-        private void ten_kh_CheckedChanged(object sender, System.EventArgs)
+        private void ten_kh_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(ten_kh);
         }
 
-        private void tinh_CheckedChanged(object sender, System.EventArgs)
+        private void tinh_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(tinh);
         }
 
-        private void tinh_gui_KeyDown(object sender, System.Windows.Forms.KeyEventArgs)
+        private void tinh_gui_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
-        private void tn_qt_TextChanged(object sender, System.EventArgs)
+        private void tn_qt_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void tong_cuoc_Click(object sender, System.EventArgs)
+        private void tong_cuoc_Click(object sender, System.EventArgs e)
         {
         }
 
-        private void trang_thai_TextChanged(object sender, System.EventArgs)
+        private void trang_thai_TextChanged(object sender, System.EventArgs e)
         {
         }
 
-        private void vung_sau_CheckedChanged(object sender, System.EventArgs)
+        private void vung_sau_CheckedChanged(object sender, System.EventArgs e)
         {
             P_HIEN_COT(vung_sau);
         }
