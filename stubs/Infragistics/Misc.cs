@@ -64,6 +64,9 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseOsThemes { get; set; }
         public TextRenderingMode TextRenderingMode { get; set; }
         public bool ShowFocusRect { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public string StyleLibraryName { get; set; }
+        public string StyleSetName { get; set; }
         public bool ShowOutline { get; set; }
         public bool WrapText { get; set; }
         public bool UseHotTracking { get; set; }
@@ -116,6 +119,14 @@ namespace Infragistics.Win.Misc
         public bool IsOpen { get { return open.Count > 0; } }
         public DefaultableBoolean TreatCaptionAsLink { get; set; }
         public DefaultableBoolean TreatTextAsLink { get; set; }
+        public string TextMessage { get; set; }
+        public bool Themed { get; set; }
+
+        /// <summary>Opens the alert with the designer's caption and text.</summary>
+        public void Show() { Show(CaptionText, TextMessage, null); }
+        public void Show(string text) { Show(CaptionText, text, null); }
+
+        public void CloseAll() { Close(); }
 
         public void BeginInit() { }
         public void EndInit() { }
