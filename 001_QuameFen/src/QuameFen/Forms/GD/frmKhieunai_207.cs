@@ -11,10 +11,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Shared;
-using COD.tracking;
-using COD.camera;
-using Cthuvien.Uc;
-using static COD.tracking.BP_LOG;
 using System.Deployment.Application;
 
 namespace QuameFen.Forms.GD

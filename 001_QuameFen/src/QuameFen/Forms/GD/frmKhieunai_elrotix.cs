@@ -9,7 +9,6 @@ using Cthuvien;
 using Microsoft.Office.Interop.Word;
 using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using COD.tracking;
 using Newtonsoft.Json;
 
 namespace QuameFen.Forms.GD

@@ -3,6 +3,8 @@ namespace QuameFen.Forms.GD
     partial class giao_dich_bee
     {
         private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Button button2;
+        private Infragistics.Win.UltraWinGrid.UltraGrid gr_ctu;
 
         /// <summary>
         /// The controls the code of this screen looks up, binds or handles, laid out in rows with the
@@ -41,6 +43,8 @@ namespace QuameFen.Forms.GD
             this.cod = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.chk_ngay = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.gr_lke = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.button2 = new System.Windows.Forms.Button();
+            this.gr_ctu = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.so_kien = new Infragistics.Win.UltraWinEditors.UltraCheckEditor();
             this.SuspendLayout();
             this.cuoc_bs.Name = "cuoc_bs";
@@ -163,7 +167,71 @@ namespace QuameFen.Forms.GD
             this.gr_lke.Location = new System.Drawing.Point(12, 152);
             this.gr_lke.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_lke);
-            this.ClientSize = new System.Drawing.Size(1200, 414);
+            // The columns of a bill row, as the bill-entry screens of this folder list them.
+            this.ultraDataSource1.Band.Columns.Add("stt");
+            this.ultraDataSource1.Band.Columns.Add("so_hieu");
+            this.ultraDataSource1.Band.Columns.Add("bill_dtac");
+            this.ultraDataSource1.Band.Columns.Add("loai_bp");
+            this.ultraDataSource1.Band.Columns.Add("ma_kh");
+            this.ultraDataSource1.Band.Columns.Add("phong");
+            this.ultraDataSource1.Band.Columns.Add("dien_thoai");
+            this.ultraDataSource1.Band.Columns.Add("tinh");
+            this.ultraDataSource1.Band.Columns.Add("quan_huyen");
+            this.ultraDataSource1.Band.Columns.Add("ten_kh");
+            this.ultraDataSource1.Band.Columns.Add("dchi");
+            this.ultraDataSource1.Band.Columns.Add("huyen");
+            this.ultraDataSource1.Band.Columns.Add("kluong");
+            this.ultraDataSource1.Band.Columns.Add("so_kien");
+            this.ultraDataSource1.Band.Columns.Add("vung_sau");
+            this.ultraDataSource1.Band.Columns.Add("cod");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_chinh", typeof(double));
+            this.ultraDataSource1.Band.Columns.Add("cuoc_bs", typeof(double));
+            this.ultraDataSource1.Band.Columns.Add("p_phi", typeof(double));
+            this.ultraDataSource1.Band.Columns.Add("tong_cuoc", typeof(double));
+            this.ultraDataSource1.Band.Columns.Add("vat", typeof(double));
+            this.ultraDataSource1.Band.Columns.Add("dthu", typeof(double));
+            this.ultraDataSource1.Band.Columns.Add("ghi_chu");
+            this.ultraDataSource1.Band.Columns.Add("pt_tt");
+            this.ultraDataSource1.Band.Columns.Add("kluong_qd");
+            this.ultraDataSource1.Band.Columns.Add("ng_nhan");
+            this.ultraDataSource1.Band.Columns.Add("ng_phat");
+            this.ultraDataSource1.Band.Columns.Add("ch_ct");
+            this.ultraDataSource1.Band.Columns.Add("so_id");
+            this.ultraDataSource1.Band.Columns.Add("ma_dvi");
+            this.ultraDataSource1.Band.Columns.Add("ma_dvi_htai");
+            this.ultraDataSource1.Band.Columns.Add("ten_ctu");
+            this.ultraDataSource1.Band.Columns.Add("so_id_ctu");
+            this.ultraDataSource1.Band.Columns.Add("ngay_ht");
+            this.ultraDataSource1.Band.Columns.Add("nsd");
+            this.ultraDataSource1.Band.Columns.Add("bang_cuoc");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_phat");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_phat_bs");
+            this.ultraDataSource1.Band.Columns.Add("c_k");
+            this.ultraDataSource1.Band.Columns.Add("ma_tinh");
+            this.ultraDataSource1.Band.Columns.Add("dthu_qd");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_hx");
+            this.ultraDataSource1.Band.Columns.Add("knoi");
+            this.ultraDataSource1.Band.Columns.Add("so_cod");
+            this.ultraDataSource1.Band.Columns.Add("tien_hd");
+            this.ultraDataSource1.Band.Columns.Add("so_hd");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_cod");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_ct");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_cod_dtac");
+            this.ultraDataSource1.Band.Columns.Add("cuoc_ct_dtac");
+            this.ultraDataSource1.Band.Columns.Add("ma_chuyen");
+            this.gr_lke.DataSource = this.ultraDataSource1;
+            this.button2.Name = "button2";
+            this.button2.Location = new System.Drawing.Point(12, 400);
+            this.button2.Size = new System.Drawing.Size(90, 26);
+            this.button2.Text = "Lưu";
+            this.button2.Click += this.button2_Click;
+            this.Controls.Add(this.button2);
+            this.gr_ctu.Name = "gr_ctu";
+            this.gr_ctu.Location = new System.Drawing.Point(12, 432);
+            this.gr_ctu.Size = new System.Drawing.Size(1176, 140);
+            this.gr_ctu.Click += this.gr_ctu_Click;
+            this.Controls.Add(this.gr_ctu);
+            this.ClientSize = new System.Drawing.Size(1200, 584);
             this.Name = "giao_dich_bee";
             this.Text = "Nhập kho";
             this.ResumeLayout(false);

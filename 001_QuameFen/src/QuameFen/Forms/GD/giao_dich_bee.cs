@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using COD.snappy;
-using snappyNet.NetCore;
 using System.Reflection.Emit;
 using System.Security.Policy;
 using Newtonsoft.Json;
@@ -25,13 +24,7 @@ namespace QuameFen.Forms.GD
 
     using Infragistics.Win.UltraWinGrid;
     using DevComponents.DotNetBar;
-    using genlic;
     using static Cthuvien.se;
-    using QuameFen.Hprints;
-    using snappyNet.Services;
-    using snappyNet.Services.Order;
-    using snappyNet.Services.Account;
-    using QuameFen.snappy;
     using System.Runtime.CompilerServices;
 
 

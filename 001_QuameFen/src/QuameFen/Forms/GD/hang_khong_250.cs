@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Office;
 using System.Data.SqlClient;
-using QuameFen.Forms.Ro;
 using Cthuvien;
 
 namespace QuameFen.Forms.GD

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using QuameFen.update;
 using Cthuvien;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;

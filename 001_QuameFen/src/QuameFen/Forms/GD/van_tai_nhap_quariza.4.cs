@@ -11,7 +11,6 @@ using System.Drawing.Printing;
 using DevComponents.DotNetBar;
 using System.Data.OracleClient;
 using System.Linq;
-using QuameFen.Ws;
 using Cthuvien;
 
 

@@ -9,7 +9,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using QuameFen.Forms.SY;
 using Cthuvien;
 using DevComponents.DotNetBar;
 using Infragistics.Win;
