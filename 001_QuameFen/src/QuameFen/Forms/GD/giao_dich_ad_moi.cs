@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 
 
 using Cthuvien;
-using h = Cthuvien.hethong;
 using b = Cthuvien.bang;
-using c = Cthuvien.cmd;
 using db = Cthuvien.dbsql;
 using ch = Cthuvien.chuyen;
 using se = Cthuvien.se;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Cthuvien;
-using static Cthuvien.clHamCN;
 
 namespace QuameFen.Forms.GD
 {
