@@ -175,6 +175,14 @@ namespace Infragistics.Win.UltraWinGrid
         public void Add(UltraGridBand band)
         {
             band.Layout = layout;
+            if (band.ParentIndex < 0 && bands.Count > 0)
+            {
+                // The designer's root band takes the place of the one made when the data was bound.
+                band.Index = 0;
+                bands[0] = band;
+                layout.Grid?.Rebind();
+                return;
+            }
             band.Index = bands.Count;
             bands.Add(band);
         }
@@ -460,7 +468,9 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorControl { get { return EditorComponent; } set { EditorComponent = value; } }
         public object DefaultCellValue { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public ColumnStyle Style { get; set; }
+        public ColumnStyle Style { get { return style; } set { style = value; Refresh(); } }
+        private ColumnStyle style;
+        public override string Key { get { return base.Key; } set { base.Key = value; Refresh(); } }
         public DefaultableBoolean IgnoreMultiCellOperation { get; set; }
         public object ValueList { get; set; }
         public AllowRowSummaries AllowRowSummaries { get; set; }
@@ -478,9 +488,24 @@ namespace Infragistics.Win.UltraWinGrid
         public Type DataType
         {
             get { return Property != null ? Property.PropertyType : (dataType ?? typeof(string)); }
-            set { dataType = value; }
+            set { dataType = value; Refresh(); }
         }
         private Type dataType;
+
+        /// <summary>The text a value list (drop-down rows or items) shows for a value, or null.</summary>
+        internal static string DisplayTextOf(object valueList, object value)
+        {
+            if (value == null || value == DBNull.Value) return null;
+            if (valueList is UltraDropDownBase dd)
+            {
+                var r = dd.FindRowByValue(value);
+                return r == null ? null : dd.DisplayOf(r);
+            }
+            if (valueList is ValueList vl)
+                foreach (var i in vl.ValueListItems)
+                    if (i.DataValue != null && i.DataValue.ToString() == value.ToString()) return i.DisplayText;
+            return null;
+        }
 
         public void PerformAutoResize() { }
         public void PerformAutoResize(PerformAutoSizeType type) { }
@@ -556,6 +581,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridBand Band { get; private set; }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
+        internal bool HasCells { get { return cells != null; } }
         public int Index { get { return grid.IndexOf(this); } }
         public int ListIndex { get { return Index; } }
         public int VisibleIndex { get { return Index; } }
@@ -780,6 +806,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = Value;
                 if (v == null || v == DBNull.Value) return "";
+                var shown = UltraGridColumn.DisplayTextOf(Column.ValueList, v);
+                if (shown != null) return shown;
                 if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, System.Globalization.CultureInfo.CurrentCulture);
                 return v.ToString();
             }
