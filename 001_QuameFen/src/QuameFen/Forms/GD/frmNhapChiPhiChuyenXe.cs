@@ -1268,8 +1268,6 @@ ORDER BY ngay, ten_hang
                 // The timestamp in the name, down to the second, makes each export a new file.
                 string filePath = Path.Combine(folder, $"BaoCao_LaiLo_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
 
-                // EPPlus requires a license context before an ExcelPackage is created.
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
                 using (var package = new ExcelPackage())
                 {
                     var sheet = package.Workbook.Worksheets.Add("BaoCao");

@@ -486,10 +486,7 @@ namespace QuameFen.Forms.GD
             this.pthuc.Leave += this.pthuc_Leave;
             this.giamgia.ValueChanged += this.giamgia_ValueChanged;
             this.chon.Leave += this.chon_Leave;
-            this.gio.ValueChanged += this.gio_ValueChanged;
             this.gio.KeyDown += this.gio_KeyDown;
-            this.gio.SelectionChanged += this.gio_SelectionChanged;
-            this.ddl_noiphat.SelectionChanged += this.ddl_noiphat_SelectionChanged;
             this.gio.Click += this.gio_Click;
             this.ngay_adung.KeyDown += this.ngay_adung_KeyDown_1;
             this.ddl_noiphat.KeyDown += this.ddl_noiphat_KeyDown;

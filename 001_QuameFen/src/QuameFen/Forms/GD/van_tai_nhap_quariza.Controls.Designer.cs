@@ -976,7 +976,6 @@ namespace QuameFen.Forms.GD
             this.rong.KeyDown += this.rong_KeyDown;
             this.cao.KeyDown += this.cao_KeyDown;
             this.kluong_qd.KeyDown += this.kluong_qd_KeyDown;
-            this.pthuc.ValueChanged += this.pthuc_ValueChanged;
             this.pthuc.SelectedIndexChanged += this.pthuc_SelectedIndexChanged;
             this.tien_tt.ValueChanged += this.tien_tt_ValueChanged;
             this.label12.Click += this.label12_Click;

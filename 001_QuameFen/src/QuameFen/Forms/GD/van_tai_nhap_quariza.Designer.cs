@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using ExcelDataReader;
 
 namespace QuameFen.Forms.GD {
     partial class van_tai_nhap_quariza {
