@@ -46,7 +46,7 @@ namespace QuameFen.Forms.GD
         private Panel panel1;
         private nut nut4;
         private UltraGrid gr_lke;
-        private string connectionString = "Server=203.0.113.10;Database=transporter5;User Id=app_user;Password=<password>;";
+        private string connectionString = Cthuvien.kenh.Fs_KNOI("QuameFen");
         public frmNhapChiPhiChuyenXe()
         {
             InitializeComponent();
