@@ -12,35 +12,20 @@ namespace QuameFen.Forms
     public partial class xem_bao_cao_chung : fnhap
     {
 
-        private MaskedTextBox ngay_d;
 
-        private MaskedTextBox ngay_c;
 
-        private ma tui_so;
 
-        private DR_nhapE dr_mau;
 
-        private DR_nhapE kvuc;
 
-        private DR_nhapE loai_bp;
 
-        private ma tinh;
 
-        private DR_nhapW ma_kh;
 
-        private DR_nhapW ma_dtac;
 
-        private ma so_bke;
 
-        private ma ma_nv;
 
-        private ma dvu;
 
-        private DR_nhapE trang_thai;
 
-        private DR_nhapW ma_kh_moi;
 
-        private UltraGrid gr_bp_tinh_ctiet;
 
 
         /// <summary>
