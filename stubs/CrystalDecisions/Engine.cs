@@ -20,8 +20,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         /// <summary>The report file the document was loaded from.</summary>
         public string FileName { get; set; }
 
-        public bool IsLoaded { get; private set; }
-
         public PrintOptions PrintOptions { get; } = new PrintOptions();
 
         public ExportOptions ExportOptions { get; } = new ExportOptions();
@@ -40,7 +38,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             if (!File.Exists(filename))
                 throw new FileNotFoundException("Load report failed.", filename);
             FileName = filename;
-            IsLoaded = true;
         }
 
         /// <summary>Gives the report its data: a table, a set of tables, or rows the caller holds.</summary>
@@ -104,6 +101,16 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public void ExportToDisk(ExportFormatType formatType, string fileName)
         {
+            List<string> lines = PlainLines();
+            if (formatType == ExportFormatType.PortableDocFormat)
+                File.WriteAllBytes(fileName, PlainPdf.Write(lines));
+            else
+                File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
+        }
+
+        /// <summary>What the document holds, as lines: the report file, the parameters, then each table's rows.</summary>
+        internal List<string> PlainLines()
+        {
             List<string> lines = new List<string>();
             lines.Add(Path.GetFileName(FileName ?? ""));
             foreach (ParameterField p in parameterFields)
@@ -124,17 +131,11 @@ namespace CrystalDecisions.CrystalReports.Engine
                     lines.Add(string.Join("\t", vals));
                 }
             }
-            if (formatType == ExportFormatType.PortableDocFormat)
-                File.WriteAllBytes(fileName, PlainPdf.Write(lines));
-            else
-                File.WriteAllLines(fileName, lines.ToArray(), Encoding.UTF8);
+            return lines;
         }
-
-        public void Refresh() { }
 
         public void Close()
         {
-            IsLoaded = false;
         }
 
         public void Dispose()
@@ -147,7 +148,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         public string PrinterName { get; set; } = "";
         public PaperSize PaperSize { get; set; } = PaperSize.DefaultPaperSize;
-        public PaperOrientation PaperOrientation { get; set; } = PaperOrientation.DefaultPaperOrientation;
     }
 
     /// <summary>The tables of a report.</summary>
