@@ -2,10 +2,8 @@ using System;
 using System.Management;
 using System.Windows.Forms;
 using Cthuvien;
-using Billions;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data;
-using BaoCao;
 using QuameFen.Forms;
 using System.Diagnostics;
 using System.Threading;
@@ -18,18 +16,6 @@ namespace QuameFen
 {
     public partial class fMain_309 : DevComponents.DotNetBar.Office2007Form
     {
-        private System.Windows.Forms.ToolStripMenuItem GD;
-        private System.Windows.Forms.ToolStripMenuItem KT;
-        private System.Windows.Forms.ToolStripMenuItem BC;
-        private System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.ToolStripMenuItem VTAI_LOAI_XE;
-        private System.Windows.Forms.ToolStripMenuItem VTAI_TEN_XE;
-        private System.Windows.Forms.ToolStripMenuItem COD;
-        /// <summary>
-        /// This notice window may be null or already disposed. Logout closes it only when a live
-        /// instance exists.
-        /// </summary>
-        FrmKhungThongBao _frmThongBaoDonMoi;
         /// <summary>
         /// This opens the tien_ich form inside the MDI frame, with no permission check.
         /// </summary>
