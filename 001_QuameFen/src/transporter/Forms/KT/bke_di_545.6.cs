@@ -13,40 +13,6 @@ namespace transporter.Forms.KT
 {
     public partial class bke_di_545 : fnhap
     {
-        ngay ngay_ht;
-        TextBox so_hieu;
-        nd ten_ctu;
-        nd gio;
-        ma so_id_ctu;
-        ngay ngay_dk_den;
-        DR_nhapE dr_mau;
-        DR_nhapW ma_dtac;
-        so kluong_bke;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor kluong_phat;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor tinh;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor huyen;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor cod;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor ghi_chu;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor cuoc_phat;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor dv_bs;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor cuoc_bs;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor loai_bp_phat;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor bill_dtac;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor dchi;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor ma_kh;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor tong;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor chk_vat;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor ten;
-        Infragistics.Win.UltraWinEditors.UltraCheckEditor dien_thoai;
-        Infragistics.Win.UltraWinGrid.UltraGrid gr_lke;
-        /// <summary>
-        /// Set to true whenever Enter is handled in the grid.
-        /// </summary>
-        public bool b_enter;
-        public string b_kieu_cty;
-        public string b_so_id_ctu, b_bstt, b_ma_kh_spx;
-        public int b_so_cot;
-        public int b_act_dong;
         /// <summary>
         /// Builds the partner list report with a "BK" detail table and a one-row "CH" header table.
         /// The b_so_cot parameter hides the field of the same name.
