@@ -14,7 +14,7 @@ namespace transporter.Forms.KT
     {
         private void ma_nvgn_Leave(object sender, EventArgs e)
         {
-            se.se_nsd se = se.Fse_KTRA();
+            se.se_nsd se = Cthuvien.se.Fse_KTRA();
             DataTable dt;
             int ngay = chuyen.CNG_SO(ngay_ht.Text);
             string manv_goc = "";
@@ -73,7 +73,7 @@ namespace transporter.Forms.KT
 
         private void ultraButton5_Click(object sender, EventArgs e)
         {
-            se.se_nsd se = se.Fse_KTRA();
+            se.se_nsd se = Cthuvien.se.Fse_KTRA();
             DataSet ds = new DataSet();
             DataTable dt = new DataTable();
             DataTable dt2 = new DataTable();

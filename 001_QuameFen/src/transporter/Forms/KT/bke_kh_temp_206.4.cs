@@ -896,7 +896,7 @@ namespace transporter.Forms.KT
             combo.DisplayLayout.Override.RowSelectors = DefaultableBoolean.False;
             // OutlookGroupBy turns on the group-by box, which SetupBaseLayout styles.
             combo.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
-            combo.DropDownButtonDisplayStyle = ButtonDisplayStyle.Always;
+            combo.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Always;
             combo.kieu = null;
             combo.ten = "";
         }
