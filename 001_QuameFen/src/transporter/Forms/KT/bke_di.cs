@@ -1,17 +1,11 @@
 using System.IO.Ports;
 using System.Windows.Forms;
 using Cthuvien;
-using transporter.Class;
 using Infragistics.Win.UltraWinGrid;
 using System.Management;
-using transporter.Properties;
-using transporter.Report.Post.Bill;
 using ClosedXML.Excel;
 using Infragistics.Win.UltraWinEditors;
 using System.Data;
-using transporter.Report.Post.Bill.Excel;
-using transporter.Report.Post.Kiotsao;
-using transporter.Report.Post.ViettelPost;
 using Infragistics.Documents.Excel;
 using IWorkbook = Infragistics.Documents.Excel.Workbook;
 using IWorksheet = Infragistics.Documents.Excel.Worksheet;

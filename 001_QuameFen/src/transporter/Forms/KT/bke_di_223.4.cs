@@ -14,7 +14,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using transporter.Forms;
-using transporter.Forms.NV;
 
 namespace transporter.Forms.KT
 {

@@ -8,10 +8,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using COD.InPhieu;
-using colb.kt;
-using Contellation;
-using ConStellation;
 using Cthuvien;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -25,7 +21,6 @@ using RestSharp;
 using static Cthuvien.se;
 using static COD.snappy.viettel;
 using COD.snappy;
-using transporter.Forms.CMS;
 
 namespace transporter.Forms.KT
 {

@@ -6,9 +6,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Shared;
-using transporter.Class;
 using Cthuvien;
-using la;
 namespace transporter.Forms.KT
 {
     public partial class bke_di_545 : fnhap

@@ -9,7 +9,6 @@ using OfficeOpenXml;
 using OfficeOpenXml.Style;
 using System.Runtime.InteropServices;
 using System.Data.Odbc;
-using Cthuvien.custom;
 using Infragistics.Win.UltraWinGrid;
 
 namespace transporter.Forms.KT

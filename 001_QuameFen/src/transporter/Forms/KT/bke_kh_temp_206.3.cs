@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using transporter.Forms.HanhChinh;
 using Word = Microsoft.Office.Interop.Word;
 
 
