@@ -142,7 +142,6 @@ namespace transporter.Forms.KT
             this.ma_dtac.Name = "ma_dtac";
             this.ma_dtac.Location = new System.Drawing.Point(122, 39);
             this.ma_dtac.Size = new System.Drawing.Size(150, 21);
-            this.ma_dtac.SelectedIndexChanged += this.ma_dtac_SelectedIndexChanged;
             this.ma_dtac.ValueChanged += this.ma_dtac_ValueChanged;
             this.ma_dtac.Leave += this.ma_dtac_Leave;
             // 

@@ -406,7 +406,7 @@ namespace transporter.Forms.KT
                     catch
                     {
                     }
-                    this.c_excelmau.InputExcel(dataSet, str1 + ".xml",
+                    c_excelmau.InputExcel(dataSet, str1 + ".xml",
                         "output/", ref out_file_na, fse_ktra.ten_sv, num1, num2, 0f, 0f);
                 }
                 catch (Exception exception)
@@ -429,7 +429,7 @@ namespace transporter.Forms.KT
                     catch
                     {
                     }
-                    this.c_excelmau.PrintExcel(dataSet, str1 + ".xml",
+                    c_excelmau.PrintExcel(dataSet, str1 + ".xml",
                         "output/", ref out_file_na, fse_ktra.ten_sv, num1, num2, 0f, 0f);
                 }
                 catch (Exception exception2)

@@ -185,6 +185,7 @@ namespace transporter.Forms.KT
             // dr_tinh
             // 
             this.dr_tinh.Name = "dr_tinh";
+            this.dr_tinh.ClickCell += this.gr_ctu_xn_ClickCell;
             // 
             // ultraDataSource3
             // 
@@ -318,7 +319,6 @@ namespace transporter.Forms.KT
             this.ma_dtac.Size = new System.Drawing.Size(150, 21);
             this.ma_dtac.Leave += this.ma_dtac_Leave;
             this.ma_dtac.ValueChanged += this.ma_dtac_ValueChanged;
-            this.ma_dtac.SelectedIndexChanged += this.ma_dtac_SelectedIndexChanged;
             // 
             // kluong_bke
             // 
