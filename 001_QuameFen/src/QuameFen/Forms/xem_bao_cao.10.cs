@@ -5,6 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Net.Sockets;
 using System.Timers;
 using Cthuvien;
+using QuameFen.Forms.Ma;
 namespace QuameFen.Forms
 {
     public partial class xem_bao_cao : fnhap

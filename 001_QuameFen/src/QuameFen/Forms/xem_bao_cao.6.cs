@@ -65,7 +65,7 @@ namespace QuameFen.Forms
             dt_ch_bao_cao.AcceptChanges();
             ds.Tables.Add(dt_ch_bao_cao);
             // Show is modeless, so each run opens another report window.
-            QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, "doanh_thu_th_cd.rpt", "");
+            QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, "doanh_thu_th_cd.rpt", "");
             ft.Show();
         }
 
@@ -112,7 +112,7 @@ namespace QuameFen.Forms
 
             dt_ch_bao_cao.AcceptChanges();
             ds.Tables.Add(dt_ch_bao_cao);
-            QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, "dt_nv_th.rpt", "");
+            QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, "dt_nv_th.rpt", "");
             ft.Show();
         }
 
@@ -261,7 +261,7 @@ namespace QuameFen.Forms
             }
             else
             {
-                QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, v_tenfile + ".rpt", "");
+                QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, v_tenfile + ".rpt", "");
                 ft.Show();
             }
         }
@@ -364,7 +364,7 @@ namespace QuameFen.Forms
             }
             else
             {
-                QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, v_tenfile + ".rpt", "");
+                QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, v_tenfile + ".rpt", "");
                 ft.Show();
             }
         }
@@ -452,7 +452,7 @@ namespace QuameFen.Forms
             }
             else
             {
-                QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, v_tenfile + ".rpt", "");
+                QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, v_tenfile + ".rpt", "");
                 ft.Show();
             }
         }
@@ -572,7 +572,7 @@ namespace QuameFen.Forms
             }
             else
             {
-                QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, v_tenfile + ".rpt", "");
+                QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, v_tenfile + ".rpt", "");
                 ft.Show();
             }
         }
@@ -621,7 +621,7 @@ namespace QuameFen.Forms
           
             dt_ch_bao_cao.AcceptChanges();
             ds.Tables.Add(dt_ch_bao_cao);
-            QuameFen.Forms.BC_KT ft = new QuameFen.Forms.BC_KT(ds, "cong_no_th_dtac.rpt", "");
+            QuameFen.BC_KT ft = new QuameFen.BC_KT(ds, "cong_no_th_dtac.rpt", "");
             ft.Show();
         }
     }

@@ -1,4 +1,5 @@
 using Cthuvien;
+using QuameFen.Forms.Ma;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Data;

@@ -6,6 +6,7 @@ using System.IO.IsolatedStorage;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Cthuvien;
+using QuameFen.Forms.Ma;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

@@ -1920,19 +1920,19 @@ namespace QuameFen.Forms
             {
                 if (m_ten_bao_cao == "bd3_kh" || m_ten_bao_cao == "bd3_doitac")
                 {
-                    QuameFen.Forms.BP_MA_CN_KH form_kh;
+                    QuameFen.BP_MA_CN_KH form_kh;
                     // Ff_MO's result is cast to the lookup form type. A new instance is created
                     // only when it returns null, so an already open lookup is reused.
-                    form_kh = (QuameFen.Forms.BP_MA_CN_KH)form2.Ff_MO("BP_MA_CN_KH");
-                    if (form_kh == null) form_kh = new QuameFen.Forms.BP_MA_CN_KH();
+                    form_kh = (QuameFen.BP_MA_CN_KH)form2.Ff_MO("BP_MA_CN_KH");
+                    if (form_kh == null) form_kh = new QuameFen.BP_MA_CN_KH();
                     form_kh.Owner = this;
                     form_kh.Show();
                     form_kh.Activate();
                 }else if (m_ten_bao_cao == "bd3_tinh")
                 {
-                    Forms.BP_ma_tinh form_kh;
-                    form_kh = (Forms.BP_ma_tinh)form2.Ff_MO("BP_ma_tinh");
-                    if (form_kh == null) form_kh = new Forms.BP_ma_tinh();
+                    Forms.Ma.BP_ma_tinh form_kh;
+                    form_kh = (Forms.Ma.BP_ma_tinh)form2.Ff_MO("BP_ma_tinh");
+                    if (form_kh == null) form_kh = new Forms.Ma.BP_ma_tinh();
                     form_kh.Owner = this;
                     form_kh.Show();
                     form_kh.Activate();
@@ -1984,9 +1984,9 @@ namespace QuameFen.Forms
             if (e.KeyCode == System.Windows.Forms.Keys.F1)
             {
 
-                QuameFen.Forms.BP_MA_CN_KH form_kh;
-                form_kh = (QuameFen.Forms.BP_MA_CN_KH)form2.Ff_MO("BP_MA_CN_KH");
-                if (form_kh == null) form_kh = new QuameFen.Forms.BP_MA_CN_KH();
+                QuameFen.BP_MA_CN_KH form_kh;
+                form_kh = (QuameFen.BP_MA_CN_KH)form2.Ff_MO("BP_MA_CN_KH");
+                if (form_kh == null) form_kh = new QuameFen.BP_MA_CN_KH();
                 form_kh.Owner = this;
                 form_kh.Show();
                 form_kh.Activate();
