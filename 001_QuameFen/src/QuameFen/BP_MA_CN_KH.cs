@@ -1,10 +1,8 @@
-using BP_QUYET_TOAN;
 using Cthuvien;
 using Infragistics.Win.UltraWinGrid;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using transporter.Class;
 
 namespace QuameFen
 {

@@ -7,14 +7,11 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win;
 using Microsoft.CSharp;
 using Microsoft.Win32;
-using MyDatabase.Helper;
 using System.Data.SqlClient;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Xml.Serialization;
 using CrystalDecisions.ReportSource;
-using tenTable;
-using OracleDataAccess.Client;
 using ClosedXML.Excel;
 
 namespace QuameFen.Forms

@@ -1899,8 +1899,6 @@ namespace QuameFen.Forms
             appearance74.BackColor = System.Drawing.SystemColors.ControlLight;
             ultraDataColumn493.DataType = typeof(short);
             ultraDataColumn494.DataType = typeof(System.DateTime);
-            ultraDataSource4.Band.Columns.AddRange(new object[] { ultraDataColumn519, ultraDataColumn520, ultraDataColumn521, ultraDataColumn522, ultraDataColumn523, ultraDataColumn524, ultraDataColumn525, ultraDataColumn526, ultraDataColumn527, ultraDataColumn528, ultraDataColumn529, ultraDataColumn530, ultraDataColumn531, ultraDataColumn532, ultraDataColumn533});
-            ultraDataSource4.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
             appearance75.BackColor = System.Drawing.SystemColors.Window;
             appearance75.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             ultraGridColumn113.Header.VisiblePosition = 0;
@@ -1977,8 +1975,6 @@ namespace QuameFen.Forms
             appearance85.BackColor = System.Drawing.SystemColors.Window;
             appearance85.BorderColor = System.Drawing.Color.Silver;
             appearance86.BackColor = System.Drawing.SystemColors.ControlLight;
-            ultraDataSource5.Band.Columns.AddRange(new object[] { ultraDataColumn534, ultraDataColumn535, ultraDataColumn536, ultraDataColumn537, ultraDataColumn538, ultraDataColumn539, ultraDataColumn540, ultraDataColumn541, ultraDataColumn542, ultraDataColumn543, ultraDataColumn544, ultraDataColumn545, ultraDataColumn546, ultraDataColumn547, ultraDataColumn548, ultraDataColumn549, ultraDataColumn550});
-            ultraDataSource5.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
             appearance87.BackColor = System.Drawing.SystemColors.Window;
             appearance87.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             ultraGridColumn128.Header.VisiblePosition = 0;
@@ -2053,8 +2049,6 @@ namespace QuameFen.Forms
             appearance97.BackColor = System.Drawing.SystemColors.Window;
             appearance97.BorderColor = System.Drawing.Color.Silver;
             appearance98.BackColor = System.Drawing.SystemColors.ControlLight;
-            ultraDataSource6.Band.Columns.AddRange(new object[] { ultraDataColumn551, ultraDataColumn552, ultraDataColumn553, ultraDataColumn554, ultraDataColumn555, ultraDataColumn556, ultraDataColumn557, ultraDataColumn558, ultraDataColumn559, ultraDataColumn560, ultraDataColumn561});
-            ultraDataSource6.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
             appearance99.BackColor = System.Drawing.SystemColors.Window;
             appearance99.BorderColor = System.Drawing.SystemColors.InactiveCaption;
         }
@@ -2638,8 +2632,6 @@ namespace QuameFen.Forms
             Infragistics.Win.Appearance appearance93 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance94 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance95 = new Infragistics.Win.Appearance();
-            ultraDataSource12.Band.Columns.AddRange(new object[] { ultraDataColumnstt47, ultraDataColumnngay_ht53, ultraDataColumnso_hieu60, ultraDataColumnbill_dtac13, ultraDataColumnma_dtac16, ultraDataColumnma_kh31, ultraDataColumnphong41, ultraDataColumnten_nhan10, ultraDataColumntinh37, ultraDataColumnhuyen34, ultraDataColumndchi51, ultraDataColumnkluong59, ultraDataColumnvung_sau26, ultraDataColumncod9, ultraDataColumnghi_chu14, ultraDataColumncuoc_phat41, ultraDataColumncuoc_phat_bs47, ultraDataColumntong57, ultraDataColumnpt_tt56, ultraDataColumnppnl15});
-            ultraDataSource12.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
             appearance58.BackColor = System.Drawing.SystemColors.Window;
             appearance58.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             appearance59.TextHAlignAsString = "Center";
@@ -2711,10 +2703,6 @@ namespace QuameFen.Forms
             appearance70.BackColor = System.Drawing.SystemColors.Window;
             appearance70.BorderColor = System.Drawing.Color.Silver;
             appearance71.BackColor = System.Drawing.SystemColors.ControlLight;
-            ultraDataSource10.Band.Columns.AddRange(new object[] { ultraDataColumnstt48, ultraDataColumnbc_goc2, ultraDataColumnma_ct1, ultraDataColumnma_kh19, ultraDataColumnngay_ht7, ultraDataColumngio_tao1, ultraDataColumndh_shop1, ultraDataColumnso_hieu69, ultraDataColumnnguoi_nhan4, ultraDataColumndchi22, ultraDataColumntrang_thai_phat13, ultraDataColumnnsd_nhap13, ultraDataColumnngay_nhap22, ultraDataColumnbta_phat22, ultraDataColumnly_do_giao_ko_tcong12, ultraDataColumnghi_chu9});
-            ultraDataSource10.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
-            ultraDataSource9.Band.Columns.AddRange(new object[] { ultraDataColumnstt49, ultraDataColumnngay_ht61, ultraDataColumnma_kh17, ultraDataColumnloai_tt3, ultraDataColumnloai_ct9, ultraDataColumnso_ct14, ultraDataColumndthu16, ultraDataColumnma_nt10, ultraDataColumnnd7, ultraDataColumnnsd11});
-            ultraDataSource9.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
             appearance72.BackColor = System.Drawing.SystemColors.Window;
             appearance72.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             ultraGridColumn1.Header.VisiblePosition = 0;
@@ -2811,8 +2799,6 @@ namespace QuameFen.Forms
             appearance82.BorderColor = System.Drawing.Color.Silver;
             appearance83.BackColor = System.Drawing.SystemColors.ControlLight;
             ultraDataColumnstt50.DataType = typeof(short);
-            ultraDataSource11.Band.Columns.AddRange(new object[] { ultraDataColumnstt50, ultraDataColumnngay_ht62, ultraDataColumnso_hieu70, ultraDataColumnma_kh18, ultraDataColumnphong42, ultraDataColumnloai_bp3, ultraDataColumnkluong60, ultraDataColumndv8, ultraDataColumnten_nhan11, ultraDataColumndien_thoai5, ultraDataColumntinh38, ultraDataColumncod10, ultraDataColumnhuyen35, ultraDataColumndchi_ct1, ultraDataColumncuoc_chinh10, ultraDataColumncuoc_bs9, ultraDataColumnppnl16, ultraDataColumndthu17, ultraDataColumnpt_tt57, ultraDataColumnghi_chu10, ultraDataColumnvat5, ultraDataColumnkluong_qd2, ultraDataColumnso_kien2});
-            ultraDataSource11.Rows.AddRange(new object[] { new Infragistics.Win.UltraWinDataSource.UltraDataRow(new object[0])});
             appearance84.BackColor = System.Drawing.SystemColors.Window;
             appearance84.BorderColor = System.Drawing.SystemColors.InactiveCaption;
             ultraGridColumn7.Header.VisiblePosition = 0;

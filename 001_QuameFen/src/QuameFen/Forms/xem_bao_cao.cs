@@ -4,7 +4,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using System.Data.OracleClient;
 using Cthuvien;
-using QuameFen.Baotri;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace QuameFen.Forms

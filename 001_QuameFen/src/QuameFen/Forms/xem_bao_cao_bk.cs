@@ -1,6 +1,4 @@
 using Cthuvien;
-using Cthuvien.Database;
-using Cthuvien.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

@@ -6,7 +6,6 @@ using Cthuvien;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
-using COD.Report;
 using Application = System.Windows.Forms.Application;
 
 namespace QuameFen.Forms

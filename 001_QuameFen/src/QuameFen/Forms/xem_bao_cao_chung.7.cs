@@ -1,6 +1,5 @@
 using System;
 using QuameFen.Forms;
-using QuameFen.Properties;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 

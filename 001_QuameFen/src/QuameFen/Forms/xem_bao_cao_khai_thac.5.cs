@@ -1,5 +1,4 @@
 using Cthuvien;
-using CTBH.Tra_cuu;
 using DevComponents.DotNetBar;
 using Infragistics.Win.UltraWinGrid;
 using System;
