@@ -18,7 +18,7 @@ namespace QuameFen
         private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer2;
         private System.ComponentModel.IContainer components = null;
 
-        public BC_KT(DataSet b_ds1, string b_ten1, string b_in)
+        public BC_KT(DataSet b_ds1, string b_ten1, string b_in = "")
         {
             InitializeComponent();
             b_dt = b_ds1;

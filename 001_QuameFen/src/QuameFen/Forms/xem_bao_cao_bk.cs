@@ -8,8 +8,6 @@ using transporter.Classes;
 using static Cthuvien.bang;
 using static Cthuvien.chuyen;
 using static Cthuvien.dbsql;
-using static Cthuvien.goi;
-using static Cthuvien.ham;
 using static Cthuvien.se;
 
 
