@@ -95,10 +95,12 @@ namespace QuameFen.Forms
         private string m_ngay_d;
         private string m_ngay_c;
         private string m_ten_bao_cao;
-        // Flags 1 and 2 (the two date boxes) start shown, flag 3 hidden, as on the other report screens.
+        // Flags 1 and 2 (the two date boxes) start shown, 3 and 8 hidden, as on the other report screens;
+        // the menu items set 3 and 8, and this screen's Load reads 1 to 3.
         private bool m_visible1 = true;
         private bool m_visible2 = true;
         private bool m_visible3 = false;
+        private bool m_visible8 = false;
 
         public xem_bao_cao_khai_thac()
         {
@@ -149,6 +151,11 @@ namespace QuameFen.Forms
         {
             get { return m_visible3; }
             set { m_visible3 = value; }
+        }
+        public bool visible8
+        {
+            get { return m_visible8; }
+            set { m_visible8 = value; }
         }
 
         private void InitializeBackgroundWorker()
