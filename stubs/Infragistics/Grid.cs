@@ -216,7 +216,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 activeRow = value;
-                if (value != null) ShowActiveRow(value);
+                if (value != null) ShowActiveRow(value); else ClearDisplayActive();
                 OnAfterRowActivate(EventArgs.Empty);
             }
         }
@@ -239,6 +239,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual int DisplayRowIndex() { return -1; }
         internal virtual UltraGridCell DisplayActiveCell() { return null; }
         internal virtual void ShowActiveRow(UltraGridRow row) { }
+        internal virtual void ClearDisplayActive() { }
         internal virtual void ShowActiveCell(UltraGridCell cell) { }
         internal virtual void ShowSelection() { }
         internal virtual void RefreshDisplay() { }
@@ -376,6 +377,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
+                var cell = CellOf(view.CurrentCell);
+                if (cell != null && cell.Column.ValueList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
             };
         }
 
@@ -410,21 +413,24 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 if (band == null) return;
-                // Unbound columns the code added get a display column of their own.
+                // Display columns of unbound columns that were removed go too.
+                foreach (var old in view.Columns.Cast<DataGridViewColumn>().ToList())
+                    if (old.Tag is UltraGridColumn uc && band.Columns.IndexOf(uc) < 0 && string.IsNullOrEmpty(old.DataPropertyName)) view.Columns.Remove(old);
                 foreach (UltraGridColumn col in band.Columns)
                 {
-                    if (col.IsBound || view.Columns.Contains(col.Key)) continue;
-                    var dc = new DataGridViewTextBoxColumn { Name = col.Key, DataPropertyName = "" };
-                    if (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox)
+                    var dc = DisplayColumn(col);
+                    // Unbound columns the code added get a display column of their own (a check box for booleans).
+                    bool wantCheck = !col.IsBound && (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox);
+                    if (!col.IsBound && (dc == null || (dc is DataGridViewCheckBoxColumn) != wantCheck))
                     {
-                        view.Columns.Add(new DataGridViewCheckBoxColumn { Name = col.Key });
+                        DataGridViewColumn nc = wantCheck ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        if (dc != null) { int at = dc.Index; view.Columns.Remove(dc); view.Columns.Insert(at, nc); }
+                        else view.Columns.Add(nc);
+                        dc = nc;
                     }
-                    else view.Columns.Add(dc);
-                }
-                foreach (UltraGridColumn col in band.Columns)
-                {
-                    var dc = view.Columns.Contains(col.Key) ? view.Columns[col.Key] : null;
                     if (dc == null) continue;
+                    dc.Tag = col;
+                    dc.Name = col.Key;
                     dc.HeaderText = string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption;
                     dc.Visible = !col.Hidden;
                     if (col.Width > 0) dc.Width = col.Width;
@@ -446,7 +452,10 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     var row = RowAt(r);
                     foreach (var kv in row.unbound)
-                        if (view.Columns.Contains(kv.Key)) view.Rows[r].Cells[kv.Key].Value = kv.Value;
+                    {
+                        var dc = band.Columns.Exists(kv.Key) ? DisplayColumn(band.Columns[kv.Key]) : null;
+                        if (dc != null) view.Rows[r].Cells[dc.Index].Value = kv.Value;
+                    }
                 }
             }
             finally { applying = false; }
@@ -473,10 +482,20 @@ namespace Infragistics.Win.UltraWinGrid
             return CellOf(view.CurrentCell);
         }
 
+        /// <summary>The display column that shows a band column.</summary>
+        internal DataGridViewColumn DisplayColumn(UltraGridColumn col)
+        {
+            foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == col) return dc;
+            if (col.Property != null)
+                foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == null && dc.DataPropertyName == col.Property.Name) return dc;
+            return null;
+        }
+
         internal UltraGridCell CellOf(DataGridViewCell c)
         {
             if (c == null || c.RowIndex < 0 || c.RowIndex >= ListCount) return null;
             var row = RowAt(c.RowIndex);
+            if (view.Columns[c.ColumnIndex].Tag is UltraGridColumn uc && row.Band.Columns.IndexOf(uc) >= 0) return row.Cells[uc];
             var key = view.Columns[c.ColumnIndex].Name;
             if (string.IsNullOrEmpty(key)) key = view.Columns[c.ColumnIndex].DataPropertyName;
             return row.Band.Columns.Exists(key) ? row.Cells[key] : null;
@@ -491,11 +510,16 @@ namespace Infragistics.Win.UltraWinGrid
             try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
         }
 
+        internal override void ClearDisplayActive()
+        {
+            try { view.CurrentCell = null; } catch (Exception) { }
+        }
+
         internal override void ShowActiveCell(UltraGridCell cell)
         {
             int i = IndexOf(cell.Row);
-            if (i < 0 || i >= view.Rows.Count || !view.Columns.Contains(cell.Column.Key)) return;
-            var dc = view.Columns[cell.Column.Key];
+            var dc = DisplayColumn(cell.Column);
+            if (i < 0 || i >= view.Rows.Count || dc == null) return;
             if (!dc.Visible) return;
             try { view.CurrentCell = view.Rows[i].Cells[dc.Index]; } catch (Exception) { }
         }
@@ -604,6 +628,40 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
+        private ToolStripDropDown listPopup;
+
+        /// <summary>A cell whose column has a value list (drop-down rows or items) opens the list to pick from.</summary>
+        private void ShowValueList(UltraGridCell cell, TextBox editor)
+        {
+            var values = new List<object>();
+            var texts = new List<string>();
+            var dd = cell.Column.ValueList as UltraDropDownBase;
+            if (dd != null)
+                for (int i = 0; i < dd.ListCount; i++) { var r = dd.RowAt(i); values.Add(dd.ValueOf(r)); texts.Add(dd.DisplayOf(r)); }
+            else if (cell.Column.ValueList is ValueList vl)
+                foreach (var it in vl.ValueListItems) { values.Add(it.DataValue); texts.Add(it.DisplayText); }
+            if (values.Count == 0 || !view.IsCurrentCellInEditMode) return;
+            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            foreach (var t in texts) list.Items.Add(t);
+            Action pick = () =>
+            {
+                int i = list.SelectedIndex;
+                if (i < 0) return;
+                listPopup.Close();
+                editor.Text = values[i] == null ? "" : values[i].ToString();
+                view.EndEdit();
+                if (dd != null) { var r = dd.RowAt(i); dd.SelectedRow = r; dd.OnRowSelected(new RowSelectedEventArgs(r)); }
+            };
+            list.Click += (s, e) => pick();
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { pick(); e.Handled = true; } else if (e.KeyCode == Keys.Escape) listPopup.Close(); };
+            var rect = view.GetCellDisplayRectangle(view.CurrentCell.ColumnIndex, view.CurrentCell.RowIndex, false);
+            list.Size = new Size(Math.Max(rect.Width, 160), Math.Min(values.Count, 10) * list.ItemHeight + 6);
+            listPopup?.Dispose();
+            listPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Size = list.Size };
+            listPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });
+            listPopup.Show(view, new Point(rect.Left, rect.Bottom));
+        }
+
         /// <summary>Colours set on a row, its cells or its column show in the display.</summary>
         private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -616,6 +674,11 @@ namespace Infragistics.Win.UltraWinGrid
                 var col = row.Band.Columns[key];
                 Apply(e.CellStyle, col.CellAppearance);
                 if (row.HasCells) cell = row.Cells[col];
+            }
+            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.ValueList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
+            {
+                var shown = UltraGridColumn.DisplayTextOf(vc.ValueList, e.Value);
+                if (shown != null) { e.Value = shown; e.FormattingApplied = true; }
             }
             Apply(e.CellStyle, row.Appearance);
             Apply(e.CellStyle, row.CellAppearance);
@@ -694,10 +757,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (cell.Column.IsBound) return;
             int i = IndexOf(cell.Row);
-            if (i >= 0 && i < view.Rows.Count && view.Columns.Contains(cell.Column.Key))
+            var dc = DisplayColumn(cell.Column);
+            if (i >= 0 && i < view.Rows.Count && dc != null)
             {
                 applying = true;
-                try { view.Rows[i].Cells[cell.Column.Key].Value = cell.Value; }
+                try { view.Rows[i].Cells[dc.Index].Value = cell.Value; }
                 finally { applying = false; }
             }
         }
@@ -882,7 +946,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The value member of the chosen row (or what was set when no row holds it).</summary>
-        public object Value
+        public virtual object Value
         {
             get { return IsCheckedList ? JoinChecked(false) : value; }
             set

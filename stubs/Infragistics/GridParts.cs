@@ -468,7 +468,9 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorControl { get { return EditorComponent; } set { EditorComponent = value; } }
         public object DefaultCellValue { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public ColumnStyle Style { get; set; }
+        public ColumnStyle Style { get { return style; } set { style = value; Refresh(); } }
+        private ColumnStyle style;
+        public override string Key { get { return base.Key; } set { base.Key = value; Refresh(); } }
         public DefaultableBoolean IgnoreMultiCellOperation { get; set; }
         public object ValueList { get; set; }
         public AllowRowSummaries AllowRowSummaries { get; set; }
@@ -486,9 +488,24 @@ namespace Infragistics.Win.UltraWinGrid
         public Type DataType
         {
             get { return Property != null ? Property.PropertyType : (dataType ?? typeof(string)); }
-            set { dataType = value; }
+            set { dataType = value; Refresh(); }
         }
         private Type dataType;
+
+        /// <summary>The text a value list (drop-down rows or items) shows for a value, or null.</summary>
+        internal static string DisplayTextOf(object valueList, object value)
+        {
+            if (value == null || value == DBNull.Value) return null;
+            if (valueList is UltraDropDownBase dd)
+            {
+                var r = dd.FindRowByValue(value);
+                return r == null ? null : dd.DisplayOf(r);
+            }
+            if (valueList is ValueList vl)
+                foreach (var i in vl.ValueListItems)
+                    if (i.DataValue != null && i.DataValue.ToString() == value.ToString()) return i.DisplayText;
+            return null;
+        }
 
         public void PerformAutoResize() { }
         public void PerformAutoResize(PerformAutoSizeType type) { }
@@ -789,6 +806,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = Value;
                 if (v == null || v == DBNull.Value) return "";
+                var shown = UltraGridColumn.DisplayTextOf(Column.ValueList, v);
+                if (shown != null) return shown;
                 if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, System.Globalization.CultureInfo.CurrentCulture);
                 return v.ToString();
             }
