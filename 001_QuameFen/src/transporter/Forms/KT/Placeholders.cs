@@ -59,4 +59,85 @@ namespace transporter.Forms.KT
             Text = "Tìm kiếm";
         }
     }
+
+    public class bke_di_163 : fnhap
+    {
+        public bke_di_163()
+        {
+            Name = "bke_di_163";
+            Text = "Bảng kê đi";
+        }
+    }
+
+    public class bke_di_melnodex : fnhap
+    {
+        public bke_di_melnodex()
+        {
+            Name = "bke_di_melnodex";
+            Text = "Bảng kê đi";
+        }
+    }
+
+    public class bke_di_quang : fnhap
+    {
+        public bke_di_quang()
+        {
+            Name = "bke_di_quang";
+            Text = "Bảng kê đi";
+        }
+    }
+
+    public class bke_den_545 : fnhap
+    {
+        public bke_den_545()
+        {
+            Name = "bke_den_545";
+            Text = "Xác nhận số liệu đến";
+        }
+    }
+
+    public class bke_hoan : fnhap
+    {
+        public bke_hoan()
+        {
+            Name = "bke_hoan";
+            Text = "Bill không phát được";
+        }
+    }
+
+    public class bke_hoan_thanh : fnhap
+    {
+        public bke_hoan_thanh()
+        {
+            Name = "bke_hoan_thanh";
+            Text = "Bill hoàn thành";
+        }
+    }
+
+    public class bke_kh_temp : fnhap
+    {
+        public bke_kh_temp()
+        {
+            Name = "bke_kh_temp";
+            Text = "Khai thác bill khách hàng tự nhập";
+        }
+    }
+
+    public class bke_kh_temp_1 : fnhap
+    {
+        public bke_kh_temp_1()
+        {
+            Name = "bke_kh_temp_1";
+            Text = "Khai thác bill khách hàng tự nhập";
+        }
+    }
+
+    public class bke_kh_temp_yc : fnhap
+    {
+        public bke_kh_temp_yc()
+        {
+            Name = "bke_kh_temp_yc";
+            Text = "Khai thác bill khách hàng tự nhập";
+        }
+    }
 }
