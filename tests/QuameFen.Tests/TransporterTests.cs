@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -14,8 +14,8 @@ using Xunit;
 namespace QuameFen.Tests
 {
     /// <summary>
-    /// The SQL Server stand-in on the program's port (App.config), started for the transporter tests;
-    /// it prints each call it receives, which the tests read back.
+    /// The SQL Server stand-in, started for the transporter tests on a free port that the program's
+    /// connection setting is pointed at; it prints each call it receives, which the tests read back.
     /// </summary>
     public sealed class TransporterStandIn : IDisposable
     {
@@ -27,7 +27,7 @@ namespace QuameFen.Tests
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStandIn.exe");
             p = new Process
             {
-                StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" 1433")
+                StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" 0")
                 {
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
@@ -35,16 +35,21 @@ namespace QuameFen.Tests
                 }
             };
             var ready = new ManualResetEventSlim();
+            string port = null;
             p.OutputDataReceived += (s, e) =>
             {
                 if (e.Data == null) return;
-                if (e.Data.StartsWith("LISTENING")) ready.Set();
+                if (e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1); ready.Set(); }
                 else Lines.Enqueue(e.Data);
             };
             p.Start();
             p.BeginOutputReadLine();
             p.BeginErrorReadLine();
             ready.Wait(TimeSpan.FromSeconds(20));
+            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
+            typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .First(f => f.Name.ToLowerInvariant().Contains("readonly")).SetValue(cs, false);
+            cs.ConnectionString = System.Text.RegularExpressions.Regex.Replace(cs.ConnectionString, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
         }
 
         /// <summary>The calls received from now on, once the job has finished.</summary>
@@ -102,6 +107,25 @@ namespace QuameFen.Tests
 
         static string Call1(List<string> calls, string proc) => calls.FirstOrDefault(c => c.Contains(proc));
 
+        /// <summary>
+        /// Runs a job whose end reads the procedure's answer: the stand-in answers with no rows, so
+        /// that read may throw after the call has gone out.
+        /// </summary>
+        static void Job(Action job)
+        {
+            try { job(); } catch (TargetInvocationException) { }
+        }
+
+        /// <summary>The session's customer list, as sign-in fills it.</summary>
+        static void Customers()
+        {
+            var kh = new DataTable();
+            kh.Columns.Add("ma"); kh.Columns.Add("ten"); kh.Columns.Add("loai");
+            kh.Rows.Add("KH01", "Khách một", "0");
+            kh.Rows.Add("NV01", "Lái xe một", "2");
+            Cthuvien.se.b_dt_ma_kh = kh;
+        }
+
         // ---- khoa_so_lieu: lock dates
 
         [Fact]
@@ -132,7 +156,7 @@ namespace QuameFen.Tests
                 dt.Rows.Add("1", "BILL001", "77", "A");
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tt_bill_163").DataSource = dt;
                 F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "trang_thai").Value = "3";
-                Messages(() => Click(f, "tim_Click"));
+                Messages(() => Job(() => Click(f, "tim_Click")));
                 string c = Call1(sql.Take(), "CPN_TRANG_THAI_BILL_NH");
                 Assert.NotNull(c);
                 Assert.Contains("77", c);
@@ -165,16 +189,33 @@ namespace QuameFen.Tests
                 F<Cthuvien.so>(f, "txtcuoc_chuyen").Value = 100000;
                 Call(f, "P_tongtien");
                 Assert.Equal("150,000", F<Control>(f, "txttong_tien_xn").Text);
-                Assert.Equal("250,000", F<Cthuvien.so>(f, "txttong_nhan").Value.ToString());
+                Assert.Equal(250000d, Convert.ToDouble(F<Cthuvien.so>(f, "txttong_nhan").Value));
+            }
+        }
+
+        [Fact]
+        public void Driver_costs_screen_lists_todays_trips_of_every_status()
+        {
+            Customers();
+            using (var f = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT())
+            {
+                Messages(() => Call(f, "VTAI_XN_CHI_PHI_PHAT_Load", f, EventArgs.Empty));
+                string c = Call1(sql.Take(), "VTAI_CHI_PHI_PHAT_XEM");
+                Assert.NotNull(c);
+                string today = DateTime.Now.ToString("yyyyMMdd");
+                Assert.Equal(2, c.Split(new[] { today }, StringSplitOptions.None).Length - 1);
+                Assert.EndsWith("@p2=N'', @p3=N'2'", c.TrimEnd());
             }
         }
 
         [Fact]
         public void Driver_costs_confirm_without_a_trip_is_refused()
         {
+            Customers();
             using (var f = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT())
             {
-                Call(f, "P_moi");
+                Messages(() => Call(f, "VTAI_XN_CHI_PHI_PHAT_Load", f, EventArgs.Empty));
+                sql.Take();
                 var msg = Messages(() => Click(f, "ultraButton2_Click"));
                 Assert.Contains("Chọn chuyến xe cần xác nhận!", msg);
                 Assert.Null(Call1(sql.Take(), "VTAI_CHI_PHI_PHAT_XN"));
