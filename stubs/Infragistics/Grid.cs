@@ -408,6 +408,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
                 e.Control.KeyUp -= Editor_KeyUp; e.Control.KeyUp += Editor_KeyUp;
+                e.Control.KeyPress -= Editor_KeyPress; e.Control.KeyPress += Editor_KeyPress;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
                 var cell = CellOf(view.CurrentCell);
                 if (cell != null && cell.Column.PickList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
@@ -416,7 +417,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void Editor_KeyDown(object sender, KeyEventArgs e) { if (!EnterRaised(e)) OnKeyDown(e); }
 
-        private void Editor_KeyUp(object sender, KeyEventArgs e) { enterRaised = false; }
+        private void Editor_KeyUp(object sender, KeyEventArgs e) { enterRaised = false; OnKeyUp(e); }
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
 
         private bool enterRaised;
 
