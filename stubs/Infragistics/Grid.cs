@@ -129,6 +129,12 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && bound != null && bound.List is IBindingList bl) bl.ListChanged -= List_ListChanged;
+            base.Dispose(disposing);
+        }
+
         /// <summary>Binds the root band again (after the designer replaced it).</summary>
         internal void Rebind()
         {
@@ -143,7 +149,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>New and changed items of the bound list get InitializeRow, as bound rows do.</summary>
         private void List_ListChanged(object sender, ListChangedEventArgs e)
         {
-            if (bound == null) return;
+            if (bound == null || IsDisposed) return;
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
             {
                 // The source's columns changed (a data source filled after binding): bind the band to them.
@@ -152,6 +158,7 @@ namespace Infragistics.Win.UltraWinGrid
                 ApplyLayout();
                 return;
             }
+            UpdateFooter();
             if (initializingRow) return;
             if (e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemChanged) return;
             if (e.NewIndex < 0 || e.NewIndex >= ListCount) return;
@@ -248,6 +255,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual int DisplayRowIndex() { return -1; }
         internal virtual UltraGridCell DisplayActiveCell() { return null; }
         internal virtual void ShowActiveRow(UltraGridRow row) { }
+        internal virtual void UpdateFooter() { }
         internal virtual void ClearDisplayActive() { }
         internal virtual void ShowActiveCell(UltraGridCell cell) { }
         internal virtual void ShowSelection() { }
@@ -324,13 +332,14 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : UltraGridBase
     {
         internal readonly DataGridView view;
+        private readonly Label footer;
         private bool applying;
         private bool selecting;
         private UltraGridRow lastActiveRow;
 
         public UltraGrid()
         {
-            view = new DataGridView
+            view = new GridView(this)
             {
                 Dock = DockStyle.Fill,
                 AllowUserToAddRows = false,
@@ -340,13 +349,16 @@ namespace Infragistics.Win.UltraWinGrid
                 SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
                 BackgroundColor = SystemColors.Window,
             };
+            footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(view);
+            Controls.Add(footer);
             view.DataBindingComplete += (s, e) => { if (!applying) ApplyLayout(); };
             view.CellClick += View_CellClick;
             view.CellDoubleClick += View_CellDoubleClick;
             view.CellValueChanged += View_CellValueChanged;
             view.CellBeginEdit += View_CellBeginEdit;
-            view.CurrentCellDirtyStateChanged += (s, e) => { var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
+            // Text cells report each change from their edit box; other cells (check boxes) when they turn dirty.
+            view.CurrentCellDirtyStateChanged += (s, e) => { if (view.EditingControl is TextBox || !view.IsCurrentCellDirty) return; var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
             view.CurrentCellChanged += (s, e) =>
             {
                 if (view.CurrentCell == null || applying) return;
@@ -375,8 +387,18 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.UserDeletedRow += (s, e) => OnAfterRowsDeleted(EventArgs.Empty);
             view.DataError += View_DataError;
-            view.KeyDown += (s, e) => OnKeyDown(e);
-            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyDown += (s, e) =>
+            {
+                if (EnterRaised(e)) return;
+                OnKeyDown(e);
+                // Ctrl+V pastes over the cells from the active one on, where the layout allows pasting.
+                if (!e.Handled && e.Control && e.KeyCode == Keys.V && !view.IsCurrentCellInEditMode && AllowsPaste)
+                {
+                    e.Handled = true;
+                    PerformAction(UltraGridAction.Paste);
+                }
+            };
+            view.KeyUp += (s, e) => { enterRaised = false; OnKeyUp(e); };
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
@@ -385,13 +407,50 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditingControlShowing += (s, e) =>
             {
                 e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
+                e.Control.KeyUp -= Editor_KeyUp; e.Control.KeyUp += Editor_KeyUp;
+                e.Control.KeyPress -= Editor_KeyPress; e.Control.KeyPress += Editor_KeyPress;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
                 var cell = CellOf(view.CurrentCell);
-                if (cell != null && cell.Column.ValueList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
+                if (cell != null && cell.Column.PickList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
             };
         }
 
-        private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private void Editor_KeyDown(object sender, KeyEventArgs e) { if (!EnterRaised(e)) OnKeyDown(e); }
+
+        private void Editor_KeyUp(object sender, KeyEventArgs e) { enterRaised = false; OnKeyUp(e); }
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
+
+        private bool enterRaised;
+
+        private bool EnterRaised(KeyEventArgs e)
+        {
+            bool r = enterRaised && e.KeyCode == Keys.Enter;
+            enterRaised = false;
+            return r;
+        }
+
+        /// <summary>Enter reaches the grid's KeyDown first (the display would take it as a move down).</summary>
+        internal bool RaiseDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) != Keys.Enter) return false;
+            var e = new KeyEventArgs(keyData);
+            OnKeyDown(e);
+            enterRaised = true;
+            return e.Handled || e.SuppressKeyPress;
+        }
+
+        private sealed class GridView : DataGridView
+        {
+            private readonly UltraGrid owner;
+            public GridView(UltraGrid owner) { this.owner = owner; }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if (owner.RaiseDialogKey(keyData)) return true;
+                return base.ProcessDialogKey(keyData);
+            }
+
+        }
 
         private void Editor_TextChanged(object sender, EventArgs e)
         {
@@ -422,6 +481,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 if (band == null) return;
+                ResolveValueListKeys();
                 // Display columns of unbound columns that were removed go too.
                 foreach (var old in view.Columns.Cast<DataGridViewColumn>().ToList())
                     if (old.Tag is UltraGridColumn uc && band.Columns.IndexOf(uc) < 0 && string.IsNullOrEmpty(old.DataPropertyName)) view.Columns.Remove(old);
@@ -462,7 +522,11 @@ namespace Infragistics.Win.UltraWinGrid
                 view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
                 if (DisplayLayout.Override.CellClickAction == CellClickAction.RowSelect)
                     view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                var st = DisplayLayout.Override.SelectTypeRow;
+                if (st == SelectType.None || st == SelectType.Single) view.MultiSelect = false;
+                else if (st == SelectType.Extended || st == SelectType.ExtendedAutoDrag) view.MultiSelect = true;
                 if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                UpdateFooter();
                 // Values of unbound cells.
                 for (int r = 0; r < view.Rows.Count && r < ListCount; r++)
                 {
@@ -475,6 +539,31 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             finally { applying = false; }
+        }
+
+        /// <summary>A designer column names its value list by the drop-down's name: find it on the form.</summary>
+        private void ResolveValueListKeys()
+        {
+            var form = FindForm();
+            if (form == null || DisplayLayout.Bands.Count == 0) return;
+            foreach (UltraGridColumn col in DisplayLayout.Bands[0].Columns)
+            {
+                if (col.ValueList != null || string.IsNullOrEmpty(col.ValueListKey)) continue;
+                foreach (var c in form.Controls.Find(col.ValueListKey, true))
+                    if (c is UltraDropDownBase) { col.ValueList = c; break; }
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (bound != null) ApplyLayout();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ApplyLayout();
         }
 
         internal override void RefreshDisplay()
@@ -524,6 +613,27 @@ namespace Infragistics.Win.UltraWinGrid
             var first = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
             if (first == null) return;
             try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
+        }
+
+        /// <summary>The band's summaries (sums, counts) shown in a footer line under the rows.</summary>
+        internal override void UpdateFooter()
+        {
+            var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+            if (band == null || band.Summaries.Count == 0) { footer.Visible = false; return; }
+            var parts = new List<string>();
+            foreach (SummarySettings s in band.Summaries)
+            {
+                if (s.Hidden) continue;
+                var v = s.Value;
+                string text;
+                try { text = string.IsNullOrEmpty(s.DisplayFormat) ? Convert.ToString(v) : string.Format(s.DisplayFormat, v); }
+                catch (FormatException) { text = Convert.ToString(v); }
+                var col = s.SourceColumn;
+                string name = col == null ? "" : (string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption);
+                parts.Add(name.Length > 0 ? name + ": " + text : text);
+            }
+            footer.Text = (band.SummaryFooterCaption ?? "") + string.Join("   ", parts);
+            footer.Visible = parts.Count > 0;
         }
 
         internal override void ClearDisplayActive()
@@ -596,6 +706,16 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        private bool AllowsPaste
+        {
+            get
+            {
+                var a = DisplayLayout.Override.AllowMultiCellOperations;
+                if (DisplayLayout.Bands.Count > 0) a |= DisplayLayout.Bands[0].Override.AllowMultiCellOperations;
+                return (a & AllowMultiCellOperation.Paste) != 0;
+            }
+        }
+
         private bool MoveCell(int step)
         {
             if (view.CurrentCell == null) return false;
@@ -620,6 +740,18 @@ namespace Infragistics.Win.UltraWinGrid
             var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             int c0 = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
             int r0 = view.CurrentCell.RowIndex;
+            if (r0 + lines.Length > ListCount)
+            {
+                // More pasted rows than the grid holds from the anchor cell: the Error event says so (the
+                // handler may add rows, cancel, and paste again); otherwise the message is shown.
+                int width = lines.Max(l => l.Split('\t').Length);
+                var ex = new InvalidOperationException("Contents being pasted have more rows than what's available starting from the anchor cell. Paste contents have " + lines.Length + " rows and " + width + " columns.");
+                var ee = new ErrorEventArgs(ex.Message) { ErrorType = ErrorType.MultiCellOperation };
+                ee.MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, null, ex);
+                OnError(ee);
+                if (!ee.Cancel) MessageBox.Show(ex.Message, "Paste");
+                return false;
+            }
             var cells = new CellsCollection(null);
             for (int r = 0; r < lines.Length && r0 + r < ListCount; r++)
             {
@@ -636,7 +768,14 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var cell in cells.List)
             {
                 if (cell.Column.CellActivation != Activation.AllowEdit) continue;
-                try { cell.Value = cells.NewValue(cell); } catch (Exception ex) { OnError(new ErrorEventArgs(ex.Message)); }
+                try { cell.Value = cells.NewValue(cell); }
+                catch (Exception ex)
+                {
+                    var ee = new ErrorEventArgs(ex.Message) { ErrorType = ErrorType.MultiCellOperation };
+                    ee.MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, cell, ex);
+                    OnError(ee);
+                    continue;
+                }
                 OnAfterCellUpdate(new CellEventArgs(cell));
             }
             OnAfterMultiCellOperation(new AfterMultiCellOperationEventArgs(MultiCellOperation.Paste, cells));
@@ -651,10 +790,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var values = new List<object>();
             var texts = new List<string>();
-            var dd = cell.Column.ValueList as UltraDropDownBase;
+            var dd = cell.Column.PickList as UltraDropDownBase;
             if (dd != null)
                 for (int i = 0; i < dd.ListCount; i++) { var r = dd.RowAt(i); values.Add(dd.ValueOf(r)); texts.Add(dd.DisplayOf(r)); }
-            else if (cell.Column.ValueList is ValueList vl)
+            else if (cell.Column.PickList is ValueList vl)
                 foreach (var it in vl.ValueListItems) { values.Add(it.DataValue); texts.Add(it.DisplayText); }
             if (values.Count == 0 || !view.IsCurrentCellInEditMode) return;
             var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
@@ -691,9 +830,9 @@ namespace Infragistics.Win.UltraWinGrid
                 Apply(e.CellStyle, col.CellAppearance);
                 if (row.HasCells) cell = row.Cells[col];
             }
-            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.ValueList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
+            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.PickList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
             {
-                var shown = UltraGridColumn.DisplayTextOf(vc.ValueList, e.Value);
+                var shown = UltraGridColumn.DisplayTextOf(vc.PickList, e.Value);
                 if (shown != null) { e.Value = shown; e.FormattingApplied = true; }
             }
             Apply(e.CellStyle, row.Appearance);
@@ -1054,7 +1193,7 @@ namespace Infragistics.Win.UltraWinGrid
                 RowAt(e.Index).Cells[m].Value = e.NewValue == System.Windows.Forms.CheckState.Checked;
                 BeginInvoke((Action)(() => { ShowCheckedText(); OnValueChanged(EventArgs.Empty); }));
             };
-            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * list.ItemHeight + 6);
+            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * Math.Max(list.ItemHeight, list.Font.Height + 6) + 6);
             checkPopup?.Dispose();
             checkPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Margin = Padding.Empty, Size = list.Size };
             checkPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });

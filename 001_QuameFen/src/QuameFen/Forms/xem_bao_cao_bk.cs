@@ -1,6 +1,4 @@
 using Cthuvien;
-using Cthuvien.Database;
-using Cthuvien.Misc;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;
@@ -10,8 +8,6 @@ using transporter.Classes;
 using static Cthuvien.bang;
 using static Cthuvien.chuyen;
 using static Cthuvien.dbsql;
-using static Cthuvien.goi;
-using static Cthuvien.ham;
 using static Cthuvien.se;
 
 
