@@ -46,7 +46,7 @@ namespace QuameFen.Forms.GD
         private Panel panel1;
         private nut nut4;
         private UltraGrid gr_lke;
-        private string connectionString = "Server=203.0.113.10;Database=transporter5;User Id=app_user;Password=<password>;";
+        private string connectionString = Cthuvien.kenh.Fs_KNOI("QuameFen");
         public frmNhapChiPhiChuyenXe()
         {
             InitializeComponent();
@@ -1268,8 +1268,6 @@ ORDER BY ngay, ten_hang
                 // The timestamp in the name, down to the second, makes each export a new file.
                 string filePath = Path.Combine(folder, $"BaoCao_LaiLo_{DateTime.Now:yyyyMMdd_HHmmss}.xlsx");
 
-                // EPPlus requires a license context before an ExcelPackage is created.
-                ExcelPackage.LicenseContext = LicenseContext.Commercial;
                 using (var package = new ExcelPackage())
                 {
                     var sheet = package.Workbook.Worksheets.Add("BaoCao");
