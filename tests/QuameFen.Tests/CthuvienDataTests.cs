@@ -102,6 +102,21 @@ namespace QuameFen.Tests
             Assert.Equal("<DocumentElement><bp><so_hieu>E1</so_hieu><ghi_chu>a&lt;b</ghi_chu></bp><bp><so_hieu>E2</so_hieu></bp></DocumentElement>", xml);
         }
 
+        [Fact]
+        public void Bang_fills_a_grid_source_in_place_or_after_its_rows()
+        {
+            var ds = new Infragistics.Win.UltraWinDataSource.UltraDataSource();
+            ds.Band.Columns.Add("xac_nhan");
+            bang.bang_ultra(ref ds, Bang("stt,so_hieu", new object[] { "1", "E1" }, new object[] { "2", "E2" }));
+            bang.bang_ultra(ref ds, Bang("stt,so_hieu", new object[] { "1", "E3" }));
+            bang.bang_ultra(ref ds, Bang("stt,so_hieu", new object[] { "2", "E4" }), 1);
+            Assert.Equal(2, ds.Rows.Count);
+            Assert.Equal("E4", ds.Rows[1]["so_hieu"]);
+            Assert.True(ds.Band.Columns.Exists("xac_nhan"));
+            bang.bang_ultra_all(ref ds, Bang("ma", new object[] { "A" }), 0);
+            Assert.Equal(1, ds.Band.Columns.Count);
+        }
+
         // ---- calls as the SQL Server stand-in receives them
 
         static Process may;

@@ -11,7 +11,7 @@ namespace Cthuvien
     /// Table work on DataTables. Values are compared as text (chuyen.OBJ_S); a column named but
     /// absent is passed over.
     /// </summary>
-    public partial class bang
+    public static partial class bang
     {
         // ---- finding and summing
         /// <summary>The index of the first row whose b_cot is b_gtri (as text); -1 when there is none.</summary>
@@ -24,8 +24,8 @@ namespace Cthuvien
             return -1;
         }
 
-        /// <summary>The sum of column b_cot over every row (an empty or unreadable value counts 0).</summary>
-        public static double Fn_TIM_TONG(DataTable b_dt, string b_cot)
+        /// <summary>The sum of column b_cot over every row (an empty or unreadable value counts 0). Also as dt.Fn_TIM_TONG("tong").</summary>
+        public static double Fn_TIM_TONG(this DataTable b_dt, string b_cot)
         {
             double b_tong = 0;
             foreach (DataRow b_dr in b_dt.Rows)
@@ -103,9 +103,10 @@ namespace Cthuvien
             foreach (DataColumn b_c in b_dt.Columns) b_c.ColumnName = b_c.ColumnName.ToLower();
         }
 
-        /// <summary>Swaps the places of columns b_cot1 and b_cot2 (a list shows its first column).</summary>
+        /// <summary>Swaps the places of columns b_cot1 and b_cot2 (a list shows its first column); passed over when one is absent.</summary>
         public static void P_DOI_VTRI(ref DataTable b_dt, string b_cot1, string b_cot2)
         {
+            if (!b_dt.Columns.Contains(b_cot1) || !b_dt.Columns.Contains(b_cot2)) return;
             int b_vt1 = b_dt.Columns[b_cot1].Ordinal, b_vt2 = b_dt.Columns[b_cot2].Ordinal;
             if (b_vt1 == b_vt2) return;
             DataColumn b_c1 = b_dt.Columns[b_cot1], b_c2 = b_dt.Columns[b_cot2];
@@ -151,6 +152,12 @@ namespace Cthuvien
             for (int b_i = b_dt.Rows.Count - 1; b_i >= 0; b_i--)
                 if (chuyen.OBJ_S(b_dt.Rows[b_i][b_cot]) == b_s) b_dt.Rows.RemoveAt(b_i);
             b_dt.AcceptChanges();
+        }
+
+        /// <summary>Drops the rows whose b_cot is empty (blank lines of an import).</summary>
+        public static void P_BO_HANG(ref DataTable b_dt, string b_cot)
+        {
+            P_BO_HANG(ref b_dt, b_cot, "");
         }
 
         /// <summary>Packs the table: drops the rows whose b_cot is empty (blank lines of an import, unticked lines).</summary>

@@ -93,6 +93,18 @@ namespace Cthuvien
             return Math.Round(b_so, b_tp, MidpointRounding.AwayFromZero).ToString("#,##0" + (b_tp > 0 ? "." + new string('#', b_tp) : ""), b_vh);
         }
 
+        /// <summary>An amount as displayed, "," between thousands, its decimals as they are: 1250000.5 gives "1,250,000.5". Also as x.SO_CSO().</summary>
+        public static string SO_CSO(this double b_so)
+        {
+            return b_so.ToString("#,##0.##########", b_vh);
+        }
+
+        /// <summary>The text of an amount redisplayed, its decimals as they are: "1250000" gives "1,250,000".</summary>
+        public static string CH_CSO(string b_s)
+        {
+            return SO_CSO(CSO_SO(b_s));
+        }
+
         /// <summary>The text of an amount redisplayed: "1250000" gives "1,250,000".</summary>
         public static string CH_CSO(string b_s, int b_tp)
         {

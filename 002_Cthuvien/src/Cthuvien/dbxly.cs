@@ -121,9 +121,10 @@ namespace Cthuvien
             }
         }
 
-        /// <summary>Writes the stream to b_file (its folder is made when missing).</summary>
+        /// <summary>Writes the stream to b_file (its folder is made when missing); no stream (a failed download) writes nothing.</summary>
         public static void SaveStreamToFile(string b_file, Stream b_stream)
         {
+            if (b_stream == null) return;
             string b_thumuc = Path.GetDirectoryName(b_file);
             if (!string.IsNullOrEmpty(b_thumuc) && !Directory.Exists(b_thumuc)) Directory.CreateDirectory(b_thumuc);
             if (b_stream.CanSeek) b_stream.Position = 0;

@@ -15,7 +15,7 @@ namespace Cthuvien
         {
             public string ma_dvi = "", nsd = "", pas = "", ten = "", ngay = "", ca = "", lang = "";
             public string ten_dvi = "", dchi_dvi = "", ten_sv = "", ten_db = "", ten_dbo = "";
-            public string ip = "", url = "", dns = "";
+            public string ip = "", url = "", dns = "", kvuc = "";
         }
 
         private static se_nsd b_se = new se_nsd();
