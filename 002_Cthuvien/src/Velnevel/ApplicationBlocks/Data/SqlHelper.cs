@@ -43,7 +43,6 @@ namespace Velnevel.ApplicationBlocks.Data
             if (connection.State != ConnectionState.Open) connection.Open();
             SqlCommand command = new SqlCommand(commandText, connection);
             command.CommandType = commandType;
-            command.CommandTimeout = 0;
             if (transaction != null) command.Transaction = transaction;
             if (commandParameters != null)
                 foreach (SqlParameter p in commandParameters) command.Parameters.Add(p);
@@ -72,16 +71,6 @@ namespace Velnevel.ApplicationBlocks.Data
             using (SqlCommand cmd = PrepareCommand(connection, transaction, commandType, commandText, commandParameters))
             {
                 int b_kq = cmd.ExecuteNonQuery();
-                cmd.Parameters.Clear();
-                return b_kq;
-            }
-        }
-
-        public static object ExecuteScalar(SqlConnection connection, SqlTransaction transaction, CommandType commandType, string commandText, params SqlParameter[] commandParameters)
-        {
-            using (SqlCommand cmd = PrepareCommand(connection, transaction, commandType, commandText, commandParameters))
-            {
-                object b_kq = cmd.ExecuteScalar();
                 cmd.Parameters.Clear();
                 return b_kq;
             }
