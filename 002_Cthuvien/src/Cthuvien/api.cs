@@ -32,7 +32,7 @@ namespace Cthuvien
         }
 
         /// <summary>A JSON answer as a table (see P_CALL_API); an empty answer gives an empty table.</summary>
-        public static DataTable Fdt_JSON(string b_json)
+        private static DataTable Fdt_JSON(string b_json)
         {
             if (string.IsNullOrWhiteSpace(b_json)) return new DataTable();
             JToken b_tk = JToken.Parse(b_json);

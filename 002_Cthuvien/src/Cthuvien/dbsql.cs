@@ -25,7 +25,7 @@ namespace Cthuvien
         /// The values of a call: an array or list gives one value per item, anything else
         /// (a string, a number, a byte array) is one value.
         /// </summary>
-        public static object[] Fa_GTRI(object b_tso)
+        internal static object[] Fa_GTRI(object b_tso)
         {
             if (b_tso == null) return new object[] { null };
             if (b_tso is object[]) return (object[])b_tso;
@@ -47,7 +47,6 @@ namespace Cthuvien
             }
         }
         public static DataSet Fds_LKE(object b_tso, string b_ham) { return Fds_LKE(Fa_GTRI(b_tso), b_ham); }
-        public static DataSet Fds_LKE(string b_ham) { return Fds_LKE(new object[0], b_ham); }
 
         /// <summary>Runs b_ham with the values a_gtri and returns its first result set (an empty table when it gives none).</summary>
         public static DataTable Fdt_LKE(object[] a_gtri, string b_ham)
@@ -70,7 +69,6 @@ namespace Cthuvien
             }
         }
         public static void P_GOIHAM(object b_tso, string b_ham) { P_GOIHAM(Fa_GTRI(b_tso), b_ham); }
-        public static void P_GOIHAM(string b_ham) { P_GOIHAM(new object[0], b_ham); }
 
         /// <summary>
         /// Runs b_ham and reads its first result set through a data reader into a table: the
@@ -86,7 +84,6 @@ namespace Cthuvien
                 return b_dt;
             }
         }
-        public static DataTable Fdt_LK_DR(object b_tso, string b_ham) { return Fdt_LK_DR(Fa_GTRI(b_tso), b_ham); }
 
         /// <summary>Fdt_LK_DR for a procedure without values.</summary>
         public static DataTable Fdt_LK_RD(string b_ham) { return Fdt_LK_DR(new object[0], b_ham); }

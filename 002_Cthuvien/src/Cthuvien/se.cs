@@ -50,7 +50,7 @@ namespace Cthuvien
         /// Starts a new session from what the user typed; the columns of b_dr (the first row of
         /// the sign-in answer, may be null) fill the fields of the same name.
         /// </summary>
-        public static void P_NH(string b_ma_dvi, string b_nsd, string b_pas, string b_ngay, string b_ca, string b_lang, DataRow b_dr)
+        internal static void P_NH(string b_ma_dvi, string b_nsd, string b_pas, string b_ngay, string b_ca, string b_lang, DataRow b_dr)
         {
             se_nsd v = new se_nsd();
             v.ma_dvi = b_ma_dvi; v.nsd = b_nsd; v.pas = b_pas; v.ngay = b_ngay; v.ca = b_ca; v.lang = b_lang;

@@ -15,7 +15,7 @@ namespace Velnevel.ApplicationBlocks.Data
         private SqlHelper() { }
 
         /// <summary>The text "EXEC name @p0, @p1 ..." for b_sl values.</summary>
-        public static string Fs_EXEC(string b_ham, int b_sl)
+        internal static string Fs_EXEC(string b_ham, int b_sl)
         {
             System.Text.StringBuilder b_s = new System.Text.StringBuilder("EXEC " + b_ham);
             for (int b_i = 0; b_i < b_sl; b_i++) b_s.Append(b_i == 0 ? " @p" : ", @p").Append(b_i);
@@ -23,7 +23,7 @@ namespace Velnevel.ApplicationBlocks.Data
         }
 
         /// <summary>One SqlParameter @p0, @p1 ... per value; null goes as DBNull.</summary>
-        public static SqlParameter[] Fa_THAMSO(object[] a_gtri)
+        internal static SqlParameter[] Fa_THAMSO(object[] a_gtri)
         {
             if (a_gtri == null) return new SqlParameter[0];
             SqlParameter[] a_ts = new SqlParameter[a_gtri.Length];
