@@ -91,10 +91,10 @@ namespace Cthuvien
                 if (b_dt.Columns.Contains(b_cot) && b_dt.Columns[b_cot].Ordinal >= b_vt) b_dt.Columns[b_cot].SetOrdinal(b_vt++);
         }
 
-        /// <summary>Renames column b_cu to b_moi.</summary>
+        /// <summary>Renames column b_cu to b_moi; passed over when b_cu is absent.</summary>
         public static void P_DOI_TENCOL(ref DataTable b_dt, string b_cu, string b_moi)
         {
-            b_dt.Columns[b_cu].ColumnName = b_moi;
+            if (b_dt.Columns.Contains(b_cu)) b_dt.Columns[b_cu].ColumnName = b_moi;
         }
 
         /// <summary>Lower-cases every column name.</summary>
