@@ -51,6 +51,28 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Checked_combo_value_checks_the_rows_the_reports_read_back()
+        {
+            var cb = new UltraCombo();
+            cb.DataSource = Bang();
+            cb.DisplayMember = "so_hieu";
+            cb.ValueMember = "so_hieu";
+            UltraGridColumn chon = cb.DisplayLayout.Bands[0].Columns.Add();
+            chon.Key = "Selected";
+            chon.DataType = typeof(bool);
+            cb.CheckedListSettings.CheckStateMember = "Selected";
+            cb.CheckedListSettings.EditorValueSource = Infragistics.Win.EditorWithComboValueSource.CheckedItems;
+            cb.CheckedListSettings.ListSeparator = " / ";
+
+            cb.Value = "B2";
+            Assert.Single(cb.CheckedRows);
+            Assert.Equal("B2", cb.CheckedRows[0].Cells["so_hieu"].Value);
+            cb.Value = "B1 / B2";
+            Assert.Equal(2, cb.CheckedRows.Count);
+            Assert.Equal("B1 / B2", cb.Value);
+        }
+
+        [Fact]
         public void Excel_export_writes_the_grid_rows_under_their_captions()
         {
             string path = Path.Combine(Path.GetTempPath(), "ig_export_test.xlsx");
