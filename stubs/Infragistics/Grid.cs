@@ -902,10 +902,14 @@ namespace Infragistics.Win.UltraWinGrid
         private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             var ee = new ErrorEventArgs(e.Exception == null ? "" : e.Exception.Message);
-            ee.DataErrorInfo = new DataErrorInfo(e.Exception, e.RowIndex >= 0 && e.RowIndex < ListCount ? RowAt(e.RowIndex) : null);
+            var row = e.RowIndex >= 0 && e.RowIndex < ListCount ? RowAt(e.RowIndex) : null;
+            ee.DataErrorInfo = new DataErrorInfo(e.Exception, row);
+            if (row != null && e.ColumnIndex >= 0) ee.DataErrorInfo.Cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
             OnError(ee);
             e.ThrowException = false;
-            e.Cancel = ee.Cancel;
+            // A value that cannot be stored keeps the cell in edit; unless the handler cancelled, the error is shown.
+            bool entry = (e.Context & (DataGridViewDataErrorContexts.Parsing | DataGridViewDataErrorContexts.Commit)) != 0;
+            if (entry && !ee.Cancel) MessageBox.Show(ee.ErrorText, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         internal override void CellValueWritten(UltraGridCell cell)
