@@ -221,7 +221,8 @@ namespace Infragistics.Win.UltraWinEditors
             CheckedListSettings = new EditorCheckedListSettings();
         }
 
-        internal override void OnInnerTextChanged() { }
+        /// <summary>Typed text (no item chosen) is the value too.</summary>
+        internal override void OnInnerTextChanged() { if (!filling && box.SelectedIndex < 0) OnValueChanged(EventArgs.Empty); }
 
         public ValueListItemsCollection Items { get; private set; }
         public EditorCheckedListSettings CheckedListSettings { get; private set; }
@@ -320,8 +321,15 @@ namespace Infragistics.Win.UltraWinEditors
                 if (idx < 0 && value != null)
                     for (int i = 0; i < Items.Count; i++)
                         if (Items[i].DataValue != null && string.Equals(Items[i].DataValue.ToString().Trim(), value.ToString().Trim(), StringComparison.OrdinalIgnoreCase)) { idx = i; break; }
-                box.SelectedIndex = idx < box.Items.Count ? idx : -1;
-                if (idx < 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                bool f = filling;
+                filling = true;
+                try
+                {
+                    box.SelectedIndex = idx < box.Items.Count ? idx : -1;
+                    if (idx < 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
+                }
+                finally { filling = f; }
+                OnSelectionChanged(EventArgs.Empty);
                 OnValueChanged(EventArgs.Empty);
             }
         }
@@ -405,7 +413,7 @@ namespace Infragistics.Win.UltraWinEditors
                     if (Nullable && t.Length == 0) return DBNull.Value;
                     d = 0;
                 }
-                switch (NumericType)
+                switch (EffectiveType)
                 {
                     case NumericType.Integer: return (int)Math.Round(Math.Max(Math.Min(d, int.MaxValue), int.MinValue));
                     case NumericType.Double: return (double)d;
@@ -418,7 +426,7 @@ namespace Infragistics.Win.UltraWinEditors
                 decimal d;
                 try { d = Convert.ToDecimal(value, CultureInfo.CurrentCulture); }
                 catch (Exception) { Text = Convert.ToString(value); return; }
-                if (NumericType == NumericType.Integer) d = Math.Round(d);
+                if (EffectiveType == NumericType.Integer) d = Math.Round(d);
                 Text = string.IsNullOrEmpty(FormatString) ? d.ToString(CultureInfo.CurrentCulture) : d.ToString(FormatString, CultureInfo.CurrentCulture);
             }
         }
@@ -434,15 +442,23 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnKeyPress(e);
             if (e.Handled || char.IsControl(e.KeyChar) || ReadOnly) return;
             string dec = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '-' && !(NumericType != NumericType.Integer && dec.IndexOf(e.KeyChar) >= 0)) e.Handled = true;
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != '-' && !(EffectiveType != NumericType.Integer && dec.IndexOf(e.KeyChar) >= 0)) e.Handled = true;
+        }
+
+        /// <summary>The number type; a mask with decimals (nnn.nn) keeps decimals even when the type is left Integer.</summary>
+        private NumericType EffectiveType
+        {
+            get { return NumericType == NumericType.Integer && (MaskInput ?? "").Contains(".") ? NumericType.Double : NumericType; }
         }
     }
 
     public enum NumericEditorNullableType { Default, Nullable }
 
     /// <summary>The check editor: a check box.</summary>
-    public class UltraCheckEditor : CheckBox
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance HotTrackAppearance { get; set; } = new Appearance();
         public Appearance CheckedAppearance { get; set; } = new Appearance();

@@ -110,7 +110,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Reads the data source again: columns, rows, then InitializeLayout and InitializeRow.</summary>
         public virtual void DataBind()
         {
+            if (bound != null && bound.List is IBindingList obl) obl.ListChanged -= List_ListChanged;
             bound = BoundList.Resolve(dataSource, dataMember);
+            if (bound != null && bound.List is IBindingList nbl) nbl.ListChanged += List_ListChanged;
             rowCache.Clear();
             activeRow = null;
             activeCell = null;
@@ -120,7 +122,49 @@ namespace Infragistics.Win.UltraWinGrid
             OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
             ApplyLayout();
             if (bound != null)
-                foreach (UltraGridRow row in Rows) OnInitializeRow(new InitializeRowEventArgs(row, false));
+            {
+                initializingRow = true;
+                try { foreach (UltraGridRow row in Rows) OnInitializeRow(new InitializeRowEventArgs(row, false)); }
+                finally { initializingRow = false; }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && bound != null && bound.List is IBindingList bl) bl.ListChanged -= List_ListChanged;
+            base.Dispose(disposing);
+        }
+
+        /// <summary>Binds the root band again (after the designer replaced it).</summary>
+        internal void Rebind()
+        {
+            if (bound == null) return;
+            DisplayLayout.Bands[0].BindTo(bound);
+            OnBound();
+            ApplyLayout();
+        }
+
+        private bool initializingRow;
+
+        /// <summary>New and changed items of the bound list get InitializeRow, as bound rows do.</summary>
+        private void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (bound == null || IsDisposed) return;
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+            {
+                // The source's columns changed (a data source filled after binding): bind the band to them.
+                bound.Properties = ListBindingHelper.GetListItemProperties(bound.List);
+                DisplayLayout.Bands[0].BindTo(bound);
+                ApplyLayout();
+                return;
+            }
+            UpdateFooter();
+            if (initializingRow) return;
+            if (e.ListChangedType != ListChangedType.ItemAdded && e.ListChangedType != ListChangedType.ItemChanged) return;
+            if (e.NewIndex < 0 || e.NewIndex >= ListCount) return;
+            initializingRow = true;
+            try { OnInitializeRow(new InitializeRowEventArgs(RowAt(e.NewIndex), e.ListChangedType == ListChangedType.ItemChanged)); }
+            finally { initializingRow = false; }
         }
 
         /// <summary>Lets the control show the newly bound list.</summary>
@@ -188,7 +232,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 activeRow = value;
-                if (value != null) ShowActiveRow(value);
+                if (value != null) ShowActiveRow(value); else ClearDisplayActive();
                 OnAfterRowActivate(EventArgs.Empty);
             }
         }
@@ -211,6 +255,8 @@ namespace Infragistics.Win.UltraWinGrid
         internal virtual int DisplayRowIndex() { return -1; }
         internal virtual UltraGridCell DisplayActiveCell() { return null; }
         internal virtual void ShowActiveRow(UltraGridRow row) { }
+        internal virtual void UpdateFooter() { }
+        internal virtual void ClearDisplayActive() { }
         internal virtual void ShowActiveCell(UltraGridCell cell) { }
         internal virtual void ShowSelection() { }
         internal virtual void RefreshDisplay() { }
@@ -286,13 +332,14 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : UltraGridBase
     {
         internal readonly DataGridView view;
+        private readonly Label footer;
         private bool applying;
         private bool selecting;
         private UltraGridRow lastActiveRow;
 
         public UltraGrid()
         {
-            view = new DataGridView
+            view = new GridView(this)
             {
                 Dock = DockStyle.Fill,
                 AllowUserToAddRows = false,
@@ -302,13 +349,16 @@ namespace Infragistics.Win.UltraWinGrid
                 SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
                 BackgroundColor = SystemColors.Window,
             };
+            footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(view);
+            Controls.Add(footer);
             view.DataBindingComplete += (s, e) => { if (!applying) ApplyLayout(); };
             view.CellClick += View_CellClick;
             view.CellDoubleClick += View_CellDoubleClick;
             view.CellValueChanged += View_CellValueChanged;
             view.CellBeginEdit += View_CellBeginEdit;
-            view.CurrentCellDirtyStateChanged += (s, e) => { var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
+            // Text cells report each change from their edit box; other cells (check boxes) when they turn dirty.
+            view.CurrentCellDirtyStateChanged += (s, e) => { if (view.EditingControl is TextBox || !view.IsCurrentCellDirty) return; var c = CellOf(view.CurrentCell); if (c != null) OnCellChange(new CellEventArgs(c)); };
             view.CurrentCellChanged += (s, e) =>
             {
                 if (view.CurrentCell == null || applying) return;
@@ -320,9 +370,35 @@ namespace Infragistics.Win.UltraWinGrid
             };
             view.SelectionChanged += (s, e) => { if (!selecting) { Selected.Rows.SyncFromDisplay(); OnAfterSelectChange(new AfterSelectChangeEventArgs(typeof(UltraGridRow))); } };
             view.UserDeletingRow += View_UserDeletingRow;
+            view.CellFormatting += View_CellFormatting;
+            view.CellValidating += (s, e) =>
+            {
+                if (applying) return;
+                var ce = new CancelEventArgs();
+                BeforeCellDeactivate?.Invoke(this, ce);
+                if (ce.Cancel) e.Cancel = true;
+            };
+            view.RowValidating += (s, e) =>
+            {
+                if (applying) return;
+                var ce = new CancelEventArgs();
+                BeforeRowDeactivate?.Invoke(this, ce);
+                if (ce.Cancel) e.Cancel = true;
+            };
+            view.UserDeletedRow += (s, e) => OnAfterRowsDeleted(EventArgs.Empty);
             view.DataError += View_DataError;
-            view.KeyDown += (s, e) => OnKeyDown(e);
-            view.KeyUp += (s, e) => OnKeyUp(e);
+            view.KeyDown += (s, e) =>
+            {
+                if (EnterRaised(e)) return;
+                OnKeyDown(e);
+                // Ctrl+V pastes over the cells from the active one on, where the layout allows pasting.
+                if (!e.Handled && e.Control && e.KeyCode == Keys.V && !view.IsCurrentCellInEditMode && AllowsPaste)
+                {
+                    e.Handled = true;
+                    PerformAction(UltraGridAction.Paste);
+                }
+            };
+            view.KeyUp += (s, e) => { enterRaised = false; OnKeyUp(e); };
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
@@ -331,11 +407,50 @@ namespace Infragistics.Win.UltraWinGrid
             view.EditingControlShowing += (s, e) =>
             {
                 e.Control.KeyDown -= Editor_KeyDown; e.Control.KeyDown += Editor_KeyDown;
+                e.Control.KeyUp -= Editor_KeyUp; e.Control.KeyUp += Editor_KeyUp;
+                e.Control.KeyPress -= Editor_KeyPress; e.Control.KeyPress += Editor_KeyPress;
                 e.Control.TextChanged -= Editor_TextChanged; e.Control.TextChanged += Editor_TextChanged;
+                var cell = CellOf(view.CurrentCell);
+                if (cell != null && cell.Column.PickList != null && e.Control is TextBox tb) BeginInvoke((Action)(() => ShowValueList(cell, tb)));
             };
         }
 
-        private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
+        private void Editor_KeyDown(object sender, KeyEventArgs e) { if (!EnterRaised(e)) OnKeyDown(e); }
+
+        private void Editor_KeyUp(object sender, KeyEventArgs e) { enterRaised = false; OnKeyUp(e); }
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
+
+        private bool enterRaised;
+
+        private bool EnterRaised(KeyEventArgs e)
+        {
+            bool r = enterRaised && e.KeyCode == Keys.Enter;
+            enterRaised = false;
+            return r;
+        }
+
+        /// <summary>Enter reaches the grid's KeyDown first (the display would take it as a move down).</summary>
+        internal bool RaiseDialogKey(Keys keyData)
+        {
+            if ((keyData & Keys.KeyCode) != Keys.Enter) return false;
+            var e = new KeyEventArgs(keyData);
+            OnKeyDown(e);
+            enterRaised = true;
+            return e.Handled || e.SuppressKeyPress;
+        }
+
+        private sealed class GridView : DataGridView
+        {
+            private readonly UltraGrid owner;
+            public GridView(UltraGrid owner) { this.owner = owner; }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                if (owner.RaiseDialogKey(keyData)) return true;
+                return base.ProcessDialogKey(keyData);
+            }
+
+        }
 
         private void Editor_TextChanged(object sender, EventArgs e)
         {
@@ -366,21 +481,32 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 if (band == null) return;
-                // Unbound columns the code added get a display column of their own.
+                ResolveValueListKeys();
+                // Display columns of unbound columns that were removed go too.
+                foreach (var old in view.Columns.Cast<DataGridViewColumn>().ToList())
+                    if (old.Tag is UltraGridColumn uc && band.Columns.IndexOf(uc) < 0 && string.IsNullOrEmpty(old.DataPropertyName)) view.Columns.Remove(old);
                 foreach (UltraGridColumn col in band.Columns)
                 {
-                    if (col.IsBound || view.Columns.Contains(col.Key)) continue;
-                    var dc = new DataGridViewTextBoxColumn { Name = col.Key, DataPropertyName = "" };
-                    if (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox)
+                    var dc = DisplayColumn(col);
+                    // Unbound columns the code added get a display column of their own (a check box for booleans).
+                    bool wantCheck = !col.IsBound && (col.DataType == typeof(bool) || col.Style == ColumnStyle.CheckBox);
+                    if (!col.IsBound && (dc == null || (dc is DataGridViewCheckBoxColumn) != wantCheck))
                     {
-                        view.Columns.Add(new DataGridViewCheckBoxColumn { Name = col.Key });
+                        DataGridViewColumn nc = wantCheck ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        if (dc != null) { int at = dc.Index; view.Columns.Remove(dc); view.Columns.Insert(at, nc); }
+                        else view.Columns.Add(nc);
+                        dc = nc;
                     }
-                    else view.Columns.Add(dc);
-                }
-                foreach (UltraGridColumn col in band.Columns)
-                {
-                    var dc = view.Columns.Contains(col.Key) ? view.Columns[col.Key] : null;
+                    if (dc == null && col.IsBound)
+                    {
+                        // A column the source gained after binding.
+                        dc = col.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                        dc.DataPropertyName = col.Property.Name;
+                        view.Columns.Add(dc);
+                    }
                     if (dc == null) continue;
+                    dc.Tag = col;
+                    dc.Name = col.Key;
                     dc.HeaderText = string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption;
                     dc.Visible = !col.Hidden;
                     if (col.Width > 0) dc.Width = col.Width;
@@ -396,16 +522,48 @@ namespace Infragistics.Win.UltraWinGrid
                 view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
                 if (DisplayLayout.Override.CellClickAction == CellClickAction.RowSelect)
                     view.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                var st = DisplayLayout.Override.SelectTypeRow;
+                if (st == SelectType.None || st == SelectType.Single) view.MultiSelect = false;
+                else if (st == SelectType.Extended || st == SelectType.ExtendedAutoDrag) view.MultiSelect = true;
                 if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                UpdateFooter();
                 // Values of unbound cells.
                 for (int r = 0; r < view.Rows.Count && r < ListCount; r++)
                 {
                     var row = RowAt(r);
                     foreach (var kv in row.unbound)
-                        if (view.Columns.Contains(kv.Key)) view.Rows[r].Cells[kv.Key].Value = kv.Value;
+                    {
+                        var dc = band.Columns.Exists(kv.Key) ? DisplayColumn(band.Columns[kv.Key]) : null;
+                        if (dc != null) view.Rows[r].Cells[dc.Index].Value = kv.Value;
+                    }
                 }
             }
             finally { applying = false; }
+        }
+
+        /// <summary>A designer column names its value list by the drop-down's name: find it on the form.</summary>
+        private void ResolveValueListKeys()
+        {
+            var form = FindForm();
+            if (form == null || DisplayLayout.Bands.Count == 0) return;
+            foreach (UltraGridColumn col in DisplayLayout.Bands[0].Columns)
+            {
+                if (col.ValueList != null || string.IsNullOrEmpty(col.ValueListKey)) continue;
+                foreach (var c in form.Controls.Find(col.ValueListKey, true))
+                    if (c is UltraDropDownBase) { col.ValueList = c; break; }
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (bound != null) ApplyLayout();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ApplyLayout();
         }
 
         internal override void RefreshDisplay()
@@ -429,10 +587,20 @@ namespace Infragistics.Win.UltraWinGrid
             return CellOf(view.CurrentCell);
         }
 
+        /// <summary>The display column that shows a band column.</summary>
+        internal DataGridViewColumn DisplayColumn(UltraGridColumn col)
+        {
+            foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == col) return dc;
+            if (col.Property != null)
+                foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == null && dc.DataPropertyName == col.Property.Name) return dc;
+            return null;
+        }
+
         internal UltraGridCell CellOf(DataGridViewCell c)
         {
             if (c == null || c.RowIndex < 0 || c.RowIndex >= ListCount) return null;
             var row = RowAt(c.RowIndex);
+            if (view.Columns[c.ColumnIndex].Tag is UltraGridColumn uc && row.Band.Columns.IndexOf(uc) >= 0) return row.Cells[uc];
             var key = view.Columns[c.ColumnIndex].Name;
             if (string.IsNullOrEmpty(key)) key = view.Columns[c.ColumnIndex].DataPropertyName;
             return row.Band.Columns.Exists(key) ? row.Cells[key] : null;
@@ -447,11 +615,37 @@ namespace Infragistics.Win.UltraWinGrid
             try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
         }
 
+        /// <summary>The band's summaries (sums, counts) shown in a footer line under the rows.</summary>
+        internal override void UpdateFooter()
+        {
+            var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
+            if (band == null || band.Summaries.Count == 0) { footer.Visible = false; return; }
+            var parts = new List<string>();
+            foreach (SummarySettings s in band.Summaries)
+            {
+                if (s.Hidden) continue;
+                var v = s.Value;
+                string text;
+                try { text = string.IsNullOrEmpty(s.DisplayFormat) ? Convert.ToString(v) : string.Format(s.DisplayFormat, v); }
+                catch (FormatException) { text = Convert.ToString(v); }
+                var col = s.SourceColumn;
+                string name = col == null ? "" : (string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption);
+                parts.Add(name.Length > 0 ? name + ": " + text : text);
+            }
+            footer.Text = (band.SummaryFooterCaption ?? "") + string.Join("   ", parts);
+            footer.Visible = parts.Count > 0;
+        }
+
+        internal override void ClearDisplayActive()
+        {
+            try { view.CurrentCell = null; } catch (Exception) { }
+        }
+
         internal override void ShowActiveCell(UltraGridCell cell)
         {
             int i = IndexOf(cell.Row);
-            if (i < 0 || i >= view.Rows.Count || !view.Columns.Contains(cell.Column.Key)) return;
-            var dc = view.Columns[cell.Column.Key];
+            var dc = DisplayColumn(cell.Column);
+            if (i < 0 || i >= view.Rows.Count || dc == null) return;
             if (!dc.Visible) return;
             try { view.CurrentCell = view.Rows[i].Cells[dc.Index]; } catch (Exception) { }
         }
@@ -512,6 +706,16 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        private bool AllowsPaste
+        {
+            get
+            {
+                var a = DisplayLayout.Override.AllowMultiCellOperations;
+                if (DisplayLayout.Bands.Count > 0) a |= DisplayLayout.Bands[0].Override.AllowMultiCellOperations;
+                return (a & AllowMultiCellOperation.Paste) != 0;
+            }
+        }
+
         private bool MoveCell(int step)
         {
             if (view.CurrentCell == null) return false;
@@ -536,6 +740,18 @@ namespace Infragistics.Win.UltraWinGrid
             var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             int c0 = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
             int r0 = view.CurrentCell.RowIndex;
+            if (r0 + lines.Length > ListCount)
+            {
+                // More pasted rows than the grid holds from the anchor cell: the Error event says so (the
+                // handler may add rows, cancel, and paste again); otherwise the message is shown.
+                int width = lines.Max(l => l.Split('\t').Length);
+                var ex = new InvalidOperationException("Contents being pasted have more rows than what's available starting from the anchor cell. Paste contents have " + lines.Length + " rows and " + width + " columns.");
+                var ee = new ErrorEventArgs(ex.Message) { ErrorType = ErrorType.MultiCellOperation };
+                ee.MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, null, ex);
+                OnError(ee);
+                if (!ee.Cancel) MessageBox.Show(ex.Message, "Paste");
+                return false;
+            }
             var cells = new CellsCollection(null);
             for (int r = 0; r < lines.Length && r0 + r < ListCount; r++)
             {
@@ -552,12 +768,83 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (var cell in cells.List)
             {
                 if (cell.Column.CellActivation != Activation.AllowEdit) continue;
-                try { cell.Value = cells.NewValue(cell); } catch (Exception ex) { OnError(new ErrorEventArgs(ex.Message)); }
+                try { cell.Value = cells.NewValue(cell); }
+                catch (Exception ex)
+                {
+                    var ee = new ErrorEventArgs(ex.Message) { ErrorType = ErrorType.MultiCellOperation };
+                    ee.MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, cell, ex);
+                    OnError(ee);
+                    continue;
+                }
                 OnAfterCellUpdate(new CellEventArgs(cell));
             }
             OnAfterMultiCellOperation(new AfterMultiCellOperationEventArgs(MultiCellOperation.Paste, cells));
             view.Invalidate();
             return true;
+        }
+
+        private ToolStripDropDown listPopup;
+
+        /// <summary>A cell whose column has a value list (drop-down rows or items) opens the list to pick from.</summary>
+        private void ShowValueList(UltraGridCell cell, TextBox editor)
+        {
+            var values = new List<object>();
+            var texts = new List<string>();
+            var dd = cell.Column.PickList as UltraDropDownBase;
+            if (dd != null)
+                for (int i = 0; i < dd.ListCount; i++) { var r = dd.RowAt(i); values.Add(dd.ValueOf(r)); texts.Add(dd.DisplayOf(r)); }
+            else if (cell.Column.PickList is ValueList vl)
+                foreach (var it in vl.ValueListItems) { values.Add(it.DataValue); texts.Add(it.DisplayText); }
+            if (values.Count == 0 || !view.IsCurrentCellInEditMode) return;
+            var list = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.None };
+            foreach (var t in texts) list.Items.Add(t);
+            Action pick = () =>
+            {
+                int i = list.SelectedIndex;
+                if (i < 0) return;
+                listPopup.Close();
+                editor.Text = values[i] == null ? "" : values[i].ToString();
+                view.EndEdit();
+                if (dd != null) { var r = dd.RowAt(i); dd.SelectedRow = r; dd.OnRowSelected(new RowSelectedEventArgs(r)); }
+            };
+            list.Click += (s, e) => pick();
+            list.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { pick(); e.Handled = true; } else if (e.KeyCode == Keys.Escape) listPopup.Close(); };
+            var rect = view.GetCellDisplayRectangle(view.CurrentCell.ColumnIndex, view.CurrentCell.RowIndex, false);
+            list.Size = new Size(Math.Max(rect.Width, 160), Math.Min(values.Count, 10) * list.ItemHeight + 6);
+            listPopup?.Dispose();
+            listPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Size = list.Size };
+            listPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });
+            listPopup.Show(view, new Point(rect.Left, rect.Bottom));
+        }
+
+        /// <summary>Colours set on a row, its cells or its column show in the display.</summary>
+        private void View_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.RowIndex >= ListCount || e.ColumnIndex < 0) return;
+            var row = RowAt(e.RowIndex);
+            var key = view.Columns[e.ColumnIndex].Name;
+            UltraGridCell cell = null;
+            if (row.Band.Columns.Exists(key))
+            {
+                var col = row.Band.Columns[key];
+                Apply(e.CellStyle, col.CellAppearance);
+                if (row.HasCells) cell = row.Cells[col];
+            }
+            if (view.Columns[e.ColumnIndex].Tag is UltraGridColumn vc && vc.PickList != null && !(view.IsCurrentCellInEditMode && view.CurrentCell != null && view.CurrentCell.RowIndex == e.RowIndex && view.CurrentCell.ColumnIndex == e.ColumnIndex))
+            {
+                var shown = UltraGridColumn.DisplayTextOf(vc.PickList, e.Value);
+                if (shown != null) { e.Value = shown; e.FormattingApplied = true; }
+            }
+            Apply(e.CellStyle, row.Appearance);
+            Apply(e.CellStyle, row.CellAppearance);
+            if (cell != null) Apply(e.CellStyle, cell.Appearance);
+        }
+
+        private static void Apply(DataGridViewCellStyle style, Appearance a)
+        {
+            if (a == null) return;
+            if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
         }
 
         private void View_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -615,20 +902,25 @@ namespace Infragistics.Win.UltraWinGrid
         private void View_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
             var ee = new ErrorEventArgs(e.Exception == null ? "" : e.Exception.Message);
-            ee.DataErrorInfo = new DataErrorInfo(e.Exception, e.RowIndex >= 0 && e.RowIndex < ListCount ? RowAt(e.RowIndex) : null);
+            var row = e.RowIndex >= 0 && e.RowIndex < ListCount ? RowAt(e.RowIndex) : null;
+            ee.DataErrorInfo = new DataErrorInfo(e.Exception, row);
+            if (row != null && e.ColumnIndex >= 0) ee.DataErrorInfo.Cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
             OnError(ee);
             e.ThrowException = false;
-            e.Cancel = ee.Cancel;
+            // A value that cannot be stored keeps the cell in edit; unless the handler cancelled, the error is shown.
+            bool entry = (e.Context & (DataGridViewDataErrorContexts.Parsing | DataGridViewDataErrorContexts.Commit)) != 0;
+            if (entry && !ee.Cancel) MessageBox.Show(ee.ErrorText, "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         internal override void CellValueWritten(UltraGridCell cell)
         {
             if (cell.Column.IsBound) return;
             int i = IndexOf(cell.Row);
-            if (i >= 0 && i < view.Rows.Count && view.Columns.Contains(cell.Column.Key))
+            var dc = DisplayColumn(cell.Column);
+            if (i >= 0 && i < view.Rows.Count && dc != null)
             {
                 applying = true;
-                try { view.Rows[i].Cells[cell.Column.Key].Value = cell.Value; }
+                try { view.Rows[i].Cells[dc.Index].Value = cell.Value; }
                 finally { applying = false; }
             }
         }
@@ -813,7 +1105,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The value member of the chosen row (or what was set when no row holds it).</summary>
-        public object Value
+        public virtual object Value
         {
             get { return IsCheckedList ? JoinChecked(false) : value; }
             set
@@ -905,7 +1197,7 @@ namespace Infragistics.Win.UltraWinGrid
                 RowAt(e.Index).Cells[m].Value = e.NewValue == System.Windows.Forms.CheckState.Checked;
                 BeginInvoke((Action)(() => { ShowCheckedText(); OnValueChanged(EventArgs.Empty); }));
             };
-            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * list.ItemHeight + 6);
+            list.Size = new Size(Math.Max(Width, DropDownWidth), Math.Min(Math.Max(1, ListCount), MaxDropDownItems) * Math.Max(list.ItemHeight, list.Font.Height + 6) + 6);
             checkPopup?.Dispose();
             checkPopup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Margin = Padding.Empty, Size = list.Size };
             checkPopup.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Padding = Padding.Empty, Margin = Padding.Empty });

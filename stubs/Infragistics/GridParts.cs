@@ -175,6 +175,14 @@ namespace Infragistics.Win.UltraWinGrid
         public void Add(UltraGridBand band)
         {
             band.Layout = layout;
+            if (band.ParentIndex < 0 && bands.Count > 0)
+            {
+                // The designer's root band takes the place of the one made when the data was bound.
+                band.Index = 0;
+                bands[0] = band;
+                layout.Grid?.Rebind();
+                return;
+            }
             band.Index = bands.Count;
             bands.Add(band);
         }
@@ -460,9 +468,14 @@ namespace Infragistics.Win.UltraWinGrid
         public object EditorControl { get { return EditorComponent; } set { EditorComponent = value; } }
         public object DefaultCellValue { get; set; }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
-        public ColumnStyle Style { get; set; }
+        public ColumnStyle Style { get { return style; } set { style = value; Refresh(); } }
+        private ColumnStyle style;
+        public override string Key { get { return base.Key; } set { base.Key = value; Refresh(); } }
         public DefaultableBoolean IgnoreMultiCellOperation { get; set; }
         public object ValueList { get; set; }
+
+        /// <summary>The list the cells pick from: the value list, or a drop-down grid used as the column's editor.</summary>
+        internal object PickList { get { return ValueList ?? (EditorComponent as UltraDropDownBase); } }
         public AllowRowSummaries AllowRowSummaries { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public int MinWidth { get; set; }
@@ -478,9 +491,24 @@ namespace Infragistics.Win.UltraWinGrid
         public Type DataType
         {
             get { return Property != null ? Property.PropertyType : (dataType ?? typeof(string)); }
-            set { dataType = value; }
+            set { dataType = value; Refresh(); }
         }
         private Type dataType;
+
+        /// <summary>The text a value list (drop-down rows or items) shows for a value, or null.</summary>
+        internal static string DisplayTextOf(object valueList, object value)
+        {
+            if (value == null || value == DBNull.Value) return null;
+            if (valueList is UltraDropDownBase dd)
+            {
+                var r = dd.FindRowByValue(value);
+                return r == null ? null : dd.DisplayOf(r);
+            }
+            if (valueList is ValueList vl)
+                foreach (var i in vl.ValueListItems)
+                    if (i.DataValue != null && i.DataValue.ToString() == value.ToString()) return i.DisplayText;
+            return null;
+        }
 
         public void PerformAutoResize() { }
         public void PerformAutoResize(PerformAutoSizeType type) { }
@@ -547,15 +575,15 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow(UltraGridBase grid, UltraGridBand band, object key)
         {
             this.grid = grid;
-            Band = band;
             this.key = key;
             Appearance = new Appearance();
             RowSelectorAppearance = new Appearance();
             CellAppearance = new Appearance();
         }
 
-        public UltraGridBand Band { get; private set; }
+        public UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
+        internal bool HasCells { get { return cells != null; } }
         public int Index { get { return grid.IndexOf(this); } }
         public int ListIndex { get { return Index; } }
         public int VisibleIndex { get { return Index; } }
@@ -652,13 +680,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal object GetValue(string column)
         {
+            UltraGridColumn col = null;
             if (Band.Columns.Exists(column))
             {
-                var col = Band.Columns[column];
+                col = Band.Columns[column];
                 if (col.Property != null) return col.Property.GetValue(item);
             }
             object v;
-            return unbound.TryGetValue(column, out v) ? v : null;
+            if (unbound.TryGetValue(column, out v)) return v;
+            // An unbound cell not yet written holds the column's default, else DBNull as an empty database value does.
+            return col != null && col.DefaultCellValue != null ? col.DefaultCellValue : DBNull.Value;
         }
     }
 
@@ -780,6 +811,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = Value;
                 if (v == null || v == DBNull.Value) return "";
+                var shown = UltraGridColumn.DisplayTextOf(Column.PickList, v);
+                if (shown != null) return shown;
                 if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, System.Globalization.CultureInfo.CurrentCulture);
                 return v.ToString();
             }
@@ -964,10 +997,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var s = Add(key, type, column); s.SummaryPosition = position; return s;
         }
-        public SummarySettings Add(SummarySettings s) { s.Band = band; list.Add(s); return s; }
+        public SummarySettings Add(SummarySettings s) { s.Band = band; list.Add(s); band.Layout?.Grid?.UpdateFooter(); return s; }
         public void AddRange(SummarySettings[] range) { foreach (var s in range) Add(s); }
-        public void Clear() { list.Clear(); }
-        public void Remove(SummarySettings s) { list.Remove(s); }
+        public void Clear() { list.Clear(); band.Layout?.Grid?.UpdateFooter(); }
+        public void Remove(SummarySettings s) { list.Remove(s); band.Layout?.Grid?.UpdateFooter(); }
         public bool Exists(string key) { return list.Any(s => s.Key == key); }
         public IEnumerator<SummarySettings> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
