@@ -116,6 +116,39 @@ namespace QuameFen.Tests
             try { job(); } catch (TargetInvocationException) { }
         }
 
+        static DataTable Table(string cols, params object[][] rows)
+        {
+            var t = new DataTable();
+            foreach (var c in cols.Split(',')) t.Columns.Add(c);
+            foreach (var r in rows) t.Rows.Add(r);
+            return t;
+        }
+
+        /// <summary>Picks a value in a list control, as the user would among the listed ones.</summary>
+        static void Pick(Control c, string v)
+        {
+            var e = c as Infragistics.Win.UltraWinEditors.UltraComboEditor;
+            var w = c as Infragistics.Win.UltraWinGrid.UltraCombo;
+            var b = c as ComboBox;
+            if (e != null)
+            {
+                if (!e.Items.Cast<Infragistics.Win.ValueListItem>().Any(i => Equals(i.DataValue, v))) e.Items.Add(v, v);
+                e.Value = v;
+            }
+            else if (w != null)
+            {
+                w.DataSource = Table("ma,ten", new object[] { v, v });
+                w.ValueMember = "ma"; w.DisplayMember = "ten";
+                w.Value = v;
+            }
+            else
+            {
+                b.DataSource = Table("ma,ten", new object[] { v, v });
+                b.ValueMember = "ma"; b.DisplayMember = "ten";
+                b.SelectedValue = v;
+            }
+        }
+
         /// <summary>The session's customer list, as sign-in fills it.</summary>
         static void Customers()
         {
@@ -219,6 +252,310 @@ namespace QuameFen.Tests
                 var msg = Messages(() => Click(f, "ultraButton2_Click"));
                 Assert.Contains("Chọn chuyến xe cần xác nhận!", msg);
                 Assert.Null(Call1(sql.Take(), "VTAI_CHI_PHI_PHAT_XN"));
+            }
+        }
+
+        // ---- Nap_tien: top-up
+
+        [Fact]
+        public void Top_up_request_sends_the_partner_code_behind_its_type_letter()
+        {
+            using (var f = new transporter.Forms.KH.Nap_tien())
+            {
+                Pick(F<Control>(f, "ddl_bcuc"), "HN01");
+                F<Control>(f, "loai_tt").Text = "D";
+                Pick(F<Control>(f, "ma_kh"), "123");
+                F<Control>(f, "so_id").Text = "0";
+                Pick(F<Control>(f, "loai_tien"), "K");
+                Pick(F<Control>(f, "ddlnap_rut"), "N");
+                F<Cthuvien.so>(f, "so_tien").Value = 500000;
+                F<Control>(f, "ngay_nap").Text = "14/12/2026";
+                Messages(() => Job(() => Click(f, "btn_luu_Click")));
+                string c = Call1(sql.Take(), "CPN_NAP_TIEN_NH");
+                Assert.NotNull(c);
+                Assert.Contains("@p0=N'N', @p1=N'0', @p2=N'D123', @p3=N'K'", c);
+                Assert.Contains("500000", c);
+                Assert.Contains("N'HN01'", c);
+            }
+        }
+
+        [Fact]
+        public void Withdrawal_needs_the_bank_and_a_sent_request_stays_as_sent()
+        {
+            using (var f = new transporter.Forms.KH.Nap_tien())
+            {
+                Pick(F<Control>(f, "ddl_bcuc"), "HN01");
+                Pick(F<Control>(f, "ma_kh"), "123");
+                F<Control>(f, "so_id").Text = "0";
+                Pick(F<Control>(f, "loai_tien"), "K");
+                // Choosing a withdrawal fetches the customer's bank details; the stand-in has none.
+                Messages(() => { try { Pick(F<Control>(f, "ddlnap_rut"), "R"); } catch (IndexOutOfRangeException) { } });
+                Assert.Contains("N'123'", Call1(sql.Take(), "CPN_MA_KH_CT_TT"));
+                var msg = Messages(() => Click(f, "btn_luu_Click"));
+                Assert.Contains("Bạn cần nhập chính xác tên ngân hàng!", msg);
+                F<Control>(f, "so_id").Text = "12";
+                msg = Messages(() => Click(f, "btn_luu_Click"));
+                Assert.Contains("Không sửa yêu cầu đã được gửi đi!", msg);
+                Assert.Null(Call1(sql.Take(), "CPN_NAP_TIEN_NH"));
+            }
+        }
+
+        // ---- phieu_thu_cnkh: receipt
+
+        static transporter.Forms.KH.phieu_thu_cnkh Receipt(string phan_loai, double tien, string thang_tien)
+        {
+            var f = new transporter.Forms.KH.phieu_thu_cnkh();
+            F<Control>(f, "ngay_ht").Text = "14/12/2026";
+            Pick(F<Control>(f, "loai_cn"), "KH");
+            Pick(F<Control>(f, "ma_cn_thu"), "KH01");
+            F<RadioButton>(f, "ck").Checked = true;
+            Pick(F<Control>(f, "ma_dvi"), "HN01");
+            Pick(F<Control>(f, "phan_loai"), phan_loai);
+            F<Cthuvien.so>(f, "tien_thu").Value = tien;
+            Pick(F<Control>(f, "nguoi_lp"), "NV01");
+            F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_thang_thu").DataSource =
+                Table("thang,tien", new object[] { "07/2024", thang_tien });
+            return f;
+        }
+
+        [Fact]
+        public void Receipt_is_saved_with_its_months_as_day_numbers()
+        {
+            using (var f = Receipt("CNKH", 150000, "150000.00"))
+            {
+                var msg = Messages(() => Click(f, "btnNhap_Click"));
+                string c = Call1(sql.Take(), "CPN_KH_COD_CN_NH");
+                Assert.NotNull(c);
+                Assert.Contains("20240700", c);
+                Assert.Contains("N'CK'", c);
+                Assert.Contains("N'KH01'", c);
+                Assert.Contains("Nhập chứng từ thu tiền thành công!", msg);
+            }
+        }
+
+        [Fact]
+        public void Customer_debt_receipt_must_split_its_whole_amount_over_the_months()
+        {
+            using (var f = Receipt("CNKH", 200000, "150000"))
+            {
+                var msg = Messages(() => Click(f, "btnNhap_Click"));
+                Assert.Contains("Tiền chi tiết theo tháng đang khác tổng tiền thu", msg);
+                Assert.Null(Call1(sql.Take(), "CPN_KH_COD_CN_NH"));
+            }
+        }
+
+        // ---- baocao_quy: fund report
+
+        [Fact]
+        public void Fund_report_lists_the_period_for_cash_only()
+        {
+            using (var f = new transporter.Forms.KH.baocao_quy())
+            {
+                F<Control>(f, "ngay_d").Text = "01/12/2026";
+                F<Control>(f, "ngay_c").Text = "14/12/2026";
+                F<RadioButton>(f, "tm_tim").Checked = true;
+                Messages(() => Click(f, "button17_Click"));
+                string c = Call1(sql.Take(), "CPN_COD_CN_QUY_LKE");
+                Assert.NotNull(c);
+                Assert.Contains("20261201", c);
+                Assert.Contains("20261214", c);
+                Assert.EndsWith("N'TM'", c.TrimEnd());
+            }
+        }
+
+        // ---- incoming manifests
+
+        static DataTable IncomingRows() =>
+            Table("so_hieu,so_id,xac_nhan", new object[] { "B001", "71", "X" }, new object[] { "B002", "72", "" });
+
+        [Fact]
+        public void Incoming_confirm_sends_only_the_bills_marked_received()
+        {
+            using (var f = new transporter.Forms.KT.bke_den_melnodex())
+            {
+                f.CreateControl();
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "so_id_ctu").Text = "HN0123456";
+                Pick(F<Control>(f, "ma_dtac"), "HN01");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = IncomingRows();
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                string c = Call1(sql.Take(), "CPN_KT_XN_BP_DEN_1");
+                Assert.NotNull(c);
+                Assert.Contains("B001", c);
+                Assert.DoesNotContain("B002", c);
+                Assert.Contains("Xác nhận số liệu đến thành công", msg);
+            }
+        }
+
+        [Fact]
+        public void Incoming_confirm_needs_the_manifest_code()
+        {
+            using (var f = new transporter.Forms.KT.bke_den_melnodex())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "so_id_ctu").Text = "123";
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Assert.Contains("Lỗi: Chưa xác định bảng kê đến", msg);
+                Assert.Empty(sql.Take().Where(c => c.Contains("CPN_KT_XN_BP_DEN")));
+            }
+        }
+
+        [Fact]
+        public void Incoming_confirm_of_unit_223_sends_every_listed_bill()
+        {
+            using (var f = new transporter.Forms.KT.bke_den_223())
+            {
+                f.CreateControl();
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                Pick(F<Control>(f, "ma_dtac"), "HN01");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = IncomingRows();
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                string c = Call1(sql.Take(), "CPN_KT_XN_BP_DEN_223");
+                Assert.NotNull(c);
+                Assert.Contains("B001", c);
+                Assert.Contains("B002", c);
+                Assert.Contains("N'HN01'", c);
+            }
+        }
+
+        [Fact]
+        public void Incoming_confirm_refuses_a_date_it_cannot_read()
+        {
+            using (var f = new transporter.Forms.KT.bke_den())
+            {
+                F<Control>(f, "ngay_ht").Text = "";
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Assert.Contains("Lỗi: ngày nhận", msg);
+                Assert.Empty(sql.Take().Where(c => c.Contains("CPN_KT_XN_BP_DEN")));
+            }
+        }
+
+        // ---- outgoing manifests
+
+        [Fact]
+        public void Scanning_a_bill_looks_it_up_in_capitals()
+        {
+            using (var f = new transporter.Forms.KT.bke_di())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "so_hieu").Text = "bill01";
+                Messages(() => Job(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return))));
+                string c = Call1(sql.Take(), "CPN_SO_HIEU_CTU");
+                Assert.NotNull(c);
+                Assert.Contains("N'BILL01'", c);
+            }
+        }
+
+        [Fact]
+        public void Outgoing_confirm_checks_the_partner_against_the_partner_list()
+        {
+            using (var f = new transporter.Forms.KT.bke_di())
+            {
+                Pick(F<Control>(f, "ma_dtac"), "XYZ");
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                var calls = sql.Take();
+                Assert.NotNull(Call1(calls, "BP_MA_BCUOC_DT"));
+                Assert.Contains("loi:Sai mã đối tác:loi", msg);
+                Assert.Null(Call1(calls, "CPN_KT_XN_BP_CUOC_DI"));
+            }
+        }
+
+        [Fact]
+        public void Outgoing_confirm_is_refused_in_off_route_search_mode()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_206())
+            {
+                F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Assert.Contains("loi: che do tim lac tuyen", msg);
+                Assert.Empty(sql.Take());
+            }
+        }
+
+        [Fact]
+        public void Outgoing_confirm_needs_a_partner()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_545())
+            {
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Assert.Contains("loi:Chọn đối tác:loi", msg);
+                Assert.Null(Call1(sql.Take(), "CPN_KT_XN_BP_CUOC_DI"));
+            }
+        }
+
+        // ---- bke_kh_temp_206: customers' own bills
+
+        [Fact]
+        public void Customer_bills_confirm_sends_the_bills_the_staff_member_and_the_voucher()
+        {
+            using (var f = new transporter.Forms.KT.bke_kh_temp_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "ten_ctu").Text = "Chuyen sang";
+                Pick(F<Control>(f, "ma_nvgn"), "NV07");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                    Table("so_hieu,so_id,ten_kh", new object[] { "K001", "81", "Khach" });
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                string c = Call1(sql.Take(), "CPN_KT_XN_BP_KH_207");
+                Assert.NotNull(c);
+                Assert.Contains("K001", c);
+                Assert.Contains("20261214", c);
+                Assert.Contains("N'Chuyen sang'", c);
+                Assert.Contains("N'NV07'", c);
+                Assert.Contains("Xác nhận số liệu thành công", msg);
+            }
+        }
+
+        [Fact]
+        public void Customer_bills_confirm_needs_a_voucher_name()
+        {
+            using (var f = new transporter.Forms.KT.bke_kh_temp_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Assert.Contains("loi: nhập tên chứng từ : loi", msg);
+                Assert.Null(Call1(sql.Take(), "CPN_KT_XN_BP_KH_207"));
+            }
+        }
+
+        // ---- nhap_kho_206: warehouse intake
+
+        [Fact]
+        public void Intake_sends_the_bills_and_the_pieces_then_forgets_the_pieces()
+        {
+            using (var f = new transporter.Forms.KT.nhap_kho_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                Pick(F<Control>(f, "ma_dtac"), "BT01");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                    Table("so_hieu,so_id,xac_nhan,ten_kh", new object[] { "N001", "91", "X", "Khach" });
+                Cthuvien.se.b_dt_sk = Table("so_id,so_kien", new object[] { "91", "P-1" }, new object[] { "", "P-2" });
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                string c = Call1(sql.Take(), "CPN_KT_XN_BP_BTA_NHAPKHO_1");
+                Assert.NotNull(c);
+                Assert.Contains("N001", c);
+                Assert.DoesNotContain("Khach", c);
+                Assert.Contains("P-1", c);
+                Assert.DoesNotContain("P-2", c);
+                Assert.Null(Cthuvien.se.b_dt_sk);
+                Assert.Contains("Xác nhận số liệu thành công", msg);
+            }
+        }
+
+        // ---- tim_kiem_850: search
+
+        [Fact]
+        public void Search_with_open_bounds_sends_the_widest_range()
+        {
+            using (var f = new transporter.Forms.KT.tim_kiem_850())
+            {
+                F<Control>(f, "ngay_gui_den").Text = "14/12/2026";
+                F<Control>(f, "dchi").Text = "Cau Giay";
+                Messages(() => Job(() => Click(f, "tim_Click")));
+                string c = Call1(sql.Take(), "CPN_TIM_KIEM_BP_850");
+                Assert.NotNull(c);
+                Assert.Contains("@p3=20100101, @p4=20261214, @p5=0, @p6=2000000000", c);
+                Assert.Contains("N'%Cau Giay%'", c);
             }
         }
     }
