@@ -103,14 +103,14 @@ namespace transporter.Forms.KH
             this.ck.Name = "ck";
             this.ck.Location = new System.Drawing.Point(332, 39);
             this.ck.Size = new System.Drawing.Size(100, 21);
-            this.ck.Text = "ck";
+            this.ck.Text = "Chuyển khoản";
             // 
             // tm
             // 
             this.tm.Name = "tm";
             this.tm.Location = new System.Drawing.Point(442, 39);
             this.tm.Size = new System.Drawing.Size(100, 21);
-            this.tm.Text = "tm";
+            this.tm.Text = "Tiền mặt";
             // 
             // phieu_thu
             // 
@@ -151,7 +151,7 @@ namespace transporter.Forms.KH
             this.ultraButton1.Name = "ultraButton1";
             this.ultraButton1.Location = new System.Drawing.Point(1092, 39);
             this.ultraButton1.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton1.Text = "ultraButton1";
+            this.ultraButton1.Text = "In";
             this.ultraButton1.Click += this.ultraButton1_Click;
             // 
             // btn_luu
@@ -216,7 +216,7 @@ namespace transporter.Forms.KH
             this.ultraButton11.Name = "ultraButton11";
             this.ultraButton11.Location = new System.Drawing.Point(1032, 66);
             this.ultraButton11.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton11.Text = "ultraButton11";
+            this.ultraButton11.Text = "Xem";
             this.ultraButton11.Click += this.ultraButton11_Click;
             // 
             // printDialog1

@@ -107,7 +107,7 @@ namespace transporter.Forms.KT
             this.ultraButton3.Name = "ultraButton3";
             this.ultraButton3.Location = new System.Drawing.Point(232, 12);
             this.ultraButton3.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton3.Text = "ultraButton3";
+            this.ultraButton3.Text = "Xóa chứng từ";
             this.ultraButton3.Click += this.ultraButton3_Click;
             // 
             // tui_so
@@ -177,7 +177,7 @@ namespace transporter.Forms.KT
             this.chk_lactuyen.Name = "chk_lactuyen";
             this.chk_lactuyen.Location = new System.Drawing.Point(122, 39);
             this.chk_lactuyen.Size = new System.Drawing.Size(100, 21);
-            this.chk_lactuyen.Text = "chk_lactuyen";
+            this.chk_lactuyen.Text = "Lạc tuyến";
             // 
             // gio
             // 
@@ -190,7 +190,7 @@ namespace transporter.Forms.KT
             this.ultraLabel4.Name = "ultraLabel4";
             this.ultraLabel4.Location = new System.Drawing.Point(392, 39);
             this.ultraLabel4.Size = new System.Drawing.Size(120, 21);
-            this.ultraLabel4.Text = "ultraLabel4";
+            this.ultraLabel4.Text = "";
             this.ultraLabel4.Click += this.ultraLabel4_Click;
             // 
             // so_id_ctu
@@ -224,14 +224,14 @@ namespace transporter.Forms.KT
             this.lbl_mau.Name = "lbl_mau";
             this.lbl_mau.Location = new System.Drawing.Point(12, 66);
             this.lbl_mau.Size = new System.Drawing.Size(120, 21);
-            this.lbl_mau.Text = "lbl_mau";
+            this.lbl_mau.Text = "Mẫu in";
             // 
             // chk_tn
             // 
             this.chk_tn.Name = "chk_tn";
             this.chk_tn.Location = new System.Drawing.Point(142, 66);
             this.chk_tn.Size = new System.Drawing.Size(100, 21);
-            this.chk_tn.Text = "chk_tn";
+            this.chk_tn.Text = "Tự nhập";
             this.chk_tn.CheckedChanged += this.chk_tn_CheckedChanged;
             // 
             // dr_den
@@ -273,7 +273,7 @@ namespace transporter.Forms.KT
             this.ultraLabel8.Name = "ultraLabel8";
             this.ultraLabel8.Location = new System.Drawing.Point(1002, 66);
             this.ultraLabel8.Size = new System.Drawing.Size(120, 21);
-            this.ultraLabel8.Text = "ultraLabel8";
+            this.ultraLabel8.Text = "";
             this.ultraLabel8.Click += this.ultraLabel8_Click;
             // 
             // kluong_phat
@@ -353,7 +353,7 @@ namespace transporter.Forms.KT
             this.ten_huyen.Name = "ten_huyen";
             this.ten_huyen.Location = new System.Drawing.Point(1002, 93);
             this.ten_huyen.Size = new System.Drawing.Size(120, 21);
-            this.ten_huyen.Text = "ten_huyen";
+            this.ten_huyen.Text = "";
             this.ten_huyen.Click += this.ten_huyen_Click;
             // 
             // bill_dtac
@@ -405,7 +405,7 @@ namespace transporter.Forms.KT
             this.lbl_knoi.Name = "lbl_knoi";
             this.lbl_knoi.Location = new System.Drawing.Point(772, 120);
             this.lbl_knoi.Size = new System.Drawing.Size(120, 21);
-            this.lbl_knoi.Text = "lbl_knoi";
+            this.lbl_knoi.Text = "Kết nối";
             // 
             // phi_kn
             // 
@@ -418,21 +418,21 @@ namespace transporter.Forms.KT
             this.lbl_phi_kn.Name = "lbl_phi_kn";
             this.lbl_phi_kn.Location = new System.Drawing.Point(1062, 120);
             this.lbl_phi_kn.Size = new System.Drawing.Size(120, 21);
-            this.lbl_phi_kn.Text = "lbl_phi_kn";
+            this.lbl_phi_kn.Text = "Phí kết nối";
             // 
             // chk_vat
             // 
             this.chk_vat.Name = "chk_vat";
             this.chk_vat.Location = new System.Drawing.Point(12, 147);
             this.chk_vat.Size = new System.Drawing.Size(100, 21);
-            this.chk_vat.Text = "chk_vat";
+            this.chk_vat.Text = "VAT";
             // 
             // ultraButton1
             // 
             this.ultraButton1.Name = "ultraButton1";
             this.ultraButton1.Location = new System.Drawing.Point(122, 147);
             this.ultraButton1.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton1.Text = "ultraButton1";
+            this.ultraButton1.Text = "In";
             this.ultraButton1.Click += this.ultraButton1_Click_1;
             // 
             // loai_tp

@@ -75,7 +75,7 @@ namespace transporter.Forms.KT
             this.ultraButton3.Name = "ultraButton3";
             this.ultraButton3.Location = new System.Drawing.Point(232, 12);
             this.ultraButton3.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton3.Text = "ultraButton3";
+            this.ultraButton3.Text = "Xóa chứng từ";
             this.ultraButton3.Click += this.ultraButton3_Click;
             // 
             // gr_ctu_xn
@@ -150,7 +150,7 @@ namespace transporter.Forms.KT
             this.ten_huyen.Name = "ten_huyen";
             this.ten_huyen.Location = new System.Drawing.Point(282, 39);
             this.ten_huyen.Size = new System.Drawing.Size(120, 21);
-            this.ten_huyen.Text = "ten_huyen";
+            this.ten_huyen.Text = "";
             this.ten_huyen.Click += this.ten_huyen_Click;
             // 
             // ultraButton1
@@ -158,7 +158,7 @@ namespace transporter.Forms.KT
             this.ultraButton1.Name = "ultraButton1";
             this.ultraButton1.Location = new System.Drawing.Point(412, 39);
             this.ultraButton1.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton1.Text = "ultraButton1";
+            this.ultraButton1.Text = "In";
             this.ultraButton1.Click += this.ultraButton1_Click_1;
             // 
             // txtma_bke

@@ -173,7 +173,7 @@ namespace transporter.Forms.KT
             this.ultraButton3.Name = "ultraButton3";
             this.ultraButton3.Location = new System.Drawing.Point(232, 12);
             this.ultraButton3.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton3.Text = "ultraButton3";
+            this.ultraButton3.Text = "Xóa chứng từ";
             this.ultraButton3.Click += this.ultraButton3_Click;
             // 
             // tui_so
@@ -243,7 +243,7 @@ namespace transporter.Forms.KT
             this.chk_lactuyen.Name = "chk_lactuyen";
             this.chk_lactuyen.Location = new System.Drawing.Point(122, 39);
             this.chk_lactuyen.Size = new System.Drawing.Size(100, 21);
-            this.chk_lactuyen.Text = "chk_lactuyen";
+            this.chk_lactuyen.Text = "Lạc tuyến";
             // 
             // gio
             // 
@@ -282,14 +282,14 @@ namespace transporter.Forms.KT
             this.lbl_mau.Name = "lbl_mau";
             this.lbl_mau.Location = new System.Drawing.Point(982, 39);
             this.lbl_mau.Size = new System.Drawing.Size(120, 21);
-            this.lbl_mau.Text = "lbl_mau";
+            this.lbl_mau.Text = "Mẫu in";
             // 
             // chk_tn
             // 
             this.chk_tn.Name = "chk_tn";
             this.chk_tn.Location = new System.Drawing.Point(12, 66);
             this.chk_tn.Size = new System.Drawing.Size(100, 21);
-            this.chk_tn.Text = "chk_tn";
+            this.chk_tn.Text = "Tự nhập";
             this.chk_tn.CheckedChanged += this.chk_tn_CheckedChanged;
             // 
             // dr_den
@@ -331,7 +331,7 @@ namespace transporter.Forms.KT
             this.ultraLabel8.Name = "ultraLabel8";
             this.ultraLabel8.Location = new System.Drawing.Point(872, 66);
             this.ultraLabel8.Size = new System.Drawing.Size(120, 21);
-            this.ultraLabel8.Text = "ultraLabel8";
+            this.ultraLabel8.Text = "";
             this.ultraLabel8.Click += this.ultraLabel8_Click;
             // 
             // kluong_phat
@@ -411,7 +411,7 @@ namespace transporter.Forms.KT
             this.ten_huyen.Name = "ten_huyen";
             this.ten_huyen.Location = new System.Drawing.Point(892, 93);
             this.ten_huyen.Size = new System.Drawing.Size(120, 21);
-            this.ten_huyen.Text = "ten_huyen";
+            this.ten_huyen.Text = "";
             this.ten_huyen.Click += this.ten_huyen_Click;
             // 
             // bill_dtac
@@ -463,7 +463,7 @@ namespace transporter.Forms.KT
             this.lbl_knoi.Name = "lbl_knoi";
             this.lbl_knoi.Location = new System.Drawing.Point(662, 120);
             this.lbl_knoi.Size = new System.Drawing.Size(120, 21);
-            this.lbl_knoi.Text = "lbl_knoi";
+            this.lbl_knoi.Text = "Kết nối";
             // 
             // phi_kn
             // 
@@ -476,21 +476,21 @@ namespace transporter.Forms.KT
             this.lbl_phi_kn.Name = "lbl_phi_kn";
             this.lbl_phi_kn.Location = new System.Drawing.Point(952, 120);
             this.lbl_phi_kn.Size = new System.Drawing.Size(120, 21);
-            this.lbl_phi_kn.Text = "lbl_phi_kn";
+            this.lbl_phi_kn.Text = "Phí kết nối";
             // 
             // chk_vat
             // 
             this.chk_vat.Name = "chk_vat";
             this.chk_vat.Location = new System.Drawing.Point(1082, 120);
             this.chk_vat.Size = new System.Drawing.Size(100, 21);
-            this.chk_vat.Text = "chk_vat";
+            this.chk_vat.Text = "VAT";
             // 
             // ultraButton1
             // 
             this.ultraButton1.Name = "ultraButton1";
             this.ultraButton1.Location = new System.Drawing.Point(12, 147);
             this.ultraButton1.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton1.Text = "ultraButton1";
+            this.ultraButton1.Text = "In";
             this.ultraButton1.Click += this.ultraButton1_Click_1;
             // 
             // loai_tp
@@ -541,7 +541,7 @@ namespace transporter.Forms.KT
             this.button1.Name = "button1";
             this.button1.Location = new System.Drawing.Point(932, 147);
             this.button1.Size = new System.Drawing.Size(100, 21);
-            this.button1.Text = "button1";
+            this.button1.Text = "Nhập file";
             this.button1.Click += this.button1_Click;
             // 
             // gr_lke
@@ -570,7 +570,7 @@ namespace transporter.Forms.KT
             this.ultraButton2.Name = "ultraButton2";
             this.ultraButton2.Location = new System.Drawing.Point(12, 174);
             this.ultraButton2.Size = new System.Drawing.Size(100, 21);
-            this.ultraButton2.Text = "ultraButton2";
+            this.ultraButton2.Text = "Xóa bưu phẩm";
             this.ultraButton2.Click += this.ultraButton2_Click;
             // 
             // timer1
