@@ -15,8 +15,10 @@ namespace QuameFen.Forms
 		private string m_lbl3;
 		private string m_lbl4;
 		private string m_lbl5;
-		private string m_ngay_d ;
-		private string m_ngay_c ;
+		// The dates start empty: Load puts them into the masked date boxes, and Mono's MaskedTextBox
+		// throws on a null text where .NET shows an empty box.
+		private string m_ngay_d = "";
+		private string m_ngay_c = "";
 		private string m_chk1;
 		private string m_ten_bao_cao ;
 		private Infragistics.Win.Misc.UltraLabel lbl1;
@@ -108,7 +110,7 @@ namespace QuameFen.Forms
 
 		/// <summary>
 		/// The start and end dates are kept as raw strings exactly as the caller passes them. No
-		/// parsing or format check happens here, and both stay null if never set.
+		/// parsing or format check happens here, and both stay empty if never set.
 		/// </summary>
 		public string ngay_dau
 		{

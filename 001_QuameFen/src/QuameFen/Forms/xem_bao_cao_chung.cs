@@ -12,8 +12,8 @@ namespace QuameFen.Forms
     {
         private System.ComponentModel.IContainer components = null;
         /// <summary>
-        /// Label texts, both report dates, the check value and the report name have no
-        /// initializers. Each stays null until the caller sets it, so code that reads them must
+        /// Label texts, the check value and the report name have no initializers (both report
+        /// dates start empty). Each stays null until the caller sets it, so code that reads them must
         /// cope with null.
         /// </summary>
         private string m_lbl1;
@@ -21,8 +21,10 @@ namespace QuameFen.Forms
         private string m_lbl3;
         private string m_lbl4;
         private string m_lbl5;
-        private string m_ngay_d;
-        private string m_ngay_c;
+        // The dates start empty: Load puts them into the masked date boxes, and Mono's MaskedTextBox
+        // throws on a null text where .NET shows an empty box.
+        private string m_ngay_d = "";
+        private string m_ngay_c = "";
         private string m_chk1;
         private string m_ten_bao_cao;
         // ten bao cao

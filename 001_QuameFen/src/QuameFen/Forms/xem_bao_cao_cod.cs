@@ -19,8 +19,10 @@ namespace QuameFen.Forms
         private string m_lbl3;
         private string m_lbl4;
         private string m_lbl5;
-        private string m_ngay_d;
-        private string m_ngay_c;
+        // The dates start empty: Load puts them into the masked date boxes, and Mono's MaskedTextBox
+        // throws on a null text where .NET shows an empty box.
+        private string m_ngay_d = "";
+        private string m_ngay_c = "";
         private string m_chk1;
         private string m_ten_bao_cao;
         private Infragistics.Win.Misc.UltraLabel lbl1;

@@ -175,8 +175,10 @@ namespace QuameFen.Forms
         string m_lbl3;
         string m_lbl4;
         string m_lbl5;
-        string m_ngay_d;
-        string m_ngay_c;
+        // The dates start empty: Load puts them into the masked date boxes, and Mono's MaskedTextBox
+        // throws on a null text where .NET shows an empty box.
+        string m_ngay_d = "";
+        string m_ngay_c = "";
         string m_chk1;
         string m_ten_bao_cao;
         private System.ComponentModel.IContainer components = null;

@@ -92,8 +92,10 @@ namespace QuameFen.Forms
         private string m_lbl1;
         private string m_lbl2;
         private string m_lbl3;
-        private string m_ngay_d;
-        private string m_ngay_c;
+        // The dates start empty: Load puts them into the masked date boxes, and Mono's MaskedTextBox
+        // throws on a null text where .NET shows an empty box.
+        private string m_ngay_d = "";
+        private string m_ngay_c = "";
         private string m_ten_bao_cao;
         // Flags 1 and 2 (the two date boxes) start shown, 3 and 8 hidden, as on the other report screens;
         // the menu items set 3 and 8, and this screen's Load reads 1 to 3.
