@@ -1,1 +1,316 @@
-namespace QuameFen.Tests { }
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QuameFen.Tests
+{
+    /// <summary>
+    /// The report screens and the root screens (search, customer codes, walk-in bill, report
+    /// window), each job run through the screen's own handlers against the SQL Server stand-in,
+    /// which prints the call each job sends.
+    /// </summary>
+    public class ReportsTests : IClassFixture<TransporterStandIn>
+    {
+        readonly TransporterStandIn sql;
+        public ReportsTests(TransporterStandIn sql) { this.sql = sql; sql.Take(); }
+
+        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
+
+        static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethods(All).First(m => m.Name == method && m.GetParameters().Length == args.Length)
+                .Invoke(form, args);
+
+        static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
+
+        /// <summary>Runs the job and answers each message box it shows; returns their texts.</summary>
+        static List<string> Messages(Action job)
+        {
+            var seen = new List<string>();
+            var t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var fi = f.GetType().GetField("msgbox_text", All);
+                    seen.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
+                    f.Close();
+                }
+            };
+            t.Start();
+            try { job(); }
+            finally { t.Stop(); t.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>
+        /// Runs a job whose end reads the procedure's answer: the stand-in answers with no rows, so
+        /// that read may throw after the call has gone out.
+        /// </summary>
+        static void Job(Action job)
+        {
+            try { job(); } catch (TargetInvocationException) { }
+        }
+
+        static string Call1(List<string> calls, string proc) => calls.FirstOrDefault(c => c.Contains(proc));
+
+        /// <summary>The session's customer lists, as sign-in fills them, with the columns the screens read.</summary>
+        static void Customers()
+        {
+            var kh = new DataTable();
+            foreach (string c in new[] { "ma", "ten", "ten_tat", "loai", "ma_dvi", "dchi", "ma_ct" }) kh.Columns.Add(c);
+            kh.Rows.Add("KH01", "Khách một", "K1", "1", "", "", "");
+            kh.Rows.Add("KH02", "Khách hai", "K2", "1", "", "", "");
+            kh.Rows.Add("DT01", "Đối tác một", "D1", "2", "", "", "");
+            Cthuvien.se.b_dt_ma_kh = kh;
+            Cthuvien.se.b_dt_ma_kh_tong = kh.Copy();
+        }
+
+        // ---- xem_bao_cao: the report menu's screen (fMain "BC 28")
+
+        [Fact]
+        public void Report_28_asks_for_the_day_typed()
+        {
+            Customers();
+            // As the menu item opens it (fMain.3.cs, bC28ToolStripMenuItem_Click).
+            using (var f = new QuameFen.Forms.xem_bao_cao())
+            {
+                f.lable1 = "Xem báo cáo BC 28";
+                f.lable2 = "Ngày BC";
+                f.visible2 = false;
+                f.visible3 = false;
+                f.visible4 = false;
+                f.ten_bao_cao = "BC28";
+                f.Show();
+                F<MaskedTextBox>(f, "ngay_d").Text = "05/12/2026";
+                Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "CPN_BC_28");
+                Assert.NotNull(c);
+                Assert.Contains("20261205", c);
+            }
+        }
+
+        // ---- xem_bao_cao_khai_thac: operations reports (fMain.7.cs "Bill chưa hoàn thành")
+
+        [Fact]
+        public void Unfinished_bills_report_sends_the_two_days_and_the_customer()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+            {
+                f.lable1 = "Bill chưa hoàn thành";
+                f.lable2 = "Từ ngày";
+                f.lable3 = "Đến ngày";
+                f.visible3 = true;
+                f.ten_bao_cao = "bill_treo";
+                f.Show();
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/11/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "30/11/2026";
+                Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "VTAI_BC_DT_NGAY_TREO_CT");
+                Assert.NotNull(c);
+                Assert.Contains("20261101", c);
+                Assert.Contains("20261130", c);
+            }
+        }
+
+        // ---- xem_bao_cao_chung: shared reports, the grid exported to Excel
+
+        [Fact]
+        public void Delivery_result_export_writes_the_grid_to_a_workbook()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao_chung())
+            {
+                f.ten_bao_cao = "ket_qua_phat_chi_tiet";
+                f.Show();
+                var dt = new DataTable();
+                dt.Columns.Add("so_hieu"); dt.Columns.Add("trang_thai");
+                dt.Rows.Add("BILL001", "Đã phát");
+                dt.Rows.Add("BILL002", "Chưa phát");
+                var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_kqua_ctiet");
+                gr.DataSource = dt;
+                string dir = Path.Combine(Application.StartupPath, "output");
+                Directory.CreateDirectory(dir);
+                var before = Directory.GetFiles(dir).ToList();
+                Job(() => Call(f, "ket_qua_phat_chi_tiet_excel", "E"));
+                string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
+                Assert.NotNull(file);
+                using (var fs = File.OpenRead(file))
+                using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
+                {
+                    var cells = wb.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
+                    Assert.Contains("BILL001", cells);
+                    Assert.Contains("Chưa phát", cells);
+                }
+                File.Delete(file);
+            }
+        }
+
+        // ---- BP_MA_CN_KH: customer codes (fMain "Mã khách hàng", F1 on the report screens)
+
+        [Fact]
+        public void Customer_codes_list_the_type_picked_and_hand_the_code_to_the_opener()
+        {
+            Customers();
+            using (var owner = new Form())
+            {
+                var ret = new TextBox { Name = "ret_ma_kh" };
+                owner.Controls.Add(ret);
+                owner.Show();
+                var f = new QuameFen.BP_MA_CN_KH();
+                f.Owner = owner;
+                f.Show();
+                F<Cthuvien.DR_nhapE>(f, "loai_kh").Value = "2";
+                var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                Assert.Equal(1, gr.Rows.Count);
+                Assert.Equal("DT01", gr.Rows[0].Cells["ma"].Value.ToString());
+                F<Cthuvien.DR_nhapW>(f, "ma").Text = "DT01";
+                f.Close();
+                Assert.Equal("DT01", ret.Text);
+            }
+        }
+
+        [Fact]
+        public void Customer_search_keeps_the_names_holding_the_text_within_the_type()
+        {
+            Customers();
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                F<Cthuvien.DR_nhapE>(f, "loai_kh").Value = "1";
+                F<Cthuvien.nd>(f, "ten").Text = "hai";
+                Click(f, "btn_tim_Click");
+                var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke_cu");
+                Assert.Equal(1, gr.Rows.Count);
+                Assert.Equal("KH02", gr.Rows[0].Cells["ma"].Value.ToString());
+            }
+        }
+
+        // ---- Timkiem / Timkiem430: waybill search
+
+        [Fact]
+        public void Waybill_search_sends_the_number_and_starts_from_2010_when_no_day_is_given()
+        {
+            using (var f = new QuameFen.Timkiem())
+            {
+                f.Show();
+                F<Control>(f, "so_hieu").Text = "BILL123";
+                F<Control>(f, "ngay_gui_tu").Text = "";
+                Messages(() => Job(() => Click(f, "tim_Click")));
+                string c = Call1(sql.Take(), "CPN_TIM_KIEM_BP");
+                Assert.NotNull(c);
+                Assert.Contains("BILL123", c);
+                Assert.Contains("20100101", c);
+                Assert.Contains("2000000000", c);
+            }
+        }
+
+        [Fact]
+        public void Waybill_search_430_lists_what_the_search_returns()
+        {
+            using (var f = new QuameFen.Timkiem430())
+            {
+                f.Show();
+                F<Control>(f, "so_hieu").Text = "BILL430";
+                Messages(() => Job(() => Click(f, "tim_Click")));
+                Assert.NotNull(Call1(sql.Take(), "CPN_TIM_KIEM_BP"));
+                Assert.Equal("Tìm được 0 bưu phẩm", F<Control>(f, "label14").Text);
+            }
+        }
+
+        // ---- kh_bee_bangcuoc: tariffs
+
+        /// <summary>Picks a choice of a list that its procedure fills at sign-in (empty on the stand-in).</summary>
+        static void Pick(Infragistics.Win.UltraWinEditors.UltraComboEditor c, string ma)
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("ma"); dt.Columns.Add("ten");
+            dt.Rows.Add(ma, ma == "" ? "" : "Mục " + ma);
+            c.DataSource = dt;
+            c.ValueMember = "ma";
+            c.DisplayMember = "ten";
+            c.Value = ma;
+        }
+
+        [Fact]
+        public void Tariff_line_is_saved_with_its_weight_band_and_price()
+        {
+            using (var f = new QuameFen.Forms.KH.kh_bee_bangcuoc())
+            {
+                f.Show();
+                F<Control>(f, "so_id").Text = "7";
+                // The goods type first: picking it reloads the zones.
+                Pick(F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ma_bp"), "TL");
+                Pick(F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ma_vung"), "V1");
+                F<Cthuvien.so>(f, "kluong_tu").Value = 0.5;
+                F<Cthuvien.so>(f, "kluong_den").Value = 2;
+                F<Cthuvien.so>(f, "cuoc").Value = 25000;
+                Messages(() => Job(() => Click(f, "btnNhap_Click")));
+                string c = Call1(sql.Take(), "CPN_MA_CUOC_CT_NH_1");
+                Assert.NotNull(c);
+                Assert.Contains("V1", c);
+                Assert.Contains("TL", c);
+                Assert.Contains("25000", c);
+            }
+        }
+
+        [Fact]
+        public void Tariff_line_without_a_zone_is_refused_before_anything_is_sent()
+        {
+            using (var f = new QuameFen.Forms.KH.kh_bee_bangcuoc())
+            {
+                f.Show();
+                F<Control>(f, "so_id").Text = "7";
+                Pick(F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ma_vung"), "");
+                var msg = Messages(() => Click(f, "btnNhap_Click"));
+                Assert.Contains(msg, m => m.Contains("Chọn vùng"));
+                Assert.Null(Call1(sql.Take(), "CPN_MA_CUOC_CT_NH_1"));
+            }
+        }
+
+        // ---- frm_bill_le_melnodex: walk-in bills
+
+        [Fact]
+        public void Walk_in_bill_is_saved_with_its_number_and_weight()
+        {
+            Customers();
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                Messages(() => { try { f.Show(); } catch { } });
+                sql.Take();
+                F<Control>(f, "so_hieu").Text = "MEL0001";
+                F<Cthuvien.so>(f, "kluong").Value = 3;
+                Messages(() => Job(() => Click(f, "btn_luu_Click")));
+                string c = Call1(sql.Take(), "CPN_BP_HK_NH_MELNODEX");
+                Assert.NotNull(c);
+                Assert.Contains("MEL0001", c);
+            }
+        }
+
+        [Fact]
+        public void Converted_weight_is_the_volume_weight_unless_the_real_weight_is_more()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<Cthuvien.so>(f, "dai").Value = 30;
+                F<Cthuvien.so>(f, "rong").Value = 20;
+                F<Cthuvien.so>(f, "cao").Value = 10;
+                F<Cthuvien.so>(f, "sokien").Value = 2;
+                F<Cthuvien.so>(f, "kluong").Value = 5;
+                Call(f, "TINH_KLUONG_QD");
+                Assert.Equal(2000d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong_qd").Value));
+                F<Cthuvien.so>(f, "kluong").Value = 2500;
+                Call(f, "TINH_KLUONG_QD");
+                Assert.Equal(2500d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong_qd").Value));
+            }
+        }
+    }
+}
