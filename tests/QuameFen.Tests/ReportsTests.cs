@@ -61,7 +61,7 @@ namespace QuameFen.Tests
 
         static string Call1(List<string> calls, string proc) => calls.FirstOrDefault(c => c.Contains(proc));
 
-        /// <summary>The session's customer lists, as sign-in fills them, with the columns the screens read.</summary>
+        /// <summary>The session's lists (customers, staff, provinces), as sign-in fills them, with the columns the screens read.</summary>
         static void Customers()
         {
             var kh = new DataTable();
@@ -71,6 +71,14 @@ namespace QuameFen.Tests
             kh.Rows.Add("DT01", "Đối tác một", "D1", "2", "", "", "");
             Cthuvien.se.b_dt_ma_kh = kh;
             Cthuvien.se.b_dt_ma_kh_tong = kh.Copy();
+            var cbo = new DataTable();
+            cbo.Columns.Add("ma"); cbo.Columns.Add("ten");
+            cbo.Rows.Add("NV01", "Nhân viên một");
+            Cthuvien.se.b_dt_cbo = cbo;
+            var tinh = new DataTable();
+            tinh.Columns.Add("ma_tinh"); tinh.Columns.Add("ten"); tinh.Columns.Add("ma");
+            tinh.Rows.Add("HN", "Hà Nội", "HN");
+            Cthuvien.se.b_dt_tinh = tinh;
         }
 
         // ---- xem_bao_cao: the report menu's screen (fMain "BC 28")
@@ -151,6 +159,86 @@ namespace QuameFen.Tests
                     Assert.Contains("Chưa phát", cells);
                 }
                 File.Delete(file);
+            }
+        }
+
+        // ---- xem_bao_cao_cod: COD report (fMain_545 "Báo Cáo COD")
+
+        [Fact]
+        public void Cod_report_sends_the_two_days_and_says_when_there_is_nothing()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao_cod())
+            {
+                f.lable1 = "Báo Cáo COD";
+                f.lable2 = "Từ ngày";
+                f.lable3 = "Đến ngày";
+                f.visible5 = true;
+                f.visible7 = false;
+                f.lable4 = "Mã kh";
+                f.visible4 = true;
+                f.visible10 = true;
+                f.ten_bao_cao = "doanh_thu_cod";
+                Messages(() => f.Show());
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/10/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "31/10/2026";
+                sql.Take();
+                var msg = Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "CPN_BC_COD_CT");
+                Assert.NotNull(c);
+                Assert.Contains("20261001", c);
+                Assert.Contains("20261031", c);
+                Assert.Contains("Không có số liệu", msg);
+            }
+        }
+
+        // ---- xem_bao_cao_kh: customer reports (fMain_545 "Doanh thu tổng hợp theo khách hàng")
+
+        [Fact]
+        public void Customer_revenue_summary_sends_the_customer_and_the_two_days()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao_kh())
+            {
+                f.lable1 = "Doanh thu tổng hợp theo khách hàng";
+                f.lable2 = "Từ ngày";
+                f.lable3 = "Đến ngày"; f.lable4 = "Mã KH";
+                f.visible4 = true;
+                f.visible6 = true;
+                f.ten_bao_cao = "cong_no_th";
+                Messages(() => f.Show());
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/09/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "30/09/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_kh").Text = "KH01";
+                sql.Take();
+                Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "CPN_BC_TH_KH");
+                Assert.NotNull(c);
+                Assert.Contains("KH01", c);
+                Assert.Contains("20260901", c);
+                Assert.Contains("20260930", c);
+            }
+        }
+
+        // ---- BC_KT: the report window every report opens
+
+        [Fact]
+        public void Report_window_shows_the_report_template_with_the_data_given()
+        {
+            string bc = Path.Combine(Application.StartupPath, "BC");
+            Directory.CreateDirectory(bc);
+            File.WriteAllText(Path.Combine(bc, "bc_thu.rpt"), "");
+            var dt = new DataTable("BK");
+            dt.Columns.Add("so_hieu");
+            dt.Rows.Add("BILL001");
+            var ds = new DataSet();
+            ds.Tables.Add(dt);
+            using (var f = new QuameFen.BC_KT(ds, "bc_thu.rpt", ""))
+            {
+                var viewer = F<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crystalReportViewer2");
+                var rep = (CrystalDecisions.CrystalReports.Engine.ReportDocument)viewer.ReportSource;
+                Assert.EndsWith("bc_thu.rpt", rep.FileName.Replace('\\', '/'));
+                Assert.Equal("BILL001", rep.Database.Tables[0].Data.Rows[0]["so_hieu"]);
             }
         }
 
