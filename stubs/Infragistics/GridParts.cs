@@ -473,6 +473,9 @@ namespace Infragistics.Win.UltraWinGrid
         public override string Key { get { return base.Key; } set { base.Key = value; Refresh(); } }
         public DefaultableBoolean IgnoreMultiCellOperation { get; set; }
         public object ValueList { get; set; }
+
+        /// <summary>The list the cells pick from: the value list, or a drop-down grid used as the column's editor.</summary>
+        internal object PickList { get { return ValueList ?? (EditorComponent as UltraDropDownBase); } }
         public AllowRowSummaries AllowRowSummaries { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
         public int MinWidth { get; set; }
@@ -572,14 +575,13 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridRow(UltraGridBase grid, UltraGridBand band, object key)
         {
             this.grid = grid;
-            Band = band;
             this.key = key;
             Appearance = new Appearance();
             RowSelectorAppearance = new Appearance();
             CellAppearance = new Appearance();
         }
 
-        public UltraGridBand Band { get; private set; }
+        public UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
         public CellsCollection Cells { get { return cells ?? (cells = new CellsCollection(this)); } }
         internal bool HasCells { get { return cells != null; } }
         public int Index { get { return grid.IndexOf(this); } }
@@ -678,13 +680,16 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal object GetValue(string column)
         {
+            UltraGridColumn col = null;
             if (Band.Columns.Exists(column))
             {
-                var col = Band.Columns[column];
+                col = Band.Columns[column];
                 if (col.Property != null) return col.Property.GetValue(item);
             }
             object v;
-            return unbound.TryGetValue(column, out v) ? v : null;
+            if (unbound.TryGetValue(column, out v)) return v;
+            // An unbound cell not yet written holds the column's default, else DBNull as an empty database value does.
+            return col != null && col.DefaultCellValue != null ? col.DefaultCellValue : DBNull.Value;
         }
     }
 
@@ -806,7 +811,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 var v = Value;
                 if (v == null || v == DBNull.Value) return "";
-                var shown = UltraGridColumn.DisplayTextOf(Column.ValueList, v);
+                var shown = UltraGridColumn.DisplayTextOf(Column.PickList, v);
                 if (shown != null) return shown;
                 if (!string.IsNullOrEmpty(Column.Format) && v is IFormattable f) return f.ToString(Column.Format, System.Globalization.CultureInfo.CurrentCulture);
                 return v.ToString();
@@ -992,10 +997,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var s = Add(key, type, column); s.SummaryPosition = position; return s;
         }
-        public SummarySettings Add(SummarySettings s) { s.Band = band; list.Add(s); return s; }
+        public SummarySettings Add(SummarySettings s) { s.Band = band; list.Add(s); band.Layout?.Grid?.UpdateFooter(); return s; }
         public void AddRange(SummarySettings[] range) { foreach (var s in range) Add(s); }
-        public void Clear() { list.Clear(); }
-        public void Remove(SummarySettings s) { list.Remove(s); }
+        public void Clear() { list.Clear(); band.Layout?.Grid?.UpdateFooter(); }
+        public void Remove(SummarySettings s) { list.Remove(s); band.Layout?.Grid?.UpdateFooter(); }
         public bool Exists(string key) { return list.Any(s => s.Key == key); }
         public IEnumerator<SummarySettings> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
