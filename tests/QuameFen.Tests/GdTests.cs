@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Cthuvien;
+using Infragistics.Win.UltraWinGrid;
+using QuameFen.Forms.GD;
+using Xunit;
+
+namespace QuameFen.Tests
+{
+    /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
+    public class GdTests
+    {
+        // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
+        static readonly List<string> sqlLines = new List<string>();
+        static Process sqlProc;
+        static string sqlPort;
+
+        static void UseSql()
+        {
+            if (sqlProc == null)
+            {
+                string exe = Path.Combine(Path.GetDirectoryName(typeof(GdTests).Assembly.Location), "SqlServerStandIn.exe");
+                bool mono = Type.GetType("Mono.Runtime") != null;
+                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
+                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true };
+                sqlProc = Process.Start(psi);
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
+                string first = sqlProc.StandardOutput.ReadLine();
+                sqlPort = first.Substring(first.LastIndexOf(':') + 1).Trim();
+                sqlProc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (sqlLines) sqlLines.Add(e.Data); };
+                sqlProc.BeginOutputReadLine();
+            }
+            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
+            foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
+            cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
+        }
+
+        static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
+
+        static string SqlSince(int mark, string what)
+        {
+            for (int i = 0; i < 60; i++)
+            {
+                lock (sqlLines) { string l = sqlLines.Skip(mark).FirstOrDefault(x => x.Contains(what)); if (l != null) return l; }
+                Thread.Sleep(50);
+            }
+            return null;
+        }
+
+        // ---- message boxes the code shows are read and closed, so a test never waits on one ----
+        static List<string> WithDialogs(Action act)
+        {
+            var texts = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    texts.Add(string.Join(" | ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
+                    f.Close();
+                }
+            };
+            t.Start();
+            try { act(); } finally { t.Stop(); t.Dispose(); }
+            return texts;
+        }
+
+        static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
+
+        static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+
+        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+
+        static DataTable Bang(string cols, params object[][] rows)
+        {
+            var dt = new DataTable();
+            foreach (string c in cols.Split(',')) dt.Columns.Add(c);
+            foreach (var r in rows) dt.Rows.Add(r);
+            return dt;
+        }
+
+        // ---- jobs ----
+
+        [Fact]
+        public void Complaint_screen_looks_the_parcel_up_and_an_unknown_number_clears_the_key()
+        {
+            UseSql();
+            SignIn("207");
+            using (var f = new frmKhieunai_207())
+            {
+                f.b_so_id = "99";
+                Field<Cthuvien.nd>(f, "so_hieu").Text = "EB123";
+                int mark = SqlMark();
+                var msgs = WithDialogs(() => Call(f, "so_hieu_Leave", f, EventArgs.Empty));
+                Assert.Contains("@p0=N'EB123'", SqlSince(mark, "cpn_KTRA_BP_KN_207"));
+                Assert.Equal("", f.b_so_id);
+                Assert.Contains(msgs, m => m.Contains("So Bill chua su dung"));
+            }
+        }
+
+        [Fact]
+        public void Bill_entry_keeps_a_held_batch_through_the_unit_procedure()
+        {
+            UseSql();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
+            using (var f = new giao_dich_bee())
+            {
+                Field<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
+                Field<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT1";
+                Field<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
+                var ds = Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1");
+                ds.Rows.Add();
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                gr.Rows[0].Cells["so_hieu"].Value = "EB1";
+                gr.Rows[0].Cells["ma_kh"].Value = "KH1";
+                int mark = SqlMark();
+                WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                string call = SqlSince(mark, "CPN_GD_BP_LUU_207");
+                Assert.NotNull(call);
+                Assert.Contains("EB1", call);
+                Assert.Contains("N'CT1'", call);
+                // A saved batch leaves the grid empty for the next one.
+                Assert.Equal(0, ds.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Bill_lookup_of_615_asks_the_database_for_a_number_not_in_the_list()
+        {
+            UseSql();
+            SignIn("615");
+            using (var f = new giao_dich_615())
+            {
+                Field<TextBox>(f, "so_hieu").Text = "EB77";
+                int mark = SqlMark();
+                var msgs = WithDialogs(() => Call(f, "BILL_CT"));
+                Assert.Contains("@p0=N'EB77'", SqlSince(mark, "CPN_SO_HIEU_CTU"));
+                Assert.Contains(msgs, m => m.Contains("Bill khong ton tai"));
+                Assert.Equal("0", f.b_so_id_sdbs);
+            }
+        }
+
+        [Fact]
+        public void Trip_cost_screen_connects_through_the_program_setting()
+        {
+            using (var f = new frmNhapChiPhiChuyenXe())
+                Assert.Equal(ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString, Field<string>(f, "connectionString"));
+        }
+
+        [Fact]
+        public void Transport_screen_takes_the_destination_from_a_province_name()
+        {
+            se.b_dt_tinh = Bang("ma,ma_tinh,ten", new object[] { "790000", "HCM", "Hồ Chí Minh" });
+            using (var f = new van_tai_nhap())
+            {
+                var noi = Field<Cthuvien.DR_nhapW>(f, "ddl_noiphat");
+                noi.DataSource = Bang("ma,ten", new object[] { "HCM", "Hồ Chí Minh" }, new object[] { "HNI", "Hà Nội" });
+                noi.ValueMember = "ma"; noi.DisplayMember = "ten";
+                Call(f, "P_TINH_TEN_MA", "Hồ Chí Minh");
+                Assert.Equal("HCM", noi.Value.ToString());
+                // A code is taken as it is.
+                Call(f, "P_TINH_TEN_MA", "HNI");
+                Assert.Equal("HNI", noi.Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void Bill_entry_223_shows_or_hides_a_list_column_with_its_check_box()
+        {
+            using (var f = new giao_dich_223())
+            {
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                var cod = Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "cod");
+                cod.Checked = true;
+                Assert.False(gr.DisplayLayout.Bands[0].Columns["cod"].Hidden);
+                cod.Checked = false;
+                Assert.True(gr.DisplayLayout.Bands[0].Columns["cod"].Hidden);
+            }
+        }
+
+        [Fact]
+        public void Bill_entry_ad_moi_totals_a_row_with_surcharge_and_vat()
+        {
+            using (var f = new giao_dich_ad_moi())
+            {
+                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var r = Field<UltraGrid>(f, "gr_lke").Rows[0];
+                r.Cells["cuoc_chinh"].Value = 100000.0;
+                r.Cells["cuoc_bs"].Value = 20000.0;
+                f.b_phu_phi = 5000;
+                Call(f, "tong_cuoc_dong", 0);
+                Assert.Equal(125000.0, Convert.ToDouble(r.Cells["tong_cuoc"].Value));
+                Assert.Equal(12500.0, Convert.ToDouble(r.Cells["vat"].Value));
+                Assert.Equal(137500.0, Convert.ToDouble(r.Cells["dthu"].Value));
+            }
+        }
+
+        [Fact]
+        public void Air_cargo_bill_qr_code_reads_back_as_the_bill_number()
+        {
+            string png = new COD.snappy.norrodor().qrcode_cpn("250", "EB12345VN");
+            using (var ms = new MemoryStream(Convert.FromBase64String(png)))
+            using (var bmp = new System.Drawing.Bitmap(ms))
+            {
+                var kq = new ZXing.BarcodeReader().Decode(bmp);
+                Assert.Equal("EB12345VN", kq.Text);
+            }
+        }
+
+        // ---- rules ----
+
+        [Fact]
+        public void Every_screen_of_the_part_opens_with_its_controls()
+        {
+            SignIn("100");
+            var forms = new Func<Form>[]
+            {
+                () => new frmKhieunai_207(), () => new frmKhieunai_elrotix(), () => new frmNhapBaoPhat(),
+                () => new frmNhapBaoPhat_206(), () => new frmNhapChiPhiChuyenXe(), () => new giao_dich_223(),
+                () => new giao_dich_615(), () => new giao_dich_ad(), () => new giao_dich_ad_moi(), () => new giao_dich_bee(),
+                () => new hang_khong_250(), () => new hang_khong_vsa(), () => new van_tai_nhap(),
+                () => new van_tai_nhap_quariza(), () => new van_tai_ralrenor(),
+                () => new frm_sk("1"), () => new frm_sk_bee("1", "KH1", "HH", "HCM", "1", "0"), () => new khoi_luong_465("1", "HH"),
+            };
+            foreach (var mk in forms)
+                using (Form f = mk())
+                {
+                    Assert.NotEmpty(f.Controls.Cast<Control>());
+                    Assert.Contains(f.Controls.Cast<Control>(), c => c.Width > 0 && c.Height > 0);
+                }
+        }
+
+        [Fact]
+        public void Designer_resources_place_the_bill_list_below_the_entry_fields()
+        {
+            using (var f = new giao_dich_ad())
+            {
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                var so_hieu = Field<TextBox>(f, "so_hieu");
+                Assert.True(gr.Top > so_hieu.Bottom);
+                Assert.Equal("Nhập kho", f.Text);
+            }
+        }
+
+        [Fact]
+        public void A_district_must_belong_to_the_row_province()
+        {
+            se.b_dt_huyen = Bang("ma,ma_tinh", new object[] { "Q1", "HCM" }, new object[] { "BD", "HNI" });
+            using (var f = new giao_dich_bee())
+            {
+                Assert.Equal("true", Call(f, "ktra_huyen_tinh", "HCM", "q1"));
+                Assert.Equal("false", Call(f, "ktra_huyen_tinh", "HCM", "BD"));
+                Assert.Equal("false", Call(f, "ktra_huyen_tinh", "HCM", "XX"));
+                Assert.Equal("true", Call(f, "ktra_huyen_tinh", "HCM", ""));
+            }
+        }
+
+        [Fact]
+        public void A_customer_code_is_given_as_the_customer_list_holds_it()
+        {
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1 ", "Khach 1" });
+            using (var f = new giao_dich_bee())
+            {
+                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", "kh1"));
+                Assert.Equal("ZZ9", Call(f, "P_HOI_MA_kh", "ZZ9"));
+            }
+        }
+
+        [Fact]
+        public void A_batch_with_an_unknown_customer_is_stopped_before_saving()
+        {
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
+            using (var f = new giao_dich_bee())
+            {
+                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                DataTable dt = Bang("ma_kh", new object[] { "KH9" });
+                var msgs = WithDialogs(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
+                Assert.Contains(msgs, m => m.Contains("Mã khách hàng không hợp lệ"));
+            }
+        }
+
+        [Fact]
+        public void Tracking_uploads_fail_as_an_unreachable_service()
+        {
+            var t = new COD.tracking.tracking();
+            Assert.Throws<System.Net.WebException>(() => t.CAP_NHAT_FILE("250", "abc", "", new byte[] { 1 }, "a.xlsx"));
+        }
+    }
+}
