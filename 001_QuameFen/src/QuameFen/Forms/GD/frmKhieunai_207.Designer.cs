@@ -436,14 +436,17 @@ namespace QuameFen.Forms.GD
             this.txtbill_shop.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.txtbill_shop);
             this.gr_lke.Name = "gr_lke";
+            this.gr_lke.DataSource = this.ultraDataSource1;
             this.gr_lke.Location = new System.Drawing.Point(12, 292);
             this.gr_lke.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_lke);
             this.gr_dinhvi.Name = "gr_dinhvi";
+            this.gr_dinhvi.DataSource = this.ultraDataSource2;
             this.gr_dinhvi.Location = new System.Drawing.Point(12, 542);
             this.gr_dinhvi.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_dinhvi);
             this.gr_bstt.Name = "gr_bstt";
+            this.gr_bstt.DataSource = this.ultraDataSource3;
             this.gr_bstt.Location = new System.Drawing.Point(12, 792);
             this.gr_bstt.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_bstt);

@@ -451,14 +451,17 @@ namespace QuameFen.Forms.GD
             this.panel3.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.panel3);
             this.gr_bstt.Name = "gr_bstt";
+            this.gr_bstt.DataSource = this.ultraDataSource3;
             this.gr_bstt.Location = new System.Drawing.Point(12, 320);
             this.gr_bstt.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_bstt);
             this.gr_lke.Name = "gr_lke";
+            this.gr_lke.DataSource = this.ultraDataSource1;
             this.gr_lke.Location = new System.Drawing.Point(12, 570);
             this.gr_lke.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_lke);
             this.gr_dinhvi.Name = "gr_dinhvi";
+            this.gr_dinhvi.DataSource = this.ultraDataSource2;
             this.gr_dinhvi.Location = new System.Drawing.Point(12, 820);
             this.gr_dinhvi.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_dinhvi);

@@ -444,6 +444,7 @@ namespace QuameFen.Forms.GD
             this.so_hieu.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.so_hieu);
             this.gr_lke.Name = "gr_lke";
+            this.gr_lke.DataSource = this.ultraDataSource1;
             this.gr_lke.Location = new System.Drawing.Point(12, 320);
             this.gr_lke.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_lke);

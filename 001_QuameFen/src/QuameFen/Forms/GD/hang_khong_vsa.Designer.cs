@@ -565,6 +565,7 @@ namespace QuameFen.Forms.GD
             this.mau_in.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.mau_in);
             this.gr_lke.Name = "gr_lke";
+            this.gr_lke.DataSource = this.ultraDataSource1;
             this.gr_lke.Location = new System.Drawing.Point(12, 376);
             this.gr_lke.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_lke);

@@ -847,14 +847,17 @@ namespace QuameFen.Forms.GD
             this.txtsokien_rot.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.txtsokien_rot);
             this.diem_rot.Name = "diem_rot";
+            this.diem_rot.DataSource = this.ultraDataSource2;
             this.diem_rot.Location = new System.Drawing.Point(12, 600);
             this.diem_rot.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.diem_rot);
             this.gr_lke.Name = "gr_lke";
+            this.gr_lke.DataSource = this.ultraDataSource1;
             this.gr_lke.Location = new System.Drawing.Point(12, 850);
             this.gr_lke.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_lke);
             this.gr_billkh.Name = "gr_billkh";
+            this.gr_billkh.DataSource = this.ultraDataSource3;
             this.gr_billkh.Location = new System.Drawing.Point(12, 1100);
             this.gr_billkh.Size = new System.Drawing.Size(1176, 240);
             this.Controls.Add(this.gr_billkh);
