@@ -242,6 +242,49 @@ namespace QuameFen.Tests
             }
         }
 
+        // ---- c_in_bill: receipts of the bills picked in a list (van_tai_ralrenor "In nhiều", "Xuất PDF")
+
+        static Infragistics.Win.UltraWinGrid.UltraGrid Bills(Form f)
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("so_id"); dt.Columns.Add("so_hieu");
+            dt.Rows.Add("11", "BILL011");
+            dt.Rows.Add("22", "BILL022");
+            var gr = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            f.Controls.Add(gr);
+            gr.DataSource = dt;
+            return gr;
+        }
+
+        [Fact]
+        public void Receipts_ask_for_the_bills_picked_only()
+        {
+            using (var f = new Form())
+            {
+                var gr = Bills(f);
+                f.Show();
+                gr.Selected.Rows.Add(gr.Rows[1]);
+                Messages(() => QuameFen.Classes.c_in_bill.XuatPDF(gr, null, "CPN_PHIEU_THU_DS"));
+                string c = Call1(sql.Take(), "CPN_PHIEU_THU_DS");
+                Assert.NotNull(c);
+                Assert.Contains("22", c);
+                Assert.DoesNotContain("11", c.Substring(c.IndexOf(';')));
+            }
+        }
+
+        [Fact]
+        public void Receipts_with_no_bill_picked_say_so_and_send_nothing()
+        {
+            using (var f = new Form())
+            {
+                var gr = Bills(f);
+                f.Show();
+                var msg = Messages(() => QuameFen.Classes.c_in_bill.XuatPDF(gr, null, "CPN_PHIEU_THU_DS"));
+                Assert.Contains("Chưa chọn bưu phẩm!", msg);
+                Assert.Null(Call1(sql.Take(), "CPN_PHIEU_THU_DS"));
+            }
+        }
+
         // ---- BP_MA_CN_KH: customer codes (fMain "Mã khách hàng", F1 on the report screens)
 
         [Fact]
