@@ -1164,4 +1164,19 @@ public class c_excelmau
         }
     }
     #endregion
+    /// <summary>
+    /// The form the manifest and report screens call: the logo's size only, placed at the sheet's
+    /// corner (left and top 0), as the other callers pass them.
+    /// </summary>
+    public static void InputExcel(DataSet ds, string b_ten, string b_tmout,
+        ref string b_tenout, string b_logo, float b_width, float b_height)
+    {
+        InputExcel(ds, b_ten, b_tmout, ref b_tenout, b_logo, b_width, b_height, 0, 0);
+    }
+
+    public static void PrintExcel(DataSet ds, string b_ten, string b_tmout,
+        ref string b_tenout, string b_logo, float b_width, float b_height)
+    {
+        PrintExcel(ds, b_ten, b_tmout, ref b_tenout, b_logo, b_width, b_height, 0, 0);
+    }
 }
