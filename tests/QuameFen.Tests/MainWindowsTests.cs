@@ -87,7 +87,7 @@ namespace QuameFen.Tests
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         // The unit-code workbook the import reads: BC\KT\TBL_DM.XLS, sheet TBL_DM_BC, 30 columns.
         static void WriteUnitWorkbook(params string[][] rows)
