@@ -27,5 +27,18 @@ namespace COD.tracking
         {
             throw new WebException("Không có địa chỉ dịch vụ tracking để cập nhật file " + ten_file, WebExceptionStatus.NameResolutionFailure);
         }
+
+        /// <summary>
+        /// The text of the page at url (an HTTP GET, read as UTF-8); the main windows read the
+        /// exchange-rate list with it. A failed request reaches the caller.
+        /// </summary>
+        public string GetResponse(string url)
+        {
+            using (WebClient b_wc = new WebClient())
+            {
+                b_wc.Encoding = System.Text.Encoding.UTF8;
+                return b_wc.DownloadString(url);
+            }
+        }
     }
 }
