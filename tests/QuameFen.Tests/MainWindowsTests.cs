@@ -126,6 +126,23 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void The_dashboard_asks_for_the_units_figures_when_it_opens()
+        {
+            StartSql();
+            SignIn("120");
+            int mark = SqlMark();
+            using (var host = new Form())
+            {
+                host.Controls.Add(new QuameFen.control.DashBoard_quanly());
+                host.Show();
+                for (int i = 0; i < 100 && SqlSince(mark, "cpn_dashboard_xem", 0).Count == 0; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                var l = SqlSince(mark, "cpn_dashboard_xem");
+                Assert.Single(l);
+                Assert.Contains("@p0=N'120'", l[0]);
+            }
+        }
+
+        [Fact]
         public void Dashboard_data_comes_back_as_json_of_every_result_table()
         {
             StartSql();
