@@ -87,7 +87,7 @@ namespace QuameFen.Tests
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
-        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         // The unit-code workbook the import reads: BC\KT\TBL_DM.XLS, sheet TBL_DM_BC, 30 columns.
         static void WriteUnitWorkbook(params string[][] rows)
@@ -122,6 +122,23 @@ namespace QuameFen.Tests
                 Assert.Contains("@p0=N'100'", SqlSince(mark, "cpn_dashboard_ktra")[0]);
                 // The stand-in answers with no rows, so the reply holds no ":1": no dashboard.
                 Assert.Null(Field<Panel>(f, "pnlDashboardBg"));
+            }
+        }
+
+        [Fact]
+        public void The_dashboard_asks_for_the_units_figures_when_it_opens()
+        {
+            StartSql();
+            SignIn("120");
+            int mark = SqlMark();
+            using (var host = new Form())
+            {
+                host.Controls.Add(new QuameFen.control.DashBoard_quanly());
+                host.Show();
+                for (int i = 0; i < 100 && SqlSince(mark, "cpn_dashboard_xem", 0).Count == 0; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                var l = SqlSince(mark, "cpn_dashboard_xem");
+                Assert.Single(l);
+                Assert.Contains("@p0=N'120'", l[0]);
             }
         }
 
