@@ -13,19 +13,6 @@ namespace COD.tracking
     public class tracking
     {
         /// <summary>
-        /// Reads the body of the page at the address the caller gives (the main windows read the
-        /// exchange-rate XML with it).
-        /// </summary>
-        public string GetResponse(string url)
-        {
-            using (WebClient b_kn = new WebClient())
-            {
-                b_kn.Encoding = System.Text.Encoding.UTF8;
-                return b_kn.DownloadString(url);
-            }
-        }
-
-        /// <summary>
         /// Uploads a parcel's photo under the given file name; returns the service's answer.
         /// </summary>
         public string CAP_NHAT_ANH(string ma_dvi, string nsd, string pas, string so_id, byte[] anh, string ten_anh)
