@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using MessageBox = System.Windows.Forms.MessageBox;
-using COD.Forms.EXPS;
 using Infragistics.Win;
 using System.Windows;
 using System.Drawing.Drawing2D;

@@ -2,10 +2,6 @@ namespace COD.Forms.KT
 {
     partial class xem_bao_cao_kthac_207
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         #region Windows Form Designer generated code
 
         /// <summary>

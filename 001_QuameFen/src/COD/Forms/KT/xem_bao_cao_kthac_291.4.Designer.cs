@@ -1,11 +1,9 @@
 using Cthuvien;
-using Disign;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
-using COD.Class;
 
 namespace COD.Forms.KT
 {

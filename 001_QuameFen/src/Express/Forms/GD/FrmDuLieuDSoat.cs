@@ -1,6 +1,5 @@
 using Cthuvien;
 using DevComponents.DotNetBar.Controls;
-using Express.MD;
 using System;
 using System.Data;
 using System.Data.SqlClient;

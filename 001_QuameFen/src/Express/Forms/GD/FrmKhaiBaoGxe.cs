@@ -604,7 +604,7 @@ namespace Express.Forms.GD
             // attempt. Partners without a login call here leave it empty, and btnLuu_Click then
             // asks before saving.
             _token = String.Empty;
-            var loadingForm = new FrmLoading();
+            var loadingForm = new Express.Forms.Map.WaitForm();
             loadingForm.Show();
             // Lets the loading form paint before the synchronous request blocks the UI thread.
             Application.DoEvents();

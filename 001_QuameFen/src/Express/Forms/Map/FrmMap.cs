@@ -1,5 +1,4 @@
 using Cthuvien;
-using Cthuvien.model;
 using GMap.NET;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
