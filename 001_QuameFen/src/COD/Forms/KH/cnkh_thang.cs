@@ -206,7 +206,7 @@ namespace COD.Forms.KH
             {
                 // Columns missing from the result are skipped instead of failing.
                 if (!b.Columns.Exists(col)) continue;
-                b.Columns[col].Style = ColumnStyle.Double;
+                b.Columns[col].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Double;
                 // Values are rounded to whole numbers with group separators, so 1234567.8 shows as
                 // 1,234,568 under a culture that uses commas.
                 b.Columns[col].Format = "###,###,##0"; // Định dạng số nguyên có phân cách phần nghìn
