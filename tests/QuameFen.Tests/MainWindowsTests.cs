@@ -84,6 +84,38 @@ namespace QuameFen.Tests
             return texts;
         }
 
+
+        // ---- the bank's exchange-rate page, answered here instead of over the network ----
+        class PageRequest : System.Net.WebRequest, System.Net.IWebRequestCreate
+        {
+            public static string Page = "";
+            Uri uri;
+            public System.Net.WebRequest Create(Uri u) => new PageRequest { uri = u };
+            public override Uri RequestUri => uri;
+            public override string Method { get; set; } = "GET";
+            public override System.Net.WebHeaderCollection Headers { get; set; } = new System.Net.WebHeaderCollection();
+            public override System.Net.ICredentials Credentials { get; set; }
+            public override System.Net.IWebProxy Proxy { get; set; }
+            public override bool UseDefaultCredentials { get; set; }
+            public override int Timeout { get; set; }
+            public override string ContentType { get; set; }
+            public override long ContentLength { get; set; }
+            public override bool PreAuthenticate { get; set; }
+            public override System.Net.WebResponse GetResponse() => new PageResponse(uri);
+        }
+        class PageResponse : System.Net.WebResponse
+        {
+            readonly Uri uri; readonly byte[] body = System.Text.Encoding.UTF8.GetBytes(PageRequest.Page);
+            public PageResponse(Uri u) { uri = u; }
+            public override Stream GetResponseStream() => new MemoryStream(body);
+            public override long ContentLength { get => body.Length; set { } }
+            public override string ContentType { get => "text/xml; charset=utf-8"; set { } }
+            public override System.Net.WebHeaderCollection Headers => new System.Net.WebHeaderCollection();
+            public override Uri ResponseUri => uri;
+            public override void Close() { }
+        }
+        static bool pageRegistered;
+
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
@@ -227,6 +259,28 @@ namespace QuameFen.Tests
             Assert.Contains(shown, m => m.Contains("TBL_DM.XLS"));
             Thread.Sleep(200);
             Assert.Empty(SqlSince(mark, "insert into ht_ma_dvi", 0));
+        }
+
+        [Fact]
+        public void Reading_the_exchange_rates_sends_the_days_rates_to_the_database()
+        {
+            StartSql();
+            SignIn("100");
+            if (!pageRegistered) pageRegistered = System.Net.WebRequest.RegisterPrefix("https://portal.vietcombank.com.vn/", new PageRequest());
+            PageRequest.Page = "<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>\n<ExrateList><DateTime>12/14/2026 8:00:00 AM</DateTime>"
+                + "<Exrate CurrencyCode=\"USD\" CurrencyName=\"US DOLLAR\" Buy=\"25,100.00\" Transfer=\"25,130.00\" Sell=\"25,460.00\" />\n"
+                + "<Exrate CurrencyCode=\"EUR\" CurrencyName=\"EURO\" Buy=\"27,000.50\" Transfer=\"27,270.00\" Sell=\"28,400.00\" />"
+                + "<!--For reference only. Only one request every 5 minutes!--><Source>Joint Stock Commercial Bank for Foreign Trade of Vietnam - Vietcombank</Source></ExrateList>";
+            int mark = SqlMark();
+            List<string> shown;
+            using (var f = new fMain())
+                shown = WithDialogs(() => f.GetType().GetMethod("LoadXml", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
+            Assert.Empty(shown);
+            var l = SqlSince(mark, "CPN_BP_UPDATE_TyGia");
+            Assert.Single(l);
+            Assert.Contains("<CurrencyCode>USD</CurrencyCode>", l[0]);
+            Assert.Contains("<Buy>27,000.50</Buy>", l[0]); // the rates go as the bank writes them
+            Assert.Contains("N'" + DateTime.Now.ToString("yyyyMMdd") + "'", l[0]);
         }
 
         [Fact]
