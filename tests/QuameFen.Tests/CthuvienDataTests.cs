@@ -183,6 +183,7 @@ namespace QuameFen.Tests
             se.se_nsd v = se.Fse_KTRA();
             Assert.Equal("HN01", v.ma_dvi);
             Assert.Equal("ABC", v.nsd);
+            Assert.Equal("vi-VN", v.url);
         }
     }
 }
