@@ -15,14 +15,14 @@ namespace Cthuvien
         {
             // Before sign-in the session has no dns, so the call goes to the program's database.
             DataTable b_dt = dbsql.Fdt_LKE(new object[] { b_ma_dvi, b_nsd, b_pas, b_ngay, b_ca, b_lang }, "HT_MA_NSD_LOGIN");
-            se.P_NH(b_ma_dvi, b_nsd, b_lang, b_dt.Rows.Count > 0 ? b_dt.Rows[0] : null);
+            se.P_NH(b_ma_dvi, b_nsd, b_pas, b_lang, b_dt.Rows.Count > 0 ? b_dt.Rows[0] : null);
         }
 
         /// <summary>Courier sign-in: unit, user and password only.</summary>
         public static void P_BT_LOGIN(string b_ma_dvi, string b_nsd, string b_pas)
         {
             DataTable b_dt = dbsql.Fdt_LKE(new object[] { b_ma_dvi, b_nsd, b_pas }, "HT_MA_NSD_BT_LOGIN");
-            se.P_NH(b_ma_dvi, b_nsd, "", b_dt.Rows.Count > 0 ? b_dt.Rows[0] : null);
+            se.P_NH(b_ma_dvi, b_nsd, b_pas, "", b_dt.Rows.Count > 0 ? b_dt.Rows[0] : null);
         }
     }
 }

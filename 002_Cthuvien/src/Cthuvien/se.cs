@@ -11,13 +11,14 @@ namespace Cthuvien
     public class se
     {
         /// <summary>
-        /// What the user typed at sign-in (unit ma_dvi, user nsd, language url: "vi-VN", "en-US")
+        /// What the user typed at sign-in (unit ma_dvi, user nsd, password pas, language url:
+        /// "vi-VN", "en-US")
         /// and what the sign-in answer's first row holds (ten, ten_dvi, dchi_dvi, kvuc, the
         /// printing settings ten_sv, ten_db, ten_dbo, ip …); dns names the database setting.
         /// </summary>
         public class se_nsd
         {
-            public string ma_dvi = "", nsd = "", url = "", ten = "";
+            public string ma_dvi = "", nsd = "", pas = "", url = "", ten = "";
             public string ten_dvi = "", dchi_dvi = "", kvuc = "", ten_sv = "", ten_db = "", ten_dbo = "", ip = "";
             public string dns = "";
         }
@@ -54,10 +55,10 @@ namespace Cthuvien
         /// Starts a new session from what the user typed; the columns of b_dr (the first row of
         /// the sign-in answer, may be null) fill the fields of the same name.
         /// </summary>
-        internal static void P_NH(string b_ma_dvi, string b_nsd, string b_lang, DataRow b_dr)
+        internal static void P_NH(string b_ma_dvi, string b_nsd, string b_pas, string b_lang, DataRow b_dr)
         {
             se_nsd v = new se_nsd();
-            v.ma_dvi = b_ma_dvi; v.nsd = b_nsd; v.url = b_lang;
+            v.ma_dvi = b_ma_dvi; v.nsd = b_nsd; v.pas = b_pas; v.url = b_lang;
             v.dns = kenh.b_dns;
             if (b_dr != null)
             {
