@@ -15,7 +15,7 @@ namespace Cthuvien
         public const string b_dns = "QuameFen";
 
         /// <summary>The connection string for b_dns; an unknown or empty name gives the program's own.</summary>
-        internal static string Fs_KNOI(string b_dns_ten)
+        public static string Fs_KNOI(string b_dns_ten)
         {
             ConnectionStringSettings b_cs = string.IsNullOrEmpty(b_dns_ten) ? null : ConfigurationManager.ConnectionStrings[b_dns_ten];
             if (b_cs == null) b_cs = ConfigurationManager.ConnectionStrings[b_dns];
