@@ -65,8 +65,10 @@ namespace GMap.NET.WindowsForms
         private PointF ToLocal(PointLatLng p)
         {
             double perDegree = 256.0 * Math.Pow(2, zoom) / 360.0;
-            return new PointF((float)(Width / 2.0 + (p.Lng - Position.Lng) * perDegree),
-                              (float)(Height / 2.0 - (p.Lat - Position.Lat) * perDegree));
+            double x = Width / 2.0 + (p.Lng - Position.Lng) * perDegree;
+            double y = Height / 2.0 - (p.Lat - Position.Lat) * perDegree;
+            // Far-off points are kept at the edge of a drawable area.
+            return new PointF((float)Math.Max(-1e5, Math.Min(1e5, x)), (float)Math.Max(-1e5, Math.Min(1e5, y)));
         }
 
         protected override void OnPaint(PaintEventArgs e)
