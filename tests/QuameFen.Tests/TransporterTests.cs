@@ -20,6 +20,7 @@ namespace QuameFen.Tests
     public sealed class TransporterStandIn : IDisposable
     {
         readonly Process p;
+        readonly string knoi_cu;
         public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
 
         public TransporterStandIn()
@@ -49,7 +50,8 @@ namespace QuameFen.Tests
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                 .First(f => f.Name.ToLowerInvariant().Contains("readonly")).SetValue(cs, false);
-            cs.ConnectionString = System.Text.RegularExpressions.Regex.Replace(cs.ConnectionString, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
+            knoi_cu = cs.ConnectionString;
+            cs.ConnectionString = System.Text.RegularExpressions.Regex.Replace(knoi_cu, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
         }
 
         /// <summary>The calls received from now on, once the job has finished.</summary>
@@ -64,6 +66,7 @@ namespace QuameFen.Tests
 
         public void Dispose()
         {
+            ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = knoi_cu;
             try { if (!p.HasExited) p.Kill(); } catch { }
             p.Dispose();
         }
