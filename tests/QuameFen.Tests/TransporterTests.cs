@@ -21,6 +21,7 @@ namespace QuameFen.Tests
     {
         readonly Process p;
         readonly string knoi_cu;
+        readonly DataTable kh_cu = Cthuvien.se.b_dt_ma_kh, sk_cu = Cthuvien.se.b_dt_sk;
         public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
 
         public TransporterStandIn()
@@ -67,6 +68,8 @@ namespace QuameFen.Tests
         public void Dispose()
         {
             ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = knoi_cu;
+            Cthuvien.se.b_dt_ma_kh = kh_cu;
+            Cthuvien.se.b_dt_sk = sk_cu;
             try { if (!p.HasExited) p.Kill(); } catch { }
             p.Dispose();
         }
