@@ -13,19 +13,6 @@ namespace COD.tracking
     public class tracking
     {
         /// <summary>
-        /// Reads the body of the page at the address the caller gives (the main windows read the
-        /// exchange-rate XML with it).
-        /// </summary>
-        public string GetResponse(string url)
-        {
-            using (WebClient b_kn = new WebClient())
-            {
-                b_kn.Encoding = System.Text.Encoding.UTF8;
-                return b_kn.DownloadString(url);
-            }
-        }
-
-        /// <summary>
         /// Uploads a parcel's photo under the given file name; returns the service's answer.
         /// </summary>
         public string CAP_NHAT_ANH(string ma_dvi, string nsd, string pas, string so_id, byte[] anh, string ten_anh)
@@ -39,6 +26,19 @@ namespace COD.tracking
         public string CAP_NHAT_FILE(string ma_dvi, string nsd, string pas, byte[] noi_dung, string ten_file)
         {
             throw new WebException("Không có địa chỉ dịch vụ tracking để cập nhật file " + ten_file, WebExceptionStatus.NameResolutionFailure);
+        }
+
+        /// <summary>
+        /// The text of the page at url (an HTTP GET, read as UTF-8); the main windows read the
+        /// exchange-rate list with it. A failed request reaches the caller.
+        /// </summary>
+        public string GetResponse(string url)
+        {
+            using (WebClient b_wc = new WebClient())
+            {
+                b_wc.Encoding = System.Text.Encoding.UTF8;
+                return b_wc.DownloadString(url);
+            }
         }
     }
 }
