@@ -20,6 +20,8 @@ namespace QuameFen.Tests
     public sealed class TransporterStandIn : IDisposable
     {
         readonly Process p;
+        readonly string knoi_cu;
+        readonly DataTable kh_cu = Cthuvien.se.b_dt_ma_kh, sk_cu = Cthuvien.se.b_dt_sk;
         public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
 
         public TransporterStandIn()
@@ -49,7 +51,8 @@ namespace QuameFen.Tests
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
                 .First(f => f.Name.ToLowerInvariant().Contains("readonly")).SetValue(cs, false);
-            cs.ConnectionString = System.Text.RegularExpressions.Regex.Replace(cs.ConnectionString, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
+            knoi_cu = cs.ConnectionString;
+            cs.ConnectionString = System.Text.RegularExpressions.Regex.Replace(knoi_cu, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
         }
 
         /// <summary>The calls received from now on, once the job has finished.</summary>
@@ -64,6 +67,9 @@ namespace QuameFen.Tests
 
         public void Dispose()
         {
+            ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = knoi_cu;
+            Cthuvien.se.b_dt_ma_kh = kh_cu;
+            Cthuvien.se.b_dt_sk = sk_cu;
             try { if (!p.HasExited) p.Kill(); } catch { }
             p.Dispose();
         }
