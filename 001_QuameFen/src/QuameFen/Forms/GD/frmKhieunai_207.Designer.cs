@@ -466,6 +466,7 @@ namespace QuameFen.Forms.GD
             this.nut3.Click += this.nut3_Click;
             this.nut2.Click += this.nut2_Click;
             this.Load += this.frmKhieunai_207_Load;
+            this.bill_dtac.Leave += this.Bill_dtac_Leave;
             this.btnluu.Click += this.btnluu_Click;
             this.ma_kh.Leave += this.ma_kh_Leave;
             this.btnxoa.Click += this.btnxoa_Click;

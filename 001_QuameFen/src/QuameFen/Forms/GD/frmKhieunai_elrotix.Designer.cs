@@ -471,6 +471,7 @@ namespace QuameFen.Forms.GD
             this.so_hieu.KeyDown += this.so_hieu_KeyDown;
             this.bill_dtac.KeyDown += this.bill_dtac_KeyDown;
             this.Load += this.frmKhieunai_elrotix_Load;
+            this.bill_dtac.Leave += this.Bill_dtac_Leave;
             this.btnluu.Click += this.btnluu_Click;
             this.ma_kh.Leave += this.ma_kh_Leave;
             this.btnxoa.Click += this.btnxoa_Click;

@@ -160,6 +160,7 @@ namespace QuameFen.Forms.GD
             this.label13.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label13);
             this.ngay_adung.Name = "ngay_adung";
+            this.ngay_adung.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.ngay_adung.Location = new System.Drawing.Point(682, 40);
             this.ngay_adung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ngay_adung);

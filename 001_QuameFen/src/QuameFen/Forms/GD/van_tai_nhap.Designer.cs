@@ -244,6 +244,7 @@ namespace QuameFen.Forms.GD
             this.btn_huy.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_huy);
             this.ngay_adung.Name = "ngay_adung";
+            this.ngay_adung.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.ngay_adung.Location = new System.Drawing.Point(792, 40);
             this.ngay_adung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ngay_adung);

@@ -260,6 +260,7 @@ namespace QuameFen.Forms.GD
             this.btn_huy.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_huy);
             this.ngay_adung.Name = "ngay_adung";
+            this.ngay_adung.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.ngay_adung.Location = new System.Drawing.Point(792, 40);
             this.ngay_adung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ngay_adung);
@@ -899,6 +900,7 @@ namespace QuameFen.Forms.GD
             this.label64.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label64);
             this.den_ngay.Name = "den_ngay";
+            this.den_ngay.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.den_ngay.Location = new System.Drawing.Point(272, 600);
             this.den_ngay.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.den_ngay);
