@@ -177,10 +177,12 @@ namespace QuameFen.Forms.GD
             this.nd_kn.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nd_kn);
             this.btnluu.Name = "btnluu";
+            this.btnluu.Text = "Lưu";
             this.btnluu.Location = new System.Drawing.Point(162, 68);
             this.btnluu.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnluu);
             this.btnxoa.Name = "btnxoa";
+            this.btnxoa.Text = "Xóa";
             this.btnxoa.Location = new System.Drawing.Point(312, 68);
             this.btnxoa.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnxoa);
@@ -217,6 +219,7 @@ namespace QuameFen.Forms.GD
             this.label3.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label3);
             this.nut1.Name = "nut1";
+            this.nut1.Text = "nut1";
             this.nut1.Location = new System.Drawing.Point(492, 96);
             this.nut1.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut1);
@@ -353,6 +356,7 @@ namespace QuameFen.Forms.GD
             this.cod.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.cod);
             this.btnchonanh.Name = "btnchonanh";
+            this.btnchonanh.Text = "Chọn ảnh";
             this.btnchonanh.Location = new System.Drawing.Point(532, 208);
             this.btnchonanh.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnchonanh);
@@ -388,14 +392,17 @@ namespace QuameFen.Forms.GD
             this.txtdt_nhan.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.txtdt_nhan);
             this.nut2.Name = "nut2";
+            this.nut2.Text = "nut2";
             this.nut2.Location = new System.Drawing.Point(532, 236);
             this.nut2.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut2);
             this.nut3.Name = "nut3";
+            this.nut3.Text = "nut3";
             this.nut3.Location = new System.Drawing.Point(682, 236);
             this.nut3.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut3);
             this.chkkgia.Name = "chkkgia";
+            this.chkkgia.Text = "Khai giá";
             this.chkkgia.Location = new System.Drawing.Point(832, 236);
             this.chkkgia.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.chkkgia);
@@ -404,6 +411,7 @@ namespace QuameFen.Forms.GD
             this.label48.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label48);
             this.chkdong_kiem.Name = "chkdong_kiem";
+            this.chkdong_kiem.Text = "Đồng kiểm";
             this.chkdong_kiem.Location = new System.Drawing.Point(12, 264);
             this.chkdong_kiem.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.chkdong_kiem);
@@ -474,6 +482,7 @@ namespace QuameFen.Forms.GD
             this.so_hieu.Leave += this.so_hieu_Leave;
             this.so_hieu.ValueChanged += this.so_hieu_ValueChanged;
             this.gr_lke.ClickCell += this.gr_lke_ClickCell;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 1054);
             this.Name = "frmKhieunai_207";
             this.Text = "Khiếu nại";

@@ -180,10 +180,12 @@ namespace QuameFen.Forms.GD
             this.nd_kn.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nd_kn);
             this.btnluu.Name = "btnluu";
+            this.btnluu.Text = "Lưu";
             this.btnluu.Location = new System.Drawing.Point(162, 68);
             this.btnluu.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnluu);
             this.btnxoa.Name = "btnxoa";
+            this.btnxoa.Text = "Xóa";
             this.btnxoa.Location = new System.Drawing.Point(312, 68);
             this.btnxoa.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnxoa);
@@ -220,6 +222,7 @@ namespace QuameFen.Forms.GD
             this.label3.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label3);
             this.nut1.Name = "nut1";
+            this.nut1.Text = "nut1";
             this.nut1.Location = new System.Drawing.Point(492, 96);
             this.nut1.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut1);
@@ -352,6 +355,7 @@ namespace QuameFen.Forms.GD
             this.cod.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.cod);
             this.btnchonanh.Name = "btnchonanh";
+            this.btnchonanh.Text = "Chọn ảnh";
             this.btnchonanh.Location = new System.Drawing.Point(422, 208);
             this.btnchonanh.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnchonanh);
@@ -489,6 +493,7 @@ namespace QuameFen.Forms.GD
             this.ngay_ht.MaskChanged += this.ngay_ht_MaskChanged;
             this.ma_tp.ValueChanged += this.ma_tp_ValueChanged;
             this.dchi.TextChanged += this.dchi_TextChanged;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 1082);
             this.Name = "frmKhieunai_elrotix";
             this.Text = "Khiếu nại";

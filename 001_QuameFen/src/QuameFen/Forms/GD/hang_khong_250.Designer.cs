@@ -144,14 +144,17 @@ namespace QuameFen.Forms.GD
             this.label11.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label11);
             this.btn_luu.Name = "btn_luu";
+            this.btn_luu.Text = "Lưu";
             this.btn_luu.Location = new System.Drawing.Point(122, 40);
             this.btn_luu.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_luu);
             this.btn_moi.Name = "btn_moi";
+            this.btn_moi.Text = "Mới";
             this.btn_moi.Location = new System.Drawing.Point(272, 40);
             this.btn_moi.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_moi);
             this.btn_huy.Name = "btn_huy";
+            this.btn_huy.Text = "Hủy";
             this.btn_huy.Location = new System.Drawing.Point(422, 40);
             this.btn_huy.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_huy);
@@ -169,6 +172,7 @@ namespace QuameFen.Forms.GD
             this.label14.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label14);
             this.btn_in.Name = "btn_in";
+            this.btn_in.Text = "In";
             this.btn_in.Location = new System.Drawing.Point(942, 40);
             this.btn_in.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_in);
@@ -225,6 +229,7 @@ namespace QuameFen.Forms.GD
             this.label19.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label19);
             this.btnbosung.Name = "btnbosung";
+            this.btnbosung.Text = "Bổ sung";
             this.btnbosung.Location = new System.Drawing.Point(562, 96);
             this.btnbosung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnbosung);
@@ -333,10 +338,12 @@ namespace QuameFen.Forms.GD
             this.tien_tt.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.tien_tt);
             this.btn_in_a5.Name = "btn_in_a5";
+            this.btn_in_a5.Text = "In A5";
             this.btn_in_a5.Location = new System.Drawing.Point(792, 180);
             this.btn_in_a5.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_in_a5);
             this.xem_a5.Name = "xem_a5";
+            this.xem_a5.Text = "Xem A5";
             this.xem_a5.Location = new System.Drawing.Point(942, 180);
             this.xem_a5.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.xem_a5);
@@ -389,6 +396,7 @@ namespace QuameFen.Forms.GD
             this.gio.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.gio);
             this.nut1.Name = "nut1";
+            this.nut1.Text = "nut1";
             this.nut1.Location = new System.Drawing.Point(572, 236);
             this.nut1.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut1);
@@ -503,6 +511,7 @@ namespace QuameFen.Forms.GD
             this.btn_luu.Click += this.btn_luu_Click;
             this.btn_moi.Click += this.btn_moi_Click;
             this.btn_huy.Click += this.btn_huy_Click;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 582);
             this.Name = "hang_khong_250";
             this.Text = "Hàng hóa";

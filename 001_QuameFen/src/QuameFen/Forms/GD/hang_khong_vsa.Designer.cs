@@ -181,14 +181,17 @@ namespace QuameFen.Forms.GD
             this.label11.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label11);
             this.btn_luu.Name = "btn_luu";
+            this.btn_luu.Text = "Lưu";
             this.btn_luu.Location = new System.Drawing.Point(602, 40);
             this.btn_luu.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_luu);
             this.btn_moi.Name = "btn_moi";
+            this.btn_moi.Text = "Mới";
             this.btn_moi.Location = new System.Drawing.Point(752, 40);
             this.btn_moi.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_moi);
             this.btn_huy.Name = "btn_huy";
+            this.btn_huy.Text = "Hủy";
             this.btn_huy.Location = new System.Drawing.Point(902, 40);
             this.btn_huy.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_huy);
@@ -206,6 +209,7 @@ namespace QuameFen.Forms.GD
             this.label14.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label14);
             this.btn_in.Name = "btn_in";
+            this.btn_in.Text = "In";
             this.btn_in.Location = new System.Drawing.Point(272, 68);
             this.btn_in.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_in);
@@ -270,6 +274,7 @@ namespace QuameFen.Forms.GD
             this.label19.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label19);
             this.btnbosung.Name = "btnbosung";
+            this.btnbosung.Text = "Bổ sung";
             this.btnbosung.Location = new System.Drawing.Point(122, 124);
             this.btnbosung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnbosung);
@@ -386,10 +391,12 @@ namespace QuameFen.Forms.GD
             this.tien_tt.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.tien_tt);
             this.btn_in_a5.Name = "btn_in_a5";
+            this.btn_in_a5.Text = "In A5";
             this.btn_in_a5.Location = new System.Drawing.Point(682, 208);
             this.btn_in_a5.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_in_a5);
             this.xem_a5.Name = "xem_a5";
+            this.xem_a5.Text = "Xem A5";
             this.xem_a5.Location = new System.Drawing.Point(832, 208);
             this.xem_a5.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.xem_a5);
@@ -414,6 +421,7 @@ namespace QuameFen.Forms.GD
             this.label33.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label33);
             this.chk_vat.Name = "chk_vat";
+            this.chk_vat.Text = "VAT";
             this.chk_vat.Location = new System.Drawing.Point(532, 236);
             this.chk_vat.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.chk_vat);
@@ -550,6 +558,7 @@ namespace QuameFen.Forms.GD
             this.tinh_gui.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.tinh_gui);
             this.nut1.Name = "nut1";
+            this.nut1.Text = "nut1";
             this.nut1.Location = new System.Drawing.Point(572, 348);
             this.nut1.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut1);
@@ -632,6 +641,7 @@ namespace QuameFen.Forms.GD
             this.gr_lke.ClickCell += this.gr_lke_ClickCell;
             this.Load += this.hang_khong_Load;
             this.btn_in.Click += this.btn_in_Click;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 638);
             this.Name = "hang_khong_vsa";
             this.Text = "Hàng hóa";

@@ -232,14 +232,17 @@ namespace QuameFen.Forms.GD
             this.label11.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label11);
             this.btn_luu.Name = "btn_luu";
+            this.btn_luu.Text = "Lưu";
             this.btn_luu.Location = new System.Drawing.Point(342, 40);
             this.btn_luu.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_luu);
             this.btn_moi.Name = "btn_moi";
+            this.btn_moi.Text = "Mới";
             this.btn_moi.Location = new System.Drawing.Point(492, 40);
             this.btn_moi.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_moi);
             this.btn_huy.Name = "btn_huy";
+            this.btn_huy.Text = "Hủy";
             this.btn_huy.Location = new System.Drawing.Point(642, 40);
             this.btn_huy.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_huy);
@@ -249,6 +252,7 @@ namespace QuameFen.Forms.GD
             this.ngay_adung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ngay_adung);
             this.btn_in.Name = "btn_in";
+            this.btn_in.Text = "In";
             this.btn_in.Location = new System.Drawing.Point(942, 40);
             this.btn_in.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_in);
@@ -285,6 +289,7 @@ namespace QuameFen.Forms.GD
             this.label19.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label19);
             this.btnbosung.Name = "btnbosung";
+            this.btnbosung.Text = "Bổ sung";
             this.btnbosung.Location = new System.Drawing.Point(1012, 68);
             this.btnbosung.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnbosung);
@@ -389,10 +394,12 @@ namespace QuameFen.Forms.GD
             this.tien_tt.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.tien_tt);
             this.btn_in_a5.Name = "btn_in_a5";
+            this.btn_in_a5.Text = "In A5";
             this.btn_in_a5.Location = new System.Drawing.Point(12, 180);
             this.btn_in_a5.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_in_a5);
             this.xem_a5.Name = "xem_a5";
+            this.xem_a5.Text = "Xem A5";
             this.xem_a5.Location = new System.Drawing.Point(162, 180);
             this.xem_a5.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.xem_a5);
@@ -496,6 +503,7 @@ namespace QuameFen.Forms.GD
             this.label15.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label15);
             this.btn_mau.Name = "btn_mau";
+            this.btn_mau.Text = "Mẫu";
             this.btn_mau.Location = new System.Drawing.Point(122, 264);
             this.btn_mau.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btn_mau);
@@ -556,6 +564,7 @@ namespace QuameFen.Forms.GD
             this.cuoc_lx.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.cuoc_lx);
             this.btnchon.Name = "btnchon";
+            this.btnchon.Text = "Chọn";
             this.btnchon.Location = new System.Drawing.Point(12, 320);
             this.btnchon.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.btnchon);
@@ -576,6 +585,7 @@ namespace QuameFen.Forms.GD
             this.label42.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label42);
             this.ngay_nghi.Name = "ngay_nghi";
+            this.ngay_nghi.Text = "Ngày nghỉ";
             this.ngay_nghi.Location = new System.Drawing.Point(682, 320);
             this.ngay_nghi.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ngay_nghi);
@@ -604,6 +614,7 @@ namespace QuameFen.Forms.GD
             this.label45.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label45);
             this.boc_xep.Name = "boc_xep";
+            this.boc_xep.Text = "Bốc xếp";
             this.boc_xep.Location = new System.Drawing.Point(532, 348);
             this.boc_xep.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.boc_xep);
@@ -612,6 +623,7 @@ namespace QuameFen.Forms.GD
             this.label46.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label46);
             this.quay_xe.Name = "quay_xe";
+            this.quay_xe.Text = "Quay xe";
             this.quay_xe.Location = new System.Drawing.Point(792, 348);
             this.quay_xe.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.quay_xe);
@@ -620,6 +632,7 @@ namespace QuameFen.Forms.GD
             this.label47.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label47);
             this.khong_tai.Name = "khong_tai";
+            this.khong_tai.Text = "Không tải";
             this.khong_tai.Location = new System.Drawing.Point(12, 376);
             this.khong_tai.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.khong_tai);
@@ -628,6 +641,7 @@ namespace QuameFen.Forms.GD
             this.label48.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label48);
             this.thu_khay.Name = "thu_khay";
+            this.thu_khay.Text = "Thu khay";
             this.thu_khay.Location = new System.Drawing.Point(272, 376);
             this.thu_khay.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.thu_khay);
@@ -704,6 +718,7 @@ namespace QuameFen.Forms.GD
             this.label57.Size = new System.Drawing.Size(104, 22);
             this.Controls.Add(this.label57);
             this.nut1.Name = "nut1";
+            this.nut1.Text = "nut1";
             this.nut1.Location = new System.Drawing.Point(532, 432);
             this.nut1.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut1);
@@ -752,6 +767,7 @@ namespace QuameFen.Forms.GD
             this.giamgia_tp.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.giamgia_tp);
             this.chk2dau.Name = "chk2dau";
+            this.chk2dau.Text = "2 đầu";
             this.chk2dau.Location = new System.Drawing.Point(162, 488);
             this.chk2dau.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.chk2dau);
@@ -772,6 +788,7 @@ namespace QuameFen.Forms.GD
             this.bill_dtac.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.bill_dtac);
             this.chksieuthi.Name = "chksieuthi";
+            this.chksieuthi.Text = "Siêu thị";
             this.chksieuthi.Location = new System.Drawing.Point(832, 488);
             this.chksieuthi.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.chksieuthi);
@@ -792,14 +809,17 @@ namespace QuameFen.Forms.GD
             this.txtmakh.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.txtmakh);
             this.nut2.Name = "nut2";
+            this.nut2.Text = "nut2";
             this.nut2.Location = new System.Drawing.Point(422, 516);
             this.nut2.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut2);
             this.button1.Name = "button1";
+            this.button1.Text = "button1";
             this.button1.Location = new System.Drawing.Point(572, 516);
             this.button1.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.button1);
             this.nut3.Name = "nut3";
+            this.nut3.Text = "nut3";
             this.nut3.Location = new System.Drawing.Point(722, 516);
             this.nut3.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.nut3);
@@ -974,6 +994,7 @@ namespace QuameFen.Forms.GD
             this.km_psinh.Leave += this.km_psinh_Leave;
             this.Load += this.van_tai_Load;
             this.btn_in.Click += this.btn_in_Click;
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1200, 1362);
             this.Name = "van_tai_nhap";
             this.Text = "Hàng hóa";
