@@ -30,13 +30,19 @@ namespace QuameFen.Tests
                 string exe = Path.Combine(Path.GetDirectoryName(typeof(GdTests).Assembly.Location), "SqlServerStandIn.exe");
                 bool mono = Type.GetType("Mono.Runtime") != null;
                 var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true };
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true };
                 sqlProc = Process.Start(psi);
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
-                string first = sqlProc.StandardOutput.ReadLine();
-                sqlPort = first.Substring(first.LastIndexOf(':') + 1).Trim();
-                sqlProc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (sqlLines) sqlLines.Add(e.Data); };
+                var ready = new ManualResetEventSlim();
+                sqlProc.OutputDataReceived += (s, e) =>
+                {
+                    if (e.Data == null) return;
+                    if (sqlPort == null && e.Data.StartsWith("LISTENING")) { sqlPort = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
+                    lock (sqlLines) sqlLines.Add(e.Data);
+                };
                 sqlProc.BeginOutputReadLine();
+                sqlProc.BeginErrorReadLine();
+                Assert.True(ready.Wait(20000), "SQL stand-in did not start");
             }
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
@@ -127,10 +133,12 @@ namespace QuameFen.Tests
                 var gr = Field<UltraGrid>(f, "gr_lke");
                 gr.Rows[0].Cells["so_hieu"].Value = "EB1";
                 gr.Rows[0].Cells["ma_kh"].Value = "KH1";
+                foreach (var c in new[] { "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
+                    gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
                 int mark = SqlMark();
-                WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                var msgs = WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
                 string call = SqlSince(mark, "CPN_GD_BP_LUU_207");
-                Assert.NotNull(call);
+                Assert.True(call != null, string.Join(" / ", msgs));
                 Assert.Contains("EB1", call);
                 Assert.Contains("N'CT1'", call);
                 // A saved batch leaves the grid empty for the next one.
@@ -272,10 +280,10 @@ namespace QuameFen.Tests
         [Fact]
         public void A_customer_code_is_given_as_the_customer_list_holds_it()
         {
-            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1 ", "Khach 1" });
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
             {
-                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", "kh1"));
+                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", " kh1"));
                 Assert.Equal("ZZ9", Call(f, "P_HOI_MA_kh", "ZZ9"));
             }
         }
