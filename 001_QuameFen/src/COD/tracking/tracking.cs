@@ -7,7 +7,7 @@ namespace COD.tracking
     /// Client of the tracking service that keeps the photos and scanned files of parcels and
     /// trips, signed in with the unit, user and password of the session. The first commit names
     /// the service's calls but holds neither the client nor the service's address, so no upload
-    /// can be made from here: each call fails as an unreachable service does, and the screens,
+    /// can be made from here: each upload fails as an unreachable service does, and the screens,
     /// which catch it, go on without the upload.
     /// </summary>
     public class tracking
