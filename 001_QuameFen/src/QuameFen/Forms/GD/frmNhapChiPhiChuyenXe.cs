@@ -46,7 +46,7 @@ namespace QuameFen.Forms.GD
         private Panel panel1;
         private nut nut4;
         private UltraGrid gr_lke;
-        private string connectionString = Cthuvien.kenh.Fdr_TSO_KNOI(Cthuvien.kenh.b_dns)["kn_s"].ToString();
+        private string connectionString = Cthuvien.kenh.Fs_KNOI("QuameFen");
         public frmNhapChiPhiChuyenXe()
         {
             InitializeComponent();
