@@ -368,7 +368,7 @@ namespace QuameFen.Forms.GD
             dr_kh.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
             dr_kh.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
             dr_kh.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
-            dr_kh.DropDownButtonDisplayStyle = ButtonDisplayStyle.Never;
+            dr_kh.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Never;
             dr_kh.kieu = null;
             dr_kh.Name = "dr_kh";
             dr_kh.ten = "";
@@ -481,7 +481,7 @@ namespace QuameFen.Forms.GD
             dr_nvgn.DisplayLayout.ScrollBounds = ScrollBounds.ScrollToFill;
             dr_nvgn.DisplayLayout.ScrollStyle = ScrollStyle.Immediate;
             dr_nvgn.DisplayLayout.ViewStyleBand = ViewStyleBand.OutlookGroupBy;
-            dr_nvgn.DropDownButtonDisplayStyle = ButtonDisplayStyle.Never;
+            dr_nvgn.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Never;
             dr_nvgn.kieu = null;
             dr_nvgn.Name = "dr_nvgn";
             dr_nvgn.ten = "";
