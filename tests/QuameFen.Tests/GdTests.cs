@@ -88,7 +88,7 @@ namespace QuameFen.Tests
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
-        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         static DataTable Bang(string cols, params object[][] rows)
         {
@@ -143,6 +143,32 @@ namespace QuameFen.Tests
                 Assert.Contains("N'CT1'", call);
                 // A saved batch leaves the grid empty for the next one.
                 Assert.Equal(0, ds.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
+        {
+            UseSql();
+            SignIn("100");
+            using (var f = new frmNhapBaoPhat())
+            {
+                foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
+                {
+                    var cb = Field<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
+                    cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
+                    cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+                }
+                Field<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
+                Field<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+                Field<TextBox>(f, "txtso_hieu").Text = "EB5";
+                int mark = SqlMark();
+                WithDialogs(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                string call = SqlSince(mark, "CPN_BAO_PHAT_XEM_1");
+                Assert.NotNull(call);
+                Assert.Contains("N'HCM'", call);
+                Assert.Contains("N'EB5'", call);
+                Assert.Contains("20261201", call);
             }
         }
 
