@@ -7,8 +7,9 @@ namespace QuameFen.Forms.GD
     /// The part of giao_dich_ad that its designer pieces need and that stands nowhere in the first commit:
     /// the control fields the designer creates, the constructor that runs InitializeComponent,
     /// and the event handlers the designer wires. A check editor named after a column of gr_lke
-    /// shows or hides that column; the other handlers have nothing in the first commit that says
-    /// what they do, so they are left empty (placeholders, listed in the README).
+    /// shows or hides that column; the entry date starts at today; the Excel button writes the bill
+    /// list to a workbook as the transport screens' does. The other handlers have nothing in the
+    /// first commit that says what they do, so they are left empty (placeholders, in the README).
     /// </summary>
     public partial class giao_dich_ad : Cthuvien.fnhap
     {
@@ -145,6 +146,8 @@ namespace QuameFen.Forms.GD
 
         private void btn_excel_Click(object sender, System.EventArgs e)
         {
+            // The bill list goes to a workbook, as the transport screens' Excel button does.
+            Cthuvien.bang.Excel_FromDataTable(Cthuvien.grid2.Fdt_GRID_BANG(gr_lke));
         }
 
         private void btn_in_Click(object sender, System.EventArgs e)
@@ -264,6 +267,8 @@ namespace QuameFen.Forms.GD
 
         private void giao_dich_Load(object sender, System.EventArgs e)
         {
+            // The entry date, which a save reads as dd/MM/yyyy, starts at today.
+            ngay_nh.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
         }
 
         private void giao_dich_Resize(object sender, System.EventArgs e)
