@@ -92,6 +92,7 @@ namespace QuameFen.Forms.GD
             this.ma_kh.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ma_kh);
             this.ngay_nh.Name = "ngay_nh";
+            this.ngay_nh.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.ngay_nh.Location = new System.Drawing.Point(312, 40);
             this.ngay_nh.Size = new System.Drawing.Size(144, 22);
             this.Controls.Add(this.ngay_nh);
