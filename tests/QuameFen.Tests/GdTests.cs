@@ -255,6 +255,30 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Main_window_menu_items_open_the_complaint_cargo_and_trip_cost_screens()
+        {
+            UseSql();
+            foreach (var c in new[] { "KHIEU_NAI 207 frmKhieunai_207", "HANG_KHONG 250 hang_khong_250", "chiPhíTheoChuyếnToolStripMenuItem 100 frmNhapChiPhiChuyenXe" })
+            {
+                var p = c.Split(' ');
+                SignIn(p[1]);
+                WithDialogs(() =>
+                {
+                    using (var w = new QuameFen.fMain())
+                    {
+                        w.Show();
+                        try { Field<ToolStripMenuItem>(w, p[0]).PerformClick(); } catch (Exception) { }
+                        Application.DoEvents();
+                        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == p[2]);
+                        Assert.True(f != null, p[2] + " did not open");
+                        Assert.Same(w, f.MdiParent);
+                        f.Close();
+                    }
+                });
+            }
+        }
+
         // ---- rules ----
 
         [Fact]
