@@ -16,7 +16,7 @@ using Xunit;
 namespace QuameFen.Tests
 {
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
-    public class GdTests
+    public class GdTests : IDisposable
     {
         // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
         static readonly List<string> sqlLines = new List<string>();
@@ -47,7 +47,16 @@ namespace QuameFen.Tests
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
                 if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
+            if (sqlSetting == null) sqlSetting = cs.ConnectionString;
             cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
+        }
+
+        // The setting as the other tests expect it, put back after each test of this class.
+        static string sqlSetting;
+
+        public void Dispose()
+        {
+            if (sqlSetting != null) ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = sqlSetting;
         }
 
         static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
