@@ -16,7 +16,7 @@ using Xunit;
 namespace QuameFen.Tests
 {
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
-    public class GdTests
+    public class GdTests : IDisposable
     {
         // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
         static readonly List<string> sqlLines = new List<string>();
@@ -30,18 +30,33 @@ namespace QuameFen.Tests
                 string exe = Path.Combine(Path.GetDirectoryName(typeof(GdTests).Assembly.Location), "SqlServerStandIn.exe");
                 bool mono = Type.GetType("Mono.Runtime") != null;
                 var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true };
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true };
                 sqlProc = Process.Start(psi);
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
-                string first = sqlProc.StandardOutput.ReadLine();
-                sqlPort = first.Substring(first.LastIndexOf(':') + 1).Trim();
-                sqlProc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (sqlLines) sqlLines.Add(e.Data); };
+                var ready = new ManualResetEventSlim();
+                sqlProc.OutputDataReceived += (s, e) =>
+                {
+                    if (e.Data == null) return;
+                    if (sqlPort == null && e.Data.StartsWith("LISTENING")) { sqlPort = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
+                    lock (sqlLines) sqlLines.Add(e.Data);
+                };
                 sqlProc.BeginOutputReadLine();
+                sqlProc.BeginErrorReadLine();
+                Assert.True(ready.Wait(20000), "SQL stand-in did not start");
             }
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
                 if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
+            if (sqlSetting == null) sqlSetting = cs.ConnectionString;
             cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
+        }
+
+        // The setting as the other tests expect it, put back after each test of this class.
+        static string sqlSetting;
+
+        public void Dispose()
+        {
+            if (sqlSetting != null) ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = sqlSetting;
         }
 
         static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
@@ -82,7 +97,7 @@ namespace QuameFen.Tests
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
-        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         static DataTable Bang(string cols, params object[][] rows)
         {
@@ -127,14 +142,42 @@ namespace QuameFen.Tests
                 var gr = Field<UltraGrid>(f, "gr_lke");
                 gr.Rows[0].Cells["so_hieu"].Value = "EB1";
                 gr.Rows[0].Cells["ma_kh"].Value = "KH1";
+                foreach (var c in new[] { "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
+                    gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
                 int mark = SqlMark();
-                WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                var msgs = WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
                 string call = SqlSince(mark, "CPN_GD_BP_LUU_207");
-                Assert.NotNull(call);
+                Assert.True(call != null, string.Join(" / ", msgs));
                 Assert.Contains("EB1", call);
                 Assert.Contains("N'CT1'", call);
                 // A saved batch leaves the grid empty for the next one.
                 Assert.Equal(0, ds.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
+        {
+            UseSql();
+            SignIn("100");
+            using (var f = new frmNhapBaoPhat())
+            {
+                foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
+                {
+                    var cb = Field<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
+                    cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
+                    cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+                }
+                Field<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
+                Field<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+                Field<TextBox>(f, "txtso_hieu").Text = "EB5";
+                int mark = SqlMark();
+                WithDialogs(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                string call = SqlSince(mark, "CPN_BAO_PHAT_XEM_1");
+                Assert.NotNull(call);
+                Assert.Contains("N'HCM'", call);
+                Assert.Contains("N'EB5'", call);
+                Assert.Contains("20261201", call);
             }
         }
 
@@ -221,6 +264,30 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Main_window_menu_items_open_the_complaint_cargo_and_trip_cost_screens()
+        {
+            UseSql();
+            foreach (var c in new[] { "KHIEU_NAI 207 frmKhieunai_207", "HANG_KHONG 250 hang_khong_250", "chiPhíTheoChuyếnToolStripMenuItem 100 frmNhapChiPhiChuyenXe" })
+            {
+                var p = c.Split(' ');
+                SignIn(p[1]);
+                WithDialogs(() =>
+                {
+                    using (var w = new QuameFen.fMain())
+                    {
+                        w.Show();
+                        try { Field<ToolStripMenuItem>(w, p[0]).PerformClick(); } catch (Exception) { }
+                        Application.DoEvents();
+                        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == p[2]);
+                        Assert.True(f != null, p[2] + " did not open");
+                        Assert.Same(w, f.MdiParent);
+                        f.Close();
+                    }
+                });
+            }
+        }
+
         // ---- rules ----
 
         [Fact]
@@ -272,10 +339,10 @@ namespace QuameFen.Tests
         [Fact]
         public void A_customer_code_is_given_as_the_customer_list_holds_it()
         {
-            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1 ", "Khach 1" });
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
             {
-                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", "kh1"));
+                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", " kh1"));
                 Assert.Equal("ZZ9", Call(f, "P_HOI_MA_kh", "ZZ9"));
             }
         }
