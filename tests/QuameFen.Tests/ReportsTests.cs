@@ -427,6 +427,25 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Bill_vat_is_8_percent_from_february_to_december_2022_and_10_otherwise()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 100000;
+                F<Cthuvien.kieu>(f, "ma_nt").Text = "VND";
+                F<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "chk_vat").Checked = true;
+                Pick(F<Cthuvien.DR_nhapE>(f, "drhuyenxa"), "2");
+                F<Cthuvien.ngay>(f, "ngay_adung").Text = "15/03/2022";
+                Messages(() => Call(f, "tong_cuoc1"));
+                Assert.Equal(8000d, Convert.ToDouble(F<Cthuvien.so>(f, "vat").Value));
+                Assert.Equal(108000d, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+                F<Cthuvien.ngay>(f, "ngay_adung").Text = "15/01/2022";
+                Messages(() => Call(f, "tong_cuoc1"));
+                Assert.Equal(10000d, Convert.ToDouble(F<Cthuvien.so>(f, "vat").Value));
+            }
+        }
+
+        [Fact]
         public void Converted_weight_is_the_volume_weight_unless_the_real_weight_is_more()
         {
             using (var f = new QuameFen.frm_bill_le_melnodex())
