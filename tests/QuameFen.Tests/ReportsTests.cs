@@ -325,6 +325,30 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Leaving_the_code_keeps_the_code_and_fills_the_customer_record()
+        {
+            Customers();
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                var dt = new DataTable();
+                foreach (string c in ("ma_dvi,ma,ten,dchi,mst,di_dong,so_dt,email,cmt,ma_nh,tk_nh,ck,ten_npt,hoahong,mabc,giaonhan,nnhan_hcm,dchi_hcm,"
+                    + "dthoai_hcm,nnhan_dng,dchi_dng,dthoai_dng,lien_he,kvuc,ten_tat,ten_e,cong_no,dchi_lh,mat_khau,nhom,an_cuoc,ktcn,ma_ct,ma_pb,phong").Split(','))
+                    dt.Columns.Add(c);
+                var r = dt.NewRow();
+                r["ma"] = "KH01"; r["ten"] = "Khách một"; r["dchi"] = "1 Tràng Tiền"; r["ck"] = "5"; r["so_dt"] = "0901";
+                dt.Rows.Add(r);
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke_cu").DataSource = dt;
+                F<Cthuvien.DR_nhapW>(f, "ma").Text = "KH01--Khách một";
+                Messages(() => Click(f, "ma_kh_Leave"));
+                Assert.Equal("KH01", F<Cthuvien.DR_nhapW>(f, "ma").Text);
+                Assert.Equal("Khách một", F<Cthuvien.nd>(f, "ten").Text);
+                Assert.Equal("1 Tràng Tiền", F<Cthuvien.nd>(f, "dchi").Text);
+                Assert.Equal("0901", F<Cthuvien.nd>(f, "so_dt").Text);
+            }
+        }
+
         // ---- Timkiem / Timkiem430: waybill search
 
         [Fact]
