@@ -129,6 +129,32 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Bill_status_export_writes_the_listed_bills_to_a_workbook()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+            {
+                f.lable1 = "Tình trạng bill";
+                f.ten_bao_cao = "tinh_trang_bill";
+                Messages(() => f.Show());
+                var dt = new DataTable();
+                dt.Columns.Add("so_hieu"); dt.Columns.Add("trang_thai");
+                dt.Rows.Add("BILL301", "Đang phát");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tt_bill").DataSource = dt;
+                string dir = Path.Combine(Application.StartupPath, "output");
+                Directory.CreateDirectory(dir);
+                var before = Directory.GetFiles(dir).ToList();
+                Messages(() => Job(() => Click(f, "btn_excel_Click")));
+                string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
+                Assert.NotNull(file);
+                using (var fs = File.OpenRead(file))
+                using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
+                    Assert.Contains("BILL301", wb.Worksheet(1).CellsUsed().Select(c => c.GetString()));
+                File.Delete(file);
+            }
+        }
+
         // ---- xem_bao_cao_chung: shared reports, the grid exported to Excel
 
         [Fact]
