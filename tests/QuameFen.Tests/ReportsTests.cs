@@ -17,7 +17,14 @@ namespace QuameFen.Tests
     public class ReportsTests : IClassFixture<TransporterStandIn>
     {
         readonly TransporterStandIn sql;
-        public ReportsTests(TransporterStandIn sql) { this.sql = sql; sql.Take(); }
+        public ReportsTests(TransporterStandIn sql)
+        {
+            this.sql = sql;
+            sql.Take();
+            // The screens pick their grids and procedures by the signed-in unit; these jobs run as a
+            // unit with no special case.
+            Cthuvien.se.Fse_KTRA().ma_dvi = "100";
+        }
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
@@ -465,8 +472,6 @@ namespace QuameFen.Tests
             Customers();
             using (var f = new QuameFen.frm_bill_le_melnodex())
             {
-                Messages(() => { try { f.Show(); } catch { } });
-                sql.Take();
                 F<Control>(f, "so_hieu").Text = "MEL0001";
                 F<Cthuvien.so>(f, "kluong").Value = 3;
                 Messages(() => Job(() => Click(f, "btn_luu_Click")));
