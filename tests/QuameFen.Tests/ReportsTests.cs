@@ -17,7 +17,14 @@ namespace QuameFen.Tests
     public class ReportsTests : IClassFixture<TransporterStandIn>
     {
         readonly TransporterStandIn sql;
-        public ReportsTests(TransporterStandIn sql) { this.sql = sql; sql.Take(); }
+        public ReportsTests(TransporterStandIn sql)
+        {
+            this.sql = sql;
+            sql.Take();
+            // The screens pick their grids and procedures by the signed-in unit; these jobs run as a
+            // unit with no special case.
+            Cthuvien.se.Fse_KTRA().ma_dvi = "100";
+        }
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
@@ -126,6 +133,32 @@ namespace QuameFen.Tests
                 Assert.NotNull(c);
                 Assert.Contains("20261101", c);
                 Assert.Contains("20261130", c);
+            }
+        }
+
+        [Fact]
+        public void Bill_status_export_writes_the_listed_bills_to_a_workbook()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+            {
+                f.lable1 = "Tình trạng bill";
+                f.ten_bao_cao = "tinh_trang_bill";
+                Messages(() => f.Show());
+                var dt = new DataTable();
+                dt.Columns.Add("so_hieu"); dt.Columns.Add("trang_thai");
+                dt.Rows.Add("BILL301", "Đang phát");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tt_bill").DataSource = dt;
+                string dir = Path.Combine(Application.StartupPath, "output");
+                Directory.CreateDirectory(dir);
+                var before = Directory.GetFiles(dir).ToList();
+                Messages(() => Job(() => Click(f, "btn_excel_Click")));
+                string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
+                Assert.NotNull(file);
+                using (var fs = File.OpenRead(file))
+                using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
+                    Assert.Contains("BILL301", wb.Worksheet(1).CellsUsed().Select(c => c.GetString()));
+                File.Delete(file);
             }
         }
 
@@ -325,6 +358,30 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Leaving_the_code_keeps_the_code_and_fills_the_customer_record()
+        {
+            Customers();
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                var dt = new DataTable();
+                foreach (string c in ("ma_dvi,ma,ten,dchi,mst,di_dong,so_dt,email,cmt,ma_nh,tk_nh,ck,ten_npt,hoahong,mabc,giaonhan,nnhan_hcm,dchi_hcm,"
+                    + "dthoai_hcm,nnhan_dng,dchi_dng,dthoai_dng,lien_he,kvuc,ten_tat,ten_e,cong_no,dchi_lh,mat_khau,nhom,an_cuoc,ktcn,ma_ct,ma_pb,phong").Split(','))
+                    dt.Columns.Add(c);
+                var r = dt.NewRow();
+                r["ma"] = "KH01"; r["ten"] = "Khách một"; r["dchi"] = "1 Tràng Tiền"; r["ck"] = "5"; r["so_dt"] = "0901";
+                dt.Rows.Add(r);
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke_cu").DataSource = dt;
+                F<Cthuvien.DR_nhapW>(f, "ma").Text = "KH01--Khách một";
+                Messages(() => Click(f, "ma_kh_Leave"));
+                Assert.Equal("KH01", F<Cthuvien.DR_nhapW>(f, "ma").Text);
+                Assert.Equal("Khách một", F<Cthuvien.nd>(f, "ten").Text);
+                Assert.Equal("1 Tràng Tiền", F<Cthuvien.nd>(f, "dchi").Text);
+                Assert.Equal("0901", F<Cthuvien.nd>(f, "so_dt").Text);
+            }
+        }
+
         // ---- Timkiem / Timkiem430: waybill search
 
         [Fact]
@@ -415,14 +472,31 @@ namespace QuameFen.Tests
             Customers();
             using (var f = new QuameFen.frm_bill_le_melnodex())
             {
-                Messages(() => { try { f.Show(); } catch { } });
-                sql.Take();
                 F<Control>(f, "so_hieu").Text = "MEL0001";
                 F<Cthuvien.so>(f, "kluong").Value = 3;
                 Messages(() => Job(() => Click(f, "btn_luu_Click")));
                 string c = Call1(sql.Take(), "CPN_BP_HK_NH_MELNODEX");
                 Assert.NotNull(c);
                 Assert.Contains("MEL0001", c);
+            }
+        }
+
+        [Fact]
+        public void Bill_vat_is_8_percent_from_february_to_december_2022_and_10_otherwise()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 100000;
+                F<Cthuvien.kieu>(f, "ma_nt").Text = "VND";
+                F<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "chk_vat").Checked = true;
+                Pick(F<Cthuvien.DR_nhapE>(f, "drhuyenxa"), "2");
+                F<Cthuvien.ngay>(f, "ngay_adung").Text = "15/03/2022";
+                Messages(() => Call(f, "tong_cuoc1"));
+                Assert.Equal(8000d, Convert.ToDouble(F<Cthuvien.so>(f, "vat").Value));
+                Assert.Equal(108000d, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+                F<Cthuvien.ngay>(f, "ngay_adung").Text = "15/01/2022";
+                Messages(() => Call(f, "tong_cuoc1"));
+                Assert.Equal(10000d, Convert.ToDouble(F<Cthuvien.so>(f, "vat").Value));
             }
         }
 
