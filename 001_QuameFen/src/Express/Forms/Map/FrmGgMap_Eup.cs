@@ -373,7 +373,7 @@ using GMap.NET.WindowsForms.ToolTips;
             if (bienSoList == null || bienSoList.Count == 0)
                 return dictBienSoTrongTai;
 
-            string connectionString = "Data Source=203.0.113.10;Initial Catalog=vit;Persist Security Info=True;User ID=YOUR_USER;Password=YOUR_PASSWORD";
+            string connectionString = Cthuvien.kenh.Fs_KNOI(Cthuvien.se.Fse_KTRA().dns); // the database address is the program's setting (App.config)
 
             // Tạo câu lệnh SQL dạng IN(...)
             string inClause = string.Join(",", bienSoList.Select((s, i) => $"@bienSo{i}").ToArray());

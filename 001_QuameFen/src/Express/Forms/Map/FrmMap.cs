@@ -339,7 +339,7 @@ namespace Express.Forms.Map
             Dictionary<string, string> trongTaiDict = new Dictionary<string, string>();
             // Returning early avoids building "IN ()", which SQL Server rejects.
             if (bienSoList == null || bienSoList.Count == 0) return trongTaiDict;
-            string connStr = "Data Source=203.0.113.10;Initial Catalog=fleet_db;Persist Security Info=True;User ID=<db-user>;Password=<db-password>";
+            string connStr = Cthuvien.kenh.Fs_KNOI(Cthuvien.se.Fse_KTRA().dns); // the database address is the program's setting (App.config)
             // Tạo chuỗi tham số cho IN (...)
             string paramNames = string.Join(",", bienSoList.Select((s, i) => $"@bienSo{i}").ToArray());
             string sql = $@"
