@@ -63,8 +63,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         // With UserControl set, Excel stays open for the user instead of closing when this code
         // drops its reference.
@@ -191,8 +191,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.UserControl = true;
         CultureInfo currentCI =Thread.CurrentThread.CurrentCulture;
@@ -256,8 +256,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.UserControl = true;
         CultureInfo currentCI = Thread.CurrentThread.CurrentCulture;
@@ -539,8 +539,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.UserControl = true;
         CultureInfo currentCI = Thread.CurrentThread.CurrentCulture;
@@ -704,8 +704,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.UserControl = true;
         CultureInfo currentCI = Thread.CurrentThread.CurrentCulture;
@@ -827,8 +827,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.UserControl = true;
         CultureInfo currentCI = Thread.CurrentThread.CurrentCulture;
@@ -910,8 +910,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.DisplayAlerts = false;
         CultureInfo currentCI = Thread.CurrentThread.CurrentCulture;
@@ -989,8 +989,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         excel.DisplayAlerts = false;
         CultureInfo currentCI = Thread.CurrentThread.CurrentCulture;
@@ -1100,8 +1100,8 @@ public class c_excelmau
         filler.ExcelMLDocument.Save(b_out);
 
         // thuc hien file excel
-        Excel.Application excel = (Excel.Application)Activator.CreateInstance(
-                Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+        // Excel.Application is the coclass of that CLSID; created by its class, as Mono has no COM activation.
+        Excel.Application excel = new Excel.Application();
 
         // Open your file.
         var filename = b_out;

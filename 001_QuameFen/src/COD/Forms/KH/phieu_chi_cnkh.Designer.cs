@@ -296,9 +296,9 @@ namespace COD.Forms.KH
             // 
             this.groupBox2.Controls.Add(this.tm);
             this.groupBox2.Controls.Add(this.ck);
-            this.groupBox2.Location = new System.Drawing.Point(950, 90);
+            this.groupBox2.Location = new System.Drawing.Point(965, 90);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(305, 32);
+            this.groupBox2.Size = new System.Drawing.Size(290, 34);
             this.groupBox2.Text = "Hình thức";
             this.tm.Location = new System.Drawing.Point(10, 10);
             this.tm.Name = "tm";
