@@ -199,6 +199,48 @@ namespace QuameFen.Tests
             }
         }
 
+        // ---- cnkh_thang and xem_bao_cao_kthac_291: debts by month, delivery status report ----
+
+        [Fact]
+        public void Debt_by_month_asks_for_the_chosen_months_and_says_when_there_is_none()
+        {
+            // Its menu item first asks the user's rights (CPN_MA_NSD_HOI_Q), which the stand-in
+            // answers with no row: the screen is opened here as that item would open it.
+            using (var f = new COD.Forms.KH.cnkh_thang())
+            {
+                Messages(() => f.Show());
+                string tu = F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "tu_thang").Value.ToString();
+                sql.Take();
+                var msg = Messages(() => Click(f, "ultraButton11_Click"));
+                string c = sql.Take().FirstOrDefault(l => l.Contains("CPN_KH_CN_THANG_TON_TH"));
+                Assert.NotNull(c);
+                Assert.Contains("@p1=" + tu, c); // the month goes as its yyyyMM00 number
+                Assert.Contains("Không có số liệu", msg);
+            }
+        }
+
+        [Fact]
+        public void The_delivery_status_report_of_a_291_unit_asks_for_the_days_bills()
+        {
+            SignIn("291");
+            using (var m = new QuameFen.fMain_545())
+            {
+                m.Show();
+                Messages(() => { try { F<ToolStripMenuItem>(m, "DIEU_HANH").PerformClick(); } catch (Exception) { } });
+                var f = m.MdiChildren.OfType<COD.Forms.KT.xem_bao_cao_kthac_291>().Single();
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/12/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "14/12/2026";
+                F<TextBox>(f, "so_hieu").Text = "B001";
+                sql.Take();
+                Messages(() => Click(f, "ultraButton1_Click"));
+                string c = sql.Take().FirstOrDefault(l => l.Contains("CPN_BP_TT_BILL_GIAO_HANG"));
+                Assert.NotNull(c);
+                Assert.Contains("@p0=20261201, @p1=20261214", c);
+                Assert.Contains("N'B001'", c);
+                f.Dispose();
+            }
+        }
+
         // ---- c_excelmau: the confirmation's Excel report, a template filled from a DataSet ----
 
         const string Template = "<?xml version=\"1.0\"?>\n<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" "
