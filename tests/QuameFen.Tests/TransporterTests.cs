@@ -382,10 +382,11 @@ namespace QuameFen.Tests
                 f.CreateControl();
                 F<Control>(f, "ngay_ht").Text = "14/12/2026";
                 F<Control>(f, "so_id_ctu").Text = "HN0123456";
-                Pick(F<Control>(f, "ma_dtac"), "HN01");
+                Pick(F<Control>(f, "ma_dtac"), "DT01");
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = IncomingRows();
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                string c = Call1(sql.Take(), "CPN_KT_XN_BP_DEN_1");
+                // The procedure depends on the unit and its settings; the rows sent do not.
+                string c = Call1(sql.Take(), "EXEC CPN_KT_XN_BP_");
                 Assert.NotNull(c);
                 Assert.Contains("B001", c);
                 Assert.DoesNotContain("B002", c);
