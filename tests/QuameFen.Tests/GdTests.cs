@@ -288,6 +288,23 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Piece_list_is_kept_in_the_session_once_per_bill()
+        {
+            se.b_dt_sk = Bang("stt,dai,rong,cao,kluong,so_luong,mo_ta,so_id",
+                new object[] { "1", "10", "10", "10", "1", "2", "hop", "7" }, new object[] { "1", "5", "5", "5", "1", "1", "bao", "8" });
+            using (var f = new frm_sk("7"))
+            {
+                var gr = Field<UltraGrid>(f, "gr_sk");
+                gr.Rows[0].Cells["so_luong"].Value = "3";
+                Call(f, "button1_Click", f, EventArgs.Empty);
+            }
+            var rows7 = se.b_dt_sk.Select("so_id = '7'");
+            Assert.Single(rows7);
+            Assert.Equal("3", rows7[0]["so_luong"].ToString());
+            Assert.Single(se.b_dt_sk.Select("so_id = '8'"));
+        }
+
         // ---- rules ----
 
         [Fact]
