@@ -378,6 +378,19 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_cargo_order_without_customer_or_flight_time_is_refused()
+        {
+            using (var f = new van_tai_ralrenor())
+            {
+                var msgs = WithDialogs(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
+                Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
+                Field<Cthuvien.DR_nhapW>(f, "ma_kh").Text = "KH1";
+                msgs = WithDialogs(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
+                Assert.Contains(msgs, m => m.Contains("Nhập giờ bay"));
+            }
+        }
+
+        [Fact]
         public void Tracking_uploads_fail_as_an_unreachable_service()
         {
             var t = new COD.tracking.tracking();
