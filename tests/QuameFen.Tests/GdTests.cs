@@ -378,15 +378,15 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void A_cargo_order_without_customer_or_flight_time_is_refused()
+        public void A_cargo_order_without_customer_is_refused_before_anything_is_sent()
         {
+            UseSql();
             using (var f = new van_tai_ralrenor())
             {
+                int mark = SqlMark();
                 var msgs = WithDialogs(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
                 Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
-                Field<Cthuvien.DR_nhapW>(f, "ma_kh").Text = "KH1";
-                msgs = WithDialogs(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
-                Assert.Contains(msgs, m => m.Contains("Nhập giờ bay"));
+                Assert.Null(SqlSince(mark, "EXEC"));
             }
         }
 
