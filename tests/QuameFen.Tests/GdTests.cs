@@ -16,7 +16,13 @@ using Xunit;
 namespace QuameFen.Tests
 {
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
-    public class GdTests : IDisposable
+    /// <summary>Stops the class's SQL Server stand-in once its tests are done.</summary>
+    public class GdSqlFixture : IDisposable
+    {
+        public void Dispose() { GdTests.StopSql(); }
+    }
+
+    public class GdTests : IDisposable, IClassFixture<GdSqlFixture>
     {
         // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
         static readonly List<string> sqlLines = new List<string>();
@@ -57,6 +63,13 @@ namespace QuameFen.Tests
         public void Dispose()
         {
             if (sqlSetting != null) ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = sqlSetting;
+        }
+
+        internal static void StopSql()
+        {
+            if (sqlProc == null) return;
+            try { sqlProc.Kill(); } catch { }
+            sqlProc = null; sqlPort = null;
         }
 
         static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
