@@ -16,7 +16,13 @@ using Xunit;
 namespace QuameFen.Tests
 {
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
-    public class GdTests
+    /// <summary>Stops the class's SQL Server stand-in once its tests are done.</summary>
+    public class GdSqlFixture : IDisposable
+    {
+        public void Dispose() { GdTests.StopSql(); }
+    }
+
+    public class GdTests : IDisposable, IClassFixture<GdSqlFixture>
     {
         // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
         static readonly List<string> sqlLines = new List<string>();
@@ -47,7 +53,23 @@ namespace QuameFen.Tests
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
                 if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
+            if (sqlSetting == null) sqlSetting = cs.ConnectionString;
             cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
+        }
+
+        // The setting as the other tests expect it, put back after each test of this class.
+        static string sqlSetting;
+
+        public void Dispose()
+        {
+            if (sqlSetting != null) ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = sqlSetting;
+        }
+
+        internal static void StopSql()
+        {
+            if (sqlProc == null) return;
+            try { sqlProc.Kill(); } catch { }
+            sqlProc = null; sqlPort = null;
         }
 
         static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
@@ -88,7 +110,7 @@ namespace QuameFen.Tests
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
-        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         static DataTable Bang(string cols, params object[][] rows)
         {
@@ -143,6 +165,32 @@ namespace QuameFen.Tests
                 Assert.Contains("N'CT1'", call);
                 // A saved batch leaves the grid empty for the next one.
                 Assert.Equal(0, ds.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
+        {
+            UseSql();
+            SignIn("100");
+            using (var f = new frmNhapBaoPhat())
+            {
+                foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
+                {
+                    var cb = Field<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
+                    cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
+                    cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+                }
+                Field<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
+                Field<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+                Field<TextBox>(f, "txtso_hieu").Text = "EB5";
+                int mark = SqlMark();
+                WithDialogs(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                string call = SqlSince(mark, "CPN_BAO_PHAT_XEM_1");
+                Assert.NotNull(call);
+                Assert.Contains("N'HCM'", call);
+                Assert.Contains("N'EB5'", call);
+                Assert.Contains("20261201", call);
             }
         }
 
@@ -229,6 +277,47 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Main_window_menu_items_open_the_complaint_cargo_and_trip_cost_screens()
+        {
+            UseSql();
+            foreach (var c in new[] { "KHIEU_NAI 207 frmKhieunai_207", "HANG_KHONG 250 hang_khong_250", "chiPhíTheoChuyếnToolStripMenuItem 100 frmNhapChiPhiChuyenXe" })
+            {
+                var p = c.Split(' ');
+                SignIn(p[1]);
+                WithDialogs(() =>
+                {
+                    using (var w = new QuameFen.fMain())
+                    {
+                        w.Show();
+                        try { Field<ToolStripMenuItem>(w, p[0]).PerformClick(); } catch (Exception) { }
+                        Application.DoEvents();
+                        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == p[2]);
+                        Assert.True(f != null, p[2] + " did not open");
+                        Assert.Same(w, f.MdiParent);
+                        f.Close();
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void Piece_list_is_kept_in_the_session_once_per_bill()
+        {
+            se.b_dt_sk = Bang("stt,dai,rong,cao,kluong,so_luong,mo_ta,so_id",
+                new object[] { "1", "10", "10", "10", "1", "2", "hop", "7" }, new object[] { "1", "5", "5", "5", "1", "1", "bao", "8" });
+            using (var f = new frm_sk("7"))
+            {
+                var gr = Field<UltraGrid>(f, "gr_sk");
+                gr.Rows[0].Cells["so_luong"].Value = "3";
+                Call(f, "button1_Click", f, EventArgs.Empty);
+            }
+            var rows7 = se.b_dt_sk.Select("so_id = '7'");
+            Assert.Single(rows7);
+            Assert.Equal("3", rows7[0]["so_luong"].ToString());
+            Assert.Single(se.b_dt_sk.Select("so_id = '8'"));
+        }
+
         // ---- rules ----
 
         [Fact]
@@ -298,6 +387,19 @@ namespace QuameFen.Tests
                 DataTable dt = Bang("ma_kh", new object[] { "KH9" });
                 var msgs = WithDialogs(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
                 Assert.Contains(msgs, m => m.Contains("Mã khách hàng không hợp lệ"));
+            }
+        }
+
+        [Fact]
+        public void A_cargo_order_without_customer_is_refused_before_anything_is_sent()
+        {
+            UseSql();
+            using (var f = new van_tai_ralrenor())
+            {
+                int mark = SqlMark();
+                var msgs = WithDialogs(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
+                Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
+                Assert.Null(SqlSince(mark, "EXEC"));
             }
         }
 
