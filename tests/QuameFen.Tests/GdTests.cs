@@ -16,94 +16,8 @@ using Xunit;
 namespace QuameFen.Tests
 {
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
-    /// <summary>Stops the class's SQL Server stand-in once its tests are done.</summary>
-    public class GdSqlFixture : IDisposable
+    public class GdTests
     {
-        public void Dispose() { GdTests.StopSql(); }
-    }
-
-    public class GdTests : IDisposable, IClassFixture<GdSqlFixture>
-    {
-        // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
-        static readonly List<string> sqlLines = new List<string>();
-        static Process sqlProc;
-        static string sqlPort;
-
-        static void UseSql()
-        {
-            if (sqlProc == null)
-            {
-                string exe = Path.Combine(Path.GetDirectoryName(typeof(GdTests).Assembly.Location), "SqlServerStandIn.exe");
-                bool mono = Type.GetType("Mono.Runtime") != null;
-                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true };
-                sqlProc = Process.Start(psi);
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
-                var ready = new ManualResetEventSlim();
-                sqlProc.OutputDataReceived += (s, e) =>
-                {
-                    if (e.Data == null) return;
-                    if (sqlPort == null && e.Data.StartsWith("LISTENING")) { sqlPort = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
-                    lock (sqlLines) sqlLines.Add(e.Data);
-                };
-                sqlProc.BeginOutputReadLine();
-                sqlProc.BeginErrorReadLine();
-                Assert.True(ready.Wait(20000), "SQL stand-in did not start");
-            }
-            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
-            foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
-            if (sqlSetting == null) sqlSetting = cs.ConnectionString;
-            cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
-        }
-
-        // The setting as the other tests expect it, put back after each test of this class.
-        static string sqlSetting;
-
-        public void Dispose()
-        {
-            if (sqlSetting != null) ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = sqlSetting;
-        }
-
-        internal static void StopSql()
-        {
-            if (sqlProc == null) return;
-            try { sqlProc.Kill(); } catch { }
-            sqlProc = null; sqlPort = null;
-        }
-
-        static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
-
-        static string SqlSince(int mark, string what)
-        {
-            for (int i = 0; i < 60; i++)
-            {
-                lock (sqlLines) { string l = sqlLines.Skip(mark).FirstOrDefault(x => x.Contains(what)); if (l != null) return l; }
-                Thread.Sleep(50);
-            }
-            return null;
-        }
-
-        // ---- message boxes the code shows are read and closed, so a test never waits on one ----
-        static List<string> WithDialogs(Action act)
-        {
-            var texts = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    texts.Add(string.Join(" | ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
-                    f.Close();
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Stop(); t.Dispose(); }
-            return texts;
-        }
-
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
 
@@ -125,15 +39,15 @@ namespace QuameFen.Tests
         [Fact]
         public void Complaint_screen_looks_the_parcel_up_and_an_unknown_number_clears_the_key()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("207");
             using (var f = new frmKhieunai_207())
             {
                 f.b_so_id = "99";
                 Field<Cthuvien.nd>(f, "so_hieu").Text = "EB123";
-                int mark = SqlMark();
-                var msgs = WithDialogs(() => Call(f, "so_hieu_Leave", f, EventArgs.Empty));
-                Assert.Contains("@p0=N'EB123'", SqlSince(mark, "cpn_KTRA_BP_KN_207"));
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "so_hieu_Leave", f, EventArgs.Empty));
+                Assert.Contains("@p0=N'EB123'", StandIn.First(mark, "cpn_KTRA_BP_KN_207"));
                 Assert.Equal("", f.b_so_id);
                 Assert.Contains(msgs, m => m.Contains("So Bill chua su dung"));
             }
@@ -142,7 +56,7 @@ namespace QuameFen.Tests
         [Fact]
         public void Bill_entry_keeps_a_held_batch_through_the_unit_procedure()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("207");
             se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
@@ -157,9 +71,9 @@ namespace QuameFen.Tests
                 gr.Rows[0].Cells["ma_kh"].Value = "KH1";
                 foreach (var c in new[] { "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
                     gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
-                int mark = SqlMark();
-                var msgs = WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
-                string call = SqlSince(mark, "CPN_GD_BP_LUU_207");
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                string call = StandIn.First(mark, "CPN_GD_BP_LUU_207");
                 Assert.True(call != null, string.Join(" / ", msgs));
                 Assert.Contains("EB1", call);
                 Assert.Contains("N'CT1'", call);
@@ -171,7 +85,7 @@ namespace QuameFen.Tests
         [Fact]
         public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("100");
             using (var f = new frmNhapBaoPhat())
             {
@@ -184,9 +98,9 @@ namespace QuameFen.Tests
                 Field<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
                 Field<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
                 Field<TextBox>(f, "txtso_hieu").Text = "EB5";
-                int mark = SqlMark();
-                WithDialogs(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
-                string call = SqlSince(mark, "CPN_BAO_PHAT_XEM_1");
+                int mark = StandIn.Mark();
+                Dialogs.With(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                string call = StandIn.First(mark, "CPN_BAO_PHAT_XEM_1");
                 Assert.NotNull(call);
                 Assert.Contains("N'HCM'", call);
                 Assert.Contains("N'EB5'", call);
@@ -197,14 +111,14 @@ namespace QuameFen.Tests
         [Fact]
         public void Bill_lookup_of_615_asks_the_database_for_a_number_not_in_the_list()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("615");
             using (var f = new giao_dich_615())
             {
                 Field<TextBox>(f, "so_hieu").Text = "EB77";
-                int mark = SqlMark();
-                var msgs = WithDialogs(() => Call(f, "BILL_CT"));
-                Assert.Contains("@p0=N'EB77'", SqlSince(mark, "CPN_SO_HIEU_CTU"));
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "BILL_CT"));
+                Assert.Contains("@p0=N'EB77'", StandIn.First(mark, "CPN_SO_HIEU_CTU"));
                 Assert.Contains(msgs, m => m.Contains("Bill khong ton tai"));
                 Assert.Equal("0", f.b_so_id_sdbs);
             }
@@ -280,12 +194,12 @@ namespace QuameFen.Tests
         [Fact]
         public void Main_window_menu_items_open_the_complaint_cargo_and_trip_cost_screens()
         {
-            UseSql();
+            StandIn.Use();
             foreach (var c in new[] { "KHIEU_NAI 207 frmKhieunai_207", "HANG_KHONG 250 hang_khong_250", "chiPhíTheoChuyếnToolStripMenuItem 100 frmNhapChiPhiChuyenXe" })
             {
                 var p = c.Split(' ');
                 SignIn(p[1]);
-                WithDialogs(() =>
+                Dialogs.With(() =>
                 {
                     using (var w = new QuameFen.fMain())
                     {
@@ -385,7 +299,7 @@ namespace QuameFen.Tests
             {
                 Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
                 DataTable dt = Bang("ma_kh", new object[] { "KH9" });
-                var msgs = WithDialogs(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
+                var msgs = Dialogs.With(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
                 Assert.Contains(msgs, m => m.Contains("Mã khách hàng không hợp lệ"));
             }
         }
@@ -393,13 +307,13 @@ namespace QuameFen.Tests
         [Fact]
         public void A_cargo_order_without_customer_is_refused_before_anything_is_sent()
         {
-            UseSql();
+            StandIn.Use();
             using (var f = new van_tai_ralrenor())
             {
-                int mark = SqlMark();
-                var msgs = WithDialogs(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
                 Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
-                Assert.Null(SqlSince(mark, "EXEC"));
+                Assert.Null(StandIn.First(mark, "EXEC"));
             }
         }
 

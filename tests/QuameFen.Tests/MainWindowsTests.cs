@@ -17,74 +17,6 @@ namespace QuameFen.Tests
     /// <summary>The main windows' jobs (fMain, fMain_545, fMain_309) and the rules they rest on.</summary>
     public class MainWindowsTests
     {
-        // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
-        static readonly List<string> sqlLines = new List<string>();
-        static Process sqlProc;
-        static string sqlPort;
-
-        static void StartSql()
-        {
-            if (sqlProc == null)
-            {
-                string exe = Path.Combine(Path.GetDirectoryName(typeof(MainWindowsTests).Assembly.Location), "SqlServerStandIn.exe");
-                bool mono = Type.GetType("Mono.Runtime") != null;
-                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true };
-                sqlProc = Process.Start(psi);
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
-                AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { sqlProc.Kill(); } catch { } };
-                var ready = new ManualResetEventSlim();
-                sqlProc.OutputDataReceived += (s, e) =>
-                {
-                    if (e.Data == null) return;
-                    if (e.Data.StartsWith("LISTENING")) { sqlPort = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
-                    lock (sqlLines) sqlLines.Add(e.Data);
-                };
-                sqlProc.BeginOutputReadLine();
-                Assert.True(ready.Wait(20000), "the SQL stand-in did not start");
-            }
-            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
-            foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
-            cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
-        }
-
-        static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
-
-        /// <summary>The stand-in's lines since the mark that contain what, waiting briefly for them.</summary>
-        static List<string> SqlSince(int mark, string what, int atLeast = 1)
-        {
-            List<string> r = null;
-            for (int i = 0; i < 40; i++)
-            {
-                lock (sqlLines) r = sqlLines.Skip(mark).Where(l => l.Contains(what)).ToList();
-                if (r.Count >= atLeast) break;
-                Thread.Sleep(50);
-            }
-            return r;
-        }
-
-        // ---- message boxes the code shows are read and closed, so a test never waits on one ----
-        static List<string> WithDialogs(Action act)
-        {
-            var texts = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    texts.Add(string.Join(" | ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
-                    f.Close();
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Stop(); t.Dispose(); }
-            return texts;
-        }
-
-
         // ---- the bank's exchange-rate page, answered here instead of over the network ----
         class PageRequest : System.Net.WebRequest, System.Net.IWebRequestCreate
         {
@@ -145,13 +77,13 @@ namespace QuameFen.Tests
         [Fact]
         public void Opening_fMain_asks_the_database_whether_the_unit_has_the_dashboard()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("100");
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             using (var f = new fMain())
             {
-                Assert.Single(SqlSince(mark, "cpn_dashboard_ktra"));
-                Assert.Contains("@p0=N'100'", SqlSince(mark, "cpn_dashboard_ktra")[0]);
+                Assert.Single(StandIn.Since(mark, "cpn_dashboard_ktra"));
+                Assert.Contains("@p0=N'100'", StandIn.Since(mark, "cpn_dashboard_ktra")[0]);
                 // The stand-in answers with no rows, so the reply holds no ":1": no dashboard.
                 Assert.Null(Field<Panel>(f, "pnlDashboardBg"));
             }
@@ -160,15 +92,15 @@ namespace QuameFen.Tests
         [Fact]
         public void The_dashboard_asks_for_the_units_figures_when_it_opens()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("120");
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             using (var host = new Form())
             {
                 host.Controls.Add(new QuameFen.control.DashBoard_quanly());
                 host.Show();
-                for (int i = 0; i < 100 && SqlSince(mark, "cpn_dashboard_xem", 0).Count == 0; i++) { Application.DoEvents(); Thread.Sleep(50); }
-                var l = SqlSince(mark, "cpn_dashboard_xem");
+                for (int i = 0; i < 100 && StandIn.Since(mark, "cpn_dashboard_xem", 0).Count == 0; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                var l = StandIn.Since(mark, "cpn_dashboard_xem");
                 Assert.Single(l);
                 Assert.Contains("@p0=N'120'", l[0]);
             }
@@ -177,11 +109,11 @@ namespace QuameFen.Tests
         [Fact]
         public void Dashboard_data_comes_back_as_json_of_every_result_table()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("100");
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             string json = new COD.apidb.dbsql().Api_Fds_LKE(new object[] { "100" }, "cpn_dashboard_xem", "ketnoi");
-            Assert.Single(SqlSince(mark, "cpn_dashboard_xem"));
+            Assert.Single(StandIn.Since(mark, "cpn_dashboard_xem"));
             // No rows and no tables from the stand-in: an empty DataSet, which reads back as one.
             Assert.Equal(0, Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(json).Tables.Count);
             Assert.DoesNotContain(":1", json);
@@ -190,18 +122,18 @@ namespace QuameFen.Tests
         [Fact]
         public void Dong_bo_bo_ma_imports_the_workbook_into_ht_ma_dvi()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("100");
             WriteUnitWorkbook(
                 new[] { "HN01", "HN", "1", "Bưu cục Hà Nội", "1", "", "Số 1 O'Connell" },
                 new[] { "", "HN", "2", "dòng không mã", "1" },
                 new[] { "HP02", "HN", "3", "Hải Phòng", "2", "", "Số 2" });
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             List<string> shown;
             using (var f = new fMain())
-                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+                shown = Dialogs.With(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
             Assert.Contains(shown, m => m.Contains("Đồng bộ mã bưu cục thành công"));
-            var ins = SqlSince(mark, "insert into ht_ma_dvi", 2);
+            var ins = StandIn.Since(mark, "insert into ht_ma_dvi", 2);
             Assert.Equal(2, ins.Count); // the row without a code is left out
             Assert.True(ins[0].Contains("@ma=N'HN01'"), ins[0]);
             Assert.True(ins[0].Contains("@dchi=N'Số 1 OConnell'"), ins[0]); // apostrophes are stripped
@@ -211,72 +143,72 @@ namespace QuameFen.Tests
         [Fact]
         public void A_unit_code_of_ten_characters_stops_the_import_keeping_earlier_rows()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("309");
             WriteUnitWorkbook(
                 new[] { "HN01", "HN", "1", "Hà Nội", "1" },
                 new[] { "ABCDEFGHIJ", "HN", "2", "mã quá dài", "1" },
                 new[] { "HP02", "HN", "3", "Hải Phòng", "2" });
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             List<string> shown;
             using (var f = new fMain_309())
-                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+                shown = Dialogs.With(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
             Assert.Contains(shown, m => m.Contains("Sai Ma DVI:1; ABCDEFGHIJ"));
             Assert.DoesNotContain(shown, m => m.Contains("thành công"));
-            var ins = SqlSince(mark, "insert into ht_ma_dvi");
+            var ins = StandIn.Since(mark, "insert into ht_ma_dvi");
             Thread.Sleep(200);
-            Assert.Single(SqlSince(mark, "insert into ht_ma_dvi"));
+            Assert.Single(StandIn.Since(mark, "insert into ht_ma_dvi"));
             Assert.True(ins[0].Contains("values('HN01','1',N'Hà Nội'"), ins[0]); // fMain_309 writes the values into the statement
         }
 
         [Fact]
         public void A_level_longer_than_one_character_stops_the_import()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("545");
             WriteUnitWorkbook(new[] { "HN01", "HN", "1", "Hà Nội", "12" });
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             List<string> shown;
             using (var f = new fMain_545())
-                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+                shown = Dialogs.With(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
             Assert.Contains(shown, m => m.Contains("Sai Cap:0; HN01; 12"));
             Thread.Sleep(200);
-            Assert.Empty(SqlSince(mark, "insert into ht_ma_dvi", 0));
+            Assert.Empty(StandIn.Since(mark, "insert into ht_ma_dvi", 0));
         }
 
         [Fact]
         public void A_missing_workbook_is_reported_and_nothing_is_inserted()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("100");
             JetOleDb.JetExcelFactory.P_DANG_KY();
             string path = Path.Combine(Application.StartupPath, "BC", "KT", "TBL_DM.XLS");
             if (File.Exists(path)) File.Delete(path);
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             List<string> shown;
             using (var f = new fMain())
-                shown = WithDialogs(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
+                shown = Dialogs.With(() => ClickMenu(f, "đồngBộToolStripMenuItem"));
             Assert.Contains(shown, m => m.Contains("TBL_DM.XLS"));
             Thread.Sleep(200);
-            Assert.Empty(SqlSince(mark, "insert into ht_ma_dvi", 0));
+            Assert.Empty(StandIn.Since(mark, "insert into ht_ma_dvi", 0));
         }
 
         [Fact]
         public void Reading_the_exchange_rates_sends_the_days_rates_to_the_database()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("100");
             if (!pageRegistered) pageRegistered = System.Net.WebRequest.RegisterPrefix("https://portal.vietcombank.com.vn/", new PageRequest());
             PageRequest.Page = "<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>\n<ExrateList><DateTime>12/14/2026 8:00:00 AM</DateTime>"
                 + "<Exrate CurrencyCode=\"USD\" CurrencyName=\"US DOLLAR\" Buy=\"25,100.00\" Transfer=\"25,130.00\" Sell=\"25,460.00\" />\n"
                 + "<Exrate CurrencyCode=\"EUR\" CurrencyName=\"EURO\" Buy=\"27,000.50\" Transfer=\"27,270.00\" Sell=\"28,400.00\" />"
                 + "<!--For reference only. Only one request every 5 minutes!--><Source>Joint Stock Commercial Bank for Foreign Trade of Vietnam - Vietcombank</Source></ExrateList>";
-            int mark = SqlMark();
+            int mark = StandIn.Mark();
             List<string> shown;
             using (var f = new fMain())
-                shown = WithDialogs(() => f.GetType().GetMethod("LoadXml", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
+                shown = Dialogs.With(() => f.GetType().GetMethod("LoadXml", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
             Assert.Empty(shown);
-            var l = SqlSince(mark, "CPN_BP_UPDATE_TyGia");
+            var l = StandIn.Since(mark, "CPN_BP_UPDATE_TyGia");
             Assert.Single(l);
             Assert.Contains("<CurrencyCode>USD</CurrencyCode>", l[0]);
             Assert.Contains("<Buy>27,000.50</Buy>", l[0]); // the rates go as the bank writes them
@@ -286,11 +218,11 @@ namespace QuameFen.Tests
         [Fact]
         public void The_search_menu_opens_the_screen_of_the_signed_in_unit()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("751");
             using (var f = new fMain())
             {
-                WithDialogs(() => ClickMenu(f, "TIM_KIEM"));
+                Dialogs.With(() => ClickMenu(f, "TIM_KIEM"));
                 Assert.Contains(f.MdiChildren, c => c is Timkiem_751);
             }
         }
@@ -298,7 +230,7 @@ namespace QuameFen.Tests
         [Fact]
         public void A_unit_on_the_transporter4_database_gets_the_search_screen_of_that_database()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("900");
             se.dns_api = new DataTable();
             se.dns_api.Columns.Add("ma_dvi"); se.dns_api.Columns.Add("db");
@@ -307,7 +239,7 @@ namespace QuameFen.Tests
             {
                 using (var f = new fMain())
                 {
-                    WithDialogs(() => ClickMenu(f, "TIM_KIEM"));
+                    Dialogs.With(() => ClickMenu(f, "TIM_KIEM"));
                     Assert.Contains(f.MdiChildren, c => c is Timkiem_001);
                 }
             }
@@ -317,11 +249,11 @@ namespace QuameFen.Tests
         [Fact]
         public void Login_opens_fMain_309_for_unit_309()
         {
-            StartSql();
+            StandIn.Use();
             SignIn("309");
             using (var l = new Login())
             {
-                WithDialogs(() => l.GetType().GetMethod("MoFormChinh", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l, null));
+                Dialogs.With(() => l.GetType().GetMethod("MoFormChinh", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l, null));
                 var main = Application.OpenForms.Cast<Form>().OfType<fMain_309>().ToList();
                 Assert.Single(main);
                 main[0].Dispose();

@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace QuameFen.Tests
+{
+    /// <summary>
+    /// The SQL Server stand-in, started once for the whole run on a port of its own; Use points the
+    /// program's setting at it. Its output lines (one per call received) are kept for the tests.
+    /// </summary>
+    static class StandIn
+    {
+        static readonly List<string> lines = new List<string>();
+        static Process proc;
+        static string port;
+
+        public static void Use()
+        {
+            if (proc == null)
+            {
+                string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "SqlServerStandIn.exe");
+                bool mono = Type.GetType("Mono.Runtime") != null;
+                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true };
+                proc = Process.Start(psi);
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { proc.Kill(); } catch { } };
+                AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { proc.Kill(); } catch { } };
+                var ready = new ManualResetEventSlim();
+                proc.OutputDataReceived += (s, e) =>
+                {
+                    if (e.Data == null) return;
+                    if (port == null && e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
+                    lock (lines) lines.Add(e.Data);
+                };
+                proc.BeginOutputReadLine();
+                proc.BeginErrorReadLine();
+                Assert.True(ready.Wait(20000), "the SQL stand-in did not start");
+            }
+            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
+            foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+                if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
+            cs.ConnectionString = "Data Source=127.0.0.1," + port + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
+        }
+
+        public static int Mark() { lock (lines) return lines.Count; }
+
+        /// <summary>The lines since the mark that contain what, waiting briefly for at least atLeast of them.</summary>
+        public static List<string> Since(int mark, string what, int atLeast = 1)
+        {
+            List<string> r = null;
+            for (int i = 0; i < 60; i++)
+            {
+                lock (lines) r = lines.Skip(mark).Where(l => l.Contains(what)).ToList();
+                if (r.Count >= atLeast) break;
+                Thread.Sleep(50);
+            }
+            return r;
+        }
+
+        /// <summary>The first line since the mark that contains what, or null.</summary>
+        public static string First(int mark, string what) => Since(mark, what).FirstOrDefault();
+    }
+
+    static class Dialogs
+    {
+        /// <summary>Runs act; the message boxes the code shows meanwhile are read and closed, so a test never waits on one.</summary>
+        public static List<string> With(Action act)
+        {
+            var texts = new List<string>();
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    texts.Add(string.Join(" | ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
+                    f.Close();
+                }
+            };
+            t.Start();
+            try { act(); } finally { t.Stop(); t.Dispose(); }
+            return texts;
+        }
+    }
+}
