@@ -1,22 +1,13 @@
 using System;
-using System.Collections.Concurrent;
-using System.Configuration;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
-using System.Reflection;
-using System.Text.RegularExpressions;
 using Cthuvien;
 using Xunit;
 
 namespace QuameFen.Tests
 {
     /// <summary>The rules the data layer rests on: conversions, table operations, procedure calls.</summary>
-    public class CthuvienDataTests : IClassFixture<CthuvienDataTests.MayChu>
+    public class CthuvienDataTests
     {
-        readonly MayChu sql;
-        public CthuvienDataTests(MayChu sql) { this.sql = sql; }
-
         static DataTable Bang(string cot, params object[][] hang)
         {
             var dt = new DataTable();
@@ -124,62 +115,25 @@ namespace QuameFen.Tests
 
         // ---- calls as the SQL Server stand-in receives them
 
-        /// <summary>
-        /// The SQL Server stand-in on a free port, the program's connection setting pointed at it;
-        /// the lines it prints are read back with a time limit.
-        /// </summary>
-        public sealed class MayChu : IDisposable
-        {
-            readonly Process may;
-            readonly BlockingCollection<string> dong = new BlockingCollection<string>();
-
-            public MayChu()
-            {
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStandIn.exe");
-                bool mono = Type.GetType("Mono.Runtime") != null;
-                may = new Process { StartInfo = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-                    { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true } };
-                may.OutputDataReceived += (s, e) => { if (e.Data != null) dong.Add(e.Data); };
-                may.Start();
-                may.BeginOutputReadLine();
-                may.BeginErrorReadLine();
-                string dau = Dong("LISTENING");
-                var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
-                foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                    if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
-                cs.ConnectionString = Regex.Replace(cs.ConnectionString, @"127\.0\.0\.1,\d+", "127.0.0.1," + dau.Substring(dau.LastIndexOf(':') + 1));
-            }
-
-            /// <summary>The next line printed that holds b_ten; null after 20 s without one.</summary>
-            public string Dong(string b_ten)
-            {
-                string l;
-                while (dong.TryTake(out l, 20000)) if (l.Contains(b_ten)) return l;
-                return null;
-            }
-
-            public void Dispose()
-            {
-                try { if (!may.HasExited) may.Kill(); } catch { }
-                may.Dispose();
-            }
-        }
-
         [Fact]
         public void Procedures_are_called_by_name_with_values_by_position()
         {
+            StandIn.Use();
+            int m = StandIn.Mark();
             dbsql.P_GOIHAM(new object[] { "A1", 5 }, "CPN_XN_DI_XOA_1");
-            Assert.Equal("SQL EXEC CPN_XN_DI_XOA_1 @p0, @p1 ; @p0=N'A1', @p1=5", sql.Dong("CPN_XN_DI_XOA_1"));
+            Assert.Equal("SQL EXEC CPN_XN_DI_XOA_1 @p0, @p1 ; @p0=N'A1', @p1=5", StandIn.First(m, "CPN_XN_DI_XOA_1"));
             DataTable dt = dbsql.Fdt_LKE("PHIEU_THU", "PBP_KIEU_BC");
             Assert.Equal(0, dt.Rows.Count);
-            Assert.Equal("SQL EXEC PBP_KIEU_BC @p0 ; @p0=N'PHIEU_THU'", sql.Dong("PBP_KIEU_BC"));
+            Assert.Equal("SQL EXEC PBP_KIEU_BC @p0 ; @p0=N'PHIEU_THU'", StandIn.First(m, "PBP_KIEU_BC"));
         }
 
         [Fact]
         public void Sign_in_asks_the_database_and_keeps_what_the_user_typed()
         {
+            StandIn.Use();
+            int m = StandIn.Mark();
             c_htmansd.P_LOGIN_THUTUC("ABC", "mk", "14/12/2026", "1", "HN01", "vi-VN");
-            Assert.Equal("SQL EXEC HT_MA_NSD_LOGIN @p0, @p1, @p2, @p3, @p4, @p5 ; @p0=N'HN01', @p1=N'ABC', @p2=N'mk', @p3=N'14/12/2026', @p4=N'1', @p5=N'vi-VN'", sql.Dong("HT_MA_NSD_LOGIN"));
+            Assert.Equal("SQL EXEC HT_MA_NSD_LOGIN @p0, @p1, @p2, @p3, @p4, @p5 ; @p0=N'HN01', @p1=N'ABC', @p2=N'mk', @p3=N'14/12/2026', @p4=N'1', @p5=N'vi-VN'", StandIn.First(m, "HT_MA_NSD_LOGIN"));
             se.se_nsd v = se.Fse_KTRA();
             Assert.Equal("HN01", v.ma_dvi);
             Assert.Equal("ABC", v.nsd);
