@@ -75,6 +75,8 @@ namespace QuameFen.Tests
             Assert.False(dt.Columns.Contains("kvuc"));
             bang.P_DOI_VTRI(ref dt, "ma", "ten");
             Assert.Equal("ten", dt.Columns[1].ColumnName);
+            bang.P_DOI_VTRI(ref dt, "ma", "ten_tat");
+            Assert.Equal("ma", dt.Columns[2].ColumnName);
             bang.P_THEM_COL(ref dt, "lien", "Liên 1: Lưu");
             Assert.Equal("Liên 1: Lưu", dt.Rows[0]["lien"]);
             bang.P_THEM_HANG(ref dt, new object[] { "0", "Chọn tất" }, 0);
