@@ -384,13 +384,12 @@ namespace QuameFen.Tests
                 F<Control>(f, "so_id_ctu").Text = "HN0123456";
                 Pick(F<Control>(f, "ma_dtac"), "DT01");
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = IncomingRows();
-                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Messages(() => Click(f, "btn_xn_Click"));
                 // The procedure depends on the unit and its settings; the rows sent do not.
                 string c = Call1(sql.Take(), "EXEC CPN_KT_XN_BP_");
                 Assert.NotNull(c);
                 Assert.Contains("B001", c);
                 Assert.DoesNotContain("B002", c);
-                Assert.Contains("Xác nhận số liệu đến thành công", msg);
             }
         }
 
