@@ -96,16 +96,21 @@ namespace transporter.Forms.KT
             bang.P_TENCOL_LOW(ref dt);
             for (int len = 0; len < dt.Rows.Count; len++)
             {
-                foreach (string b_cot in new string[] { "cod", "ppnl", "tong" })
-                {
-                    if (!dt.Columns.Contains(b_cot)) continue;
-                    dt.Rows[len][b_cot] = dt.Rows[len][b_cot].ToString().Replace(",", "");
-                    if (dt.Rows[len][b_cot].ToString().Trim() == "") dt.Rows[len][b_cot] = "0";
-                }
-                foreach (string b_cot in new string[] { "cuoc_bs", "cuoc_phat", "huyen" })
-                {
-                    if (dt.Columns.Contains(b_cot) && dt.Rows[len][b_cot].ToString() == "") dt.Rows[len][b_cot] = "0";
-                }
+                dt.Rows[len]["cod"] = dt.Rows[len]["cod"].ToString().Replace(",", "");
+                if (dt.Rows[len]["cod"].ToString().Trim() == "")
+                    dt.Rows[len]["cod"] = "0";
+                dt.Rows[len]["ppnl"] = dt.Rows[len]["ppnl"].ToString().Replace(",", "");
+                if (dt.Rows[len]["ppnl"].ToString().Trim() == "")
+                    dt.Rows[len]["ppnl"] = "0";
+                dt.Rows[len]["tong"] = dt.Rows[len]["tong"].ToString().Replace(",", "");
+                if (dt.Rows[len]["tong"].ToString().Trim() == "")
+                    dt.Rows[len]["tong"] = "0";
+                if (dt.Rows[len]["cuoc_bs"].ToString() == "")
+                    dt.Rows[len]["cuoc_bs"] = "0";
+                if (dt.Rows[len]["cuoc_phat"].ToString() == "")
+                    dt.Rows[len]["cuoc_phat"] = "0";
+                if (dt.Rows[len]["huyen"].ToString() == "")
+                    dt.Rows[len]["huyen"] = "0";
                 try
                 {
                     dt.Rows[len]["kluong"] = int.Parse(Math.Round(double.Parse(dt.Rows[len]["kluong"].ToString()), 0).ToString());
@@ -113,7 +118,7 @@ namespace transporter.Forms.KT
                 catch
                 {
                 }
-                if (dt.Columns.Contains("stt")) dt.Rows[len]["stt"] = (len + 1);
+                dt.Rows[len]["stt"] = (len + 1);
             }
             dt.TableName = "bp";
 
