@@ -18,71 +18,13 @@ namespace QuameFen.Tests
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
     public class GdTests
     {
-        // ---- the SQL Server stand-in, on a port of its own; each test that uses it points the setting there ----
-        static readonly List<string> sqlLines = new List<string>();
-        static Process sqlProc;
-        static string sqlPort;
-
-        static void UseSql()
-        {
-            if (sqlProc == null)
-            {
-                string exe = Path.Combine(Path.GetDirectoryName(typeof(GdTests).Assembly.Location), "SqlServerStandIn.exe");
-                bool mono = Type.GetType("Mono.Runtime") != null;
-                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true };
-                sqlProc = Process.Start(psi);
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { sqlProc.Kill(); } catch { } };
-                string first = sqlProc.StandardOutput.ReadLine();
-                sqlPort = first.Substring(first.LastIndexOf(':') + 1).Trim();
-                sqlProc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (sqlLines) sqlLines.Add(e.Data); };
-                sqlProc.BeginOutputReadLine();
-            }
-            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
-            foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
-                if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
-            cs.ConnectionString = "Data Source=127.0.0.1," + sqlPort + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
-        }
-
-        static int SqlMark() { lock (sqlLines) return sqlLines.Count; }
-
-        static string SqlSince(int mark, string what)
-        {
-            for (int i = 0; i < 60; i++)
-            {
-                lock (sqlLines) { string l = sqlLines.Skip(mark).FirstOrDefault(x => x.Contains(what)); if (l != null) return l; }
-                Thread.Sleep(50);
-            }
-            return null;
-        }
-
-        // ---- message boxes the code shows are read and closed, so a test never waits on one ----
-        static List<string> WithDialogs(Action act)
-        {
-            var texts = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    texts.Add(string.Join(" | ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                        .Where(x => x.FieldType == typeof(string)).Select(x => (string)x.GetValue(f)).Where(v => !string.IsNullOrEmpty(v))));
-                    f.Close();
-                }
-            };
-            t.Start();
-            try { act(); } finally { t.Stop(); t.Dispose(); }
-            return texts;
-        }
-
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
 
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
-        static void SignIn(string ma_dvi) { se.P_NH(ma_dvi, "abc", "", "", "", "", null); }
+        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         static DataTable Bang(string cols, params object[][] rows)
         {
@@ -97,15 +39,15 @@ namespace QuameFen.Tests
         [Fact]
         public void Complaint_screen_looks_the_parcel_up_and_an_unknown_number_clears_the_key()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("207");
             using (var f = new frmKhieunai_207())
             {
                 f.b_so_id = "99";
                 Field<Cthuvien.nd>(f, "so_hieu").Text = "EB123";
-                int mark = SqlMark();
-                var msgs = WithDialogs(() => Call(f, "so_hieu_Leave", f, EventArgs.Empty));
-                Assert.Contains("@p0=N'EB123'", SqlSince(mark, "cpn_KTRA_BP_KN_207"));
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "so_hieu_Leave", f, EventArgs.Empty));
+                Assert.Contains("@p0=N'EB123'", StandIn.First(mark, "cpn_KTRA_BP_KN_207"));
                 Assert.Equal("", f.b_so_id);
                 Assert.Contains(msgs, m => m.Contains("So Bill chua su dung"));
             }
@@ -114,7 +56,7 @@ namespace QuameFen.Tests
         [Fact]
         public void Bill_entry_keeps_a_held_batch_through_the_unit_procedure()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("207");
             se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
@@ -127,10 +69,12 @@ namespace QuameFen.Tests
                 var gr = Field<UltraGrid>(f, "gr_lke");
                 gr.Rows[0].Cells["so_hieu"].Value = "EB1";
                 gr.Rows[0].Cells["ma_kh"].Value = "KH1";
-                int mark = SqlMark();
-                WithDialogs(() => Call(f, "button2_Click", f, EventArgs.Empty));
-                string call = SqlSince(mark, "CPN_GD_BP_LUU_207");
-                Assert.NotNull(call);
+                foreach (var c in new[] { "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
+                    gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                string call = StandIn.First(mark, "CPN_GD_BP_LUU_207");
+                Assert.True(call != null, string.Join(" / ", msgs));
                 Assert.Contains("EB1", call);
                 Assert.Contains("N'CT1'", call);
                 // A saved batch leaves the grid empty for the next one.
@@ -139,16 +83,42 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
+        {
+            StandIn.Use();
+            SignIn("100");
+            using (var f = new frmNhapBaoPhat())
+            {
+                foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
+                {
+                    var cb = Field<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
+                    cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
+                    cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+                }
+                Field<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
+                Field<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+                Field<TextBox>(f, "txtso_hieu").Text = "EB5";
+                int mark = StandIn.Mark();
+                Dialogs.With(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                string call = StandIn.First(mark, "CPN_BAO_PHAT_XEM_1");
+                Assert.NotNull(call);
+                Assert.Contains("N'HCM'", call);
+                Assert.Contains("N'EB5'", call);
+                Assert.Contains("20261201", call);
+            }
+        }
+
+        [Fact]
         public void Bill_lookup_of_615_asks_the_database_for_a_number_not_in_the_list()
         {
-            UseSql();
+            StandIn.Use();
             SignIn("615");
             using (var f = new giao_dich_615())
             {
                 Field<TextBox>(f, "so_hieu").Text = "EB77";
-                int mark = SqlMark();
-                var msgs = WithDialogs(() => Call(f, "BILL_CT"));
-                Assert.Contains("@p0=N'EB77'", SqlSince(mark, "CPN_SO_HIEU_CTU"));
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "BILL_CT"));
+                Assert.Contains("@p0=N'EB77'", StandIn.First(mark, "CPN_SO_HIEU_CTU"));
                 Assert.Contains(msgs, m => m.Contains("Bill khong ton tai"));
                 Assert.Equal("0", f.b_so_id_sdbs);
             }
@@ -221,6 +191,47 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Main_window_menu_items_open_the_complaint_cargo_and_trip_cost_screens()
+        {
+            StandIn.Use();
+            foreach (var c in new[] { "KHIEU_NAI 207 frmKhieunai_207", "HANG_KHONG 250 hang_khong_250", "chiPhíTheoChuyếnToolStripMenuItem 100 frmNhapChiPhiChuyenXe" })
+            {
+                var p = c.Split(' ');
+                SignIn(p[1]);
+                Dialogs.With(() =>
+                {
+                    using (var w = new QuameFen.fMain())
+                    {
+                        w.Show();
+                        try { Field<ToolStripMenuItem>(w, p[0]).PerformClick(); } catch (Exception) { }
+                        Application.DoEvents();
+                        Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == p[2]);
+                        Assert.True(f != null, p[2] + " did not open");
+                        Assert.Same(w, f.MdiParent);
+                        f.Close();
+                    }
+                });
+            }
+        }
+
+        [Fact]
+        public void Piece_list_is_kept_in_the_session_once_per_bill()
+        {
+            se.b_dt_sk = Bang("stt,dai,rong,cao,kluong,so_luong,mo_ta,so_id",
+                new object[] { "1", "10", "10", "10", "1", "2", "hop", "7" }, new object[] { "1", "5", "5", "5", "1", "1", "bao", "8" });
+            using (var f = new frm_sk("7"))
+            {
+                var gr = Field<UltraGrid>(f, "gr_sk");
+                gr.Rows[0].Cells["so_luong"].Value = "3";
+                Call(f, "button1_Click", f, EventArgs.Empty);
+            }
+            var rows7 = se.b_dt_sk.Select("so_id = '7'");
+            Assert.Single(rows7);
+            Assert.Equal("3", rows7[0]["so_luong"].ToString());
+            Assert.Single(se.b_dt_sk.Select("so_id = '8'"));
+        }
+
         // ---- rules ----
 
         [Fact]
@@ -272,10 +283,10 @@ namespace QuameFen.Tests
         [Fact]
         public void A_customer_code_is_given_as_the_customer_list_holds_it()
         {
-            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1 ", "Khach 1" });
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
             {
-                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", "kh1"));
+                Assert.Equal("KH1", Call(f, "P_HOI_MA_kh", " kh1"));
                 Assert.Equal("ZZ9", Call(f, "P_HOI_MA_kh", "ZZ9"));
             }
         }
@@ -288,8 +299,21 @@ namespace QuameFen.Tests
             {
                 Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
                 DataTable dt = Bang("ma_kh", new object[] { "KH9" });
-                var msgs = WithDialogs(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
+                var msgs = Dialogs.With(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
                 Assert.Contains(msgs, m => m.Contains("Mã khách hàng không hợp lệ"));
+            }
+        }
+
+        [Fact]
+        public void A_cargo_order_without_customer_is_refused_before_anything_is_sent()
+        {
+            StandIn.Use();
+            using (var f = new van_tai_ralrenor())
+            {
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
+                Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
+                Assert.Null(StandIn.First(mark, "EXEC"));
             }
         }
 
