@@ -1,84 +1,32 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Data;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
 namespace QuameFen.Tests
 {
-    /// <summary>
-    /// The SQL Server stand-in, started for the transporter tests on a free port that the program's
-    /// connection setting is pointed at; it prints each call it receives, which the tests read back.
-    /// </summary>
-    public sealed class TransporterStandIn : IDisposable
+    public class TransporterTests : IDisposable
     {
-        readonly Process p;
-        readonly string knoi_cu;
+        readonly int mark;
         readonly DataTable kh_cu = Cthuvien.se.b_dt_ma_kh, sk_cu = Cthuvien.se.b_dt_sk;
-        public readonly ConcurrentQueue<string> Lines = new ConcurrentQueue<string>();
 
-        public TransporterStandIn()
+        public TransporterTests()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServerStandIn.exe");
-            p = new Process
-            {
-                StartInfo = new ProcessStartInfo("mono", "\"" + exe + "\" 0")
-                {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true,
-                }
-            };
-            var ready = new ManualResetEventSlim();
-            string port = null;
-            p.OutputDataReceived += (s, e) =>
-            {
-                if (e.Data == null) return;
-                if (e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1); ready.Set(); }
-                else Lines.Enqueue(e.Data);
-            };
-            p.Start();
-            p.BeginOutputReadLine();
-            p.BeginErrorReadLine();
-            ready.Wait(TimeSpan.FromSeconds(20));
-            var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
-            typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                .First(f => f.Name.ToLowerInvariant().Contains("readonly")).SetValue(cs, false);
-            knoi_cu = cs.ConnectionString;
-            cs.ConnectionString = System.Text.RegularExpressions.Regex.Replace(knoi_cu, @"127\.0\.0\.1,\d+", "127.0.0.1," + port);
-        }
-
-        /// <summary>The calls received from now on, once the job has finished.</summary>
-        public List<string> Take()
-        {
-            Thread.Sleep(300);
-            var r = new List<string>();
-            string l;
-            while (Lines.TryDequeue(out l)) r.Add(l);
-            return r;
+            StandIn.Use();
+            mark = StandIn.Mark();
         }
 
         public void Dispose()
         {
-            ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString = knoi_cu;
             Cthuvien.se.b_dt_ma_kh = kh_cu;
             Cthuvien.se.b_dt_sk = sk_cu;
-            try { if (!p.HasExited) p.Kill(); } catch { }
-            p.Dispose();
         }
-    }
 
-    public class TransporterTests : IClassFixture<TransporterStandIn>
-    {
-        readonly TransporterStandIn sql;
-        public TransporterTests(TransporterStandIn sql) { this.sql = sql; sql.Take(); }
+        /// <summary>The call of procedure proc the job sent, or null.</summary>
+        string Sent(string proc) => StandIn.First(mark, proc);
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
@@ -90,28 +38,9 @@ namespace QuameFen.Tests
 
         static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
-        /// <summary>Runs the job and answers each message box it shows; returns their texts.</summary>
-        static List<string> Messages(Action job)
-        {
-            var seen = new List<string>();
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    var fi = f.GetType().GetField("msgbox_text", All);
-                    seen.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
-                    f.Close();
-                }
-            };
-            t.Start();
-            try { job(); }
-            finally { t.Stop(); t.Dispose(); }
-            return seen;
-        }
+        static List<string> Messages(Action job) => Dialogs.With(job);
 
-        static string Call1(List<string> calls, string proc) => calls.FirstOrDefault(c => c.Contains(proc));
+        static void Shown(List<string> msg, string text) => Assert.Contains(msg, m => m.Contains(text));
 
         /// <summary>
         /// Runs a job whose end reads the procedure's answer: the stand-in answers with no rows, so
@@ -175,11 +104,11 @@ namespace QuameFen.Tests
                 F<Control>(f, "ngay_sl").Text = "31/01/2024";
                 F<Control>(f, "ngay_kt").Text = "29/02/2024";
                 var msg = Messages(() => Click(f, "button1_Click"));
-                string c = Call1(sql.Take(), "CPN_SL_KHOA");
+                string c = Sent("CPN_SL_KHOA");
                 Assert.NotNull(c);
                 Assert.Contains("20240131", c);
                 Assert.Contains("20240229", c);
-                Assert.Contains("Cap nhat khóa thanh cong", msg);
+                Shown(msg, "Cap nhat khóa thanh cong");
             }
         }
 
@@ -196,7 +125,7 @@ namespace QuameFen.Tests
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tt_bill_163").DataSource = dt;
                 F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "trang_thai").Value = "3";
                 Messages(() => Job(() => Click(f, "tim_Click")));
-                string c = Call1(sql.Take(), "CPN_TRANG_THAI_BILL_NH");
+                string c = Sent("CPN_TRANG_THAI_BILL_NH");
                 Assert.NotNull(c);
                 Assert.Contains("77", c);
                 Assert.Contains("3", c.Substring(c.LastIndexOf(',')));
@@ -209,8 +138,8 @@ namespace QuameFen.Tests
             using (var f = new transporter.Forms.KT.Trang_thai_don())
             {
                 var msg = Messages(() => Click(f, "tim_Click"));
-                Assert.Contains("Chưa chọn trạng thái chuyển về!", msg);
-                Assert.Null(Call1(sql.Take(), "CPN_TRANG_THAI_BILL_NH"));
+                Shown(msg, "Chưa chọn trạng thái chuyển về!");
+                Assert.Null(Sent("CPN_TRANG_THAI_BILL_NH"));
             }
         }
 
@@ -239,7 +168,7 @@ namespace QuameFen.Tests
             using (var f = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT())
             {
                 Messages(() => Call(f, "VTAI_XN_CHI_PHI_PHAT_Load", f, EventArgs.Empty));
-                string c = Call1(sql.Take(), "VTAI_CHI_PHI_PHAT_XEM");
+                string c = Sent("VTAI_CHI_PHI_PHAT_XEM");
                 Assert.NotNull(c);
                 string today = DateTime.Now.ToString("yyyyMMdd");
                 Assert.Equal(2, c.Split(new[] { today }, StringSplitOptions.None).Length - 1);
@@ -254,10 +183,9 @@ namespace QuameFen.Tests
             using (var f = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT())
             {
                 Messages(() => Call(f, "VTAI_XN_CHI_PHI_PHAT_Load", f, EventArgs.Empty));
-                sql.Take();
                 var msg = Messages(() => Click(f, "ultraButton2_Click"));
-                Assert.Contains("Chọn chuyến xe cần xác nhận!", msg);
-                Assert.Null(Call1(sql.Take(), "VTAI_CHI_PHI_PHAT_XN"));
+                Shown(msg, "Chọn chuyến xe cần xác nhận!");
+                Assert.Null(Sent("VTAI_CHI_PHI_PHAT_XN"));
             }
         }
 
@@ -277,7 +205,7 @@ namespace QuameFen.Tests
                 F<Cthuvien.so>(f, "so_tien").Value = 500000;
                 F<Control>(f, "ngay_nap").Text = "14/12/2026";
                 Messages(() => Job(() => Click(f, "btn_luu_Click")));
-                string c = Call1(sql.Take(), "CPN_NAP_TIEN_NH");
+                string c = Sent("CPN_NAP_TIEN_NH");
                 Assert.NotNull(c);
                 Assert.Contains("@p0=N'N', @p1=N'0', @p2=N'D123', @p3=N'K'", c);
                 Assert.Contains("500000", c);
@@ -296,13 +224,13 @@ namespace QuameFen.Tests
                 Pick(F<Control>(f, "loai_tien"), "K");
                 // Choosing a withdrawal fetches the customer's bank details; the stand-in has none.
                 Messages(() => { try { Pick(F<Control>(f, "ddlnap_rut"), "R"); } catch (IndexOutOfRangeException) { } });
-                Assert.Contains("N'123'", Call1(sql.Take(), "CPN_MA_KH_CT_TT"));
+                Assert.Contains("N'123'", Sent("CPN_MA_KH_CT_TT"));
                 var msg = Messages(() => Click(f, "btn_luu_Click"));
-                Assert.Contains("Bạn cần nhập chính xác tên ngân hàng!", msg);
+                Shown(msg, "Bạn cần nhập chính xác tên ngân hàng!");
                 F<Control>(f, "so_id").Text = "12";
                 msg = Messages(() => Click(f, "btn_luu_Click"));
-                Assert.Contains("Không sửa yêu cầu đã được gửi đi!", msg);
-                Assert.Null(Call1(sql.Take(), "CPN_NAP_TIEN_NH"));
+                Shown(msg, "Không sửa yêu cầu đã được gửi đi!");
+                Assert.Null(Sent("CPN_NAP_TIEN_NH"));
             }
         }
 
@@ -330,12 +258,12 @@ namespace QuameFen.Tests
             using (var f = Receipt("CNKH", 150000, "150000.00"))
             {
                 var msg = Messages(() => Click(f, "btnNhap_Click"));
-                string c = Call1(sql.Take(), "CPN_KH_COD_CN_NH");
+                string c = Sent("CPN_KH_COD_CN_NH");
                 Assert.NotNull(c);
                 Assert.Contains("20240700", c);
                 Assert.Contains("N'CK'", c);
                 Assert.Contains("N'KH01'", c);
-                Assert.Contains("Nhập chứng từ thu tiền thành công!", msg);
+                Shown(msg, "Nhập chứng từ thu tiền thành công!");
             }
         }
 
@@ -345,8 +273,8 @@ namespace QuameFen.Tests
             using (var f = Receipt("CNKH", 200000, "150000"))
             {
                 var msg = Messages(() => Click(f, "btnNhap_Click"));
-                Assert.Contains("Tiền chi tiết theo tháng đang khác tổng tiền thu", msg);
-                Assert.Null(Call1(sql.Take(), "CPN_KH_COD_CN_NH"));
+                Shown(msg, "Tiền chi tiết theo tháng đang khác tổng tiền thu");
+                Assert.Null(Sent("CPN_KH_COD_CN_NH"));
             }
         }
 
@@ -361,7 +289,7 @@ namespace QuameFen.Tests
                 F<Control>(f, "ngay_c").Text = "14/12/2026";
                 F<RadioButton>(f, "tm_tim").Checked = true;
                 Messages(() => Click(f, "button17_Click"));
-                string c = Call1(sql.Take(), "CPN_COD_CN_QUY_LKE");
+                string c = Sent("CPN_COD_CN_QUY_LKE");
                 Assert.NotNull(c);
                 Assert.Contains("20261201", c);
                 Assert.Contains("20261214", c);
@@ -386,7 +314,7 @@ namespace QuameFen.Tests
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = IncomingRows();
                 Messages(() => Click(f, "btn_xn_Click"));
                 // The procedure depends on the unit and its settings; the rows sent do not.
-                string c = Call1(sql.Take(), "EXEC CPN_KT_XN_BP_");
+                string c = Sent("EXEC CPN_KT_XN_BP_");
                 Assert.NotNull(c);
                 Assert.Contains("B001", c);
                 Assert.DoesNotContain("B002", c);
@@ -401,8 +329,8 @@ namespace QuameFen.Tests
                 F<Control>(f, "ngay_ht").Text = "14/12/2026";
                 F<Control>(f, "so_id_ctu").Text = "123";
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                Assert.Contains("Lỗi: Chưa xác định bảng kê đến", msg);
-                Assert.Empty(sql.Take().Where(c => c.Contains("CPN_KT_XN_BP_DEN")));
+                Shown(msg, "Lỗi: Chưa xác định bảng kê đến");
+                Assert.Null(Sent("CPN_KT_XN_BP_DEN"));
             }
         }
 
@@ -416,7 +344,7 @@ namespace QuameFen.Tests
                 Pick(F<Control>(f, "ma_dtac"), "HN01");
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = IncomingRows();
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                string c = Call1(sql.Take(), "CPN_KT_XN_BP_DEN_223");
+                string c = Sent("CPN_KT_XN_BP_DEN_223");
                 Assert.NotNull(c);
                 Assert.Contains("B001", c);
                 Assert.Contains("B002", c);
@@ -431,8 +359,8 @@ namespace QuameFen.Tests
             {
                 F<Control>(f, "ngay_ht").Text = "";
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                Assert.Contains("Lỗi: ngày nhận", msg);
-                Assert.Empty(sql.Take().Where(c => c.Contains("CPN_KT_XN_BP_DEN")));
+                Shown(msg, "Lỗi: ngày nhận");
+                Assert.Null(Sent("CPN_KT_XN_BP_DEN"));
             }
         }
 
@@ -446,7 +374,7 @@ namespace QuameFen.Tests
                 F<Control>(f, "ngay_ht").Text = "14/12/2026";
                 F<Control>(f, "so_hieu").Text = "bill01";
                 Messages(() => Job(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return))));
-                string c = Call1(sql.Take(), "CPN_SO_HIEU_CTU");
+                string c = Sent("CPN_SO_HIEU_CTU");
                 Assert.NotNull(c);
                 Assert.Contains("N'BILL01'", c);
             }
@@ -459,10 +387,9 @@ namespace QuameFen.Tests
             {
                 Pick(F<Control>(f, "ma_dtac"), "XYZ");
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                var calls = sql.Take();
-                Assert.NotNull(Call1(calls, "BP_MA_BCUOC_DT"));
-                Assert.Contains("loi:Sai mã đối tác:loi", msg);
-                Assert.Null(Call1(calls, "CPN_KT_XN_BP_CUOC_DI"));
+                Assert.NotNull(Sent("BP_MA_BCUOC_DT"));
+                Shown(msg, "loi:Sai mã đối tác:loi");
+                Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
             }
         }
 
@@ -473,8 +400,8 @@ namespace QuameFen.Tests
             {
                 F<CheckBox>(f, "chk_lactuyen").Checked = true;
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                Assert.Contains("loi: che do tim lac tuyen", msg);
-                Assert.Empty(sql.Take());
+                Shown(msg, "loi: che do tim lac tuyen");
+                Assert.Empty(StandIn.Since(mark, "EXEC"));
             }
         }
 
@@ -484,8 +411,8 @@ namespace QuameFen.Tests
             using (var f = new transporter.Forms.KT.bke_di_545())
             {
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                Assert.Contains("loi:Chọn đối tác:loi", msg);
-                Assert.Null(Call1(sql.Take(), "CPN_KT_XN_BP_CUOC_DI"));
+                Shown(msg, "loi:Chọn đối tác:loi");
+                Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
             }
         }
 
@@ -502,13 +429,13 @@ namespace QuameFen.Tests
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
                     Table("so_hieu,so_id,ten_kh", new object[] { "K001", "81", "Khach" });
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                string c = Call1(sql.Take(), "CPN_KT_XN_BP_KH_207");
+                string c = Sent("CPN_KT_XN_BP_KH_207");
                 Assert.NotNull(c);
                 Assert.Contains("K001", c);
                 Assert.Contains("20261214", c);
                 Assert.Contains("N'Chuyen sang'", c);
                 Assert.Contains("N'NV07'", c);
-                Assert.Contains("Xác nhận số liệu thành công", msg);
+                Shown(msg, "Xác nhận số liệu thành công");
             }
         }
 
@@ -519,8 +446,8 @@ namespace QuameFen.Tests
             {
                 F<Control>(f, "ngay_ht").Text = "14/12/2026";
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                Assert.Contains("loi: nhập tên chứng từ : loi", msg);
-                Assert.Null(Call1(sql.Take(), "CPN_KT_XN_BP_KH_207"));
+                Shown(msg, "loi: nhập tên chứng từ : loi");
+                Assert.Null(Sent("CPN_KT_XN_BP_KH_207"));
             }
         }
 
@@ -537,14 +464,14 @@ namespace QuameFen.Tests
                     Table("so_hieu,so_id,xac_nhan,ten_kh", new object[] { "N001", "91", "X", "Khach" });
                 Cthuvien.se.b_dt_sk = Table("so_id,so_kien", new object[] { "91", "P-1" }, new object[] { "", "P-2" });
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
-                string c = Call1(sql.Take(), "CPN_KT_XN_BP_BTA_NHAPKHO_1");
+                string c = Sent("CPN_KT_XN_BP_BTA_NHAPKHO_1");
                 Assert.NotNull(c);
                 Assert.Contains("N001", c);
                 Assert.DoesNotContain("Khach", c);
                 Assert.Contains("P-1", c);
                 Assert.DoesNotContain("P-2", c);
                 Assert.Null(Cthuvien.se.b_dt_sk);
-                Assert.Contains("Xác nhận số liệu thành công", msg);
+                Shown(msg, "Xác nhận số liệu thành công");
             }
         }
 
@@ -558,7 +485,7 @@ namespace QuameFen.Tests
                 F<Control>(f, "ngay_gui_den").Text = "14/12/2026";
                 F<Control>(f, "dchi").Text = "Cau Giay";
                 Messages(() => Job(() => Click(f, "tim_Click")));
-                string c = Call1(sql.Take(), "CPN_TIM_KIEM_BP_850");
+                string c = Sent("CPN_TIM_KIEM_BP_850");
                 Assert.NotNull(c);
                 Assert.Contains("@p3=20100101, @p4=20261214, @p5=0, @p6=2000000000", c);
                 Assert.Contains("N'%Cau Giay%'", c);
