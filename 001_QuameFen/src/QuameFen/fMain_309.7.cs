@@ -323,8 +323,8 @@ namespace QuameFen
             catch { }
             if (kw == "000")
             {
-                transporter.Forms.KH.frm_bill_le_melnodex ktoan = (transporter.Forms.KH.frm_bill_le_melnodex)Cthuvien.form2.Ff_MO("frm_bill_le_melnodex");
-                if (ktoan == null) ktoan = new transporter.Forms.KH.frm_bill_le_melnodex();
+                QuameFen.frm_bill_le_melnodex ktoan = (QuameFen.frm_bill_le_melnodex)Cthuvien.form2.Ff_MO("frm_bill_le_melnodex");
+                if (ktoan == null) ktoan = new QuameFen.frm_bill_le_melnodex();
                 ktoan.MdiParent = this;
                 ktoan.Show();
                 ktoan.Activate();
