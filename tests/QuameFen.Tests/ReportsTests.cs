@@ -36,27 +36,6 @@ namespace QuameFen.Tests
 
         static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
-        /// <summary>Runs the job and answers each message box it shows; returns their texts.</summary>
-        static List<string> Messages(Action job)
-        {
-            var seen = new List<string>();
-            var t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    var fi = f.GetType().GetField("msgbox_text", All);
-                    seen.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
-                    f.Close();
-                }
-            };
-            t.Start();
-            try { job(); }
-            finally { t.Stop(); t.Dispose(); }
-            return seen;
-        }
-
         /// <summary>
         /// Runs a job whose end reads the procedure's answer: the stand-in answers with no rows, so
         /// that read may throw after the call has gone out.
@@ -105,7 +84,7 @@ namespace QuameFen.Tests
                 f.ten_bao_cao = "BC28";
                 f.Show();
                 F<MaskedTextBox>(f, "ngay_d").Text = "05/12/2026";
-                Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
                 string c = Call1(sql.Take(), "CPN_BC_28");
                 Assert.NotNull(c);
                 Assert.Contains("20261205", c);
@@ -128,7 +107,7 @@ namespace QuameFen.Tests
                 f.Show();
                 F<MaskedTextBox>(f, "ngay_d").Text = "01/11/2026";
                 F<MaskedTextBox>(f, "ngay_c").Text = "30/11/2026";
-                Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
                 string c = Call1(sql.Take(), "VTAI_BC_DT_NGAY_TREO_CT");
                 Assert.NotNull(c);
                 Assert.Contains("20261101", c);
@@ -144,7 +123,7 @@ namespace QuameFen.Tests
             {
                 f.lable1 = "Tình trạng bill";
                 f.ten_bao_cao = "tinh_trang_bill";
-                Messages(() => f.Show());
+                Dialogs.With(() => f.Show());
                 var dt = new DataTable();
                 dt.Columns.Add("so_hieu"); dt.Columns.Add("trang_thai");
                 dt.Rows.Add("BILL301", "Đang phát");
@@ -152,7 +131,7 @@ namespace QuameFen.Tests
                 string dir = Path.Combine(Application.StartupPath, "output");
                 Directory.CreateDirectory(dir);
                 var before = Directory.GetFiles(dir).ToList();
-                Messages(() => Job(() => Click(f, "btn_excel_Click")));
+                Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")));
                 string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
                 Assert.NotNull(file);
                 using (var fs = File.OpenRead(file))
@@ -212,11 +191,11 @@ namespace QuameFen.Tests
                 f.visible4 = true;
                 f.visible10 = true;
                 f.ten_bao_cao = "doanh_thu_cod";
-                Messages(() => f.Show());
+                Dialogs.With(() => f.Show());
                 F<MaskedTextBox>(f, "ngay_d").Text = "01/10/2026";
                 F<MaskedTextBox>(f, "ngay_c").Text = "31/10/2026";
                 sql.Take();
-                var msg = Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                var msg = Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
                 string c = Call1(sql.Take(), "CPN_BC_COD_CT");
                 Assert.NotNull(c);
                 Assert.Contains("20261001", c);
@@ -239,12 +218,12 @@ namespace QuameFen.Tests
                 f.visible4 = true;
                 f.visible6 = true;
                 f.ten_bao_cao = "cong_no_th";
-                Messages(() => f.Show());
+                Dialogs.With(() => f.Show());
                 F<MaskedTextBox>(f, "ngay_d").Text = "01/09/2026";
                 F<MaskedTextBox>(f, "ngay_c").Text = "30/09/2026";
                 F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_kh").Text = "KH01";
                 sql.Take();
-                Messages(() => Job(() => Click(f, "ultraButton1_Click")));
+                Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
                 string c = Call1(sql.Take(), "CPN_BC_TH_KH");
                 Assert.NotNull(c);
                 Assert.Contains("KH01", c);
@@ -297,7 +276,7 @@ namespace QuameFen.Tests
                 var gr = Bills(f);
                 f.Show();
                 gr.Selected.Rows.Add(gr.Rows[1]);
-                Messages(() => QuameFen.Classes.c_in_bill.XuatPDF(gr, null, "CPN_PHIEU_THU_DS"));
+                Dialogs.With(() => QuameFen.Classes.c_in_bill.XuatPDF(gr, null, "CPN_PHIEU_THU_DS"));
                 string c = Call1(sql.Take(), "CPN_PHIEU_THU_DS");
                 Assert.NotNull(c);
                 Assert.Contains("22", c);
@@ -312,7 +291,7 @@ namespace QuameFen.Tests
             {
                 var gr = Bills(f);
                 f.Show();
-                var msg = Messages(() => QuameFen.Classes.c_in_bill.XuatPDF(gr, null, "CPN_PHIEU_THU_DS"));
+                var msg = Dialogs.With(() => QuameFen.Classes.c_in_bill.XuatPDF(gr, null, "CPN_PHIEU_THU_DS"));
                 Assert.Contains("Chưa chọn bưu phẩm!", msg);
                 Assert.Null(Call1(sql.Take(), "CPN_PHIEU_THU_DS"));
             }
@@ -374,7 +353,7 @@ namespace QuameFen.Tests
                 dt.Rows.Add(r);
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke_cu").DataSource = dt;
                 F<Cthuvien.DR_nhapW>(f, "ma").Text = "KH01--Khách một";
-                Messages(() => Click(f, "ma_kh_Leave"));
+                Dialogs.With(() => Click(f, "ma_kh_Leave"));
                 Assert.Equal("KH01", F<Cthuvien.DR_nhapW>(f, "ma").Text);
                 Assert.Equal("Khách một", F<Cthuvien.nd>(f, "ten").Text);
                 Assert.Equal("1 Tràng Tiền", F<Cthuvien.nd>(f, "dchi").Text);
@@ -392,7 +371,7 @@ namespace QuameFen.Tests
                 f.Show();
                 F<Control>(f, "so_hieu").Text = "BILL123";
                 F<Control>(f, "ngay_gui_tu").Text = "";
-                Messages(() => Job(() => Click(f, "tim_Click")));
+                Dialogs.With(() => Job(() => Click(f, "tim_Click")));
                 string c = Call1(sql.Take(), "CPN_TIM_KIEM_BP");
                 Assert.NotNull(c);
                 Assert.Contains("BILL123", c);
@@ -408,7 +387,7 @@ namespace QuameFen.Tests
             {
                 f.Show();
                 F<Control>(f, "so_hieu").Text = "BILL430";
-                Messages(() => Job(() => Click(f, "tim_Click")));
+                Dialogs.With(() => Job(() => Click(f, "tim_Click")));
                 Assert.NotNull(Call1(sql.Take(), "CPN_TIM_KIEM_BP"));
                 Assert.Equal("Tìm được 0 bưu phẩm", F<Control>(f, "label14").Text);
             }
@@ -441,7 +420,7 @@ namespace QuameFen.Tests
                 F<Cthuvien.so>(f, "kluong_tu").Value = 0.5;
                 F<Cthuvien.so>(f, "kluong_den").Value = 2;
                 F<Cthuvien.so>(f, "cuoc").Value = 25000;
-                Messages(() => Job(() => Click(f, "btnNhap_Click")));
+                Dialogs.With(() => Job(() => Click(f, "btnNhap_Click")));
                 string c = Call1(sql.Take(), "CPN_MA_CUOC_CT_NH_1");
                 Assert.NotNull(c);
                 Assert.Contains("V1", c);
@@ -458,7 +437,7 @@ namespace QuameFen.Tests
                 f.Show();
                 F<Control>(f, "so_id").Text = "7";
                 Pick(F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "ma_vung"), "");
-                var msg = Messages(() => Click(f, "btnNhap_Click"));
+                var msg = Dialogs.With(() => Click(f, "btnNhap_Click"));
                 Assert.Contains(msg, m => m.Contains("Chọn vùng"));
                 Assert.Null(Call1(sql.Take(), "CPN_MA_CUOC_CT_NH_1"));
             }
@@ -474,7 +453,7 @@ namespace QuameFen.Tests
             {
                 F<Control>(f, "so_hieu").Text = "MEL0001";
                 F<Cthuvien.so>(f, "kluong").Value = 3;
-                Messages(() => Job(() => Click(f, "btn_luu_Click")));
+                Dialogs.With(() => Job(() => Click(f, "btn_luu_Click")));
                 string c = Call1(sql.Take(), "CPN_BP_HK_NH_MELNODEX");
                 Assert.NotNull(c);
                 Assert.Contains("MEL0001", c);
@@ -491,11 +470,11 @@ namespace QuameFen.Tests
                 F<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "chk_vat").Checked = true;
                 Pick(F<Cthuvien.DR_nhapE>(f, "drhuyenxa"), "2");
                 F<Cthuvien.ngay>(f, "ngay_adung").Text = "15/03/2022";
-                Messages(() => Call(f, "tong_cuoc1"));
+                Dialogs.With(() => Call(f, "tong_cuoc1"));
                 Assert.Equal(8000d, Convert.ToDouble(F<Cthuvien.so>(f, "vat").Value));
                 Assert.Equal(108000d, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
                 F<Cthuvien.ngay>(f, "ngay_adung").Text = "15/01/2022";
-                Messages(() => Call(f, "tong_cuoc1"));
+                Dialogs.With(() => Call(f, "tong_cuoc1"));
                 Assert.Equal(10000d, Convert.ToDouble(F<Cthuvien.so>(f, "vat").Value));
             }
         }
