@@ -60,14 +60,6 @@ namespace transporter.Forms.KH
         }
     }
 
-    public class frm_bill_le_melnodex : fnhap
-    {
-        public frm_bill_le_melnodex()
-        {
-            Name = "frm_bill_le_melnodex";
-            Text = "Nhập bill lẻ";
-        }
-    }
 
     public class kh_cuoc_dv : fnhap
     {
