@@ -60,7 +60,6 @@ namespace transporter.Forms.KH
         }
     }
 
-
     public class kh_cuoc_dv : fnhap
     {
         public kh_cuoc_dv()
