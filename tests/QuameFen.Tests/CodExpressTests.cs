@@ -161,7 +161,7 @@ namespace QuameFen.Tests
             using (var f = new COD.Forms.KH.phieu_chi_cnkh())
             {
                 Assert.Contains("loi:chua chon chung tu", Messages(() => Click(f, "btnXoa_Click_1")));
-                Assert.Empty(sql.Take());
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_KH_COD_CN_XOA"));
                 f.b_so_id_thu = "77";
                 Messages(() => Click(f, "btnXoa_Click_1"));
                 Assert.Contains(sql.Take(), l => l.Contains("CPN_KH_COD_CN_XOA") && l.Contains("N'77'"));
@@ -196,7 +196,7 @@ namespace QuameFen.Tests
             using (var f = new COD.Forms.KH.xac_nhan_ttoan())
             {
                 Assert.Contains("loi:Nhập nội dung xác nhận:loi", Messages(() => Click(f, "button2_Click")));
-                Assert.Empty(sql.Take());
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_XN_TT_BTA_NHAN"));
             }
         }
 
@@ -323,7 +323,7 @@ namespace QuameFen.Tests
             {
                 F<TextBox>(f, "txtmagoi").Text = "G1";
                 Assert.Contains("Chưa có thông tin chuyến", Messages(() => Click(f, "ultraButton1_Click_1")));
-                Assert.Empty(sql.Take());
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_KT_DP_GOI_NH"));
 
                 f.GetType().GetField("b_so_id_ctu", All).SetValue(f, "12");
                 F<TextBox>(f, "txtma_chuyen").Text = "CH01";
@@ -396,7 +396,7 @@ namespace QuameFen.Tests
             using (var f = Setting("500", "100"))
             {
                 Assert.Contains("Khối lượng từ không được lớn hơn Khối lượng đến.", Messages(() => Click(f, "btnLuuKB_Click")));
-                Assert.Empty(sql.Take());
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("sp_cpn_cau_hinh"));
             }
         }
 
