@@ -274,10 +274,9 @@ namespace QuameFen
             {
                 try
                 {
-                    // Creates the COM class that the result is cast to. A failure here or in Open
+                    // Creates the Excel application. A failure here or in Open
                     // is not caught. It reaches the caller after the finally block has run.
-                    Type typeFromCLSID = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-                    Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(typeFromCLSID);
+                    Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
                     // The window settings are applied only after the workbook is open, because
                     // ActiveWindow refers to the opened workbook's window.
@@ -314,8 +313,7 @@ namespace QuameFen
             {
                 try
                 {
-                    Type typeFromCLSID = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-                    Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(typeFromCLSID);
+                    Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
                     application.Visible = true;
                     application.ActiveWindow.Zoom = 100;
@@ -346,8 +344,7 @@ namespace QuameFen
             {
                 try
                 {
-                    Type typeFromCLSID = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-                    Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(typeFromCLSID);
+                    Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
                     application.Visible = true;
                     application.ActiveWindow.Zoom = 100;
@@ -540,8 +537,7 @@ namespace QuameFen
             {
                 try
                 {
-                    Type typeFromCLSID = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-                    Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(typeFromCLSID);
+                    Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
                     application.Visible = true;
                     application.ActiveWindow.Zoom = 100;

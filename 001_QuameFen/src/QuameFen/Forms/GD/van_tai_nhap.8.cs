@@ -308,10 +308,7 @@ namespace QuameFen.Forms.GD
                     object refMissing = System.Reflection.Missing.Value;
                     try
                     {
-                        Type objClassType;
-                        // This class id is created and cast to the Excel Application interface.
-                        objClassType = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-                        excelApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(objClassType);
+                        excelApp = new Microsoft.Office.Interop.Excel.Application();
                         Microsoft.Office.Interop.Excel._Workbook workBook = excelApp.Workbooks.Open(v_fileName,
                              refMissing,
                              refMissing,

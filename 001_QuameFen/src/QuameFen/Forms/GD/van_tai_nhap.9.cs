@@ -808,8 +808,7 @@ namespace QuameFen.Forms.GD
             {
                 try
                 {
-                    Excel.Application app = (Excel.Application)Activator.CreateInstance(
-                        Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    Excel.Application app = new Excel.Application();
                     Excel._Workbook excelWorkBook;
 
                     excelWorkBook = app.Workbooks.Open(b_duoi_file, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing,

@@ -275,7 +275,7 @@ namespace QuameFen.Forms.GD
                         try
                         {
                             Excel.Application excel;
-                            excel = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                            excel = new Excel.Application();
                             Excel.Workbook worKbooK;
                             worKbooK = excel.Workbooks.Open(filepathCopy);
                             excel.Visible = true;

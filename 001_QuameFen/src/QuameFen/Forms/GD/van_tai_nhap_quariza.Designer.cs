@@ -637,8 +637,7 @@ namespace QuameFen.Forms.GD {
                     #region Optional:creating an instance of excel
 
                     Microsoft.Office.Interop.Excel.Application application =
-                        (Microsoft.Office.Interop.Excel.Application)
-                        Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                        new Microsoft.Office.Interop.Excel.Application();
                     Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(path_file
                         , Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing
                         , Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing
