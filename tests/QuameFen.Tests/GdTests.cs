@@ -313,7 +313,7 @@ namespace QuameFen.Tests
                 int mark = StandIn.Mark();
                 var msgs = Dialogs.With(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
                 Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
-                Assert.Null(StandIn.First(mark, "EXEC"));
+                Assert.Empty(StandIn.Calls(mark));
             }
         }
 

@@ -64,6 +64,12 @@ namespace QuameFen.Tests
             return r;
         }
 
+        /// <summary>
+        /// The calls since the mark, less the dashboard's refresh, which a main window of an earlier
+        /// test sends every 30 seconds for as long as the run lasts.
+        /// </summary>
+        public static List<string> Calls(int mark) => Since(mark, "EXEC", 0).Where(l => !l.Contains("cpn_dashboard")).ToList();
+
         /// <summary>The first line since the mark that contains what, or null.</summary>
         public static string First(int mark, string what) => Since(mark, what).FirstOrDefault();
     }

@@ -428,7 +428,7 @@ namespace QuameFen.Tests
                 F<CheckBox>(f, "chk_lactuyen").Checked = true;
                 var msg = Messages(() => Click(f, "btn_xn_Click"));
                 Shown(msg, "loi: che do tim lac tuyen");
-                Assert.Empty(StandIn.Since(mark, "EXEC"));
+                Assert.Empty(StandIn.Calls(mark));
             }
         }
 
