@@ -115,7 +115,11 @@ namespace QuameFen
 
         private void bưuTáXácNhậnĐiLấyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            var fSN = (COD.Forms.KT.bke_di_lay_xac_nhan)Cthuvien.form2.Ff_MO("bke_di_lay_xac_nhan");
+            if (fSN == null) fSN = new COD.Forms.KT.bke_di_lay_xac_nhan();
+            fSN.MdiParent = this;
+            fSN.Show();
+            fSN.Activate();
         }
 
         private void bưuTáXácNhậnĐãLấyToolStripMenuItem_Click(object sender, EventArgs e)
