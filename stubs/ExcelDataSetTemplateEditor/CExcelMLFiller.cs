@@ -42,7 +42,7 @@ namespace ExcelDataSetTemplateEditor
             foreach (XmlElement table in ExcelMLDocument.SelectNodes("//ss:Worksheet/ss:Table", ns))
             {
                 int them = 0;
-                foreach (XmlElement row in new List<XmlNode>(ToList(table.SelectNodes("ss:Row", ns))))
+                foreach (XmlElement row in ToList(table.SelectNodes("ss:Row", ns)))
                 {
                     DoiChiSo(row, them);
                     var cells = ToList(row.SelectNodes("ss:Cell/ss:Data", ns));

@@ -16,10 +16,10 @@ namespace QuameFen.Tests
     /// vehicle settings and maps, reconciliation data) and c_excelmau's template report, run through
     /// their own code against the SQL Server stand-in, which prints what each job sent.
     /// </summary>
-    public class CodExpressTests : IClassFixture<TransporterStandIn>
+    public class CodExpressTests : IClassFixture<StandInCalls>
     {
-        readonly TransporterStandIn sql;
-        public CodExpressTests(TransporterStandIn sql) { this.sql = sql; sql.Take(); SignIn("100"); }
+        readonly StandInCalls sql;
+        public CodExpressTests(StandInCalls sql) { this.sql = sql; sql.Take(); SignIn("100"); }
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         static T F<T>(object f, string name) => (T)f.GetType().GetField(name, All).GetValue(f);

@@ -14,10 +14,10 @@ namespace QuameFen.Tests
     /// window), each job run through the screen's own handlers against the SQL Server stand-in,
     /// which prints the call each job sends.
     /// </summary>
-    public class ReportsTests : IClassFixture<TransporterStandIn>
+    public class ReportsTests : IClassFixture<StandInCalls>
     {
-        readonly TransporterStandIn sql;
-        public ReportsTests(TransporterStandIn sql)
+        readonly StandInCalls sql;
+        public ReportsTests(StandInCalls sql)
         {
             this.sql = sql;
             sql.Take();

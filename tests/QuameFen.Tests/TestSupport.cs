@@ -74,6 +74,30 @@ namespace QuameFen.Tests
         public static string First(int mark, string what) => Since(mark, what).FirstOrDefault();
     }
 
+    /// <summary>
+    /// The run's stand-in seen by one test class: the calls received since the last Take.
+    /// </summary>
+    public sealed class StandInCalls
+    {
+        int mark;
+
+        public StandInCalls()
+        {
+            StandIn.Use();
+            mark = StandIn.Mark();
+        }
+
+        /// <summary>The calls received since the last Take, once the job has finished.</summary>
+        public List<string> Take()
+        {
+            StandIn.Use();
+            Thread.Sleep(300);
+            var r = StandIn.Since(mark, "", 0);
+            mark += r.Count;
+            return r;
+        }
+    }
+
     static class Dialogs
     {
         /// <summary>Runs act; the message boxes the code shows meanwhile are read and closed, so a test never waits on one.</summary>

@@ -8,33 +8,6 @@ using Xunit;
 
 namespace QuameFen.Tests
 {
-    /// <summary>
-    /// The run's SQL stand-in (TestSupport's StandIn) seen as the calls received since the last
-    /// Take; kept for the test classes written against it.
-    /// </summary>
-    public sealed class TransporterStandIn : IDisposable
-    {
-        int mark;
-
-        public TransporterStandIn()
-        {
-            StandIn.Use();
-            mark = StandIn.Mark();
-        }
-
-        /// <summary>The calls received since the last Take, once the job has finished.</summary>
-        public List<string> Take()
-        {
-            StandIn.Use();
-            System.Threading.Thread.Sleep(300);
-            var r = StandIn.Since(mark, "", 0);
-            mark += r.Count;
-            return r;
-        }
-
-        public void Dispose() { }
-    }
-
     public class TransporterTests : IDisposable
     {
         readonly int mark;
