@@ -2,12 +2,21 @@
 // program and its tests. It listens on 127.0.0.1 (port from the first argument, default 1433; 0 picks a
 // free port) and speaks the part of the TDS protocol [MS-TDS] that System.Data.SqlClient uses as a client:
 // PRELOGIN (answered without encryption), LOGIN7 (any sign-in is accepted), SQL batches, RPC requests
-// (stored procedures by name, sp_executesql) and attention. Every batch and procedure is answered with
-// success and no rows; no procedure logic is rebuilt. Each call received is printed as one line on
-// standard output (flushed):
+// (stored procedures by name, sp_executesql) and attention. No procedure logic is rebuilt.
+// The data folder (second argument; stubs/SqlServerStandIn/data holds the plainest data that lets the
+// program's screens open) holds what the procedures answer: a stored procedure NAME, called by RPC or as
+// "EXEC NAME ..." in a batch or in sp_executesql, is answered with the rows of <folder>/NAME.tsv (name
+// matched without case) when that file exists. The file is UTF-8, tab-separated: its first line holds the
+// column names, each further line a row (all values sent as nvarchar, a missing cell as ""). An empty line
+// followed by a line starts the next result set, that line holding its column names; any other empty
+// line is a row of empty cells (so a one-column file whose last line is empty answers one row whose cell
+// is empty). To add rows, add lines to the file, or a file for another procedure: the file is read at
+// each call, so changes hold from the next call on. Without a file, a batch or procedure is answered with
+// success and no rows. Each call received is printed as one line on standard output (flushed):
 //   BATCH <statement text>
 //   RPC <procedure name> @name=value, ...
 //   SQL <statement of sp_executesql> ; @p0=value, @p1=value ...
+// followed, when a file answered, by "FILE <path>: <n> result set(s), <n> row(s)".
 // The first line printed is "LISTENING 127.0.0.1:<port>". One thread serves each connection.
 using System;
 using System.Collections.Generic;
@@ -17,6 +26,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace SqlServerStandIn
@@ -26,15 +36,17 @@ namespace SqlServerStandIn
         static readonly object khoa_in = new object();
         static TextWriter dau_ra;
         static int spid_ke = 51;
+        internal static string thu_muc;
 
         static int Main(string[] args)
         {
             int cong = 1433;
             if (args.Length > 0 && !int.TryParse(args[0], out cong))
             {
-                Console.Error.WriteLine("usage: SqlServerStandIn [port]");
+                Console.Error.WriteLine("usage: SqlServerStandIn [port [data folder]]");
                 return 2;
             }
+            if (args.Length > 1) thu_muc = Path.GetFullPath(args[1]);
             dau_ra = new StreamWriter(Console.OpenStandardOutput(), new UTF8Encoding(false)) { AutoFlush = true };
             var nghe = new TcpListener(IPAddress.Loopback, cong);
             nghe.Start();
@@ -60,7 +72,7 @@ namespace SqlServerStandIn
     {
         const byte PK_BATCH = 0x01, PK_RPC = 0x03, PK_REPLY = 0x04, PK_ATTN = 0x06, PK_TM = 0x0E,
             PK_LOGIN7 = 0x10, PK_PRELOGIN = 0x12;
-        const ushort DONE_MORE = 0x01, DONE_ERROR = 0x02, DONE_ATTN = 0x20;
+        const ushort DONE_MORE = 0x01, DONE_ERROR = 0x02, DONE_COUNT = 0x10, DONE_ATTN = 0x20;
         // SQL_Latin1_General_CP1_CI_AS: LCID 0x0409 with its flags, sort id 52 (code page 1252).
         static readonly byte[] COLLATION = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
         static readonly string[] TEN_PROCID = { null, "sp_cursor", "sp_cursoropen", "sp_cursorprepare",
@@ -254,10 +266,10 @@ namespace SqlServerStandIn
 
         // ---- requests ----
 
-        static byte[] Done(byte token, ushort trang_thai, ushort lenh)
+        static byte[] Done(byte token, ushort trang_thai, ushort lenh, ulong so_dong = 0)
         {
             var b = new Bo();
-            b.B(token); b.U16(trang_thai); b.U16(lenh); b.U64(0);
+            b.B(token); b.U16(trang_thai); b.U16(lenh); b.U64(so_dong);
             return b.Mang();
         }
 
@@ -290,6 +302,7 @@ namespace SqlServerStandIn
             Program.In("BATCH " + MotDong(sql));
             var b = new Bo();
             DauTraLoi(b, trang_thai);
+            TraDuLieu(b, TenThuTuc(sql), 0xFD);
             b.Them(Done(0xFD, 0, 0));
             Gui(b.Mang());
         }
@@ -300,11 +313,14 @@ namespace SqlServerStandIn
             var b = new Bo();
             DauTraLoi(b, trang_thai);
             var dong = new List<string>();
+            var ten = new List<string>();
             try
             {
                 while (d.Vt < t.Length)
                 {
-                    dong.Add(DocMotRpc(d));
+                    string ten_tt;
+                    dong.Add(DocMotRpc(d, out ten_tt));
+                    ten.Add(ten_tt);
                     if (d.Vt < t.Length && (t[d.Vt] == 0x80 || t[d.Vt] == 0xFF || t[d.Vt] == 0xFE)) d.Vt++;
                 }
             }
@@ -320,13 +336,15 @@ namespace SqlServerStandIn
             for (int i = 0; i < dong.Count; i++)
             {
                 Program.In(dong[i]);
+                TraDuLieu(b, ten[i], 0xFF);
                 b.B(0x79).I32(0); // RETURNSTATUS 0
                 b.Them(Done(0xFE, (ushort)(i < dong.Count - 1 ? DONE_MORE : 0), 0xE0));
             }
             Gui(b.Mang());
         }
 
-        string DocMotRpc(Doc d)
+        /// <summary>Reads one RPC call; ten_tt is the procedure it runs (for sp_executesql, the one its statement EXECs).</summary>
+        string DocMotRpc(Doc d, out string ten_tt)
         {
             ushort dai_ten = d.U16();
             string ten;
@@ -337,6 +355,7 @@ namespace SqlServerStandIn
                 ten = procid < TEN_PROCID.Length ? TEN_PROCID[procid] : "procid " + procid;
             }
             else ten = d.Unicode(dai_ten);
+            ten_tt = procid == 0 ? ten : null;
             d.U16(); // option flags
             var ts = new List<KeyValuePair<string, string>>();
             var gt_tho = new List<object>();
@@ -356,6 +375,7 @@ namespace SqlServerStandIn
             if (procid == 10 && gt_tho.Count > 0)
             {
                 sb.Append("SQL ").Append(MotDong(gt_tho[0] as string ?? ts[0].Value));
+                ten_tt = TenThuTuc(gt_tho[0] as string);
                 dau = gt_tho.Count > 1 ? 2 : 1; // statement, then the parameter declarations
                 if (ts.Count > dau) sb.Append(" ;");
             }
@@ -367,6 +387,87 @@ namespace SqlServerStandIn
                 sb.Append(ts[i].Value);
             }
             return sb.ToString();
+        }
+
+        // ---- answers from the data folder ----
+
+        static readonly Regex EXEC = new Regex(@"^\s*EXEC(?:UTE)?\s+(?:@\w+\s*=\s*)?([^\s;(]+)", RegexOptions.IgnoreCase);
+
+        /// <summary>The procedure that a statement "EXEC name ..." runs, else null.</summary>
+        static string TenThuTuc(string sql)
+        {
+            Match m = sql == null ? Match.Empty : EXEC.Match(sql);
+            return m.Success ? m.Groups[1].Value : null;
+        }
+
+        /// <summary>The data file of a procedure (schema and brackets left out, case ignored), else null.</summary>
+        static string TepDuLieu(string ten)
+        {
+            if (Program.thu_muc == null || ten == null || !Directory.Exists(Program.thu_muc)) return null;
+            ten = ten.Substring(ten.LastIndexOf('.') + 1).Trim('[', ']');
+            foreach (string tep in Directory.GetFiles(Program.thu_muc, "*.tsv"))
+                if (string.Equals(Path.GetFileNameWithoutExtension(tep), ten, StringComparison.OrdinalIgnoreCase)) return tep;
+            return null;
+        }
+
+        /// <summary>The result sets of a data file, each a list of lines split at tabs, column names first.</summary>
+        static List<List<string[]>> DocTep(string tep)
+        {
+            var dong = new List<string>(File.ReadAllText(tep, Encoding.UTF8).Split('\n'));
+            if (dong[dong.Count - 1] == "") dong.RemoveAt(dong.Count - 1); // the file's last newline ends its last line
+            var bang = new List<List<string[]>>();
+            List<string[]> hien = null;
+            for (int i = 0; i < dong.Count; i++)
+            {
+                string x = dong[i].TrimEnd('\r');
+                if (hien == null) { hien = new List<string[]> { x.Split('\t') }; bang.Add(hien); }
+                else if (x == "" && i + 1 < dong.Count && dong[i + 1].TrimEnd('\r') != "") hien = null;
+                else hien.Add(x.Split('\t'));
+            }
+            return bang;
+        }
+
+        /// <summary>
+        /// Adds the result sets of the procedure's data file, if it has one, each closed by a done token
+        /// of the given kind (0xFF inside a procedure call, 0xFD in a batch), and prints which file answered.
+        /// </summary>
+        static void TraDuLieu(Bo b, string ten, byte token)
+        {
+            string tep = TepDuLieu(ten);
+            if (tep == null) return;
+            List<List<string[]>> bang;
+            try { bang = DocTep(tep); }
+            catch (IOException ex)
+            {
+                Program.In("FILE " + tep + ": " + ex.Message);
+                Loi(b, "The SQL Server stand-in could not read " + tep + ": " + ex.Message);
+                return;
+            }
+            int tong = 0;
+            foreach (var bg in bang)
+            {
+                string[] cot = bg[0];
+                b.B(0x81).U16(cot.Length); // COLMETADATA: every column nvarchar(4000), nullable
+                foreach (string c in cot)
+                {
+                    b.I32(0).U16(0x0001).B(0xE7).U16(8000).Them(COLLATION);
+                    b.BVarChar(c.Length > 128 ? c.Substring(0, 128) : c);
+                }
+                for (int i = 1; i < bg.Count; i++)
+                {
+                    b.B(0xD1); // ROW
+                    for (int j = 0; j < cot.Length; j++)
+                    {
+                        string gt = j < bg[i].Length ? bg[i][j] : "";
+                        if (gt.Length > 4000) gt = gt.Substring(0, 4000);
+                        byte[] u = Encoding.Unicode.GetBytes(gt);
+                        b.U16(u.Length).Them(u);
+                    }
+                }
+                tong += bg.Count - 1;
+                b.Them(Done(token, DONE_MORE | DONE_COUNT, 0xC1, (ulong)(bg.Count - 1)));
+            }
+            Program.In("FILE " + tep + ": " + bang.Count + " result set(s), " + tong + " row(s)");
         }
 
         static string MotDong(string s)

@@ -130,6 +130,29 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_procedure_with_a_data_file_answers_its_rows_and_result_sets()
+        {
+            StandIn.Use();
+            string tep = System.IO.Path.Combine(StandIn.Folder, "CPN_DTAC_BK_CT.tsv");
+            System.IO.File.WriteAllText(tep, "so_bk\tten\nBK1\tHà Nội\nBK2\t\n\nloi\n\n");
+            try
+            {
+                int m = StandIn.Mark();
+                DataTable dt = dbsql.Fdt_LKE("CPN_DTAC_BK_CT"); // without values: a batch
+                Assert.Equal("BK1,Hà Nội,BK2,", string.Join(",", new[] { dt.Rows[0][0], dt.Rows[0]["ten"], dt.Rows[1][0], dt.Rows[1][1] }));
+                Assert.Contains("CPN_DTAC_BK_CT.tsv: 2 result set(s), 3 row(s)", StandIn.First(m, "FILE"));
+                DataSet ds = dbsql.Fds_LKE(new object[] { "BK1", "A" }, "CPN_DTAC_BK_CT");
+                Assert.Equal(2, ds.Tables.Count);
+                Assert.Equal(2, ds.Tables[0].Rows.Count);
+                Assert.Equal("loi", ds.Tables[1].Columns[0].ColumnName);
+                Assert.Equal("", ds.Tables[1].Rows[0][0]);
+                System.IO.File.WriteAllText(tep, "so_bk\nBK3\n");
+                Assert.Equal("BK3", dbsql.Fdt_LKE(new object[] { "BK1", "A" }, "CPN_DTAC_BK_CT").Rows[0][0]);
+            }
+            finally { System.IO.File.Delete(tep); }
+        }
+
+        [Fact]
         public void Sign_in_asks_the_database_and_keeps_what_the_user_typed()
         {
             StandIn.Use();

@@ -20,6 +20,8 @@ namespace QuameFen.Tests
         static readonly List<string> lines = new List<string>();
         static Process proc;
         static string port;
+        /// <summary>The stand-in's data folder (NAME.tsv answers procedure NAME); empty until a test writes a file.</summary>
+        public static readonly string Folder = Path.Combine(Path.GetTempPath(), "standin-" + Guid.NewGuid().ToString("N"));
 
         public static void Use()
         {
@@ -27,8 +29,9 @@ namespace QuameFen.Tests
             {
                 string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "SqlServerStandIn.exe");
                 bool mono = Type.GetType("Mono.Runtime") != null;
-                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
+                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0 \"" + Folder + "\"")
                 { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true };
+                Directory.CreateDirectory(Folder);
                 proc = Process.Start(psi);
                 AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { proc.Kill(); } catch { } };
                 AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { proc.Kill(); } catch { } };
