@@ -910,7 +910,7 @@ namespace QuameFen
             this.DT_NVKD_CT.Name = "DT_NVKD_CT";
             this.DT_NVKD_CT.Size = new System.Drawing.Size(248, 22);
             this.DT_NVKD_CT.Text = "1.4 Doanh thu nhân viên kinh doanh";
-            this.DT_NVKD_CT.Click += new System.EventHandler(this.DT_NV_KD_Click);
+            this.DT_NVKD_CT.Click += new System.EventHandler(this.DT_NVKD_CT_Click);
             // 
             // COD
             // 
@@ -932,6 +932,7 @@ namespace QuameFen
             this.chiPhíTheoTuyếnPhátToolStripMenuItem.Name = "chiPhíTheoTuyếnPhátToolStripMenuItem";
             this.chiPhíTheoTuyếnPhátToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
             this.chiPhíTheoTuyếnPhátToolStripMenuItem.Text = "2.1 Chi phí theo tuyến phát";
+            this.chiPhíTheoTuyếnPhátToolStripMenuItem.Click += new System.EventHandler(this.CP_DTAC_CT_Click);
             // 
             // DT_TH
             // 

@@ -877,7 +877,7 @@ namespace QuameFen
             // 
             this.DT_NVKD_CT.Name = "DT_NVKD_CT";
             resources.ApplyResources(this.DT_NVKD_CT, "DT_NVKD_CT");
-            this.DT_NVKD_CT.Click += new System.EventHandler(this.DT_NV_KD_Click);
+            this.DT_NVKD_CT.Click += new System.EventHandler(this.DT_NVKD_CT_Click);
             // 
             // COD
             // 
