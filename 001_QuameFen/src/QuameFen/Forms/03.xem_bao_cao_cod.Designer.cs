@@ -570,6 +570,7 @@ namespace QuameFen.Forms
             this.ma_kh.TabIndex = 3;
             this.ma_kh.ten = "";
             this.ma_kh.Leave += new System.EventHandler(this.ma_kh_Leave);
+            this.ma_kh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ma_kh_KeyDown);
             // ma_dtac
             this.ma_dtac.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Suggest;
             this.ma_dtac.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;

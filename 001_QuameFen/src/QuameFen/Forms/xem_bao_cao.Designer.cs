@@ -963,6 +963,7 @@ namespace QuameFen.Forms
             this.ma_kh.TabIndex = 3;
             this.ma_kh.ten = "";
             this.ma_kh.Leave += new System.EventHandler(this.ma_kh_Leave);
+            this.ma_kh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ma_kh_KeyDown);
             this.ma_dtac.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Suggest;
             this.ma_dtac.AutoSuggestFilterMode = Infragistics.Win.AutoSuggestFilterMode.Contains;
             appearance39.BackColor = System.Drawing.SystemColors.Window;
