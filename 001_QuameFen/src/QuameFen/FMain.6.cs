@@ -446,7 +446,7 @@ namespace QuameFen
             if (dt_qu.Rows[0][0].ToString() == "")
             {
 
-                QuameFen.Forms.xem_bao_cao_cn frm_bao_cao = new QuameFen.Forms.xem_bao_cao_cn();
+                QuameFen.Forms.xem_bao_cao frm_bao_cao = new QuameFen.Forms.xem_bao_cao();
                 frm_bao_cao.lable2 = "Từ ngày";
                 frm_bao_cao.lable3 = "Đến ngày";
                 frm_bao_cao.lable4 = "Mã CN";

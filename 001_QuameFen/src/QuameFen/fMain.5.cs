@@ -175,7 +175,7 @@ namespace QuameFen
             {
                 // This viewer gets MdiParent, so it opens as a child inside the main window; a new
                 // instance is still created on every click.
-                xem_bao_cao_cn frm = new xem_bao_cao_cn();
+                xem_bao_cao frm = new xem_bao_cao();
                 frm.lable2 = "Từ ngày";
                 frm.lable3 = "Đến ngày";
                 frm.lable1 = "Công nợ tổng hợp theo đối tượng ";
@@ -227,7 +227,7 @@ namespace QuameFen
                         return;
                     }
                 }
-                xem_bao_cao_cn frm = new xem_bao_cao_cn();
+                xem_bao_cao frm = new xem_bao_cao();
                 frm.lable2 = "Từ ngày";
                 frm.lable3 = "Đến ngày";
                 frm.lable4 = "Mã";
@@ -430,7 +430,7 @@ namespace QuameFen
             DataTable tb = P_KTRA_QU("BC", "BCN", "X"); 
             if (tb.Rows[0][0].ToString() == "")
             {
-                xem_bao_cao_cn frm = new xem_bao_cao_cn();
+                xem_bao_cao frm = new xem_bao_cao();
                 frm.lable2 = "Từ ngày";
                 frm.lable3 = "Đến ngày";
                 frm.lable4 = "Mã CN";
@@ -461,7 +461,7 @@ namespace QuameFen
             DataTable tb = P_KTRA_QU("BC", "BCN", "X"); 
             if (tb.Rows[0][0].ToString() == "")
             {
-                xem_bao_cao_cn frm = new xem_bao_cao_cn();
+                xem_bao_cao frm = new xem_bao_cao();
                 frm.lable2 = "Từ ngày";
                 frm.lable3 = "Đến ngày";
                 frm.lable4 = "Mã CN";
@@ -530,7 +530,7 @@ namespace QuameFen
                 // cn_th_bill with the "Khách hàng công nợ" check.
                 if (nsd.ma_dvi == "802")
                 {
-                    xem_bao_cao_cn frm = new xem_bao_cao_cn();
+                    xem_bao_cao frm = new xem_bao_cao();
                     frm.lable2 = "Từ ngày";
                     frm.lable3 = "Đến ngày";
                     frm.lable4 = "Mã CN";
@@ -543,7 +543,7 @@ namespace QuameFen
                 }
                 else
                 {
-                    xem_bao_cao_cn frm = new xem_bao_cao_cn();
+                    xem_bao_cao frm = new xem_bao_cao();
                     frm.lable2 = "Từ ngày";
                     frm.lable3 = "Đến ngày";
                     frm.lable4 = "Mã CN";

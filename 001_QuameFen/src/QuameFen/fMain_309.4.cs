@@ -482,7 +482,7 @@ namespace QuameFen
             {
                 // The summary viewer gets the "Khách hàng công nợ" option and hides visible5,
                 // visible4 and visible9. The detail report below uses a different viewer type.
-                QuameFen.Forms.xem_bao_cao_cn bcn = new QuameFen.Forms.xem_bao_cao_cn();
+                QuameFen.Forms.xem_bao_cao bcn = new QuameFen.Forms.xem_bao_cao();
                 bcn.lable2 = "Từ ngày";
                 bcn.lable3 = "Đến ngày";
                 bcn.lable1 = "Công nợ tổng hợp theo đối tượng ";
@@ -512,7 +512,7 @@ namespace QuameFen
             if (dt.Rows[0][0].ToString() == "")
             {
 
-                // This detail report uses xem_bao_cao_chung, not xem_bao_cao_cn, so the property
+                // This detail report uses xem_bao_cao_chung, not xem_bao_cao, so the property
                 // names set here belong to that form.
                 QuameFen.Forms.xem_bao_cao_chung bcn = new QuameFen.Forms.xem_bao_cao_chung();
                 bcn.lable1 = "Công nợ chi tiết theo đối tượng ";
@@ -547,7 +547,7 @@ namespace QuameFen
   return;
                     }
                 }
-                QuameFen.Forms.xem_bao_cao_cn bcn = new QuameFen.Forms.xem_bao_cao_cn();
+                QuameFen.Forms.xem_bao_cao bcn = new QuameFen.Forms.xem_bao_cao();
                 bcn.lable2 = "Từ ngày";
                 bcn.lable3 = "Đến ngày";
                 bcn.lable4 = "Mã";
@@ -760,7 +760,7 @@ namespace QuameFen
 
             if (dt.Rows[0][0].ToString() == "")
             {
-                QuameFen.Forms.xem_bao_cao_cn bc = new QuameFen.Forms.xem_bao_cao_cn();
+                QuameFen.Forms.xem_bao_cao bc = new QuameFen.Forms.xem_bao_cao();
                 bc.lable2 = "Từ ngày";
                 bc.lable3 = "Đến ngày";
                 bc.lable4 = "Mã CN";
@@ -796,7 +796,7 @@ namespace QuameFen
 
             if (dt.Rows[0][0].ToString() == "")
             {
-                QuameFen.Forms.xem_bao_cao_cn bc = new QuameFen.Forms.xem_bao_cao_cn();
+                QuameFen.Forms.xem_bao_cao bc = new QuameFen.Forms.xem_bao_cao();
                 bc.lable2 = "Từ ngày";
                 bc.lable3 = "Đến ngày";
                 bc.lable4 = "Mã CN";
@@ -867,7 +867,7 @@ namespace QuameFen
                 // th_no_kh. Every other unit gets cn_th_bill with the "Khách hàng công nợ" option.
                 if (snsd.ma_dvi == "802")
                 {
-                    QuameFen.Forms.xem_bao_cao_cn bcn1 = new QuameFen.Forms.xem_bao_cao_cn();
+                    QuameFen.Forms.xem_bao_cao bcn1 = new QuameFen.Forms.xem_bao_cao();
                     bcn1.lable2 = "Từ ngày";
                     bcn1.lable3 = "Đến ngày";
                     bcn1.lable4 = "Mã CN";
@@ -880,7 +880,7 @@ namespace QuameFen
                 }
                 else
                 {
-                    QuameFen.Forms.xem_bao_cao_cn bcn = new QuameFen.Forms.xem_bao_cao_cn();
+                    QuameFen.Forms.xem_bao_cao bcn = new QuameFen.Forms.xem_bao_cao();
                     bcn.lable2 = "Từ ngày";
                     bcn.lable3 = "Đến ngày";
                     bcn.lable4 = "Mã CN";

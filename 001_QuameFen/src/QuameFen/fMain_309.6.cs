@@ -493,7 +493,7 @@ namespace QuameFen
 			DataTable dataTable = this.P_KTRA_QU("BC", "BCN", "X");
 			if (dataTable.Rows[0][0].ToString() == "")
 			{
-				QuameFen.Forms.xem_bao_cao_cn xem_bao_cao_cn = new QuameFen.Forms.xem_bao_cao_cn();
+				QuameFen.Forms.xem_bao_cao xem_bao_cao_cn = new QuameFen.Forms.xem_bao_cao();
 				xem_bao_cao_cn.lable2 = "Từ ngày";
 				xem_bao_cao_cn.lable3 = "Đến ngày";
 				xem_bao_cao_cn.lable4 = "Mã CN";

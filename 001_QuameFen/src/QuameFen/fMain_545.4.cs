@@ -54,7 +54,7 @@ namespace QuameFen
             DataTable h = P_KTRA_QU("BC", "BCN", "X");
             if (h.Rows[0][0].ToString() == "")
             {
-                Forms.xem_bao_cao_cn f1 = new Forms.xem_bao_cao_cn();
+                Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
                 f1.lable3 = "Đến ngày";
                 f1.lable1 = "Công nợ tổng hợp theo đối tượng ";
@@ -111,7 +111,7 @@ namespace QuameFen
                         return;
                     }
                 }
-                Forms.xem_bao_cao_cn f1 = new Forms.xem_bao_cao_cn();
+                Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
                 f1.lable3 = "Đến ngày";
                 f1.lable4 = "Mã";
@@ -312,7 +312,7 @@ namespace QuameFen
             DataTable h = P_KTRA_QU("BC", "BCN", "X");
             if (h.Rows[0][0].ToString() == "")
             {
-                Forms.xem_bao_cao_cn f1 = new Forms.xem_bao_cao_cn();
+                Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
                 f1.lable3 = "Đến ngày";
                 f1.lable4 = "Mã CN";
@@ -347,7 +347,7 @@ namespace QuameFen
             DataTable h = P_KTRA_QU("BC", "BCN", "X");
             if (h.Rows[0][0].ToString() == "")
             {
-                Forms.xem_bao_cao_cn f1 = new Forms.xem_bao_cao_cn();
+                Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
                 f1.lable3 = "Đến ngày";
                 f1.lable4 = "Mã CN";
@@ -415,7 +415,7 @@ namespace QuameFen
                 // other units get cn_th_bill with the customer-debt check box.
                 if (r.ma_dvi == "802")
                 {
-                    Forms.xem_bao_cao_cn f1 = new Forms.xem_bao_cao_cn();
+                    Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                     f1.lable2 = "Từ ngày";
                     f1.lable3 = "Đến ngày";
                     f1.lable4 = "Mã CN";
@@ -428,7 +428,7 @@ namespace QuameFen
                 }
                 else
                 {
-                    Forms.xem_bao_cao_cn f1 = new Forms.xem_bao_cao_cn();
+                    Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                     f1.lable2 = "Từ ngày";
                     f1.lable3 = "Đến ngày";
                     f1.lable4 = "Mã CN";

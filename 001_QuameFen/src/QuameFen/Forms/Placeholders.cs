@@ -115,27 +115,6 @@ namespace QuameFen.Forms
         }
     }
 
-    public class xem_bao_cao_cn : fnhap
-    {
-        public string check1 { get; set; }
-        public string lable1 { get; set; }
-        public string lable2 { get; set; }
-        public string lable3 { get; set; }
-        public string lable4 { get; set; }
-        public string ten_bao_cao { get; set; }
-        public bool visible3 { get; set; }
-        public bool visible4 { get; set; }
-        public bool visible5 { get; set; }
-        public bool visible8 { get; set; }
-        public bool visible9 { get; set; }
-        public bool visible10 { get; set; }
-        public xem_bao_cao_cn()
-        {
-            Name = "xem_bao_cao_cn";
-            Text = "Công nợ tổng hợp theo đối tượng";
-        }
-    }
-
     public class xem_bao_cao_cp : fnhap
     {
         public string lable1 { get; set; }
