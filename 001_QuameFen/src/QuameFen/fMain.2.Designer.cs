@@ -423,6 +423,15 @@ namespace QuameFen
             fo.Activate();
         }
 
+        private void xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var fo = (transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT)Cthuvien.form2.Ff_MO("VTAI_XN_CHI_PHI_PHAT");
+            if (fo == null) fo = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT();
+            fo.MdiParent = this;
+            fo.Show();
+            fo.Activate();
+        }
+
         private void quậnHuyệnToolStripMenuItem_Click(object sender, EventArgs e)
         {
             var frm = (COD.Forms.Ma.VTAI_MA_HUYEN)Cthuvien.form2.Ff_MO("VTAI_MA_HUYEN");

@@ -64,6 +64,7 @@ namespace QuameFen
             this.DT_NVKD_CT = new System.Windows.Forms.ToolStripMenuItem();
             this.CP_DTAC_CT = new System.Windows.Forms.ToolStripMenuItem();
             this.chiPhíTheoChuyếnToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DT_TH = new System.Windows.Forms.ToolStripMenuItem();
             this.DT_NGAY_TH = new System.Windows.Forms.ToolStripMenuItem();
             this.DT_KH_TH = new System.Windows.Forms.ToolStripMenuItem();
@@ -659,7 +660,8 @@ namespace QuameFen
             // CP_DTAC_CT
             // 
             this.CP_DTAC_CT.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.chiPhíTheoChuyếnToolStripMenuItem});
+            this.chiPhíTheoChuyếnToolStripMenuItem,
+            this.xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem});
             this.CP_DTAC_CT.Name = "CP_DTAC_CT";
             resources.ApplyResources(this.CP_DTAC_CT, "CP_DTAC_CT");
             this.CP_DTAC_CT.Click += new System.EventHandler(this.CP_DTAC_CT_Click);
@@ -669,6 +671,12 @@ namespace QuameFen
             this.chiPhíTheoChuyếnToolStripMenuItem.Name = "chiPhíTheoChuyếnToolStripMenuItem";
             resources.ApplyResources(this.chiPhíTheoChuyếnToolStripMenuItem, "chiPhíTheoChuyếnToolStripMenuItem");
             this.chiPhíTheoChuyếnToolStripMenuItem.Click += new System.EventHandler(this.chiPhíTheoChuyếnToolStripMenuItem_Click);
+            // 
+            // xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem
+            // 
+            this.xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem.Name = "xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem";
+            resources.ApplyResources(this.xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem, "xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem");
+            this.xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem.Click += new System.EventHandler(this.xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem_Click);
             // 
             // DT_TH
             // 

@@ -238,6 +238,7 @@ namespace QuameFen
         private System.Windows.Forms.ToolStripMenuItem báoCáoTrạngTháiGIAOHÀNGTheoChuyếnToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem bảnĐồXeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem chiPhíTheoChuyếnToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quậnHuyệnToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem tổngHợpLạiCướcToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem zaloToolStripMenuItem;
