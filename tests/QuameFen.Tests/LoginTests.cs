@@ -25,5 +25,21 @@ namespace QuameFen.Tests
             }
             File.Delete(Path.Combine(bc, "login.txt"));
         }
+
+        [Fact]
+        public void Choosing_English_relabels_the_sign_in_window()
+        {
+            using (var f = new Login())
+            {
+                var lang = (ComboBox)Field(f, "lang");
+                lang.SelectedIndex = 1;
+                Assert.Equal("Sign in", f.Text);
+                Assert.Equal("Unit", Field(f, "label1").Text);
+                Assert.Equal("Password", Field(f, "label3").Text);
+                Assert.Equal("Sign in", Field(f, "dangnhap").Text);
+                lang.SelectedIndex = 0;
+                Assert.Equal("Đơn vị", Field(f, "label1").Text);
+            }
+        }
     }
 }

@@ -259,5 +259,29 @@ namespace QuameFen.Tests
                 main[0].Dispose();
             }
         }
+
+        // ---- fMain's costs menu: the drivers' delivery costs
+
+        [Fact]
+        public void The_driver_costs_item_opens_its_screen_whose_confirm_sends_the_trip()
+        {
+            StandIn.Use();
+            SignIn("100");
+            se.b_dt_ma_kh = new DataTable();
+            foreach (string c in new[] { "ma", "ten", "loai" }) se.b_dt_ma_kh.Columns.Add(c);
+            using (var w = new fMain())
+            {
+                w.Show();
+                Dialogs.With(() => ClickMenu(w, "xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem"));
+                var f = w.MdiChildren.OfType<transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT>().Single();
+                Field<Control>(f, "txtso_id").Text = "77";
+                int mark = StandIn.Mark();
+                List<string> shown = null;
+                StandIn.Answering("VTAI_CHI_PHI_PHAT_XN", "kq\n1\n", () => shown = Dialogs.With(() =>
+                    f.GetType().GetMethod("ultraButton2_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty })));
+                Assert.Contains("@p0=N'77', @p1=N'1'", StandIn.First(mark, "VTAI_CHI_PHI_PHAT_XN"));
+                Assert.Contains(shown, m => m.Contains("Xác nhận thành công!"));
+            }
+        }
     }
 }

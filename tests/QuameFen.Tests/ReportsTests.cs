@@ -496,5 +496,65 @@ namespace QuameFen.Tests
                 Assert.Equal(2500d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong_qd").Value));
             }
         }
+
+        // ---- the main windows' report items, and F1 on the report screens' customer field
+
+        /// <summary>Clicks a main window's item as a user the database grants the right (an empty first cell).</summary>
+        static void ClickGranted(Form w, string item) =>
+            StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Dialogs.With(() => F<ToolStripMenuItem>(w, item).PerformClick()));
+
+        [Theory]
+        [InlineData(typeof(QuameFen.fMain_545), "DT_NVKD_CT", "dt_nvkd_ct")]
+        [InlineData(typeof(QuameFen.fMain_309), "DT_NVKD_CT", "dt_nvkd_ct")]
+        [InlineData(typeof(QuameFen.fMain_309), "chiPhíTheoTuyếnPhátToolStripMenuItem", "cong_no_dtac")]
+        public void A_report_item_opens_the_report_it_names(Type window, string item, string report)
+        {
+            Customers();
+            using (var w = (Form)Activator.CreateInstance(window))
+            {
+                ClickGranted(w, item);
+                var r = Application.OpenForms.OfType<QuameFen.Forms.xem_bao_cao>().Where(x => x.ten_bao_cao == report).ToList();
+                Assert.Single(r);
+                r[0].Dispose();
+            }
+        }
+
+        [Fact]
+        public void A_debt_report_item_opens_xem_bao_cao_whose_view_runs_the_debt_procedure()
+        {
+            Customers();
+            using (var w = new QuameFen.fMain())
+            {
+                ClickGranted(w, "CN_KH_TH");
+                var r = w.MdiChildren.OfType<QuameFen.Forms.xem_bao_cao>().Single();
+                Assert.Equal("cn_kh_th", r.ten_bao_cao);
+                F<MaskedTextBox>(r, "ngay_d").Text = "01/12/2026";
+                F<MaskedTextBox>(r, "ngay_c").Text = "14/12/2026";
+                sql.Take();
+                Dialogs.With(() => Job(() => Click(r, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "BCN_THOP_DK_PS_TON_1");
+                Assert.NotNull(c);
+                Assert.Contains("@p0=20261201, @p1=20261214", c);
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(QuameFen.Forms.xem_bao_cao))]
+        [InlineData(typeof(QuameFen.Forms.xem_bao_cao_chung))]
+        [InlineData(typeof(QuameFen.Forms.xem_bao_cao_cod))]
+        [InlineData(typeof(QuameFen.Forms.xem_bao_cao_kh))]
+        public void F1_on_a_report_screens_customer_field_opens_the_customer_lookup(Type screen)
+        {
+            Customers();
+            using (var f = (Form)Activator.CreateInstance(screen))
+            {
+                screen.GetProperty("ten_bao_cao").SetValue(f, "bd3_kh");
+                Dialogs.With(() => f.Show());
+                typeof(Control).GetMethod("OnKeyDown", All).Invoke(F<Control>(f, "ma_kh"), new object[] { new KeyEventArgs(Keys.F1) });
+                var l = Application.OpenForms.OfType<QuameFen.BP_MA_CN_KH>().Where(x => x.Owner == f).ToList();
+                Assert.Single(l);
+                l[0].Dispose();
+            }
+        }
     }
 }

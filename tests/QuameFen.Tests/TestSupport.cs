@@ -52,6 +52,14 @@ namespace QuameFen.Tests
             cs.ConnectionString = "Data Source=127.0.0.1," + port + ";Initial Catalog=QuameFen;User ID=sa;Password=sa;Encrypt=false;Connect Timeout=5;Pooling=false";
         }
 
+        /// <summary>Runs job while the stand-in answers procedure proc with the rows of tsv (its data file, removed after).</summary>
+        public static void Answering(string proc, string tsv, Action job)
+        {
+            string tep = Path.Combine(Folder, proc + ".tsv");
+            File.WriteAllText(tep, tsv);
+            try { job(); } finally { File.Delete(tep); }
+        }
+
         public static int Mark() { lock (lines) return lines.Count; }
 
         /// <summary>The lines since the mark that contain what, waiting briefly for at least atLeast of them.</summary>
