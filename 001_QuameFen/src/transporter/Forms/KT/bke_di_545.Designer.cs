@@ -146,6 +146,9 @@ namespace transporter.Forms.KT
             // 
             // ultraDataSource1
             // 
+            // The manifest rows' columns (as the confirm builds them), so Load can size them before the first list.
+            foreach (string cot in new string[] { "stt", "ma_dvi", "so_id", "ngay_ht", "so_hieu", "bill_dtac", "ma_kh", "ten_kh", "cod", "kluong", "kluong_phat", "loai_bp", "loai_bp_phat", "vung_sau", "dv_bs", "dien_thoai", "ten", "tinh", "huyen", "ma_nt", "cuoc_phat", "cuoc_bs", "ppnl", "vat", "tong", "dchi", "ghi_chu", "xac_nhan" })
+                this.ultraDataSource1.Band.Columns.Add(cot);
             // 
             // gr_ctu
             // 
@@ -547,6 +550,7 @@ namespace transporter.Forms.KT
             // gr_lke
             // 
             this.gr_lke.Name = "gr_lke";
+            this.gr_lke.DataSource = this.ultraDataSource1;
             this.gr_lke.InitializeLayout += this.gr_lke_InitializeLayout;
             this.gr_lke.AfterCellActivate += this.gr_lke_AfterCellActivate;
             this.gr_lke.Click += this.gr_lke_Click;
