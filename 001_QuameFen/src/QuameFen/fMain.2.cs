@@ -452,6 +452,7 @@ namespace QuameFen
             catch { }
 
             string ngay_ss = DateTime.Now.ToString("yyyyMMdd");
+            LoadXml();
             se.se_nsd se_nsd = se.Fse_KTRA();
 
             // Giữ thông báo khi resize/maximize từ desktop
@@ -652,7 +653,7 @@ namespace QuameFen
             try
             {
                 System.Xml.XmlDocument XD = new System.Xml.XmlDocument();
-                string url = "https://portal.vietcombank.com.vn/Usercontrols/TVPortal.TyGia/pXML.aspx?b=1";
+                string url = System.Configuration.ConfigurationManager.AppSettings["dv_ty_gia"];
                 COD.tracking.tracking tk = new COD.tracking.tracking();
 
                 // XmlDocument.LoadXml rejects an XML declaration that is not at the very start.

@@ -253,6 +253,7 @@ namespace QuameFen
             catch { };
 
             string ngc = DateTime.Now.ToString("yyyyMMdd");
+            LoadXml();
             var du = Cthuvien.se.Fse_KTRA();
             // Removing the handler before adding it keeps a single subscription, even if Load runs
             // more than once.
@@ -392,7 +393,7 @@ namespace QuameFen
                 // document.
                 doc.XmlResolver = null;
 
-                string url = "https://portal.vietcombank.com.vn/Usercontrols/TVPortal.TyGia/pXML.aspx?b=1";
+                string url = System.Configuration.ConfigurationManager.AppSettings["dv_ty_gia"];
                 tracking trac = new tracking();
                 // The declaration line, the stray "???" and the reference comment are removed as
                 // exact strings before parsing. If the feed changes any of them, LoadXml receives

@@ -243,6 +243,7 @@ namespace QuameFen
             { }
             #region khai bao
             string ngay_hien_tai = DateTime.Now.ToString("yyyyMMdd");
+            LoadXml();
             
             se.se_nsd nsd_chuan = se.Fse_KTRA();
             // Removing before adding keeps the handler attached once even if Load runs more than
@@ -406,7 +407,7 @@ namespace QuameFen
             try
             {
                 XmlDocument doc = new XmlDocument();
-                string url = "https://portal.vietcombank.com.vn/Usercontrols/TVPortal.TyGia/pXML.aspx?b=1";
+                string url = System.Configuration.ConfigurationManager.AppSettings["dv_ty_gia"];
                 tt.tracking tracking = new tt.tracking();
 
                 // The XML declaration is removed together with its trailing newline, so the text

@@ -1,14 +1,14 @@
 using System;
+using System.Configuration;
 using System.Net;
 
 namespace COD.tracking
 {
     /// <summary>
     /// Client of the tracking service that keeps the photos and scanned files of parcels and
-    /// trips, signed in with the unit, user and password of the session. The first commit names
-    /// the service's calls but holds neither the client nor the service's address, so no upload
-    /// can be made from here: each upload fails as an unreachable service does, and the screens,
-    /// which catch it, go on without the upload.
+    /// trips, signed in with the unit, user and password of the session. Its address is the
+    /// appSettings entry dv_tracking; a failed upload throws WebException, which the screens catch
+    /// and go on without the upload.
     /// </summary>
     public class tracking
     {
@@ -17,7 +17,7 @@ namespace COD.tracking
         /// </summary>
         public string CAP_NHAT_ANH(string ma_dvi, string nsd, string pas, string so_id, byte[] anh, string ten_anh)
         {
-            throw new WebException("Không có địa chỉ dịch vụ tracking để cập nhật ảnh " + ten_anh, WebExceptionStatus.NameResolutionFailure);
+            return P_GUI(ConfigurationManager.AppSettings["dv_tracking"], "CAP_NHAT_ANH", new { ma_dvi, nsd, pas, so_id, anh, ten_anh });
         }
 
         /// <summary>
@@ -25,7 +25,21 @@ namespace COD.tracking
         /// </summary>
         public string CAP_NHAT_FILE(string ma_dvi, string nsd, string pas, byte[] noi_dung, string ten_file)
         {
-            throw new WebException("Không có địa chỉ dịch vụ tracking để cập nhật file " + ten_file, WebExceptionStatus.NameResolutionFailure);
+            return P_GUI(ConfigurationManager.AppSettings["dv_tracking"], "CAP_NHAT_FILE", new { ma_dvi, nsd, pas, noi_dung, ten_file });
+        }
+
+        /// <summary>
+        /// Posts the values as one JSON object (byte arrays as base-64 text) to address/method and
+        /// returns the reply text, read as UTF-8. A failed request reaches the caller.
+        /// </summary>
+        public static string P_GUI(string b_dia_chi, string b_ham, object b_gia_tri)
+        {
+            using (WebClient b_wc = new WebClient())
+            {
+                b_wc.Encoding = System.Text.Encoding.UTF8;
+                b_wc.Headers[HttpRequestHeader.ContentType] = "application/json";
+                return b_wc.UploadString(b_dia_chi + "/" + b_ham, Newtonsoft.Json.JsonConvert.SerializeObject(b_gia_tri));
+            }
         }
 
         /// <summary>

@@ -667,7 +667,7 @@ namespace Express.Forms.GD
         /// </summary>
         private void CallBest(string username, string password)
         {
-            var client = new RestClient("https://sgp-seaedi.800best.com");
+            var client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["dv_best_tai_khoan"]);
             var request = new RestRequest("/VietNamV3/v3/api/process/sears/User/Login", Method.Post);
             request.AddHeader("Content-Type", "application/json");
             // Building the body with JObject escapes quotes and backslashes in the credentials.
@@ -723,7 +723,7 @@ namespace Express.Forms.GD
             string ma_dvu = txtMaDvu.Text.Trim();
             string so_hd = txtMaHopDong.Text.Trim();
 
-            var client = new RestClient("https://connect-my.vnpost.vn");
+            var client = new RestClient(System.Configuration.ConfigurationManager.AppSettings["dv_vnpost_tai_khoan"]);
             var request = new RestRequest("/customer-partner/GetAccessToken", Method.Post);
 
             request.AddHeader("Content-Type", "application/json");
@@ -801,7 +801,7 @@ namespace Express.Forms.GD
             { MessageBox.Show("App ID phải là số nguyên."); return; }
 
             // ── Xác thực tài khoản — POST account/verify ────────────────────
-            string baseUrl = "https://spx.vn";
+            string baseUrl = System.Configuration.ConfigurationManager.AppSettings["dv_spx"];
 
             // ── Hàm tạo check-sign theo SPX Open API spec ─────────────────────
             // check-sign = HMAC-SHA256(key=AppSecret, message="appid_timestamp_randomnum_payload")

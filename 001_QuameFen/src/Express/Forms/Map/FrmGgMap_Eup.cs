@@ -41,8 +41,8 @@ using GMap.NET.WindowsForms.ToolTips;
         public string contentResponse = null;
         private System.Collections.Generic.List<System.Windows.Forms.ListViewItem> originalItems = new System.Collections.Generic.List<System.Windows.Forms.ListViewItem>();
         private System.ComponentModel.IContainer components = null;
-        private static string urlRealTimeAll = "https://gps-api.eup.net.vn/gateway2/mickey/dplmk/realtimeAll";
-        private static string urlGPSHistory = "https://gps-api.eup.net.vn/gateway2/mickey/dplmk/history";
+        private static string urlRealTimeAll = System.Configuration.ConfigurationManager.AppSettings["dv_eup_realtimeAll"];
+        private static string urlGPSHistory = System.Configuration.ConfigurationManager.AppSettings["dv_eup_history"];
         public FrmGgMapEup()
         {
             InitializeComponent();

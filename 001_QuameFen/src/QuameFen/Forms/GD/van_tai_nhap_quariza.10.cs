@@ -262,7 +262,7 @@ namespace QuameFen.Forms.GD
                 string ten_chu_ky = gr_bangke.Rows[indx].Cells["link_file"].Value.ToString();
                 if (ten_chu_ky != "")
                 {
-                    string filepathCopy = "http://tracking.delivery.example/file/" + ten_chu_ky;
+                    string filepathCopy = System.Configuration.ConfigurationManager.AppSettings["dv_tracking"] + "/file/" + ten_chu_ky;
 
                     try
                     {
