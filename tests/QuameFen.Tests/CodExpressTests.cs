@@ -438,5 +438,47 @@ namespace QuameFen.Tests
                 Assert.Contains("@ma_dvi=N'100'", c);
             }
         }
+
+        // ---- the outside services, reached through the web stand-in as the program reaches them ----
+
+        [Fact]
+        public void Connecting_a_courier_account_keeps_the_issued_token_and_a_wrong_password_is_refused()
+        {
+            WebStandIn.Use();
+            // The constructor's last step lists the products by a query the SQL stand-in answers
+            // without columns; the screen is built by then.
+            var f = (Express.Forms.GD.FrmKhaiBaoGxe)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Express.Forms.GD.FrmKhaiBaoGxe));
+            try { typeof(Express.Forms.GD.FrmKhaiBaoGxe).GetConstructor(Type.EmptyTypes).Invoke(f, null); } catch (TargetInvocationException) { }
+            using (f)
+            {
+                var loai = F<ComboBox>(f, "ccbLoaiDtac"); // the unit's partners, as the database lists them
+                loai.DataSource = Table("ma", new object[] { "VNPOST" }); loai.ValueMember = "ma"; loai.SelectedValue = "VNPOST";
+                F<TextBox>(f, "txtSdt").Text = "vnp_cpn"; // an account of the stand-in's accounts file
+                F<TextBox>(f, "txtMatKhau").Text = "vnp@123";
+                sql.Take();
+                Messages(() => Click(f, "btnKetNoi_Click"));
+                Assert.Equal("ĐÃ KẾT NỐI", F<Label>(f, "lblTrangThai").Text);
+                Assert.Matches("@token=N'[0-9a-f]{32}'", sql.Take().First(l => l.Contains("Dtac_Account")));
+                F<TextBox>(f, "txtMatKhau").Text = "sai";
+                Messages(() => Click(f, "btnKetNoi_Click"));
+                Assert.Equal("LỖI KẾT NỐI", F<Label>(f, "lblTrangThai").Text);
+                Assert.Contains("@token=N'Sai tên đăng nhập hoặc mật khẩu'", sql.Take().First(l => l.Contains("Dtac_Account")));
+            }
+        }
+
+        [Fact]
+        public void The_vehicle_map_shows_the_vehicles_the_gps_service_reports()
+        {
+            WebStandIn.Use();
+            using (var f = new Express.Forms.Map.FrmGgMapEup())
+            {
+                Messages(() => f.Show());
+                var xe = F<List<ListViewItem>>(f, "originalItems");
+                Assert.Equal("29C-123.45 5 tấn|29H-678.90 8 tấn", string.Join("|", xe.Select(i => i.Text + " " + i.SubItems[1].Text)));
+                var dau = F<GMap.NET.WindowsForms.GMapControl>(f, "gMapControl1").Overlays[0].Markers;
+                Assert.Equal(2, dau.Count);
+                Assert.Contains("Vị trí: Lê Hồng Phong, Ngô Quyền, Hải Phòng", dau[1].ToolTipText);
+            }
+        }
     }
 }

@@ -318,10 +318,25 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void Tracking_uploads_fail_as_an_unreachable_service()
+        public void Saving_a_complaint_with_a_photo_stores_the_photo_at_the_tracking_service()
         {
-            var t = new COD.tracking.tracking();
-            Assert.Throws<System.Net.WebException>(() => t.CAP_NHAT_FILE("250", "abc", "", new byte[] { 1 }, "a.xlsx"));
+            StandIn.Use();
+            SignIn("207");
+            string tep = System.IO.Path.Combine(WebStandIn.Kho, "-EB777.jpg");
+            if (System.IO.File.Exists(tep)) System.IO.File.Delete(tep);
+            using (var f = new frmKhieunai_207())
+            {
+                f.b_so_id = "99";
+                Field<Cthuvien.nd>(f, "so_hieu").Text = "EB777";
+                Field<PictureBox>(f, "ptbimage").Image = new System.Drawing.Bitmap(8, 8);
+                Field<TextBox>(f, "txtfileupload").Text = "anh.jpg"; // a photo was chosen
+                var tt = Field<Cthuvien.DR_nhapE>(f, "dr_tt");
+                tt.Items.Add("1", "Đang xử lý"); tt.Value = "1";
+                int mark = StandIn.Mark();
+                Dialogs.With(() => Call(f, "btnluu_Click", f, EventArgs.Empty));
+                using (var anh = new System.Drawing.Bitmap(tep)) Assert.Equal(8, anh.Width); // the photo the screen shows
+                Assert.Contains("N'-EB777.jpg'", StandIn.First(mark, "CPN_KNAI_NH_MOI_207"));
+            }
         }
     }
 }

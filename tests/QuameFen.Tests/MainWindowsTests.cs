@@ -17,37 +17,6 @@ namespace QuameFen.Tests
     /// <summary>The main windows' jobs (fMain, fMain_545, fMain_309) and the rules they rest on.</summary>
     public class MainWindowsTests
     {
-        // ---- the bank's exchange-rate page, answered here instead of over the network ----
-        class PageRequest : System.Net.WebRequest, System.Net.IWebRequestCreate
-        {
-            public static string Page = "";
-            Uri uri;
-            public System.Net.WebRequest Create(Uri u) => new PageRequest { uri = u };
-            public override Uri RequestUri => uri;
-            public override string Method { get; set; } = "GET";
-            public override System.Net.WebHeaderCollection Headers { get; set; } = new System.Net.WebHeaderCollection();
-            public override System.Net.ICredentials Credentials { get; set; }
-            public override System.Net.IWebProxy Proxy { get; set; }
-            public override bool UseDefaultCredentials { get; set; }
-            public override int Timeout { get; set; }
-            public override string ContentType { get; set; }
-            public override long ContentLength { get; set; }
-            public override bool PreAuthenticate { get; set; }
-            public override System.Net.WebResponse GetResponse() => new PageResponse(uri);
-        }
-        class PageResponse : System.Net.WebResponse
-        {
-            readonly Uri uri; readonly byte[] body = System.Text.Encoding.UTF8.GetBytes(PageRequest.Page);
-            public PageResponse(Uri u) { uri = u; }
-            public override Stream GetResponseStream() => new MemoryStream(body);
-            public override long ContentLength { get => body.Length; set { } }
-            public override string ContentType { get => "text/xml; charset=utf-8"; set { } }
-            public override System.Net.WebHeaderCollection Headers => new System.Net.WebHeaderCollection();
-            public override Uri ResponseUri => uri;
-            public override void Close() { }
-        }
-        static bool pageRegistered;
-
         static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
@@ -194,24 +163,18 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void Reading_the_exchange_rates_sends_the_days_rates_to_the_database()
+        public void Opening_a_main_window_sends_the_banks_rates_to_the_database()
         {
             StandIn.Use();
             SignIn("100");
-            if (!pageRegistered) pageRegistered = System.Net.WebRequest.RegisterPrefix("https://portal.vietcombank.com.vn/", new PageRequest());
-            PageRequest.Page = "<?xml version=\"1.0\" encoding=\"utf-8\" standalone=\"yes\"?>\n<ExrateList><DateTime>12/14/2026 8:00:00 AM</DateTime>"
-                + "<Exrate CurrencyCode=\"USD\" CurrencyName=\"US DOLLAR\" Buy=\"25,100.00\" Transfer=\"25,130.00\" Sell=\"25,460.00\" />\n"
-                + "<Exrate CurrencyCode=\"EUR\" CurrencyName=\"EURO\" Buy=\"27,000.50\" Transfer=\"27,270.00\" Sell=\"28,400.00\" />"
-                + "<!--For reference only. Only one request every 5 minutes!--><Source>Joint Stock Commercial Bank for Foreign Trade of Vietnam - Vietcombank</Source></ExrateList>";
-            int mark = StandIn.Mark();
-            List<string> shown;
+            int mark = StandIn.Mark(), web = WebStandIn.Mark();
             using (var f = new fMain())
-                shown = Dialogs.With(() => f.GetType().GetMethod("LoadXml", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null));
-            Assert.Empty(shown);
+                Dialogs.With(() => f.Show()); // its Load reads the rates
+            Assert.Single(WebStandIn.Since(web, "pXML.aspx"));
             var l = StandIn.Since(mark, "CPN_BP_UPDATE_TyGia");
             Assert.Single(l);
-            Assert.Contains("<CurrencyCode>USD</CurrencyCode>", l[0]);
-            Assert.Contains("<Buy>27,000.50</Buy>", l[0]); // the rates go as the bank writes them
+            Assert.Contains("<CurrencyCode>JPY</CurrencyCode>", l[0]); // the rates of the stand-in's data file
+            Assert.Contains("<Buy>27,010.50</Buy>", l[0]); // the rates go as the bank writes them
             Assert.Contains("N'" + DateTime.Now.ToString("yyyyMMdd") + "'", l[0]);
         }
 

@@ -46,6 +46,7 @@ namespace QuameFen.Tests
                 proc.BeginErrorReadLine();
                 Assert.True(ready.Wait(20000), "the SQL stand-in did not start");
             }
+            WebStandIn.Use(); // the main windows read the exchange rates from the web on Load
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
             foreach (var f in typeof(ConfigurationElement).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
                 if (f.FieldType == typeof(bool) && f.Name.ToLower().Contains("readonly")) f.SetValue(cs, false);
@@ -75,6 +76,49 @@ namespace QuameFen.Tests
 
         /// <summary>The first line since the mark that contains what, or null.</summary>
         public static string First(int mark, string what) => Since(mark, what).FirstOrDefault();
+    }
+
+    /// <summary>
+    /// The web services' stand-in (stubs/WebServicesStandIn), started once for the run on a port of its
+    /// own with the data files shipped beside it; Use points the program's service addresses (its
+    /// appSettings, which name port 8434) at it. Its output lines (one per request) are kept.
+    /// </summary>
+    static class WebStandIn
+    {
+        static readonly List<string> lines = new List<string>();
+        static Process proc;
+        static string port;
+        /// <summary>Where the stand-in stores the uploaded photos and files.</summary>
+        public static readonly string Kho = Path.Combine(Path.GetDirectoryName(typeof(WebStandIn).Assembly.Location), "kho");
+
+        public static void Use()
+        {
+            if (proc != null) return;
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(WebStandIn).Assembly.Location), "WebServicesStandIn.exe");
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            proc = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true });
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { proc.Kill(); } catch { } };
+            var ready = new ManualResetEventSlim();
+            proc.OutputDataReceived += (s, e) =>
+            {
+                if (e.Data == null) return;
+                if (port == null && e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
+                lock (lines) lines.Add(e.Data);
+            };
+            proc.BeginOutputReadLine();
+            proc.BeginErrorReadLine();
+            Assert.True(ready.Wait(20000), "the web stand-in did not start");
+            // Mono's ConfigurationManager builds AppSettings anew from its loaded configuration at each read.
+            var sys = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var cfg = (System.Configuration.Configuration)sys.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sys);
+            foreach (KeyValueConfigurationElement e in cfg.AppSettings.Settings) e.Value = e.Value.Replace("127.0.0.1:8434", "127.0.0.1:" + port);
+        }
+
+        public static int Mark() { lock (lines) return lines.Count; }
+
+        /// <summary>The requests since the mark whose line contains what.</summary>
+        public static List<string> Since(int mark, string what) { lock (lines) return lines.Skip(mark).Where(l => l.Contains(what)).ToList(); }
     }
 
     /// <summary>

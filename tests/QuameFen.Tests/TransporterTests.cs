@@ -416,6 +416,81 @@ namespace QuameFen.Tests
             }
         }
 
+        // ---- bke_di: manifests handed to a partner courier, whose orders are made at its service (the web stand-in)
+
+        /// <summary>
+        /// Confirms, as unit dvi, a manifest of one parcel to partner dtac: the database answers the
+        /// partner list, the manifest's parcel and that parcel's bill (procedure bill_proc, a header line
+        /// and a row); returns the messages shown.
+        /// </summary>
+        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill)
+        {
+            var files = new Dictionary<string, string>
+            {
+                ["BP_MA_BCUOC_DT"] = "ma\tten\n" + dtac + "\t" + dtac + "\n",
+                ["CPN_CTU_DI_CUOC_PHAT_XN_CT"] = "so_id\tso_hieu\tma_kh\ttinh\thuyen\tdchi\tkluong\tcod\tppnl\ttong\tcuoc_phat\tcuoc_bs\tkluong_phat\tloai_bp_phat\tbill_dtac\txac_nhan\tstt\n"
+                    + "7\tEB" + dvi + "\tKH01\tHN\tĐống Đa\t12 Láng Hạ\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n",
+                [bill_proc] = bill + "\n\nten_hang\tso_luong\nTài liệu\t1\n",
+            };
+            foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
+            var nsd = Cthuvien.se.Fse_KTRA();
+            string dvi_cu = nsd.ma_dvi;
+            nsd.ma_dvi = dvi;
+            try
+            {
+                using (var f = new transporter.Forms.KT.bke_di())
+                {
+                    F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                    F<Control>(f, "ten_ctu").Text = "BK " + dtac;
+                    Pick(F<Control>(f, "ma_dtac"), dtac);
+                    Call(f, "CHUYEN_HANG", "5"); // the manifest picked in the list
+                    return Messages(() => Click(f, "btn_xn_Click"));
+                }
+            }
+            finally
+            {
+                nsd.ma_dvi = dvi_cu;
+                foreach (var k in files.Keys) System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, k + ".tsv"));
+            }
+        }
+
+        const string JtBill = "tinh\tquan_huyen\tphuong_xa\tten_nhan\tdt_nhan\tghi_chu\tdchi_gui\ttinh_gui\thuyen_gui\txa_gui\tdt_gui\tten_gui\tkgia\tcod\tkluong\n"
+            + "Hà Nội\tĐống Đa\tLáng Hạ\tNguyễn Văn A\t{0}\tTài liệu\t1 Lê Lợi\tHải Phòng\tNgô Quyền\tLạch Tray\t0311234567\tCPN HP\t0\t0\t1200";
+
+        [Fact]
+        public void A_jnt_manifest_creates_the_order_at_jnt_and_saves_its_code()
+        {
+            WebStandIn.Use();
+            int web = WebStandIn.Mark();
+            var msg = ConfirmToPartner("291", "JT", "CPN_DT_BP_JT", string.Format(JtBill, "0901234567"));
+            Assert.Single(WebStandIn.Since(web, "/jnt/jnt_tao_don"));
+            Assert.Contains("\"txlogisticid\":\"EB291\"", WebStandIn.Since(web, "/jnt/jnt_tao_don")[0]);
+            Assert.Matches("<bill_dtac>JT[0-9]{10}</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_1")); // the code J&T gave
+            Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
+        [Fact]
+        public void A_couriers_refusal_is_shown_with_the_bill_and_nothing_is_saved()
+        {
+            WebStandIn.Use();
+            var msg = ConfirmToPartner("292", "JT", "CPN_DT_BP_JT", string.Format(JtBill, "")); // no receiver phone
+            Shown(msg, "Lỗi bill: EB292 receiver mobile or address is empty");
+            Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
+        }
+
+        [Fact]
+        public void A_vnpost_manifest_creates_the_order_at_vnpost_and_saves_its_item_code()
+        {
+            WebStandIn.Use();
+            int web = WebStandIn.Mark();
+            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX",
+                "tinh\tma_tinh_nhan\tquan_huyen\tma_huyen_nhan\tphuong_xa\tma_xa_nhan\tcod\tten_nhan\tdt_nhan\tghi_chu\tdt_gui\tten_gui\ttinh_gui\tma_tinh_gui\thuyen_gui\tma_huyen_gui\txa_gui\tma_xa_gui\tdchi_gui\tkgia\tkluong\n"
+                + "Hà Nội\t10\tĐống Đa\t1007\tLáng Hạ\t100710\t0\tNguyễn Văn B\t0907654321\tHồ sơ\t0241234567\tCPN\tHà Nội\t10\tCầu Giấy\t1005\tDịch Vọng\t100503\t5 Xuân Thủy\t0\t800");
+            Assert.Single(WebStandIn.Since(web, "/vnpost/vnpost_tao_don"));
+            Assert.Matches("<bill_dtac>EV[0-9]{9}VN</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_1")); // the item code VNPost gave
+            Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
         // ---- bke_kh_temp_206: customers' own bills
 
         [Fact]

@@ -111,7 +111,7 @@ using GMap.NET.WindowsForms.ToolTips;
                 PointLatLng position = new PointLatLng(vehicle.Latitude, vehicle.Longitude);
                 // The image is read from car.jpg in the application directory and scaled to 40x40
                 // pixels for each marker.
-                Bitmap image = new Bitmap(AppDomain.CurrentDomain.BaseDirectory + "\\car.jpg");
+                Bitmap image = new Bitmap(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "car.jpg"));
                 image = new Bitmap((Image)image, new Size(40, 40));
                 GMarkerGoogle marker = new GMarkerGoogle(position, image);
                 marker.ToolTipText = "Biển số: " + vehicle.VehicleNo + ", Trọng tải: " + vehicle.TrongTai + "\nVị trí: " + vehicle.Address;
