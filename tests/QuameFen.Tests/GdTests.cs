@@ -322,7 +322,8 @@ namespace QuameFen.Tests
         {
             StandIn.Use();
             SignIn("207");
-            string tep = System.IO.Path.Combine(WebStandIn.Kho, "-EB777.jpg");
+            string ten = se.Fse_KTRA().dns + "-EB777.jpg"; // the session's name for the parcel's photo
+            string tep = System.IO.Path.Combine(WebStandIn.Kho, ten);
             if (System.IO.File.Exists(tep)) System.IO.File.Delete(tep);
             using (var f = new frmKhieunai_207())
             {
@@ -332,10 +333,11 @@ namespace QuameFen.Tests
                 Field<TextBox>(f, "txtfileupload").Text = "anh.jpg"; // a photo was chosen
                 var tt = Field<Cthuvien.DR_nhapE>(f, "dr_tt");
                 tt.Items.Add("1", "Đang xử lý"); tt.Value = "1";
-                int mark = StandIn.Mark();
+                int mark = StandIn.Mark(), web = WebStandIn.Mark();
                 Dialogs.With(() => Call(f, "btnluu_Click", f, EventArgs.Empty));
+                Assert.Contains("\"ma_dvi\":\"207\",\"nsd\":\"abc\"", WebStandIn.Since(web, "/tracking/CAP_NHAT_ANH").Single()); // signed in as the session
                 using (var anh = new System.Drawing.Bitmap(tep)) Assert.Equal(8, anh.Width); // the photo the screen shows
-                Assert.Contains("N'-EB777.jpg'", StandIn.First(mark, "CPN_KNAI_NH_MOI_207"));
+                Assert.Contains("N'" + ten + "'", StandIn.First(mark, "CPN_KNAI_NH_MOI_207"));
             }
         }
     }

@@ -117,8 +117,18 @@ namespace QuameFen.Tests
 
         public static int Mark() { lock (lines) return lines.Count; }
 
-        /// <summary>The requests since the mark whose line contains what.</summary>
-        public static List<string> Since(int mark, string what) { lock (lines) return lines.Skip(mark).Where(l => l.Contains(what)).ToList(); }
+        /// <summary>The requests since the mark whose line contains what, waiting briefly for one.</summary>
+        public static List<string> Since(int mark, string what)
+        {
+            List<string> r = null;
+            for (int i = 0; i < 40; i++)
+            {
+                lock (lines) r = lines.Skip(mark).Where(l => l.Contains(what)).ToList();
+                if (r.Count > 0) break;
+                Thread.Sleep(50);
+            }
+            return r;
+        }
     }
 
     /// <summary>

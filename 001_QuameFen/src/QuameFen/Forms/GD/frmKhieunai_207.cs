@@ -215,6 +215,7 @@ namespace QuameFen.Forms.GD
             Cthuvien.bang.P_DOI_VTRI(ref tbl, "ma", "ten_tat");
             ma_kh.DataSource = tbl;
             P_LKE();
+            Get_Trangthai();
             dr_tt.SelectedIndex = 0;
         }
 
@@ -313,11 +314,14 @@ namespace QuameFen.Forms.GD
             DataRow my_rw5 = lbl.NewRow();
             my_rw5[0] = "5"; my_rw5[1] = "Cho phát tiếp";
             lbl.Rows.Add(my_rw5);
+            dr_tt.DataSource = lbl;
+            dr_tt.DisplayMember = "ten";
+            dr_tt.ValueMember = "ma";
         }
 
         private void btnluu_Click(object sender, EventArgs e)
         {
-            Cthuvien.se.se_nsd nsd = new Cthuvien.se.se_nsd();
+            Cthuvien.se.se_nsd nsd = Cthuvien.se.Fse_KTRA();
             int ngay_ht_int = Cthuvien.chuyen.CNG_SO(ngay_ht.Text);
             string nd_kn_x = nd_kn.Text;
             string tgian_hen_x = tgian_hen.Text;

@@ -131,6 +131,7 @@ namespace QuameFen.Forms.GD
             ma_kh.DataSource = dt_nt;
 
             // Selected before P_LKE so the status filter has a value for the first listing.
+            Get_Trangthai();
             dr_tt.SelectedIndex = 0;
             trang_thai.SelectedIndex = 0;
 
@@ -267,6 +268,9 @@ namespace QuameFen.Forms.GD
             dr7[0] = "5";
             dr7[1] = "Cho phát tiếp";
             dt.Rows.Add(dr7);
+            dr_tt.DataSource = dt;
+            dr_tt.DisplayMember = "ten";
+            dr_tt.ValueMember = "ma";
         }
         /// <summary>
         /// Saves the complaint with action "N". The photo is uploaded first so its file name can go
@@ -274,7 +278,7 @@ namespace QuameFen.Forms.GD
         /// </summary>
         private void btnluu_Click(object sender, EventArgs e)
         {
-            se.se_nsd b_se = new se.se_nsd();
+            se.se_nsd b_se = se.Fse_KTRA();
 
             int t_ngay_ht = chuyen.CNG_SO(ngay_ht.Text);
             string t_nd_kn = nd_kn.Text;
