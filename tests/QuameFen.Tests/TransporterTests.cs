@@ -423,13 +423,13 @@ namespace QuameFen.Tests
         /// partner list, the manifest's parcel and that parcel's bill (procedure bill_proc, a header line
         /// and a row); returns the messages shown.
         /// </summary>
-        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill)
+        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill, string ma_kh = "KH01")
         {
             var files = new Dictionary<string, string>
             {
                 ["BP_MA_BCUOC_DT"] = "ma\tten\n" + dtac + "\t" + dtac + "\n",
                 ["CPN_CTU_DI_CUOC_PHAT_XN_CT"] = "so_id\tso_hieu\tma_kh\ttinh\thuyen\tdchi\tkluong\tcod\tppnl\ttong\tcuoc_phat\tcuoc_bs\tkluong_phat\tloai_bp_phat\tbill_dtac\txac_nhan\tstt\n"
-                    + "7\tEB" + dvi + "\tKH01\tHN\tĐống Đa\t12 Láng Hạ\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n",
+                    + "7\tEB" + dvi + "\t" + ma_kh + "\tHN\tĐống Đa\t12 Láng Hạ\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n",
                 [bill_proc] = bill + "\n\nten_hang\tso_luong\nTài liệu\t1\n",
             };
             foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
@@ -476,6 +476,17 @@ namespace QuameFen.Tests
             var msg = ConfirmToPartner("292", "JT", "CPN_DT_BP_JT", string.Format(JtBill, "")); // no receiver phone
             Shown(msg, "Lỗi bill: EB292 receiver mobile or address is empty");
             Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
+        }
+
+        [Fact]
+        public void A_manifest_of_unit_650_records_the_route_of_snappys_parcels_after_the_save()
+        {
+            WebStandIn.Use();
+            int web = WebStandIn.Mark();
+            var msg = ConfirmToPartner("650", "JT", "CPN_DT_BP_JT", "", "SNAPPY");
+            Assert.Contains("\"so_bill\":\"EB650\",\"trang_thai\":\"Chuyển tiếp\",\"stt\":\"3\"", WebStandIn.Since(web, "/snappy/snappy_lo_trinh").Single());
+            Assert.NotNull(Sent("CPN_KT_XN_BP_CUOC_DI_1"));
+            Shown(msg, "Xác nhận số liệu đi thành công");
         }
 
         [Fact]
