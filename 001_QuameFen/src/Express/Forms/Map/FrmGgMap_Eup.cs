@@ -41,8 +41,8 @@ using GMap.NET.WindowsForms.ToolTips;
         public string contentResponse = null;
         private System.Collections.Generic.List<System.Windows.Forms.ListViewItem> originalItems = new System.Collections.Generic.List<System.Windows.Forms.ListViewItem>();
         private System.ComponentModel.IContainer components = null;
-        private static string urlRealTimeAll = "https://gps-api.eup.net.vn/gateway2/mickey/dplmk/realtimeAll";
-        private static string urlGPSHistory = "https://gps-api.eup.net.vn/gateway2/mickey/dplmk/history";
+        private static string urlRealTimeAll = System.Configuration.ConfigurationManager.AppSettings["dv_eup_realtimeAll"];
+        private static string urlGPSHistory = System.Configuration.ConfigurationManager.AppSettings["dv_eup_history"];
         public FrmGgMapEup()
         {
             InitializeComponent();
@@ -111,7 +111,7 @@ using GMap.NET.WindowsForms.ToolTips;
                 PointLatLng position = new PointLatLng(vehicle.Latitude, vehicle.Longitude);
                 // The image is read from car.jpg in the application directory and scaled to 40x40
                 // pixels for each marker.
-                Bitmap image = new Bitmap(AppDomain.CurrentDomain.BaseDirectory + "\\car.jpg");
+                Bitmap image = new Bitmap(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "car.jpg"));
                 image = new Bitmap((Image)image, new Size(40, 40));
                 GMarkerGoogle marker = new GMarkerGoogle(position, image);
                 marker.ToolTipText = "Biển số: " + vehicle.VehicleNo + ", Trọng tải: " + vehicle.TrongTai + "\nVị trí: " + vehicle.Address;
