@@ -12,7 +12,9 @@
 // line is a row of empty cells (so a one-column file whose last line is empty answers one row whose cell
 // is empty). To add rows, add lines to the file, or a file for another procedure: the file is read at
 // each call, so changes hold from the next call on. Without a file, a batch or procedure is answered with
-// success and no rows. Each call received is printed as one line on standard output (flushed):
+// success and no rows. A statement "SELECT ... FROM NAME ..." is answered the same way from <folder>/NAME.tsv
+// (its rows as they stand: the statement's columns and conditions are not applied). Each call received is
+// printed as one line on standard output (flushed):
 //   BATCH <statement text>
 //   RPC <procedure name> @name=value, ...
 //   SQL <statement of sp_executesql> ; @p0=value, @p1=value ...
@@ -391,9 +393,9 @@ namespace SqlServerStandIn
 
         // ---- answers from the data folder ----
 
-        static readonly Regex EXEC = new Regex(@"^\s*EXEC(?:UTE)?\s+(?:@\w+\s*=\s*)?([^\s;(]+)", RegexOptions.IgnoreCase);
+        static readonly Regex EXEC = new Regex(@"^\s*(?:EXEC(?:UTE)?\s+(?:@\w+\s*=\s*)?|SELECT\s.*?\sFROM\s+)([^\s;(]+)", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
-        /// <summary>The procedure that a statement "EXEC name ..." runs, else null.</summary>
+        /// <summary>The procedure that a statement "EXEC name ..." runs, or the table that "SELECT ... FROM name" reads, else null.</summary>
         static string TenThuTuc(string sql)
         {
             Match m = sql == null ? Match.Empty : EXEC.Match(sql);

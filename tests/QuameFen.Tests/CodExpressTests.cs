@@ -445,14 +445,13 @@ namespace QuameFen.Tests
         public void Connecting_a_courier_account_keeps_the_issued_token_and_a_wrong_password_is_refused()
         {
             WebStandIn.Use();
-            // The constructor's last step lists the products by a query the SQL stand-in answers
-            // without columns; the screen is built by then.
-            var f = (Express.Forms.GD.FrmKhaiBaoGxe)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Express.Forms.GD.FrmKhaiBaoGxe));
-            try { typeof(Express.Forms.GD.FrmKhaiBaoGxe).GetConstructor(Type.EmptyTypes).Invoke(f, null); } catch (TargetInvocationException) { }
+            // The unit's partners and products, as the database lists them.
+            Express.Forms.GD.FrmKhaiBaoGxe f = null;
+            StandIn.Answering("cpn_tp_ds", "ma\nVNPOST\n", () => StandIn.Answering("cpn_ma_loai_sp", "ma\tten\nSP1\tHang\n",
+                () => { f = new Express.Forms.GD.FrmKhaiBaoGxe(); Messages(() => f.Show()); }));
             using (f)
             {
-                var loai = F<ComboBox>(f, "ccbLoaiDtac"); // the unit's partners, as the database lists them
-                loai.DataSource = Table("ma", new object[] { "VNPOST" }); loai.ValueMember = "ma"; loai.SelectedValue = "VNPOST";
+                Assert.Equal("VNPOST", F<ComboBox>(f, "ccbLoaiDtac").Text);
                 F<TextBox>(f, "txtSdt").Text = "vnp_cpn"; // an account of the stand-in's accounts file
                 F<TextBox>(f, "txtMatKhau").Text = "vnp@123";
                 sql.Take();
