@@ -21,9 +21,18 @@ namespace Cthuvien
             public string ma_dvi = "", nsd = "", pas = "", url = "", ten = "";
             public string ten_dvi = "", dchi_dvi = "", kvuc = "", ten_sv = "", ten_db = "", ten_dbo = "", ip = "";
             public string dns = "";
+
+            /// <summary>A new se_nsd holds the signed-in session's values (the screens read ma_dvi, nsd … of one they create).</summary>
+            public se_nsd() : this(b_se) { }
+
+            internal se_nsd(se_nsd b_goc)
+            {
+                if (b_goc == null) return;
+                foreach (FieldInfo b_f in typeof(se_nsd).GetFields()) b_f.SetValue(this, b_f.GetValue(b_goc));
+            }
         }
 
-        private static se_nsd b_se = new se_nsd();
+        private static se_nsd b_se = new se_nsd(null);
 
         // Cached tables. They start empty so that callers can count their rows before the
         // session data has been loaded.
@@ -57,7 +66,7 @@ namespace Cthuvien
         /// </summary>
         internal static void P_NH(string b_ma_dvi, string b_nsd, string b_pas, string b_lang, DataRow b_dr)
         {
-            se_nsd v = new se_nsd();
+            se_nsd v = new se_nsd(null);
             v.ma_dvi = b_ma_dvi; v.nsd = b_nsd; v.pas = b_pas; v.url = b_lang;
             v.dns = kenh.b_dns;
             if (b_dr != null)

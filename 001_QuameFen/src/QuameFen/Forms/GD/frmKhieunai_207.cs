@@ -321,7 +321,7 @@ namespace QuameFen.Forms.GD
 
         private void btnluu_Click(object sender, EventArgs e)
         {
-            Cthuvien.se.se_nsd nsd = Cthuvien.se.Fse_KTRA();
+            Cthuvien.se.se_nsd nsd = new Cthuvien.se.se_nsd();
             int ngay_ht_int = Cthuvien.chuyen.CNG_SO(ngay_ht.Text);
             string nd_kn_x = nd_kn.Text;
             string tgian_hen_x = tgian_hen.Text;

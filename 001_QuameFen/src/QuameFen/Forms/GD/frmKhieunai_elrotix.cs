@@ -278,7 +278,7 @@ namespace QuameFen.Forms.GD
         /// </summary>
         private void btnluu_Click(object sender, EventArgs e)
         {
-            se.se_nsd b_se = se.Fse_KTRA();
+            se.se_nsd b_se = new se.se_nsd();
 
             int t_ngay_ht = chuyen.CNG_SO(ngay_ht.Text);
             string t_nd_kn = nd_kn.Text;

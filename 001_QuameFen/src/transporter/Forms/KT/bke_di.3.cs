@@ -160,7 +160,7 @@ namespace transporter.Forms.KT
 
         void btn_xn_Click(object sender, EventArgs e)
         {
-            se.se_nsd nsd = se.Fse_KTRA();
+            se.se_nsd nsd = new se.se_nsd();
             // Confirmation is refused while the off-route search mode is on.
             if (chk_lactuyen.Checked)
             {
