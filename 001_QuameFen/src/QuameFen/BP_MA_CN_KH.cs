@@ -333,8 +333,9 @@ namespace QuameFen
         private void loai_kh_ValueChanged(object sender, EventArgs e)
         {
             // Reloads the list first, then clears the detail fields, so no values from a customer
-            // of the previous type remain in the form.
+            // of the previous type remain in the form; the rate list follows the type.
             P_LKE();
+            bcuoc_lke();
             P_MOI();
             if (loai_kh.Value.ToString() != "1")
             {

@@ -8,9 +8,10 @@ namespace QuameFen
 {
     // The walk-in bill screen's handlers that its designer wires and that no piece of it holds,
     // written from what the screen's own code does (CHUYEN_HANG, P_MOI, Get_Data, TINH_KLUONG_QD,
-    // cuoc_chinh1, tong_cuoc1 …) and from the sibling bill screens (hang_khong_250): Enter moves to
-    // the next box, leaving a weight, place or amount box reprices the bill, the lists fill in
-    // cascade, saving and deleting go to the database and reload the day's list.
+    // cuoc_chinh1, tong_cuoc1 …) and from the sibling bill screens (hang_khong_250, hang_khong_vsa,
+    // giao_dich_ad_moi): Enter moves to the next box, leaving a weight, place or amount box reprices
+    // the bill, the receiver's phone fills the receiver, the lists fill in cascade, saving and
+    // deleting go to the database through hang_khong_250's procedure and reload the day's list.
     public partial class frm_bill_le_melnodex
     {
         #region Enter moves on
@@ -85,20 +86,30 @@ namespace QuameFen
         private void ma_nt_ValueChanged(object sender, EventArgs e) { tong_cuoc1(); }
 
         /// <summary>
-        /// The service charges of the bill (declared value, COD and the chosen extra services)
-        /// from the rate procedure, written into their boxes for tong_cuoc1 to add up.
+        /// The extra services' charge of the bill from the service rate procedure, as the sibling
+        /// screens ask it (giao_dich_ad_moi.P_CUOC_DV: unit 520 its own procedure with the date, the
+        /// others CPN_GTRI_CUOC_DV_1); the rows' "cuoc" add up into cuoc_dvu_khac for tong_cuoc1.
         /// </summary>
         private void Get_cuoc_dvu()
         {
             string dvu = "";
             try { dvu = dr_dichvu.Value.ToString(); } catch { }
-            object[] p_pas = new object[] { chuyen.OBJ_S(ma_kh.Value), dvu, chuyen.OBJ_N(txtkhaigia.Value), chuyen.OBJ_N(cod.Value),
-                chuyen.OBJ_N(cuoc_chinh.Value), chuyen.CNG_SO(ngay_adung.Text) };
-            DataTable dt = dbsql.Fdt_LKE(p_pas, "CPN_GTRI_CUOC_DVU");
-            if (dt.Rows.Count == 0) return;
-            if (dt.Columns.Contains("cuoc_kgia")) cuoc_kgia.Value = chuyen.OBJ_N(dt.Rows[0]["cuoc_kgia"]);
-            if (dt.Columns.Contains("cuoc_cod")) cuoc_cod.Value = chuyen.OBJ_N(dt.Rows[0]["cuoc_cod"]);
-            if (dt.Columns.Contains("cuoc_dvu_khac")) cuoc_dvu_khac.Value = chuyen.OBJ_N(dt.Rows[0]["cuoc_dvu_khac"]);
+            // A blank service code asks nothing, as on the siblings.
+            if (dvu.Trim() == "") return;
+            se.se_nsd nsd_tt = se.Fse_KTRA();
+            object[] p_pas = new object[] { 2, chuyen.OBJ_S(ma_kh.Value), chuyen.OBJ_S(ma_dtac.Value), dvu, chuyen.OBJ_S(kluong_qd.Value),
+                chuyen.OBJ_S(ddl_noiphat.Value), chuyen.OBJ_I(drhuyenxa.Value), ma_nt.Text == "USD" ? 1 : 0, chuyen.OBJ_S(txtkhaigia.Value),
+                chuyen.OBJ_S(cuoc_chinh.Value), nsd_tt.kvuc, chuyen.CNG_SO(ngay_adung.Text) };
+            try
+            {
+                DataTable dt = nsd_tt.ma_dvi == "520" ? dbsql.Fdt_LKE(p_pas, "CPN_GTRI_CUOC_DV_LS")
+                    : dbsql.Fdt_LKE(new object[] { p_pas[0], p_pas[1], p_pas[2], p_pas[3], p_pas[4], p_pas[5], p_pas[6], p_pas[7], p_pas[8], p_pas[9], p_pas[10] }, "CPN_GTRI_CUOC_DV_1");
+                cuoc_dvu_khac.Value = bang.Fn_TIM_TONG(dt, "cuoc");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("loi: " + ex.Message);
+            }
         }
         #endregion
 
@@ -114,7 +125,7 @@ namespace QuameFen
         private void ddl_noiphat_ValueChanged(object sender, EventArgs e) { Get_quanhuyen(); }
         private void drhuyenxa_ValueChanged(object sender, EventArgs e) { Get_xaphuong(); }
         private void dt_nhan_TextChanged(object sender, EventArgs e) { }
-        private void dt_nhan_Leave(object sender, EventArgs e) { }
+        private void dt_nhan_Leave(object sender, EventArgs e) { Get_thongtin_kh(); }
         private void so_hieu_Leave(object sender, EventArgs e) { }
         #endregion
 
@@ -138,23 +149,10 @@ namespace QuameFen
                 so_hieu.Focus();
                 return;
             }
-            string b_dtac = "", b_noi = "", b_huyen = "", b_xa = "", b_dvu = "", b_pb = "", b_dc_nhan = "";
-            try { b_dtac = ma_dtac.Value.ToString(); } catch { }
-            try { b_noi = ddl_noiphat.Value.ToString(); } catch { }
-            try { b_huyen = drhuyenxa.Value.ToString(); } catch { }
-            try { b_xa = drxa_phuong.Value.ToString(); } catch { }
-            try { b_dvu = dr_dichvu.Value.ToString(); } catch { }
-            try { b_pb = dr_phongban.Value.ToString(); } catch { }
-            try { b_dc_nhan = dc_nhan.Text; } catch { }
-            object[] p_pas = new object[] { soid.Text, so_hieu.Text, chuyen.CNG_SO(ngay_adung.Text), gio_nhan.Text, chuyen.OBJ_S(ma_kh.Value), b_dtac,
-                kh_gui.Text, dc_gui.Text, dthoai_gui.Text, kh_nhan.Text, b_dc_nhan, dt_nhan.Text, b_noi, b_huyen, b_xa,
-                chuyen.OBJ_S(dr_hang.SelectedValue), chuyen.OBJ_N(sokien.Value), chuyen.OBJ_N(kluong.Value), chuyen.OBJ_N(kluong_qd.Value),
-                chuyen.OBJ_N(dai.Value), chuyen.OBJ_N(rong.Value), chuyen.OBJ_N(cao.Value), nd.Text, chuyen.OBJ_S(pthuc.SelectedValue),
-                chuyen.OBJ_N(cod.Value), chuyen.OBJ_N(txtkhaigia.Value), b_dvu, chuyen.OBJ_N(cuoc_chinh.Value), chuyen.OBJ_N(cuoc_dvu.Value),
-                chuyen.OBJ_N(ppnl.Value), chuyen.OBJ_N(vat.Value), chuyen.OBJ_N(dthu.Value), ma_nt.Text, nv_gn.Text, b_pb, bill_dtac.Text };
+            object[] p_pas = P_BILL("N");
             try
             {
-                dbsql.P_GOIHAM(p_pas, "CPN_BP_HK_NH_MELNODEX");
+                dbsql.P_GOIHAM(p_pas, "CPN_BP_HK_NH_250_1");
                 // The list reloads before P_MOI clears the fields, as on the other bill screens.
                 Get_Data();
                 P_MOI();
@@ -174,7 +172,7 @@ namespace QuameFen
             }
             try
             {
-                dbsql.P_GOIHAM(new object[] { soid.Text }, "CPN_BP_HK_XOA_MELNODEX");
+                dbsql.P_GOIHAM(P_BILL("X"), "CPN_BP_HK_NH_250_1");
                 Get_Data();
                 P_MOI();
             }
@@ -184,14 +182,33 @@ namespace QuameFen
             }
         }
 
-        private void xem_a5_Click(object sender, EventArgs e) { bill_a5(""); }
-        private void btn_in_a5_Click(object sender, EventArgs e) { bill_a5("1"); }
+        /// <summary>
+        /// The bill's values in the order of hang_khong_250's save procedure, CPN_BP_HK_NH_250_1:
+        /// "N" saves and "X" cancels. The fields that screen has and this one lacks (driver, plate,
+        /// discount) go empty; a bill on hold ("Treo", ma_tke 3) is sent as 3.
+        /// </summary>
+        private object[] P_BILL(string b_kieu)
+        {
+            string b_dvu = "";
+            try { b_dvu = dr_dichvu.Value.ToString(); } catch { }
+            double b_dthu = chuyen.OBJ_N(dthu.Value);
+            return new object[] { b_kieu, soid.Text, so_hieu.Text, chuyen.OBJ_S(dr_hang.SelectedValue), chuyen.CNG_SO(ngay_adung.Text),
+                chuyen.OBJ_S(ma_kh.Value), kh_gui.Text, dc_gui.Text, dthoai_gui.Text, kh_nhan.Text, dc_nhan.Text, dt_nhan.Text, sokien.Value,
+                kluong.Value, chuyen.OBJ_S(ddl_noiphat.Value), ddl_noiphat.Text, b_dvu, "", chuyen.OBJ_S(pthuc.SelectedValue), ma_nt.Text,
+                b_dthu, b_dthu, b_dthu, b_dthu, 0, dai.Value, rong.Value, cao.Value, chuyen.OBJ_N(kluong_qd.Value), nd.Text, gio_nhan.Text,
+                nv_gn.Text, chuyen.OBJ_N(cuoc_dvu.Value), cuoc_chinh.Value, trang_thai.Text == "Treo" ? 3 : 0, "", "",
+                chuyen.OBJ_N(cod.Value), chuyen.OBJ_N(ppnl.Value), bill_dtac.Text };
+        }
+
+        private void xem_a5_Click(object sender, EventArgs e) { bill_a5("xem"); }
+        private void btn_in_a5_Click(object sender, EventArgs e) { bill_a5(""); }
 
         /// <summary>
-        /// The chosen bill's A5 receipt, as on the sibling bill screen: "" opens the report viewer,
-        /// "1" prints it.
+        /// The chosen bill's A5 receipt, as hang_khong_250's: units 250–252 take CPN_BC_HK_250 as it
+        /// comes, the others CPN_BC_HK with the receipt rows written out (unit 255 as it comes); the
+        /// report is named by PBP_KIEU_BC. "xem" opens the report viewer, anything else prints.
         /// </summary>
-        private void bill_a5(string b_in)
+        private void bill_a5(string b_kieu)
         {
             if (soid.Text == "0" || soid.Text == "")
             {
@@ -199,12 +216,39 @@ namespace QuameFen
                 return;
             }
             object[] p = new object[] { chuyen.CNG_SO(ngay_adung.Text).ToString(), soid.Text, chuyen.OBJ_S(ma_kh.Value) };
-            DataTable dtBP = dbsql.Fdt_LKE(p, "CPN_BC_HK");
+            se.se_nsd m_ql = se.Fse_KTRA();
+            DataTable dtBP;
+            if (m_ql.ma_dvi != "250" && m_ql.ma_dvi != "251" && m_ql.ma_dvi != "252")
+            {
+                dtBP = dbsql.Fdt_LKE(p, "CPN_BC_HK");
+                if (m_ql.ma_dvi != "255")
+                {
+                    foreach (DataRow r in dtBP.Rows)
+                    {
+                        r["ngay_thang"] = gio_nhan.Text + ", " + ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4);
+                        r["ten_kh"] = chuyen.CH_CSO(r["dthu_qd"].ToString(), 1);
+                        r["dchi"] = chuyen.CH_CSO(r["tien_tt"].ToString(), 1);
+                        r["tien_chu"] = chuyen.Fs_SO_CHU("VND", r["dthu_qd"].ToString(), "đồng");
+                        if (r["p_t"].ToString() == "T")
+                            r["ht_tt"] = chuyen.OBJ_N(r["tien_tt"].ToString()) == chuyen.OBJ_N(r["phi"].ToString()) ? "Đã thanh toán" : "Chưa thanh toán";
+                        else
+                            r["ht_tt"] = r["p_t"].ToString() == "P" ? "Đầu nhận thanh toán" : "Đã thanh toán";
+                        r["tien_tt"] = chuyen.CH_CSO(r["tien_tt"].ToString(), 1);
+                        r["dthu_qd"] = chuyen.CH_CSO(r["dthu_qd"].ToString(), 1);
+                    }
+                    bang.P_BO_COT(ref dtBP, "p_t");
+                    bang.P_THEM_COL(ref dtBP, "lien", "Liên 1: Lưu");
+                }
+            }
+            else dtBP = dbsql.Fdt_LKE(p, "CPN_BC_HK_250");
             dtBP.TableName = "TSO";
             DataSet ds = new DataSet();
             ds.Tables.Add(dtBP.Copy());
-            BC_KT f = new BC_KT(ds, "phieu_thu_hang_khong_370_a5.rpt", b_in);
-            if (b_in == "") f.Show();
+            string s1 = "phieu_thu_hang_khong_370_a5";
+            try { s1 = dbsql.Fdt_LKE("PHIEU_THU_HANG_KHONG", "PBP_KIEU_BC").Rows[0]["ten_bc"].ToString(); }
+            catch { }
+            if (b_kieu == "xem") new BC_KT(ds, s1 + ".rpt", "").Show();
+            else new BC_KT(ds, s1 + ".rpt", "1");
         }
         #endregion
 

@@ -214,27 +214,9 @@ namespace QuameFen.Forms.GD
         }
     }
 
-    // Named only by the screens of this folder (gd): the weight and trip-merge screens that the
-    // transport and air-cargo screens open with their row's values; nothing in the first commit
-    // says what they do, so they are placeholders like those above.
-    public class khoi_luong_375 : fnhap
-    {
-        public khoi_luong_375(string so_id, string ma_kh, string loai_bp)
-        {
-            Name = "khoi_luong_375";
-            Text = "Khối lượng";
-        }
-    }
-
-    public class khoi_luong_179 : fnhap
-    {
-        public khoi_luong_179(string so_id)
-        {
-            Name = "khoi_luong_179";
-            Text = "Khối lượng";
-        }
-    }
-
+    // Named only by the screens of this folder (gd): the trip-merge screen that the transport
+    // screens open with their rows; nothing in the first commit says what it does, so it is a
+    // placeholder like those above.
     public class ghep_chuyen : fnhap
     {
         public ghep_chuyen(System.Data.DataTable dt, string so_hieu, string so_id)

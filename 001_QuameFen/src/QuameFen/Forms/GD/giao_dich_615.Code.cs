@@ -41,11 +41,31 @@ namespace QuameFen.Forms.GD
         }
 
         /// <summary>
-        /// Placeholder: the A5 receipt of this screen (other screens have their own) stands nowhere
-        /// in the first commit; the branches that print through bill_a5_ttiep do not come here.
+        /// The receipt of the list's chosen bill, as the sibling screens print it (tim_kiem_850,
+        /// bke_di_gxe): CPN_PHIEU_THU (unit 300 its own), the report named by PBP_KIEU_BC with the
+        /// template's suffix, the units' fixed reports; "xem" opens the viewer, anything else prints.
         /// </summary>
         private void bill_a5(string b_kieu)
         {
+            Cthuvien.se.se_nsd se_kt = Cthuvien.se.Fse_KTRA();
+            int r0 = Cthuvien.grid2.Fi_TIM_ROW(gr_lke);
+            if (r0 < 0) { System.Windows.Forms.MessageBox.Show("Chưa chọn bưu phẩm!"); return; }
+            object[] p = new object[] { gr_lke.Rows[r0].Cells["so_id"].Value.ToString() };
+            System.Data.DataTable df_bill = Cthuvien.dbsql.Fdt_LKE(p, se_kt.ma_dvi == "300" ? "CPN_PHIEU_THU_300" : "CPN_PHIEU_THU");
+            if (se_kt.ma_dvi == "682")
+                df_bill.Rows[0]["tien_chu"] = Cthuvien.chuyen.Fs_SO_CHU("VND", df_bill.Rows[0]["tien_chu"].ToString(), "đồng");
+            df_bill.TableName = "TSO";
+            System.Data.DataSet ds_bill = new System.Data.DataSet();
+            ds_bill.Tables.Add(df_bill.Copy());
+            string ten_bc = "phieu_thu";
+            try { ten_bc = Cthuvien.dbsql.Fdt_LKE("PHIEU_THU", "PBP_KIEU_BC").Rows[0]["ten_bc"].ToString(); }
+            catch { }
+            if (mau_in.Visible && mau_in.SelectedIndex.ToString() != "0") ten_bc = ten_bc + "_" + mau_in.SelectedIndex.ToString();
+            if (se_kt.ma_dvi == "250" || se_kt.ma_dvi == "251" || se_kt.ma_dvi == "252" || se_kt.ma_dvi == "253" || se_kt.ma_dvi == "254" || se_kt.ma_dvi == "255")
+                ten_bc = "phieu_thu_250_1";
+            if (se_kt.ma_dvi == "300") ten_bc = "phieu_thu_300_2";
+            if (b_kieu == "xem") new QuameFen.BC_KT(ds_bill, ten_bc + ".rpt", "").Show();
+            else new QuameFen.BC_KT(ds_bill, ten_bc + ".rpt", "3");
         }
     }
 }

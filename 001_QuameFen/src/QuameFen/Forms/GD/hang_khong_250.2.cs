@@ -406,6 +406,7 @@ namespace QuameFen.Forms.GD
         {
             if (e.KeyCode == Keys.Return)
             {
+                TINH_CUOC();
             }
         }
         

@@ -20,10 +20,10 @@ namespace QuameFen.Forms.GD
 				this.b_makh = text2;
 				string text3 = ((ListControl)this.dr_hang).SelectedValue.ToString();
 				// Reuses an already open weight form before creating a new one.
-				khoi_luong_375 khoi_luong_ = (khoi_luong_375)form2.Ff_MO("khoi_luong_375");
+				frm_sk_bee khoi_luong_ = (frm_sk_bee)form2.Ff_MO("frm_sk_bee");
 				if (khoi_luong_ == null)
 				{
-					khoi_luong_ = new khoi_luong_375(text, text2, text3);
+					khoi_luong_ = new frm_sk_bee(text, text2, text3, chuyen.OBJ_S(ddl_noiphat.Value), chuyen.OBJ_S(sokien.Value), "");
 				}
 				((Form)khoi_luong_).Owner = this;
 				((Control)khoi_luong_).Show();

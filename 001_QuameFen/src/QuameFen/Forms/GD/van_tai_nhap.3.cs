@@ -576,8 +576,8 @@ namespace QuameFen.Forms.GD
 
                 // An already open weight form is reused. Only a newly created one receives this
                 // trip's id.
-                khoi_luong_179 f = (khoi_luong_179)Cthuvien.form2.Ff_MO("khoi_luong_179");
-                if (f == null) f = new khoi_luong_179(so_id);
+                frm_sk f = (frm_sk)Cthuvien.form2.Ff_MO("frm_sk");
+                if (f == null) f = new frm_sk(so_id);
                 f.Owner = this;
                 f.Show();
                 f.Activate();

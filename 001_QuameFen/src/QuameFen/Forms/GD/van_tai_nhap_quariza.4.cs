@@ -547,8 +547,8 @@ namespace QuameFen.Forms.GD
                 string ma = soid.Text;
                 // F1 reuses an already open weight form when Ff_MO finds one. The bill id is
                 // passed only when a new form is created.
-                khoi_luong_179 frm = (khoi_luong_179)Cthuvien.form2.Ff_MO("khoi_luong_179");
-                if (frm == null) frm = new khoi_luong_179(ma);
+                frm_sk frm = (frm_sk)Cthuvien.form2.Ff_MO("frm_sk");
+                if (frm == null) frm = new frm_sk(ma);
 
                 frm.Owner = this;
                 frm.Show();

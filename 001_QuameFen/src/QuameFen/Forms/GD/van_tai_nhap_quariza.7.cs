@@ -612,7 +612,7 @@ namespace QuameFen.Forms.GD
         {
             if (e.KeyCode == Keys.Return)
             {
-
+                TINH_CUOC();
             }
         }
 

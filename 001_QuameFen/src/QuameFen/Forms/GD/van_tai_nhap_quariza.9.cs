@@ -314,6 +314,7 @@ namespace QuameFen.Forms.GD
         {
             if (e.KeyCode == Keys.Return)
             {
+                TINH_CUOC();
             }
         }
 
@@ -321,6 +322,7 @@ namespace QuameFen.Forms.GD
         {
             if (e.KeyCode == Keys.Return)
             {
+                TINH_CUOC();
             }
         }
 
@@ -328,6 +330,7 @@ namespace QuameFen.Forms.GD
         {
             if (e.KeyCode == Keys.Return)
             {
+                TINH_CUOC();
             }
         }
 

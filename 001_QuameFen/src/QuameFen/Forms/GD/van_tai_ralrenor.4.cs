@@ -43,9 +43,9 @@ namespace QuameFen.Forms.GD
                 string m_makh = ma_kh.Text.ToString();
                 b_makh = m_makh;
                 string m_hang = dr_hang.SelectedValue.ToString();
-                khoi_luong_375 fksok = (khoi_luong_375)Cthuvien.form2.Ff_MO("khoi_luong_375");
+                frm_sk_bee fksok = (frm_sk_bee)Cthuvien.form2.Ff_MO("frm_sk_bee");
 
-                if (fksok == null) fksok = new khoi_luong_375(m_soid, m_makh, m_hang);
+                if (fksok == null) fksok = new frm_sk_bee(m_soid, m_makh, m_hang, chuyen.OBJ_S(ddl_noiphat.Value), chuyen.OBJ_S(sokien.Value), "");
                 fksok.Owner = this;
                 fksok.Show();
                 fksok.Activate();
