@@ -232,6 +232,129 @@ namespace QuameFen.Tests
             Assert.Single(se.b_dt_sk.Select("so_id = '8'"));
         }
 
+        // ---- handlers that their first-commit siblings implement ----
+
+        static DataTable Ma(string ma) => Bang("ma,ten", new object[] { ma, ma });
+
+        [Fact]
+        public void Print_of_615_gives_the_chosen_bill_receipt()
+        {
+            StandIn.Use();
+            SignIn("100");
+            using (var f = new giao_dich_615())
+            {
+                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                gr.Rows[0].Cells["so_id"].Value = "5501";
+                gr.Rows[0].Activate();
+                int mark = StandIn.Mark();
+                Dialogs.With(() => { try { Call(f, "btn_in_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                Assert.Contains("@p0=N'5501'", StandIn.First(mark, "CPN_PHIEU_THU"));
+                Assert.Contains("N'PHIEU_THU'", StandIn.First(mark, "PBP_KIEU_BC"));
+                foreach (Form r in Application.OpenForms.Cast<Form>().Where(x => x is QuameFen.BC_KT).ToList()) r.Close();
+            }
+        }
+
+        [Fact]
+        public void Print_of_615_without_a_chosen_bill_asks_for_one()
+        {
+            StandIn.Use();
+            SignIn("100");
+            using (var f = new giao_dich_615())
+            {
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "btn_in_Click", f, EventArgs.Empty));
+                Assert.Contains(msgs, m => m.Contains("Chưa chọn bưu phẩm!"));
+                Assert.Empty(StandIn.Since(mark, "CPN_PHIEU_THU", 0));
+            }
+        }
+
+        [Fact]
+        public void Air_cargo_250_prices_the_converted_weight_on_enter()
+        {
+            StandIn.Use();
+            SignIn("100");
+            using (var f = new hang_khong_250())
+            {
+                foreach (var n in new[] { "ddl_noiphat:HCM", "dr_hang:HH" })
+                {
+                    var cb = Field<Cthuvien.DR_nhapW>(f, n.Split(':')[0]);
+                    cb.DataSource = Ma(n.Split(':')[1]); cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+                    cb.Value = n.Split(':')[1];
+                }
+                Field<Cthuvien.so>(f, "kluong_qd").Value = 12;
+                int mark = StandIn.Mark();
+                Dialogs.With(() => { try { Call(f, "kluong_qd_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { } });
+                string call = StandIn.First(mark, "CPN_GTRI_CUOC_CHINH_HK_1");
+                Assert.NotNull(call);
+                // The weight goes in grams.
+                Assert.Contains("@p2=12000", call);
+                Assert.Contains("@p4=N'HCM'", call);
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_reprices_on_enter_and_names_a_wrong_loading_place()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                Field<Cthuvien.so>(f, "kluong").Value = 5;
+                Field<Cthuvien.DR_nhapW>(f, "kh_gui").Text = "KHO9";
+                var msgs = Dialogs.With(() => Call(f, "loai_xe_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                Assert.True(msgs.Any(m => m.Contains("nơi đóng hàng không đúng: KHO9")), string.Join("/", msgs) + Field<Cthuvien.DR_nhapW>(f, "kh_gui").Text + Field<Cthuvien.so>(f, "kluong").Value);
+            }
+        }
+
+        [Fact]
+        public void Air_cargo_f1_opens_the_priced_piece_dialog_and_enter_takes_its_pieces()
+        {
+            StandIn.Use();
+            SignIn("100");
+            se.b_dt_sk = Bang("stt,dai,rong,cao,ty_le,kluong,so_luong,ghi_chu,so_id,ma_hang,don_gia,tien,cuoc",
+                new object[] { "1", "0", "0", "0", "6000", "2", "2", "", "7", "HH", "0", "0", "0" },
+                new object[] { "2", "0", "0", "0", "6000", "1", "3", "", "7", "HH", "0", "0", "0" });
+            using (var f = new hang_khong_vsa())
+            {
+                Field<Cthuvien.ma>(f, "soid").Text = "7";
+                var hang = Field<Cthuvien.DR_nhap>(f, "dr_hang");
+                hang.DataSource = Ma("HH"); hang.ValueMember = "ma"; hang.DisplayMember = "ten";
+                Dialogs.With(() =>
+                {
+                    Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.F1));
+                    var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frm_sk_bee);
+                    Assert.True(d != null, "frm_sk_bee did not open");
+                    Assert.Equal(2, Field<UltraGrid>(d, "gr_sk").Rows.Count);
+                    d.Close();
+                    try { Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { }
+                });
+                Assert.Equal(5d, Convert.ToDouble(Field<Cthuvien.so>(f, "sokien").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_f1_on_weight_opens_the_piece_dialog_and_enter_takes_its_weight()
+        {
+            StandIn.Use();
+            SignIn("100");
+            se.b_dt_sk = Bang("stt,dai,rong,cao,kluong,so_luong,mo_ta,so_id",
+                new object[] { "1", "0", "0", "0", "4", "1", "", "9" }, new object[] { "2", "0", "0", "0", "6", "1", "", "9" });
+            using (var f = new van_tai_nhap())
+            {
+                Field<Cthuvien.ma>(f, "soid").Text = "9";
+                Field<Cthuvien.DR_nhapW>(f, "ma_kh").Value = "KH1";
+                Field<Cthuvien.so>(f, "kluong").Value = 0;
+                Dialogs.With(() =>
+                {
+                    Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.F1));
+                    var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frm_sk);
+                    Assert.True(d != null, "frm_sk did not open");
+                    d.Close();
+                    try { Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { }
+                });
+                Assert.Equal(10d, Convert.ToDouble(Field<Cthuvien.so>(f, "kluong").Value));
+            }
+        }
+
         // ---- rules ----
 
         [Fact]

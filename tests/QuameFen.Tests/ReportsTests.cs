@@ -322,6 +322,19 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Customer_type_change_lists_the_rate_tables_of_that_type()
+        {
+            Customers();
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                sql.Take();
+                Dialogs.With(() => F<Cthuvien.DR_nhapE>(f, "loai_kh").Value = "2");
+                Assert.Contains("N'2'", Call1(sql.Take(), "CPN_MA_LOAI_BCUOC_LKE"));
+            }
+        }
+
+        [Fact]
         public void Customer_search_keeps_the_names_holding_the_text_within_the_type()
         {
             Customers();
@@ -454,9 +467,85 @@ namespace QuameFen.Tests
                 F<Control>(f, "so_hieu").Text = "MEL0001";
                 F<Cthuvien.so>(f, "kluong").Value = 3;
                 Dialogs.With(() => Job(() => Click(f, "btn_luu_Click")));
-                string c = Call1(sql.Take(), "CPN_BP_HK_NH_MELNODEX");
+                // Through the sibling air-cargo bill screen's procedure, "N" for a save.
+                string c = Call1(sql.Take(), "CPN_BP_HK_NH_250_1");
                 Assert.NotNull(c);
+                Assert.Contains("@p0=N'N'", c);
                 Assert.Contains("MEL0001", c);
+            }
+        }
+
+        [Fact]
+        public void Walk_in_bill_fills_the_receiver_from_the_phone_left()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<TextBox>(f, "dt_nhan").Text = "0901234567";
+                Click(f, "dt_nhan_Leave");
+                Assert.Contains("N'0901234567'", Call1(sql.Take(), "CPN_DT_XEM"));
+            }
+        }
+
+        [Fact]
+        public void Walk_in_bill_asks_the_service_rates_for_the_services_chosen()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                var dv = F<Cthuvien.DR_nhapW>(f, "dr_dichvu");
+                var dt = new DataTable();
+                dt.Columns.Add("ma"); dt.Columns.Add("ten");
+                dt.Rows.Add("BP", "Báo phát");
+                dv.DataSource = dt; dv.ValueMember = "ma"; dv.DisplayMember = "ten";
+                dv.Value = "BP";
+                F<Cthuvien.so>(f, "txtkhaigia").Value = 500000;
+                Dialogs.With(() => Click(f, "dr_dichvu_Leave"));
+                var calls = sql.Take();
+                string c = Call1(calls, "CPN_GTRI_CUOC_DV_1");
+                Assert.NotNull(c);
+                Assert.Contains("@p0=2", c);
+                Assert.Contains("N'BP'", c);
+                Assert.Contains("500000", c);
+                Assert.Null(Call1(calls, "CPN_GTRI_CUOC_DV_LS"));
+            }
+        }
+
+        [Fact]
+        public void Walk_in_bill_is_cancelled_through_the_save_procedure_with_x()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<Cthuvien.ma>(f, "soid").Text = "4711";
+                Dialogs.With(() => Job(() => Click(f, "btn_huy_Click")));
+                string c = Call1(sql.Take(), "CPN_BP_HK_NH_250_1");
+                Assert.NotNull(c);
+                Assert.Contains("@p0=N'X'", c);
+                Assert.Contains("@p1=N'4711'", c);
+            }
+        }
+
+        [Fact]
+        public void Walk_in_bill_not_chosen_is_neither_cancelled_nor_printed()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<Cthuvien.ma>(f, "soid").Text = "0";
+                var msg = Dialogs.With(() => Click(f, "btn_huy_Click"));
+                Assert.Contains(msg, m => m.Contains("Chưa chọn bưu phẩm!"));
+                Assert.Null(Call1(sql.Take(), "CPN_BP_HK_NH_250_1"));
+            }
+        }
+
+        [Fact]
+        public void Walk_in_bill_receipt_reads_the_bill_and_the_report_name()
+        {
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                F<Cthuvien.ma>(f, "soid").Text = "4712";
+                Dialogs.With(() => Job(() => Click(f, "xem_a5_Click")));
+                var calls = sql.Take();
+                Assert.Contains("N'4712'", Call1(calls, "CPN_BC_HK"));
+                Assert.Contains("PHIEU_THU_HANG_KHONG", Call1(calls, "PBP_KIEU_BC"));
+                foreach (Form r in Application.OpenForms.Cast<Form>().Where(x => x is QuameFen.BC_KT).ToList()) r.Close();
             }
         }
 
