@@ -270,6 +270,22 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Bill_entry_ad_and_223_look_up_a_number_typed_that_is_not_in_the_list()
+        {
+            StandIn.Use();
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new giao_dich_ad(), () => new giao_dich_223() })
+                using (Form f = mk())
+                {
+                    Field<TextBox>(f, "so_hieu").Text = "EB88";
+                    int mark = StandIn.Mark();
+                    var msgs = Dialogs.With(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Contains("@p0=N'EB88'", StandIn.First(mark, "CPN_SO_HIEU_CTU"));
+                    Assert.Contains(msgs, m => m.Contains("Bill khong ton tai"));
+                }
+        }
+
+        [Fact]
         public void Air_cargo_250_prices_the_converted_weight_on_enter()
         {
             StandIn.Use();

@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
 
 namespace QuameFen.Forms.GD
 {
@@ -8,8 +10,9 @@ namespace QuameFen.Forms.GD
     /// the control fields the designer creates, the constructor that runs InitializeComponent,
     /// and the event handlers the designer wires. A check editor named after a column of gr_lke
     /// shows or hides that column; the entry date starts at today; the Excel button writes the bill
-    /// list to a workbook as the transport screens' does. The other handlers have nothing in the
-    /// first commit that says what they do, so they are left empty (placeholders, in the README).
+    /// list to a workbook as the transport screens' does; Enter in the bill number box picks or
+    /// looks up the bill as giao_dich_615's does (so_hieu_KeyDown, BILL_CT). The other handlers have
+    /// no first-commit sibling over the same controls here, so they are left empty (in the README).
     /// </summary>
     public partial class giao_dich_ad : Cthuvien.fnhap
     {
@@ -121,9 +124,37 @@ namespace QuameFen.Forms.GD
         private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
         private Infragistics.Win.UltraWinEditors.UltraCheckEditor vung_sau;
 
+        /// <summary>
+        /// so_id of the amendment bill loaded by BILL_CT; "0" while none is loaded.
+        /// </summary>
+        public string b_so_id_sdbs = "0";
+        /// <summary>
+        /// "1" just after Enter was handled in the bill number box, "0" after any other key.
+        /// </summary>
+        public string b_so_hieu_enter = "0";
+
         public giao_dich_ad()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens every column of the list for editing; the caller then locks the computed ones.
+        /// </summary>
+        private void gr_sua(UltraGrid b_gr)
+        {
+            if (b_gr.DisplayLayout.Bands.Count == 0) return;
+            foreach (UltraGridColumn b_cot in b_gr.DisplayLayout.Bands[0].Columns)
+            {
+                b_cot.CellActivation = Activation.AllowEdit;
+            }
+        }
+
+        /// <summary>
+        /// Placeholder: nothing in the first commit says how an amendment bill is loaded here.
+        /// </summary>
+        private void KTRA_BILL_SDBS(string b_so_id_ctu, string b_so_id)
+        {
         }
 
         /// <summary>
@@ -408,8 +439,135 @@ namespace QuameFen.Forms.GD
         {
         }
 
-        private void so_hieu_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void so_hieu_KeyDown(object sender, KeyEventArgs e)
         {
+            Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
+            if (e.KeyCode == Keys.Return)
+            {
+                if (this.so_hieu.Text.Trim() != "")
+                {
+                    this.gr_sua(this.gr_lke);
+                    base.CT_TREO();
+                    this.gr_lke.DisplayLayout.Bands[0].Columns["p_phi"].CellActivation = Activation.NoEdit;
+                    this.gr_lke.DisplayLayout.Bands[0].Columns["tong_cuoc"].CellActivation = Activation.NoEdit;
+                    this.gr_lke.DisplayLayout.Bands[0].Columns["vat"].CellActivation = Activation.NoEdit;
+                    // "0" means no amendment bill is loaded, so the document and grid are reset
+                    // before a new bill is looked up.
+                    if (this.b_so_id_sdbs == "0")
+                    {
+                        base.ctu_moi();
+                        this.ultraDataSource1.Rows.Clear();
+                    }
+                    this.BILL_CT();
+                    // After BILL_CT the bill may have been loaded into the grid, so the row is
+                    // searched again. A missing row gives -1, and the resulting index error is
+                    // handled by the catch below.
+                    int rowIndex = Cthuvien.grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", this.so_hieu.Text.ToUpper());
+                    try
+                    {
+                        double revenue = double.Parse(this.gr_lke.Rows[rowIndex].Cells["dthu"].Value.ToString());
+                        // For these branches, the entry box is cleared and the bill is toggled
+                        // selected whatever its revenue. For other branches, a bill with positive
+                        // revenue is not selected and only clears the box.
+                        if (se_nsd.ma_dvi == "650" || se_nsd.ma_dvi == "710" || se_nsd.ma_dvi == "720" || se_nsd.ma_dvi == "630" || se_nsd.ma_dvi == "730" || se_nsd.ma_dvi == "740" || se_nsd.ma_dvi == "170" || se_nsd.ma_dvi == "171" || se_nsd.ma_dvi == "172" || se_nsd.ma_dvi == "680" || se_nsd.ma_dvi == "681" || se_nsd.ma_dvi == "682" || se_nsd.ma_dvi == "683" || se_nsd.ma_dvi == "684" || se_nsd.ma_dvi == "685" || se_nsd.ma_dvi == "686" || se_nsd.ma_dvi == "687" || se_nsd.ma_dvi == "688" || se_nsd.ma_dvi == "689" || se_nsd.ma_dvi == "690" || se_nsd.ma_dvi == "691" || se_nsd.ma_dvi == "760" || se_nsd.ma_dvi == "180" || se_nsd.ma_dvi == "181" || se_nsd.ma_dvi == "182" || se_nsd.ma_dvi == "183" || se_nsd.ma_dvi == "184" || se_nsd.ma_dvi == "110" || se_nsd.ma_dvi == "120" || se_nsd.ma_dvi == "150" || se_nsd.ma_dvi == "190" || se_nsd.ma_dvi == "641" || se_nsd.ma_dvi == "280" || se_nsd.ma_dvi == "300" || se_nsd.ma_dvi == "260" || se_nsd.ma_dvi == "310" || se_nsd.ma_dvi == "320" || se_nsd.ma_dvi == "330" || se_nsd.ma_dvi == "350" || se_nsd.ma_dvi == "642" || se_nsd.ma_dvi == "380" || se_nsd.ma_dvi == "390" || se_nsd.ma_dvi == "400" || se_nsd.ma_dvi == "290" || se_nsd.ma_dvi == "420" || se_nsd.ma_dvi == "430" || se_nsd.ma_dvi == "440" || se_nsd.ma_dvi == "460" || se_nsd.ma_dvi == "500" || se_nsd.ma_dvi == "220" || se_nsd.ma_dvi == "340" || se_nsd.ma_dvi == "660" || se_nsd.ma_dvi == "550" || se_nsd.ma_dvi == "510" || se_nsd.ma_dvi == "580" || se_nsd.ma_dvi == "240" || se_nsd.ma_dvi == "590" || se_nsd.ma_dvi == "570" || se_nsd.ma_dvi == "820")
+                        {
+                            this.so_hieu.Text = "";
+                            this.gr_lke.Rows[rowIndex].Cells["so_hieu"].Activate();
+                            this.gr_lke.PerformAction(UltraGridAction.ToggleRowSel);
+                        }
+                        else if (revenue > 0.0)
+                        {
+                            this.so_hieu.Text = "";
+                            this.so_hieu.Focus();
+                            this.b_so_hieu_enter = "1";
+                        }
+                        else
+                        {
+                            this.gr_lke.Rows[rowIndex].Cells["so_hieu"].Activate();
+                            this.gr_lke.PerformAction(UltraGridAction.ToggleRowSel);
+                        }
+                    }
+                    catch
+                    {
+                        try
+                        {
+                            this.gr_lke.Rows[rowIndex].Cells["so_hieu"].Activate();
+                            this.gr_lke.PerformAction(UltraGridAction.ToggleRowSel);
+                        }
+                        catch (Exception)
+                        {
+                            this.so_hieu.Text = "";
+                            this.so_hieu.Focus();
+                            this.b_so_hieu_enter = "1";
+                        }
+                    }
+                }
+                else
+                {
+                    this.so_hieu.Focus();
+                    this.b_so_hieu_enter = "1";
+                }
+            }
+            else
+            {
+                // b_so_hieu_enter is "1" only just after Enter was handled. Any other key resets
+                // it.
+                this.b_so_hieu_enter = "0";
+            }
+            // chk_ngay is shown only while an amendment bill is open and the CPN/NBO setting
+            // answers "C".
+            if (this.b_so_id_sdbs != "0")
+            {
+                if (Cthuvien.lenh.FQL_HOI_Q("CPN", "NBO", "Q") == "C")
+                {
+                    this.chk_ngay.Visible = true;
+                    return;
+                }
+                this.chk_ngay.Visible = false;
+                return;
+            }
+            else
+            {
+                this.chk_ngay.Visible = false;
+            }
+        }
+        /// <summary>
+        /// Looks up the typed bill number. If it is already in the grid it is just selected.
+        /// Otherwise, finding it on the server opens it as an amendment bill through
+        /// KTRA_BILL_SDBS.
+        /// </summary>
+        private void BILL_CT()
+        {
+            string soHieu = this.so_hieu.Text;
+            if (soHieu.Trim() != "")
+            {
+                int rowIndex = Cthuvien.grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", soHieu.ToUpper());
+                // Fi_TIM_ROW returns a negative index when the value is not found in the grid.
+                if (rowIndex >= 0)
+                {
+                    this.gr_lke.Rows[rowIndex].Cells["so_hieu"].Activate();
+                    this.gr_lke.PerformAction(UltraGridAction.ToggleRowSel);
+                    return;
+                }
+                object[] p = new object[]
+                {
+                    soHieu
+                };
+                DataTable result = Cthuvien.dbsql.Fdt_LKE(p, "CPN_SO_HIEU_CTU");
+                if (result.Rows.Count > 0)
+                {
+                    string so_id = result.Rows[0]["so_id"].ToString();
+                    string soIdCtu = result.Rows[0]["so_id_ctu"].ToString();
+                    // Setting b_so_id_sdbs to a value other than "0" marks an amendment bill as
+                    // loaded. The KeyDown handler checks it.
+                    this.b_so_id_sdbs = result.Rows[0]["so_id"].ToString();
+                    this.btnchon.Visible = true;
+                    this.KTRA_BILL_SDBS(soIdCtu, so_id);
+                    return;
+                }
+                MessageBox.Show("loi: Bill khong ton tai :loi");
+                this.so_hieu.Focus();
+            }
         }
 
         private void so_hieu_Leave(object sender, System.EventArgs e)
