@@ -237,11 +237,12 @@ namespace QuameFen.Tests
         static DataTable Ma(string ma) => Bang("ma,ten", new object[] { ma, ma });
 
         [Fact]
-        public void Print_of_615_gives_the_chosen_bill_receipt()
+        public void Print_of_615_ad_and_223_gives_the_chosen_bill_receipt()
         {
             StandIn.Use();
             SignIn("100");
-            using (var f = new giao_dich_615())
+            foreach (var mk in new Func<Form>[] { () => new giao_dich_615(), () => new giao_dich_ad(), () => new giao_dich_223() })
+            using (Form f = mk())
             {
                 Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
                 var gr = Field<UltraGrid>(f, "gr_lke");
