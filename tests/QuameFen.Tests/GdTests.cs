@@ -287,6 +287,23 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Bill_entry_ad_and_223_list_the_customer_addresses_when_the_address_cell_is_entered()
+        {
+            StandIn.Use();
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new giao_dich_ad(), () => new giao_dich_223() })
+                using (Form f = mk())
+                {
+                    Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                    var gr = Field<UltraGrid>(f, "gr_lke");
+                    gr.Rows[0].Cells["ma_kh"].Value = "KH7";
+                    int mark = StandIn.Mark();
+                    Dialogs.With(() => { gr.Rows[0].Cells["dchi"].Activate(); Call(f, "gr_lke_AfterCellActivate", f, EventArgs.Empty); });
+                    Assert.Contains("@p0=N'KH7'", StandIn.First(mark, "CPN_DCHI_KH_LKE"));
+                }
+        }
+
+        [Fact]
         public void Air_cargo_250_prices_the_converted_weight_on_enter()
         {
             StandIn.Use();
