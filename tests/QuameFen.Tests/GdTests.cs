@@ -304,6 +304,30 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Bill_entry_223_keeps_a_held_batch_as_bee_does()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
+            using (var f = new giao_dich_223())
+            {
+                Field<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
+                Field<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT2";
+                Field<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
+                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                foreach (var c in new[] { "so_hieu:EB2", "ma_kh:KH1", "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
+                    gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                string call = StandIn.First(mark, "CPN_GD_BP_LUU_207");
+                Assert.True(call != null, string.Join(" / ", msgs));
+                Assert.Contains("EB2", call);
+                Assert.Contains("N'CT2'", call);
+            }
+        }
+
+        [Fact]
         public void Air_cargo_250_prices_the_converted_weight_on_enter()
         {
             StandIn.Use();
