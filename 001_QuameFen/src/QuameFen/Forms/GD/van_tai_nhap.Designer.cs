@@ -271,6 +271,8 @@ namespace QuameFen.Forms.GD
             this.soid.Name = "soid";
             this.soid.Location = new System.Drawing.Point(422, 68);
             this.soid.Size = new System.Drawing.Size(144, 22);
+            // A new bill has so_id "0", as the first-commit bill designer (van_tai_ralrenor) sets it and P_MOI resets it.
+            this.soid.Text = "0";
             this.Controls.Add(this.soid);
             this.label4.Name = "label4";
             this.label4.Location = new System.Drawing.Point(572, 68);
