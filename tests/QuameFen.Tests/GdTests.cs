@@ -413,6 +413,19 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void The_first_piece_list_of_a_session_keeps_its_columns()
+        {
+            se.b_dt_sk = new DataTable();
+            using (var f = new frm_sk("9"))
+            {
+                Call(f, "gr_nhap", Field<UltraGrid>(f, "gr_sk"));
+                Field<UltraGrid>(f, "gr_sk").Rows[0].Cells["kluong"].Value = "4";
+                Call(f, "button1_Click", f, EventArgs.Empty);
+            }
+            Assert.Equal(4d, se.b_dt_sk.Fn_TIM_TONG("kluong"));
+        }
+
         // ---- rules ----
 
         [Fact]

@@ -177,10 +177,13 @@ namespace Cthuvien
             b_dt.Rows.InsertAt(b_dr, b_vtri);
         }
 
-        /// <summary>Adds the rows of b_dt2 at the end of b_dt, column by column of the same name.</summary>
+        /// <summary>
+        /// Adds the rows of b_dt2 at the end of b_dt, column by column of the same name; a table not
+        /// yet made (null, or the session's empty table without columns) becomes a copy of b_dt2.
+        /// </summary>
         public static void P_THEM_HANG(ref DataTable b_dt, DataTable b_dt2)
         {
-            if (b_dt == null) { b_dt = b_dt2.Copy(); return; }
+            if (b_dt == null || b_dt.Columns.Count == 0) { b_dt = b_dt2.Copy(); return; }
             P_CHEN_HANG(ref b_dt, b_dt2, b_dt.Rows.Count);
         }
 
