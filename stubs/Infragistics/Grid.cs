@@ -884,8 +884,13 @@ namespace Infragistics.Win.UltraWinGrid
             var cell = CellOf(view.Rows[e.RowIndex].Cells[e.ColumnIndex]);
             if (cell == null) return;
             if (!cell.Column.IsBound) row.unbound[cell.Column.Key] = view.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
-            OnAfterCellUpdate(new CellEventArgs(cell));
+            // The view commits the cell again when a handler moves to another cell while the edit is
+            // still open; the grid reports a cell's update once, as Infragistics does after the edit.
+            if (updating == view.Rows[e.RowIndex].Cells[e.ColumnIndex]) return;
+            updating = view.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            try { OnAfterCellUpdate(new CellEventArgs(cell)); } finally { updating = null; }
         }
+        private DataGridViewCell updating;
 
         private void View_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
