@@ -232,6 +232,200 @@ namespace QuameFen.Tests
             Assert.Single(se.b_dt_sk.Select("so_id = '8'"));
         }
 
+        // ---- handlers that their first-commit siblings implement ----
+
+        static DataTable Ma(string ma) => Bang("ma,ten", new object[] { ma, ma });
+
+        [Fact]
+        public void Print_of_615_ad_and_223_gives_the_chosen_bill_receipt()
+        {
+            StandIn.Use();
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new giao_dich_615(), () => new giao_dich_ad(), () => new giao_dich_223() })
+            using (Form f = mk())
+            {
+                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                gr.Rows[0].Cells["so_id"].Value = "5501";
+                gr.Rows[0].Activate();
+                int mark = StandIn.Mark();
+                Dialogs.With(() => { try { Call(f, "btn_in_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
+                Assert.Contains("@p0=N'5501'", StandIn.First(mark, "CPN_PHIEU_THU"));
+                Assert.Contains("N'PHIEU_THU'", StandIn.First(mark, "PBP_KIEU_BC"));
+                foreach (Form r in Application.OpenForms.Cast<Form>().Where(x => x is QuameFen.BC_KT).ToList()) r.Close();
+            }
+        }
+
+        [Fact]
+        public void Print_of_615_without_a_chosen_bill_asks_for_one()
+        {
+            StandIn.Use();
+            SignIn("100");
+            using (var f = new giao_dich_615())
+            {
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "btn_in_Click", f, EventArgs.Empty));
+                Assert.Contains(msgs, m => m.Contains("Chưa chọn bưu phẩm!"));
+                Assert.Empty(StandIn.Since(mark, "CPN_PHIEU_THU", 0));
+            }
+        }
+
+        [Fact]
+        public void Bill_entry_ad_and_223_look_up_a_number_typed_that_is_not_in_the_list()
+        {
+            StandIn.Use();
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new giao_dich_ad(), () => new giao_dich_223() })
+                using (Form f = mk())
+                {
+                    Field<TextBox>(f, "so_hieu").Text = "EB88";
+                    int mark = StandIn.Mark();
+                    var msgs = Dialogs.With(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Contains("@p0=N'EB88'", StandIn.First(mark, "CPN_SO_HIEU_CTU"));
+                    Assert.Contains(msgs, m => m.Contains("Bill khong ton tai"));
+                }
+        }
+
+        [Fact]
+        public void Bill_entry_ad_and_223_list_the_customer_addresses_when_the_address_cell_is_entered()
+        {
+            StandIn.Use();
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new giao_dich_ad(), () => new giao_dich_223() })
+                using (Form f = mk())
+                {
+                    Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                    var gr = Field<UltraGrid>(f, "gr_lke");
+                    gr.Rows[0].Cells["ma_kh"].Value = "KH7";
+                    int mark = StandIn.Mark();
+                    Dialogs.With(() => { gr.Rows[0].Cells["dchi"].Activate(); Call(f, "gr_lke_AfterCellActivate", f, EventArgs.Empty); });
+                    Assert.Contains("@p0=N'KH7'", StandIn.First(mark, "CPN_DCHI_KH_LKE"));
+                }
+        }
+
+        [Fact]
+        public void Bill_entry_223_keeps_a_held_batch_as_bee_does()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
+            using (var f = new giao_dich_223())
+            {
+                Field<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
+                Field<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT2";
+                Field<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
+                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var gr = Field<UltraGrid>(f, "gr_lke");
+                foreach (var c in new[] { "so_hieu:EB2", "ma_kh:KH1", "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
+                    gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => Call(f, "button2_Click", f, EventArgs.Empty));
+                string call = StandIn.First(mark, "CPN_GD_BP_LUU_207");
+                Assert.True(call != null, string.Join(" / ", msgs));
+                Assert.Contains("EB2", call);
+                Assert.Contains("N'CT2'", call);
+            }
+        }
+
+        [Fact]
+        public void Air_cargo_250_prices_the_converted_weight_on_enter()
+        {
+            StandIn.Use();
+            SignIn("100");
+            using (var f = new hang_khong_250())
+            {
+                foreach (var n in new[] { "ddl_noiphat:HCM", "dr_hang:HH" })
+                {
+                    var cb = Field<Cthuvien.DR_nhapW>(f, n.Split(':')[0]);
+                    cb.DataSource = Ma(n.Split(':')[1]); cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+                    cb.Value = n.Split(':')[1];
+                }
+                Field<Cthuvien.so>(f, "kluong_qd").Value = 12;
+                int mark = StandIn.Mark();
+                Dialogs.With(() => { try { Call(f, "kluong_qd_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { } });
+                string call = StandIn.First(mark, "CPN_GTRI_CUOC_CHINH_HK_1");
+                Assert.NotNull(call);
+                // The weight goes in grams.
+                Assert.Contains("@p2=12000", call);
+                Assert.Contains("@p4=N'HCM'", call);
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_reprices_on_enter_and_names_a_wrong_loading_place()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                Field<Cthuvien.so>(f, "kluong").Value = 5;
+                Field<Cthuvien.DR_nhapW>(f, "kh_gui").Text = "KHO9";
+                var msgs = Dialogs.With(() => Call(f, "loai_xe_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                Assert.True(msgs.Any(m => m.Contains("nơi đóng hàng không đúng: KHO9")), string.Join("/", msgs) + Field<Cthuvien.DR_nhapW>(f, "kh_gui").Text + Field<Cthuvien.so>(f, "kluong").Value);
+            }
+        }
+
+        [Fact]
+        public void Air_cargo_f1_opens_the_priced_piece_dialog_and_enter_takes_its_pieces()
+        {
+            StandIn.Use();
+            SignIn("100");
+            se.b_dt_sk = Bang("stt,dai,rong,cao,ty_le,kluong,so_luong,ghi_chu,so_id,ma_hang,don_gia,tien,cuoc",
+                new object[] { "1", "0", "0", "0", "6000", "2", "2", "", "7", "HH", "0", "0", "0" },
+                new object[] { "2", "0", "0", "0", "6000", "1", "3", "", "7", "HH", "0", "0", "0" });
+            using (var f = new hang_khong_vsa())
+            {
+                Field<Cthuvien.ma>(f, "soid").Text = "7";
+                var hang = Field<Cthuvien.DR_nhap>(f, "dr_hang");
+                hang.DataSource = Ma("HH"); hang.ValueMember = "ma"; hang.DisplayMember = "ten";
+                Dialogs.With(() =>
+                {
+                    Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.F1));
+                    var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frm_sk_bee);
+                    Assert.True(d != null, "frm_sk_bee did not open");
+                    Assert.Equal(2, Field<UltraGrid>(d, "gr_sk").Rows.Count);
+                    d.Close();
+                    try { Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { }
+                });
+                Assert.Equal(5d, Convert.ToDouble(Field<Cthuvien.so>(f, "sokien").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_f1_on_weight_opens_the_piece_dialog_and_enter_takes_its_weight()
+        {
+            StandIn.Use();
+            SignIn("100");
+            se.b_dt_sk = Bang("stt,dai,rong,cao,kluong,so_luong,mo_ta,so_id",
+                new object[] { "1", "0", "0", "0", "4", "1", "", "9" }, new object[] { "2", "0", "0", "0", "6", "1", "", "9" });
+            using (var f = new van_tai_nhap())
+            {
+                Field<Cthuvien.ma>(f, "soid").Text = "9";
+                Field<Cthuvien.DR_nhapW>(f, "ma_kh").Value = "KH1";
+                Field<Cthuvien.so>(f, "kluong").Value = 0;
+                Dialogs.With(() =>
+                {
+                    Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.F1));
+                    var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frm_sk);
+                    Assert.True(d != null, "frm_sk did not open");
+                    d.Close();
+                    try { Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { }
+                });
+                Assert.Equal(10d, Convert.ToDouble(Field<Cthuvien.so>(f, "kluong").Value));
+            }
+        }
+
+        [Fact]
+        public void The_first_piece_list_of_a_session_keeps_its_columns()
+        {
+            se.b_dt_sk = new DataTable();
+            using (var f = new frm_sk("9"))
+            {
+                Call(f, "gr_nhap", Field<UltraGrid>(f, "gr_sk"));
+                Field<UltraGrid>(f, "gr_sk").Rows[0].Cells["kluong"].Value = "4";
+                Call(f, "button1_Click", f, EventArgs.Empty);
+            }
+            Assert.Equal(4d, se.b_dt_sk.Fn_TIM_TONG("kluong"));
+        }
+
         // ---- rules ----
 
         [Fact]
