@@ -111,6 +111,7 @@ namespace LOG.Forms.KT
             this.txtma_chuyen.Location = new System.Drawing.Point(480, 10);
             this.txtma_chuyen.Name = "txtma_chuyen";
             this.txtma_chuyen.Size = new System.Drawing.Size(150, 22);
+            this.txtma_chuyen.KeyDown += new System.Windows.Forms.KeyEventHandler(this.so_hieu_KeyDown);
             // 
             // lbl_ct
             // 

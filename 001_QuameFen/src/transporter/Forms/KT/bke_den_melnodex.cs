@@ -915,7 +915,8 @@ namespace transporter.Forms.KT
 
         private void CHUYEN_HANG_CHO_XN(string b_so_id_ct,string b_dvi_goc)
         {
-          
+            b_so_id_ctu = b_so_id_ct;
+            CHUNG_TU_DEN_CHO_XN(b_so_id_ct);
         }
 
         private void CHUNG_TU_DEN_CHO_XN(string b_so_id_ct)

@@ -31,6 +31,12 @@ namespace transporter.Forms.KT
             this.so_id_ctu = new Cthuvien.ma();
             this.txtngay_c = new Cthuvien.ngay();
             this.txtngay_d = new Cthuvien.ngay();
+            this.btn_ton = new Infragistics.Win.Misc.UltraButton();
+            this.btnchon = new Cthuvien.nut();
+            this.btn_bo = new Cthuvien.nut();
+            this.loai_tp = new Cthuvien.DR_nhapE();
+            this.chk_tn = new System.Windows.Forms.CheckBox();
+            this.ngay_nh = new Cthuvien.ngay();
             this.SuspendLayout();
             // 
             // gr_lke
@@ -198,6 +204,52 @@ namespace transporter.Forms.KT
             this.txtngay_d.Location = new System.Drawing.Point(12, 66);
             this.txtngay_d.Size = new System.Drawing.Size(150, 21);
             this.txtngay_d.Leave += this.txtngay_d_Leave;
+            // 
+            // btn_ton
+            // 
+            this.btn_ton.Name = "btn_ton";
+            this.btn_ton.Location = new System.Drawing.Point(172, 66);
+            this.btn_ton.Size = new System.Drawing.Size(100, 21);
+            this.btn_ton.Text = "Tồn";
+            this.btn_ton.Click += this.btn_ton_Click;
+            // 
+            // btnchon
+            // 
+            this.btnchon.Name = "btnchon";
+            this.btnchon.Location = new System.Drawing.Point(282, 66);
+            this.btnchon.Size = new System.Drawing.Size(100, 21);
+            this.btnchon.Text = "Chọn";
+            this.btnchon.Click += this.btnchon_Click;
+            // 
+            // btn_bo
+            // 
+            this.btn_bo.Name = "btn_bo";
+            this.btn_bo.Location = new System.Drawing.Point(392, 66);
+            this.btn_bo.Size = new System.Drawing.Size(100, 21);
+            this.btn_bo.Text = "Bỏ";
+            this.btn_bo.Click += this.btn_bo_Click;
+            // 
+            // loai_tp
+            // 
+            this.loai_tp.Name = "loai_tp";
+            this.loai_tp.Location = new System.Drawing.Point(502, 66);
+            this.loai_tp.Size = new System.Drawing.Size(150, 21);
+            this.loai_tp.ValueChanged += this.loai_tp_ValueChanged;
+            // 
+            // chk_tn
+            // 
+            this.chk_tn.Name = "chk_tn";
+            this.chk_tn.Location = new System.Drawing.Point(662, 66);
+            this.chk_tn.Size = new System.Drawing.Size(100, 21);
+            this.chk_tn.Text = "Tự nhập";
+            this.chk_tn.CheckedChanged += this.chk_tn_CheckedChanged;
+            // 
+            // ngay_nh
+            // 
+            this.ngay_nh.Name = "ngay_nh";
+            this.ngay_nh.Location = new System.Drawing.Point(772, 66);
+            this.ngay_nh.Size = new System.Drawing.Size(150, 21);
+            this.ngay_nh.KeyDown += this.ngay_nh_KeyDown;
             this.gr_lke.Location = new System.Drawing.Point(12, 101);
             this.gr_lke.Size = new System.Drawing.Size(1320, 200);
             this.gr_ctu.Location = new System.Drawing.Point(12, 311);
@@ -229,12 +281,25 @@ namespace transporter.Forms.KT
             this.Controls.Add(this.so_id_ctu);
             this.Controls.Add(this.txtngay_c);
             this.Controls.Add(this.txtngay_d);
+            this.Controls.Add(this.btn_ton);
+            this.Controls.Add(this.btnchon);
+            this.Controls.Add(this.btn_bo);
+            this.Controls.Add(this.loai_tp);
+            this.Controls.Add(this.chk_tn);
+            this.Controls.Add(this.ngay_nh);
             this.Name = "bke_di_223";
             this.Text = "Bảng kê đi";
             this.Load += this.bke_di_223_Load;
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private Infragistics.Win.Misc.UltraButton btn_ton;
+        private Cthuvien.nut btnchon;
+        private Cthuvien.nut btn_bo;
+        private Cthuvien.DR_nhapE loai_tp;
+        private System.Windows.Forms.CheckBox chk_tn;
+        private Cthuvien.ngay ngay_nh;
 
     }
 }
