@@ -351,6 +351,21 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Enter_in_the_trip_code_loads_the_trip()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
+                var ma = F<TextBox>(f, "txtma_chuyen");
+                ma.Text = "CH01";
+                // The trip's details are read from the answer afterwards; the stand-in answers none.
+                Messages(() => { try { typeof(Control).GetMethod("OnKeyDown", All).Invoke(ma, new object[] { new KeyEventArgs(Keys.Enter) }); } catch (TargetInvocationException) { } });
+                string c = sql.Take().FirstOrDefault(l => l.Contains("CPN_BILL_DP_CTIET_MA_CHUYEN"));
+                Assert.NotNull(c);
+                Assert.Contains("N'CH01'", c);
+            }
+        }
+
         // ---- Express: vehicle settings, reconciliation data, maps ----
 
         static Express.Forms.GD.FrmCauHinhGxe Setting(string tu, string den)

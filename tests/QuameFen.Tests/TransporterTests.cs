@@ -12,6 +12,7 @@ namespace QuameFen.Tests
     {
         readonly int mark;
         readonly DataTable kh_cu = Cthuvien.se.b_dt_ma_kh, sk_cu = Cthuvien.se.b_dt_sk;
+        readonly string dvi_cu = Cthuvien.se.Fse_KTRA().ma_dvi;
 
         public TransporterTests()
         {
@@ -23,6 +24,7 @@ namespace QuameFen.Tests
         {
             Cthuvien.se.b_dt_ma_kh = kh_cu;
             Cthuvien.se.b_dt_sk = sk_cu;
+            Cthuvien.se.Fse_KTRA().ma_dvi = dvi_cu;
         }
 
         /// <summary>The call of procedure proc the job sent, or null.</summary>
@@ -489,6 +491,101 @@ namespace QuameFen.Tests
                 Assert.NotNull(c);
                 Assert.Contains("@p3=20100101, @p4=20261214, @p5=0, @p6=2000000000", c);
                 Assert.Contains("N'%Cau Giay%'", c);
+            }
+        }
+
+        // ---- manifests: the handlers the screens' controls now reach
+
+        /// <summary>Makes row 0 of the grid the active one, as a click on it does.</summary>
+        static void Activate(object form, string grid, DataTable rows)
+        {
+            var g = F<Infragistics.Win.UltraWinGrid.UltraGrid>(form, grid);
+            g.DataSource = rows;
+            g.ActiveRow = g.Rows[0];
+        }
+
+        /// <summary>Raises a control's event as the user's click or key does (the form is not shown).</summary>
+        static void Raise(object form, string control, string on, EventArgs e) =>
+            typeof(Control).GetMethod(on, All).Invoke(F<Control>(form, control), new object[] { e });
+
+        [Fact]
+        public void Outgoing_manifest_of_unit_210_is_loaded_with_its_own_procedure()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "210";
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                f.CreateControl();
+                Activate(f, "dr_tinh", Table("so_id_ctu", new object[] { "20261214123456" }));
+                Messages(() => Call(f, "gr_ctu_xn_ClickCell", f, null));
+                string c = Sent("CPN_CTU_DI_CUOC_PHAT_XN_CT");
+                Assert.NotNull(c);
+                Assert.Contains("CPN_CTU_DI_CUOC_PHAT_XN_CT_210 ", c);
+                Assert.Contains("N'20261214123456'", c);
+            }
+        }
+
+        [Fact]
+        public void Pending_bills_of_unit_223_are_listed_from_the_button_and_the_date()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_223())
+            {
+                f.CreateControl();
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                Pick(F<Control>(f, "ma_dtac"), "DT01");
+                Raise(f, "btn_ton", "OnClick", EventArgs.Empty);
+                string c = Sent("CPN_BP_TON");
+                Assert.NotNull(c);
+                Assert.Contains("N'DT01', @p1=20261214", c);
+                int m = StandIn.Mark();
+                Raise(f, "ngay_nh", "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.NotNull(StandIn.First(m, "CPN_BP_TON"));
+            }
+        }
+
+        [Fact]
+        public void Unit_223_keeps_the_ticked_bills_or_drops_them()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_223())
+            {
+                f.CreateControl();
+                var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                gr.DataSource = IncomingRows();
+                Raise(f, "btnchon", "OnClick", EventArgs.Empty);
+                Assert.Equal("B001", string.Join(",", gr.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["so_hieu"].Text)));
+                gr.DataSource = IncomingRows();
+                Raise(f, "btn_bo", "OnClick", EventArgs.Empty);
+                Assert.Equal("B002", string.Join(",", gr.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["so_hieu"].Text)));
+            }
+        }
+
+        [Fact]
+        public void Unit_223_reloads_routes_and_confirmed_manifests_when_the_route_type_changes()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_223())
+            {
+                f.CreateControl();
+                F<Control>(f, "txtngay_d").Text = "01/12/2026";
+                F<Control>(f, "txtngay_c").Text = "14/12/2026";
+                int m = StandIn.Mark();
+                F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "loai_tp").Value = "1";
+                Assert.NotNull(StandIn.First(m, "BP_MA_BCUOC_DT"));
+                string c = StandIn.First(m, "CPN_BP_DI_XN_LKE_223");
+                Assert.NotNull(c);
+                Assert.Contains("N'20261201', @p1=N'20261214'", c);
+            }
+        }
+
+        [Fact]
+        public void Incoming_manifest_waiting_for_confirmation_is_loaded_when_clicked()
+        {
+            using (var f = new transporter.Forms.KT.bke_den_melnodex())
+            {
+                f.CreateControl();
+                Activate(f, "gr_ctu_cho_xn", Table("so_id_ctu,dvi_goc", new object[] { "20261214654321", "210" }));
+                Messages(() => Call(f, "gr_ctu_cho_xn_ClickCell", f, null));
+                string c = Sent("CPN_CTU_DEN_CHO_CT");
+                Assert.NotNull(c);
+                Assert.Contains("N'20261214654321'", c);
             }
         }
     }
