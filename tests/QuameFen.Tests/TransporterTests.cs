@@ -588,5 +588,57 @@ namespace QuameFen.Tests
                 Assert.Contains("N'20261214654321'", c);
             }
         }
+
+        /// <summary>
+        /// bke_di_gxe ready to confirm a manifest of one bill for partner ma_dtac, which the
+        /// partner list (BP_MA_BCUOC_DT, a data file of the stand-in while job runs) holds.
+        /// </summary>
+        List<string> ConfirmOutgoing(string ma_dvi, string ma_dtac, string cod, Action<Form> more = null)
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = ma_dvi;
+            string tep = System.IO.Path.Combine(StandIn.Folder, "BP_MA_BCUOC_DT.tsv");
+            System.IO.File.WriteAllText(tep, "ma\tten\n" + ma_dtac + "\tDoi tac\n");
+            try
+            {
+                using (var f = new transporter.Forms.KT.bke_di_gxe())
+                {
+                    f.CreateControl();
+                    F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                    F<Control>(f, "ten_ctu").Text = "Chuyen di";
+                    Pick(F<Control>(f, "ma_dtac"), ma_dtac);
+                    F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                        Table("so_hieu,so_id,ma_kh,cod,ppnl,tong,cuoc_bs,cuoc_phat,huyen,kluong,stt,loai_bp_phat,kluong_phat,dchi,bill_dtac",
+                            new object[] { "G001", "61", "KH01", cod, "", "", "", "", "", "2.6", "", "", "", "Cau Giay", "" });
+                    more?.Invoke(f);
+                    return Messages(() => Click(f, "btn_xn_Click"));
+                }
+            }
+            finally { System.IO.File.Delete(tep); }
+        }
+
+        [Fact]
+        public void Outgoing_confirm_of_unit_750_sends_the_connection_and_its_fee()
+        {
+            var msg = ConfirmOutgoing("750", "DT01", "1,000", f =>
+            {
+                Pick(F<Control>(f, "knoi"), "KN2");
+                F<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "phi_kn").Value = 15000;
+            });
+            string c = Sent("CPN_KT_XN_BP_CUOC_DI_");
+            Assert.NotNull(c);
+            Assert.Contains("CPN_KT_XN_BP_CUOC_DI_750_1 ", c);
+            Assert.Contains("G001", c);
+            Assert.Contains("1000", c);
+            Assert.Contains("N'KN2', @p10=N'15000'", c);
+            Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
+        [Fact]
+        public void Outgoing_confirm_to_247_refuses_a_bill_with_cod()
+        {
+            var msg = ConfirmOutgoing("770", "247", "50000");
+            Shown(msg, "Lỗi bill: G001 tuyến 247 ko nhận cod");
+            Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
+        }
     }
 }
