@@ -682,8 +682,9 @@ namespace QuameFen.Tests
         List<string> ConfirmOutgoing(string ma_dvi, string ma_dtac, string cod, Action<Form> more = null)
         {
             Cthuvien.se.Fse_KTRA().ma_dvi = ma_dvi;
-            string tep = System.IO.Path.Combine(StandIn.Folder, "BP_MA_BCUOC_DT.tsv");
+            string tep = System.IO.Path.Combine(StandIn.Folder, "BP_MA_BCUOC_DT.tsv"), bill = System.IO.Path.Combine(StandIn.Folder, "CPN_DT_BP_JT.tsv");
             System.IO.File.WriteAllText(tep, "ma\tten\n" + ma_dtac + "\tDoi tac\n");
+            System.IO.File.WriteAllText(bill, string.Format(JtBill, "0901234567") + "\n\nten_hang\tso_luong\nTài liệu\t1\n");
             try
             {
                 using (var f = new transporter.Forms.KT.bke_di_gxe())
@@ -699,7 +700,7 @@ namespace QuameFen.Tests
                     return Messages(() => Click(f, "btn_xn_Click"));
                 }
             }
-            finally { System.IO.File.Delete(tep); }
+            finally { System.IO.File.Delete(tep); System.IO.File.Delete(bill); }
         }
 
         [Fact]
@@ -716,6 +717,17 @@ namespace QuameFen.Tests
             Assert.Contains("G001", c);
             Assert.Contains("1000", c);
             Assert.Contains("N'KN2', @p10=N'15000'", c);
+            Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
+        [Fact]
+        public void Outgoing_confirm_of_unit_291_to_jnt_saves_the_code_jnt_gave()
+        {
+            WebStandIn.Use();
+            int web = WebStandIn.Mark();
+            var msg = ConfirmOutgoing("291", "JT", "0");
+            Assert.Contains("\"txlogisticid\":\"G001\"", WebStandIn.Since(web, "/jnt/jnt_tao_don").Single());
+            Assert.Matches("<bill_dtac>JT[0-9]{10}</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_1"));
             Shown(msg, "Xác nhận số liệu đi thành công");
         }
 
