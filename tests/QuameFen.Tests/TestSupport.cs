@@ -27,24 +27,8 @@ namespace QuameFen.Tests
         {
             if (proc == null)
             {
-                string exe = Path.Combine(Path.GetDirectoryName(typeof(StandIn).Assembly.Location), "SqlServerStandIn.exe");
-                bool mono = Type.GetType("Mono.Runtime") != null;
-                var psi = new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0 \"" + Folder + "\"")
-                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true };
                 Directory.CreateDirectory(Folder);
-                proc = Process.Start(psi);
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { proc.Kill(); } catch { } };
-                AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { proc.Kill(); } catch { } };
-                var ready = new ManualResetEventSlim();
-                proc.OutputDataReceived += (s, e) =>
-                {
-                    if (e.Data == null) return;
-                    if (port == null && e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
-                    lock (lines) lines.Add(e.Data);
-                };
-                proc.BeginOutputReadLine();
-                proc.BeginErrorReadLine();
-                Assert.True(ready.Wait(20000), "the SQL stand-in did not start");
+                port = Launcher.Start("SqlServerStandIn.exe", "0 \"" + Folder + "\"", lines, out proc);
             }
             WebStandIn.Use(); // the main windows read the exchange rates from the web on Load
             var cs = ConfigurationManager.ConnectionStrings["QuameFen"];
@@ -102,21 +86,7 @@ namespace QuameFen.Tests
         public static void Use()
         {
             if (proc != null) return;
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(WebStandIn).Assembly.Location), "WebServicesStandIn.exe");
-            bool mono = Type.GetType("Mono.Runtime") != null;
-            proc = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + "0")
-            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true });
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { proc.Kill(); } catch { } };
-            var ready = new ManualResetEventSlim();
-            proc.OutputDataReceived += (s, e) =>
-            {
-                if (e.Data == null) return;
-                if (port == null && e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
-                lock (lines) lines.Add(e.Data);
-            };
-            proc.BeginOutputReadLine();
-            proc.BeginErrorReadLine();
-            Assert.True(ready.Wait(20000), "the web stand-in did not start");
+            port = Launcher.Start("WebServicesStandIn.exe", "0", lines, out proc);
             // Mono's ConfigurationManager builds AppSettings anew from its loaded configuration at each read.
             var sys = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             var cfg = (System.Configuration.Configuration)sys.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sys);
@@ -160,6 +130,36 @@ namespace QuameFen.Tests
             var r = StandIn.Since(mark, "", 0);
             mark += r.Count;
             return r;
+        }
+    }
+
+    static class Launcher
+    {
+        /// <summary>
+        /// Starts a stand-in program of the test folder with its arguments, its output lines kept in lines,
+        /// and ended with the run; returns the port of its first line "LISTENING 127.0.0.1:PORT".
+        /// </summary>
+        public static string Start(string name, string args, List<string> lines, out Process proc)
+        {
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(Launcher).Assembly.Location), name);
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            var p = Process.Start(new ProcessStartInfo(mono ? "mono" : exe, (mono ? "\"" + exe + "\" " : "") + args)
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true });
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { p.Kill(); } catch { } };
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { p.Kill(); } catch { } };
+            string port = null;
+            var ready = new ManualResetEventSlim();
+            p.OutputDataReceived += (s, e) =>
+            {
+                if (e.Data == null) return;
+                if (port == null && e.Data.StartsWith("LISTENING")) { port = e.Data.Substring(e.Data.LastIndexOf(':') + 1).Trim(); ready.Set(); }
+                lock (lines) lines.Add(e.Data);
+            };
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
+            Assert.True(ready.Wait(20000), name + " did not start");
+            proc = p;
+            return port;
         }
     }
 
