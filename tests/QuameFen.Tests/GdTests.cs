@@ -407,7 +407,7 @@ namespace QuameFen.Tests
                     var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frm_sk);
                     Assert.True(d != null, "frm_sk did not open");
                     d.Close();
-                    try { Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { }
+                    Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.Return));
                 });
                 Assert.Equal(10d, Convert.ToDouble(Field<Cthuvien.so>(f, "kluong").Value));
             }
