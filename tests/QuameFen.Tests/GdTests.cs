@@ -383,7 +383,7 @@ namespace QuameFen.Tests
                     Assert.True(d != null, "frm_sk_bee did not open");
                     Assert.Equal(2, Field<UltraGrid>(d, "gr_sk").Rows.Count);
                     d.Close();
-                    try { Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { }
+                    Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.Return));
                 });
                 Assert.Equal(5d, Convert.ToDouble(Field<Cthuvien.so>(f, "sokien").Value));
             }
