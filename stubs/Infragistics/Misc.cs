@@ -77,6 +77,20 @@ namespace Infragistics.Win.Misc
         public Size ImageSize { get; set; }
         public bool AcceptsFocus { get; set; } = true;
         public Color ImageTransparentColor { get; set; }
+
+        // The button draws its caption itself, on one line, centred and clipped to the button: Mono's
+        // button leaves out a caption whose line is taller than its text area (most buttons of the forms).
+        private bool paintingFrame;
+        public override string Text { get { return paintingFrame ? "" : base.Text; } set { base.Text = value; } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (Image != null) { base.OnPaint(e); return; }
+            paintingFrame = true;
+            try { base.OnPaint(e); } finally { paintingFrame = false; }
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
     }
 
     /// <summary>A panel; its ClientArea is the panel itself.</summary>
