@@ -10,6 +10,8 @@ log=$(mktemp)
 set +e
 (cd "$out" && MONO_IOMAP=all xvfb-run -a mono xunit.console.exe QuameFen.Tests.dll -noshadow -parallel none) 2>&1 | tee "$log"
 set -e
+# The test run's stand-ins end with it; a runner that skips the tests' exit handlers leaves them behind.
+pkill -f "$PWD/$out/[A-Za-z]*StandIn.exe" || true
 line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$log" | tail -1)
 [ -n "$line" ] || { echo "0 passed, 1 failed"; exit 1; }
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line")
