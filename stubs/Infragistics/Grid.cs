@@ -326,6 +326,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         // Hooks the grid overrides.
         internal virtual void CellValueWritten(UltraGridCell cell) { }
+        internal virtual string TypedText(UltraGridCell cell) { return null; }
     }
 
     /// <summary>The grid: a DataGridView inside a UserControl, showing the rows of its data source.</summary>
@@ -389,7 +390,6 @@ namespace Infragistics.Win.UltraWinGrid
             view.DataError += View_DataError;
             view.KeyDown += (s, e) =>
             {
-                if (EnterRaised(e)) return;
                 OnKeyDown(e);
                 // Ctrl+V pastes over the cells from the active one on, where the layout allows pasting.
                 if (!e.Handled && e.Control && e.KeyCode == Keys.V && !view.IsCurrentCellInEditMode && AllowsPaste)
@@ -398,7 +398,7 @@ namespace Infragistics.Win.UltraWinGrid
                     PerformAction(UltraGridAction.Paste);
                 }
             };
-            view.KeyUp += (s, e) => { enterRaised = false; OnKeyUp(e); };
+            view.KeyUp += (s, e) => OnKeyUp(e);
             view.KeyPress += (s, e) => OnKeyPress(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
             view.MouseUp += (s, e) => OnMouseUp(e);
@@ -415,28 +415,23 @@ namespace Infragistics.Win.UltraWinGrid
             };
         }
 
-        private void Editor_KeyDown(object sender, KeyEventArgs e) { if (!EnterRaised(e)) OnKeyDown(e); }
+        private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
 
-        private void Editor_KeyUp(object sender, KeyEventArgs e) { enterRaised = false; OnKeyUp(e); }
+        private void Editor_KeyUp(object sender, KeyEventArgs e) { OnKeyUp(e); }
         private void Editor_KeyPress(object sender, KeyPressEventArgs e) { OnKeyPress(e); }
 
-        private bool enterRaised;
-
-        private bool EnterRaised(KeyEventArgs e)
-        {
-            bool r = enterRaised && e.KeyCode == Keys.Enter;
-            enterRaised = false;
-            return r;
-        }
-
-        /// <summary>Enter reaches the grid's KeyDown first (the display would take it as a move down).</summary>
+        /// <summary>
+        /// Enter, typing or not, goes to the grid's KeyDown handlers only: the grid maps no action to Enter, so
+        /// the active cell stays where it is unless the screen's handler moves it (the display would move down).
+        /// The key is processed before any window message is dispatched, so an exception a handler throws is
+        /// handed to the application's error dialog here, as one thrown from a dispatched message is.
+        /// </summary>
         internal bool RaiseDialogKey(Keys keyData)
         {
             if ((keyData & Keys.KeyCode) != Keys.Enter) return false;
-            var e = new KeyEventArgs(keyData);
-            OnKeyDown(e);
-            enterRaised = true;
-            return e.Handled || e.SuppressKeyPress;
+            try { OnKeyDown(new KeyEventArgs(keyData)); }
+            catch (Exception ex) { Application.OnThreadException(ex); }
+            return true;
         }
 
         private sealed class GridView : DataGridView
@@ -444,16 +439,31 @@ namespace Infragistics.Win.UltraWinGrid
             private readonly UltraGrid owner;
             public GridView(UltraGrid owner) { this.owner = owner; }
 
+            // Enter is a dialog key here too when no cell is being edited, so it takes the same way.
+            protected override bool IsInputKey(Keys keyData)
+            {
+                return (keyData & Keys.KeyCode) != Keys.Enter && base.IsInputKey(keyData);
+            }
+
             protected override bool ProcessDialogKey(Keys keyData)
             {
                 if (owner.RaiseDialogKey(keyData)) return true;
                 return base.ProcessDialogKey(keyData);
             }
+        }
 
+        /// <summary>The text being typed into the cell, or null when the cell is not in edit mode.</summary>
+        internal override string TypedText(UltraGridCell cell)
+        {
+            var c = view.CurrentCell;
+            if (c == null || !view.IsCurrentCellInEditMode || !(view.EditingControl is TextBox tb)) return null;
+            var dc = DisplayColumn(cell.Column);
+            return dc != null && c.ColumnIndex == dc.Index && c.RowIndex == IndexOf(cell.Row) ? tb.Text : null;
         }
 
         private void Editor_TextChanged(object sender, EventArgs e)
         {
+            if (applying) return;
             var c = CellOf(view.CurrentCell);
             if (c != null) OnCellChange(new CellEventArgs(c));
         }
@@ -919,6 +929,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void CellValueWritten(UltraGridCell cell)
         {
+            // A value written to the cell being edited replaces what was typed, so the edit commits it.
+            if (TypedText(cell) != null)
+            {
+                var v = cell.Row.GetValue(cell.Column.Key);
+                applying = true;
+                try { view.EditingControl.Text = v == null || v == DBNull.Value ? "" : Convert.ToString(v); }
+                finally { applying = false; }
+            }
             if (cell.Column.IsBound) return;
             int i = IndexOf(cell.Row);
             var dc = DisplayColumn(cell.Column);

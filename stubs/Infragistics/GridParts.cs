@@ -759,16 +759,25 @@ namespace Infragistics.Win.UltraWinGrid
         public object Tag { get; set; }
         public bool Hidden { get; set; }
         public bool Selected { get; set; }
-        public bool IsInEditMode { get { return false; } }
+        public bool IsInEditMode { get { return Row.grid.TypedText(this) != null; } }
         public bool IsActiveCell { get { return Row.grid.ActiveCell == this; } }
         public object EditorComponent { get; set; }
-        public object OriginalValue { get { return Value; } }
+        public object OriginalValue { get { return Row.GetValue(Column.Key); } }
         public bool DataChanged { get { return false; } }
 
-        /// <summary>The cell's value in the bound data (DBNull for an empty database value).</summary>
+        /// <summary>
+        /// The cell's value in the bound data (DBNull for an empty database value); while the cell is in edit
+        /// mode, what is being typed (of the column's type where it reads as one).
+        /// </summary>
         public object Value
         {
-            get { return Row.GetValue(Column.Key); }
+            get
+            {
+                var typed = Row.grid.TypedText(this);
+                if (typed == null) return Row.GetValue(Column.Key);
+                var t = System.Nullable.GetUnderlyingType(Column.DataType) ?? Column.DataType;
+                return t == typeof(string) || t == typeof(object) ? typed : ConvertTo(typed, t);
+            }
             set
             {
                 var p = Column.Property;
@@ -789,11 +798,8 @@ namespace Infragistics.Win.UltraWinGrid
                         p.SetValue(Row.item, v);
                     }
                 }
-                else
-                {
-                    Row.unbound[Column.Key] = value;
-                    Row.grid.CellValueWritten(this);
-                }
+                else Row.unbound[Column.Key] = value;
+                Row.grid.CellValueWritten(this);
             }
         }
 
@@ -804,12 +810,14 @@ namespace Infragistics.Win.UltraWinGrid
             catch (Exception) { return v; }
         }
 
-        /// <summary>The value as the grid shows it (with the column's format).</summary>
+        /// <summary>The value as the grid shows it (with the column's format); in edit mode, what is being typed.</summary>
         public string Text
         {
             get
             {
-                var v = Value;
+                var typed = Row.grid.TypedText(this);
+                if (typed != null) return UltraGridColumn.DisplayTextOf(Column.PickList, typed) ?? typed;
+                var v = Row.GetValue(Column.Key);
                 if (v == null || v == DBNull.Value) return "";
                 var shown = UltraGridColumn.DisplayTextOf(Column.PickList, v);
                 if (shown != null) return shown;
