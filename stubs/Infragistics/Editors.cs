@@ -484,10 +484,21 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     public enum MaskMode { Raw, IncludeLiterals, IncludePromptChars, IncludeBoth, IncludeLiteralsWithPadding }
     public enum EditAsType { UseSpecifiedMask, String, Date, DateTime, Time, Integer, Double, Currency, PromptedString }
 
-    /// <summary>The masked editor: text with an input mask; Value follows EditAs (a date when EditAs is Date).</summary>
+    /// <summary>
+    /// The masked editor: text with an input mask; Value follows EditAs (a date when EditAs is Date). The mask's
+    /// places (d, m, y, h, n, s, #) take one digit each and show PromptChar while empty; its other characters are
+    /// literals that stay ("{LOC}dd/mm/yyyy" shows "__/__/____"). A typed digit fills the place at the caret, over
+    /// what was there, and the caret moves on to the next place; Backspace and Delete empty a place. Entering the
+    /// box selects all of it (the first click too), so typing the digits of a date replaces the old one.
+    /// </summary>
     public class UltraMaskedEdit : UltraWinEditorMaskedControlBase
     {
+        private const char Place = '\0';
         private string mask;
+        /// <summary>The mask's literals, with Place at each place; null without a mask.</summary>
+        private string shape;
+        private char prompt = '_';
+        private bool entered;
 
         public EditAsType EditAs { get; set; }
 
@@ -499,8 +510,121 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 string old = mask;
                 mask = value;
                 base.InputMask = value;
+                shape = Shape(value);
+                Show(Fit(TextBox.Text));
                 if (old != value) OnMaskChanged(new MaskChangedEventArgs(old, value));
             }
+        }
+
+        public new char PromptChar
+        {
+            get { return prompt; }
+            set { prompt = value; base.PromptChar = value; Show(Fit(TextBox.Text)); }
+        }
+
+        /// <summary>The text as shown: the mask's literals and places (the text set is fitted into the places).</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = Fit(value); }
+        }
+
+        private static string Shape(string m)
+        {
+            if (string.IsNullOrEmpty(m)) return null;
+            if (m.StartsWith("{LOC}")) m = m.Substring(5);
+            var sb = new System.Text.StringBuilder();
+            foreach (char c in m) sb.Append("dmyhns#".IndexOf(c) >= 0 ? Place : c);
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// The text in the mask: its digits fill the places in turn, a literal of the mask moves on to that
+        /// literal, any other character (a prompt) leaves its place empty.
+        /// </summary>
+        private string Fit(string s)
+        {
+            if (shape == null) return s ?? "";
+            var t = shape.ToCharArray();
+            int p = 0;
+            foreach (char c in s ?? "")
+            {
+                if (p >= t.Length) break;
+                if (shape[p] != Place && c != shape[p])
+                {
+                    if (!char.IsDigit(c)) continue;
+                    while (p < t.Length && shape[p] != Place) p++;
+                    if (p >= t.Length) break;
+                }
+                if (shape[p] != Place) p++;
+                else if (char.IsDigit(c)) t[p++] = c;
+                else { int l = shape.IndexOf(c, p); p = l >= 0 ? l + 1 : p + 1; }
+            }
+            for (int i = 0; i < t.Length; i++) if (t[i] == Place) t[i] = prompt;
+            return new string(t);
+        }
+
+        private void Show(string t, int caret = -1)
+        {
+            if (TextBox.Text != t) TextBox.Text = t;
+            if (caret >= 0) { TextBox.SelectionStart = caret; TextBox.SelectionLength = 0; }
+        }
+
+        /// <summary>The place at or after p (at or before it going back); -1 when there is none.</summary>
+        private int NextPlace(int p, int step)
+        {
+            while (p >= 0 && p < shape.Length && shape[p] != Place) p += step;
+            return p >= 0 && p < shape.Length ? p : -1;
+        }
+
+        /// <summary>The shown text with the places from start to end emptied.</summary>
+        private char[] Emptied(int start, int end)
+        {
+            var t = Fit(TextBox.Text).ToCharArray();
+            for (int i = start; i < end && i < t.Length; i++) if (shape[i] == Place) t[i] = prompt;
+            return t;
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            if (shape == null) return;
+            TextBox.SelectAll();
+            entered = true;
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            if (entered && shape != null && TextBox.SelectionLength == 0) TextBox.SelectAll();
+            entered = false;
+            base.OnMouseUp(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled || shape == null || ReadOnly || (e.KeyCode != Keys.Back && e.KeyCode != Keys.Delete)) return;
+            e.Handled = e.SuppressKeyPress = true;
+            entered = false;
+            int p = TextBox.SelectionStart, n = TextBox.SelectionLength;
+            if (n == 0 && e.KeyCode == Keys.Back) { p = NextPlace(p - 1, -1); n = 1; }
+            else if (n == 0) n = NextPlace(p, 1) - p + 1;
+            if (p < 0 || n <= 0) return;
+            Show(new string(Emptied(p, p + n)), p);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || shape == null || ReadOnly || (char.IsControl(e.KeyChar) && e.KeyChar != '\b')) return;
+            e.Handled = true;
+            entered = false;
+            if (!char.IsDigit(e.KeyChar)) return;
+            int p = TextBox.SelectionStart;
+            var t = Emptied(p, p + TextBox.SelectionLength);
+            p = NextPlace(p, 1);
+            if (p >= 0) { t[p] = e.KeyChar; p = NextPlace(p + 1, 1); }
+            Show(new string(t), p >= 0 ? p : t.Length);
         }
 
         public virtual object Value

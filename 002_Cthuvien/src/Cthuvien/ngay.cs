@@ -90,7 +90,18 @@ namespace Cthuvien
             string b_loi = Fs_KTRA();
             if (b_loi == "") { Text = Text; return; }
             MessageBox.Show(b_f, b_loi);
-            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (!IsDisposed) Focus(); });
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)delegate { if (!IsDisposed) { P_TRA_CHUOT(b_f); Focus(); } });
+        }
+
+        /// <summary>
+        /// Ô được bấm để rời ô ngày (nút) đã giữ chuột khi thông báo đóng: trả chuột lại, để lần bấm sau
+        /// vào ô ngày đến đúng ô ngày chứ không đến nút (và không rời ô ngày lần nữa).
+        /// </summary>
+        private static void P_TRA_CHUOT(Form b_f)
+        {
+            Control b_c = b_f.ActiveControl;
+            while (b_c is ContainerControl && ((ContainerControl)b_c).ActiveControl != null) b_c = ((ContainerControl)b_c).ActiveControl;
+            if (b_c != null && b_c.Capture) b_c.Capture = false;
         }
     }
 }
