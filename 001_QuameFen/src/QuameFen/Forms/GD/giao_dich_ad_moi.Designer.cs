@@ -40,8 +40,8 @@ namespace QuameFen.Forms.GD
             this.gr_lke = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.SuspendLayout();
             this.ngay_nh.Name = "ngay_nh";
-            this.ngay_nh.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.ngay_nh.Mask = "00/00/0000";
+            this.ngay_nh.Text = System.DateTime.Now.ToString("dd/MM/yyyy");
             this.ngay_nh.Location = new System.Drawing.Point(12, 12);
             this.ngay_nh.Size = new System.Drawing.Size(90, 22);
             this.tinh_gui.Name = "tinh_gui";
