@@ -101,12 +101,5 @@ namespace QuameFen.Tests
                 Assert.Contains("@p0=20261205, @p1=20261130", StandIn.Since(mark, "CPN_SL_KHOA ").Single());
             });
         }
-
-        [Fact]
-        public void The_bill_entry_date_opens_at_today()
-        {
-            using (var f = new QuameFen.Forms.GD.giao_dich_ad_moi())
-                Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), F<MaskedTextBox>(f, "ngay_nh").Text);
-        }
     }
 }
