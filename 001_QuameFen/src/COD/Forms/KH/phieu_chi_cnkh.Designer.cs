@@ -4,6 +4,8 @@ namespace COD.Forms.KH
     // code looks up, binds or handles, in rows with their labels, and the handlers it holds for them.
     partial class phieu_chi_cnkh
     {
+        private System.Windows.Forms.Button button1;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -52,6 +54,7 @@ namespace COD.Forms.KH
             this.ultraButton1 = new Infragistics.Win.Misc.UltraButton();
             this.btn_lay_cn = new Infragistics.Win.Misc.UltraButton();
             this.ultraButton2 = new Infragistics.Win.Misc.UltraButton();
+            this.button1 = new System.Windows.Forms.Button();
             this.gr_thang_chi = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ngay_d = new System.Windows.Forms.MaskedTextBox();
             this.ngay_c = new System.Windows.Forms.MaskedTextBox();
@@ -341,6 +344,11 @@ namespace COD.Forms.KH
             this.ultraButton2.Size = new System.Drawing.Size(150, 26);
             this.ultraButton2.Text = "Lấy tiền thừa";
             this.ultraButton2.Click += new System.EventHandler(this.ultraButton2_Click);
+            this.button1.Location = new System.Drawing.Point(835, 128);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(110, 26);
+            this.button1.Text = "Nhập Excel";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // gr_thang_chi
             // 
@@ -421,6 +429,7 @@ namespace COD.Forms.KH
             this.Controls.Add(this.ultraButton1);
             this.Controls.Add(this.btn_lay_cn);
             this.Controls.Add(this.ultraButton2);
+            this.Controls.Add(this.button1);
             this.Controls.Add(this.gr_thang_chi);
             this.Controls.Add(this.ngay_d);
             this.Controls.Add(this.ngay_c);
