@@ -36,7 +36,7 @@ namespace JetOleDb
         public override DbCommand CreateCommand() { return new JetExcelCommand(); }
     }
 
-    public sealed class JetExcelConnection : DbConnection
+    public class JetExcelConnection : DbConnection
     {
         private ConnectionState _state = ConnectionState.Closed;
         public override string ConnectionString { get; set; }

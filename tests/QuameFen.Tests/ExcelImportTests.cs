@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using Xunit;
+
+namespace QuameFen.Tests
+{
+    /// <summary>
+    /// The Excel imports that read their workbook with OleDbConnection and OleDbDataAdapter (sheet Sheet1), run
+    /// through a screen's own handler: the workbook is picked in the screen's file dialog.
+    /// </summary>
+    public class ExcelImportTests : IClassFixture<StandInCalls>
+    {
+        readonly StandInCalls sql;
+        public ExcelImportTests(StandInCalls sql)
+        {
+            this.sql = sql;
+            Cthuvien.se.Fse_KTRA().ma_dvi = "100";
+        }
+
+        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        static string Workbook(string sheet, params string[][] rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "nhap-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add(sheet);
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++) ws.Cell(r + 1, c + 1).SetValue(rows[r][c]);
+                wb.SaveAs(path);
+            }
+            return path;
+        }
+
+        static void Click(Form form, string handler) =>
+            form.GetType().GetMethod(handler, All).Invoke(form, new object[] { form, EventArgs.Empty });
+
+        /// <summary>
+        /// Runs the job, picking path in the file dialog it opens as a user does (Mono's dialog form: the path in its
+        /// file name box, then its Open button); returns the messages the job shows.
+        /// </summary>
+        static List<string> Picking(string path, Action job)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
+                    if (owner == null || !f.Visible) continue;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
+                }
+            };
+            t.Start();
+            try
+            {
+                return Dialogs.With(job);
+            }
+            finally { t.Stop(); t.Dispose(); }
+        }
+
+        [Fact]
+        public void Customer_codes_import_sends_the_rows_of_Sheet1()
+        {
+            string path = Workbook("Sheet1", new[] { "ma", "ten", "dchi" }, new[] { "KH01", "Khách một", "1 Tràng Tiền" },
+                new[] { "KH02", "Khách hai", "2 Hàng Bài" });
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                sql.Take();
+                Assert.Empty(Picking(path, () => Click(f, "btn_file_Click")));
+                string call = sql.Take().Single(l => l.Contains("CPN_MA_KH_NH_EXCEL"));
+                Assert.Contains("<kh><ma>KH01</ma><ten>Khách một</ten><dchi>1 Tràng Tiền</dchi></kh>"
+                    + "<kh><ma>KH02</ma><ten>Khách hai</ten><dchi>2 Hàng Bài</dchi></kh>", call);
+            }
+        }
+
+        [Fact]
+        public void Payment_import_button_sends_the_rows_under_the_header_row_named_by_it()
+        {
+            // HDR=NO: the sheet's first row names the columns, the second is left out as the screen's template has it.
+            string path = Workbook("Sheet1", new[] { "ma_kh", "so_bill", "tong_tien" }, new[] { "Mã KH", "Số bill", "Tổng tiền" },
+                new[] { "KH01", "BILL01", "1,500,000" }, new[] { "KH02", "BILL02", "250,000" });
+            StandIn.Answering("CPN_COD_CN_TU_TBO_LKE", "tien\n", () =>
+            {
+                using (var f = new COD.Forms.KH.phieu_chi_cnkh())
+                {
+                    f.Show();
+                    ((Control)f.GetType().GetField("ngay_ht", All).GetValue(f)).Text = "14/12/2026";
+                    sql.Take();
+                    var shown = Picking(path, () => ((Button)f.GetType().GetField("button1", All).GetValue(f)).PerformClick());
+                    Assert.Contains("Them thanh cong!", shown);
+                    string call = sql.Take().Single(l => l.Contains("CPN_KH_CN_NH_EXCEL"));
+                    Assert.Contains("@p0=20261214", call);
+                    Assert.Contains("<bill><ma_kh>KH01</ma_kh><so_bill>BILL01</so_bill><tong_tien>1500000</tong_tien></bill>"
+                        + "<bill><ma_kh>KH02</ma_kh><so_bill>BILL02</so_bill><tong_tien>250000</tong_tien></bill>", call);
+                }
+            });
+        }
+
+        [Fact]
+        public void A_workbook_without_Sheet1_shows_the_screens_message_and_sends_nothing()
+        {
+            string path = Workbook("Data", new[] { "ma", "ten" }, new[] { "KH01", "Khách một" });
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                sql.Take();
+                var shown = Picking(path, () => Click(f, "btn_file_Click"));
+                Assert.Contains(shown, m => m.Contains("'Sheet1$' is not a valid name."));
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_MA_KH_NH_EXCEL"));
+            }
+            // The connection left behind is finalised without ending the run.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+    }
+}
