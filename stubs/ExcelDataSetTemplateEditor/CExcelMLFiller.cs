@@ -3,7 +3,10 @@
 // c_excelmau calls. Written from those calls; its template marks are its own:
 // - a cell whose text is {table.column} (or {column}, for the first table) takes that column's value;
 // - a row holding such cells is written once for each row of its table (and dropped when the table has
-//   no rows); the rows below it move down, and the sheet's row count follows.
+//   no rows); the rows below it move down, and the sheet's row count follows;
+// - a cell whose text is {table.*} (or {*}) stands for every column of that table: it becomes one cell
+//   {table.column} per column, in the table's order, so one plain template serves any report's table;
+//   {table.#} (or {#}) likewise becomes one cell per column holding the column's name (a heading row).
 // A mark that names a missing table or column puts a message in ErrorList and sets OperationFailed.
 using System;
 using System.Collections.Generic;
@@ -45,6 +48,7 @@ namespace ExcelDataSetTemplateEditor
                 foreach (XmlElement row in ToList(table.SelectNodes("ss:Row", ns)))
                 {
                     DoiChiSo(row, them);
+                    foreach (XmlElement d in ToList(row.SelectNodes("ss:Cell/ss:Data", ns))) MoCot(table, d);
                     var cells = ToList(row.SelectNodes("ss:Cell/ss:Data", ns));
                     DataTable bang = null;
                     foreach (XmlNode d in cells)
@@ -69,6 +73,28 @@ namespace ExcelDataSetTemplateEditor
                     table.SetAttribute("ExpandedRowCount", SS,
                         (int.Parse(table.GetAttribute("ExpandedRowCount", SS)) + them).ToString(CultureInfo.InvariantCulture));
             }
+        }
+
+        /// <summary>A cell {table.*} or {table.#} becomes one cell per column of the table: its mark, or its name.</summary>
+        void MoCot(XmlElement table, XmlElement d)
+        {
+            Match m = MARK.Match(d.InnerText);
+            string cot = m.Groups[2].Value;
+            if (!m.Success || m.Value != d.InnerText || (cot != "*" && cot != "#")) return;
+            DataTable t = Bang(m.Groups[1].Success ? m.Groups[1].Value : null);
+            if (t == null) return;
+            XmlNode o = d.ParentNode, truoc = o;
+            foreach (DataColumn c in t.Columns)
+            {
+                var moi = (XmlElement)o.CloneNode(true);
+                if (truoc != o) moi.RemoveAttribute("Index", SS);
+                moi.SelectSingleNode("*[local-name()='Data']").InnerText =
+                    cot == "#" ? c.ColumnName : "{" + (m.Groups[1].Success ? t.TableName + "." : "") + c.ColumnName + "}";
+                o.ParentNode.InsertAfter(moi, truoc);
+                truoc = moi;
+            }
+            o.ParentNode.RemoveChild(o);
+            table.RemoveAttribute("ExpandedColumnCount", SS);
         }
 
         static void DoiChiSo(XmlElement row, int them)
