@@ -51,9 +51,20 @@ namespace QuameFen.Forms.GD
             this.mau_in.Name = "mau_in";
             this.mau_in.Location = new System.Drawing.Point(336, 12);
             this.mau_in.Size = new System.Drawing.Size(140, 22);
+            // The templates, as giao_dich_223's designer lists them: 0 and 1.
+            this.mau_in.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            new Infragistics.Win.ValueListItem("0"),
+            new Infragistics.Win.ValueListItem("1")});
             this.so_in.Name = "so_in";
             this.so_in.Location = new System.Drawing.Point(484, 12);
             this.so_in.Size = new System.Drawing.Size(60, 22);
+            // The copies, as giao_dich_223's designer lists them: 1 to 4, one chosen.
+            this.so_in.Items.AddRange(new Infragistics.Win.ValueListItem[] {
+            new Infragistics.Win.ValueListItem("1"),
+            new Infragistics.Win.ValueListItem("2"),
+            new Infragistics.Win.ValueListItem("3"),
+            new Infragistics.Win.ValueListItem("4")});
+            this.so_in.Value = "1";
             this.btnchon.Name = "btnchon";
             this.btnchon.Location = new System.Drawing.Point(552, 11);
             this.btnchon.Size = new System.Drawing.Size(80, 24);
