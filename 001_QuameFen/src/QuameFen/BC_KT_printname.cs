@@ -280,7 +280,17 @@ namespace QuameFen
                 Cthuvien.dbxly.SaveStreamToFile(b_bc_url, downloadFile);
                 Cthuvien.se.b_bc_goc_url = b_bc_url;
 
-                b_rpo.Load(b_bc_url);
+                // As in_bc: a template the servers did not give is read from BC beside the program.
+                try
+                {
+                    b_rpo.Load(b_bc_url);
+                }
+                catch
+                {
+                    b_bc_url = System.Windows.Forms.Application.StartupPath + "\\BC\\" + b_ten;
+                    Cthuvien.se.b_bc_goc_url = b_bc_url;
+                    b_rpo.Load(b_bc_url);
+                }
 
                 b_loaded = "C";
             }
