@@ -7,7 +7,8 @@
 // program's screens open) holds what the procedures answer: a stored procedure NAME, called by RPC or as
 // "EXEC NAME ..." in a batch or in sp_executesql, is answered with the rows of <folder>/NAME.tsv (name
 // matched without case) when that file exists. The file is UTF-8, tab-separated: its first line holds the
-// column names, each further line a row (all values sent as nvarchar, a missing cell as ""). An empty line
+// column names, each further line a row (values sent as nvarchar, a missing cell as ""; a column named
+// "name:int" or "name:decimal" is sent with that type, an empty cell as NULL). An empty line
 // followed by a line starts the next result set, that line holding its column names; any other empty
 // line is a row of empty cells (so a one-column file whose last line is empty answers one row whose cell
 // is empty). To add rows, add lines to the file, or a file for another procedure: the file is read at
@@ -437,39 +438,85 @@ namespace SqlServerStandIn
         {
             string tep = TepDuLieu(ten);
             if (tep == null) return;
-            List<List<string[]>> bang;
-            try { bang = DocTep(tep); }
-            catch (IOException ex)
+            var ra = new Bo();
+            int tong = 0, so_bang = 0;
+            try
+            {
+                foreach (var bg in DocTep(tep))
+                {
+                    VietBang(ra, bg);
+                    tong += bg.Count - 1;
+                    so_bang++;
+                    ra.Them(Done(token, DONE_MORE | DONE_COUNT, 0xC1, (ulong)(bg.Count - 1)));
+                }
+            }
+            catch (Exception ex) when (ex is IOException || ex is FormatException || ex is OverflowException)
             {
                 Program.In("FILE " + tep + ": " + ex.Message);
                 Loi(b, "The SQL Server stand-in could not read " + tep + ": " + ex.Message);
                 return;
             }
-            int tong = 0;
-            foreach (var bg in bang)
+            b.Them(ra.Mang());
+            Program.In("FILE " + tep + ": " + so_bang + " result set(s), " + tong + " row(s)");
+        }
+
+        /// <summary>
+        /// One result set: COLMETADATA, then its rows. A header "name:int" sends its column as int,
+        /// "name:decimal" as decimal(38, s) where s is the most decimals among its cells (an empty
+        /// cell of either is NULL); any other header is the name of an nvarchar(4000) column.
+        /// </summary>
+        static void VietBang(Bo b, List<string[]> bg)
+        {
+            var ic = CultureInfo.InvariantCulture;
+            string[] cot = bg[0];
+            var kieu = new string[cot.Length];
+            var thang = new int[cot.Length];
+            b.B(0x81).U16(cot.Length); // COLMETADATA, every column nullable
+            for (int j = 0; j < cot.Length; j++)
             {
-                string[] cot = bg[0];
-                b.B(0x81).U16(cot.Length); // COLMETADATA: every column nvarchar(4000), nullable
-                foreach (string c in cot)
+                string c = cot[j];
+                int hai_cham = c.LastIndexOf(':');
+                string k = hai_cham < 0 ? "" : c.Substring(hai_cham + 1).Trim().ToLowerInvariant();
+                if (k == "int" || k == "decimal") { kieu[j] = k; c = c.Substring(0, hai_cham); }
+                b.I32(0).U16(0x0001);
+                if (kieu[j] == "int") b.B(0x26).B(4);
+                else if (kieu[j] == "decimal")
                 {
-                    b.I32(0).U16(0x0001).B(0xE7).U16(8000).Them(COLLATION);
-                    b.BVarChar(c.Length > 128 ? c.Substring(0, 128) : c);
-                }
-                for (int i = 1; i < bg.Count; i++)
-                {
-                    b.B(0xD1); // ROW
-                    for (int j = 0; j < cot.Length; j++)
+                    for (int i = 1; i < bg.Count; i++)
                     {
-                        string gt = j < bg[i].Length ? bg[i][j] : "";
+                        string gt = j < bg[i].Length ? bg[i][j].Trim() : "";
+                        int cham = gt.IndexOf('.');
+                        if (cham >= 0) thang[j] = Math.Max(thang[j], gt.Length - cham - 1);
+                    }
+                    b.B(0x6A).B(17).B(38).B((byte)thang[j]);
+                }
+                else b.B(0xE7).U16(8000).Them(COLLATION);
+                b.BVarChar(c.Length > 128 ? c.Substring(0, 128) : c);
+            }
+            for (int i = 1; i < bg.Count; i++)
+            {
+                b.B(0xD1); // ROW
+                for (int j = 0; j < cot.Length; j++)
+                {
+                    string gt = j < bg[i].Length ? bg[i][j] : "";
+                    if (kieu[j] != null && gt.Trim() == "") b.B(0);
+                    else if (kieu[j] == "int") b.B(4).I32(int.Parse(gt.Trim(), NumberStyles.Integer, ic));
+                    else if (kieu[j] == "decimal")
+                    {
+                        decimal so = decimal.Parse(gt.Trim(), NumberStyles.Number, ic);
+                        byte[] lon = BigInteger.Parse(Math.Abs(so).ToString("F" + thang[j], ic).Replace(".", ""), ic).ToByteArray();
+                        var dl = new byte[16];
+                        Array.Copy(lon, dl, Math.Min(lon.Length, 16));
+                        b.B(17).B((byte)(so < 0 ? 0 : 1)).Them(dl);
+                    }
+                    else
+                    {
                         if (gt.Length > 4000) gt = gt.Substring(0, 4000);
                         byte[] u = Encoding.Unicode.GetBytes(gt);
                         b.U16(u.Length).Them(u);
                     }
                 }
-                tong += bg.Count - 1;
-                b.Them(Done(token, DONE_MORE | DONE_COUNT, 0xC1, (ulong)(bg.Count - 1)));
             }
-            Program.In("FILE " + tep + ": " + bang.Count + " result set(s), " + tong + " row(s)");
         }
 
         static string MotDong(string s)
