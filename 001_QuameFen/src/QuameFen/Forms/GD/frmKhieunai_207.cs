@@ -317,6 +317,10 @@ namespace QuameFen.Forms.GD
             dr_tt.DataSource = lbl;
             dr_tt.DisplayMember = "ten";
             dr_tt.ValueMember = "ma";
+            // The list filter offers the same statuses: a loaded complaint shows its own there.
+            trang_thai.DataSource = lbl;
+            trang_thai.DisplayMember = "ten";
+            trang_thai.ValueMember = "ma";
         }
 
         private void btnluu_Click(object sender, EventArgs e)

@@ -271,6 +271,10 @@ namespace QuameFen.Forms.GD
             dr_tt.DataSource = dt;
             dr_tt.DisplayMember = "ten";
             dr_tt.ValueMember = "ma";
+            // The list filter offers the same statuses: a loaded complaint shows its own there.
+            trang_thai.DataSource = dt;
+            trang_thai.DisplayMember = "ten";
+            trang_thai.ValueMember = "ma";
         }
         /// <summary>
         /// Saves the complaint with action "N". The photo is uploaded first so its file name can go
