@@ -28,6 +28,7 @@ namespace COD.Forms.KH
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
             this.ngay_ht = new Cthuvien.ngay();
             this.loai_cn = new Cthuvien.DR_nhapE();
             this.ma_cn_thu = new Cthuvien.DR_nhapW();
@@ -346,9 +347,15 @@ namespace COD.Forms.KH
             // 
             this.gr_thang_chi.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
             this.gr_thang_chi.DataSource = this.ultraDataSource2;
-            this.gr_thang_chi.Location = new System.Drawing.Point(10, 164);
+            this.gr_thang_chi.Location = new System.Drawing.Point(10, 184);
             this.gr_thang_chi.Name = "gr_thang_chi";
-            this.gr_thang_chi.Size = new System.Drawing.Size(400, 440);
+            this.gr_thang_chi.Size = new System.Drawing.Size(400, 420);
+            // label4, over the month lines, in the words of the screen's message about them
+            this.label4.Location = new System.Drawing.Point(10, 160);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(400, 22);
+            this.label4.Text = "Tiền chi tiết theo tháng";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.gr_thang_chi.ClickCell += new Infragistics.Win.UltraWinGrid.ClickCellEventHandler(this.gr_thang_chi_ClickCell);
             this.gr_thang_chi.Leave += new System.EventHandler(this.gr_thang_chi_Leave);
             // 
@@ -445,6 +452,7 @@ namespace COD.Forms.KH
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label3);
+            this.Controls.Add(this.label4);
             this.Name = "phieu_chi_cnkh";
             this.Text = "Phiếu chi";
             this.Load += new System.EventHandler(this.cn_noibo_Load);
