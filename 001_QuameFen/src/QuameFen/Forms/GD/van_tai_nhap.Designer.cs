@@ -1080,7 +1080,7 @@ namespace QuameFen.Forms.GD
             this.kem_nguoi.Location = new System.Drawing.Point(478, 310);
             this.kem_nguoi.Size = new System.Drawing.Size(162, 22);
             this.kem_nguoi.TabIndex = 71;
-            // Without or with a person, as the trip import maps them.
+            // Without or with a person, as that import maps them.
             this.kem_nguoi.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.kem_nguoi.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             new Infragistics.Win.ValueListItem("0", "Không"),
@@ -1103,7 +1103,7 @@ namespace QuameFen.Forms.GD
             this.ky_thue.Location = new System.Drawing.Point(705, 310);
             this.ky_thue.Size = new System.Drawing.Size(147, 22);
             this.ky_thue.TabIndex = 73;
-            // The rental periods by index, as the trip import (nhap_file) maps their names; Load selects the first.
+            // The rental periods by index, as the trip import (van_tai_nhap.nhap_file) maps their names; Load selects the first.
             this.ky_thue.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.ky_thue.Items.AddRange(new Infragistics.Win.ValueListItem[] {
             new Infragistics.Win.ValueListItem("0", "Chuyến"),
