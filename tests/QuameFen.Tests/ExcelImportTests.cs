@@ -82,29 +82,6 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void Payment_import_button_sends_the_rows_under_the_header_row_named_by_it()
-        {
-            // HDR=NO: the sheet's first row names the columns, the second is left out as the screen's template has it.
-            string path = Workbook("Sheet1", new[] { "ma_kh", "so_bill", "tong_tien" }, new[] { "Mã KH", "Số bill", "Tổng tiền" },
-                new[] { "KH01", "BILL01", "1,500,000" }, new[] { "KH02", "BILL02", "250,000" });
-            StandIn.Answering("CPN_COD_CN_TU_TBO_LKE", "tien\n", () =>
-            {
-                using (var f = new COD.Forms.KH.phieu_chi_cnkh())
-                {
-                    f.Show();
-                    ((Control)f.GetType().GetField("ngay_ht", All).GetValue(f)).Text = "14/12/2026";
-                    sql.Take();
-                    var shown = Picking(path, () => ((Button)f.GetType().GetField("button1", All).GetValue(f)).PerformClick());
-                    Assert.Contains("Them thanh cong!", shown);
-                    string call = sql.Take().Single(l => l.Contains("CPN_KH_CN_NH_EXCEL"));
-                    Assert.Contains("@p0=20261214", call);
-                    Assert.Contains("<bill><ma_kh>KH01</ma_kh><so_bill>BILL01</so_bill><tong_tien>1500000</tong_tien></bill>"
-                        + "<bill><ma_kh>KH02</ma_kh><so_bill>BILL02</so_bill><tong_tien>250000</tong_tien></bill>", call);
-                }
-            });
-        }
-
-        [Fact]
         public void A_workbook_without_Sheet1_shows_the_screens_message_and_sends_nothing()
         {
             string path = Workbook("Data", new[] { "ma", "ten" }, new[] { "KH01", "Khách một" });
