@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
@@ -22,9 +23,6 @@ namespace QuameFen.Tests
         public CodExpressTests(StandInCalls sql) { this.sql = sql; sql.Take(); SignIn("100"); }
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        static T F<T>(object f, string name) => (T)f.GetType().GetField(name, All).GetValue(f);
-        static void Click(object f, string handler) =>
-            f.GetType().GetMethod(handler, All).Invoke(f, new object[] { f, EventArgs.Empty });
         static void SignIn(string ma_dvi) { var v = Cthuvien.se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         /// <summary>Runs the job, closing each message box it shows; returns their texts.</summary>

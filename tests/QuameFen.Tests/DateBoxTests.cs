@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
@@ -15,8 +16,6 @@ namespace QuameFen.Tests
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
         public DateBoxTests() { StandIn.Use(); }
-
-        static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
 
         static void Message(Control c, int msg, int wparam, int lparam = 0)
         {

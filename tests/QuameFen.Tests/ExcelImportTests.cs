@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ClosedXML.Excel;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
@@ -36,9 +37,6 @@ namespace QuameFen.Tests
             }
             return path;
         }
-
-        static void Click(Form form, string handler) =>
-            form.GetType().GetMethod(handler, All).Invoke(form, new object[] { form, EventArgs.Empty });
 
         /// <summary>
         /// Runs the job, picking path in the file dialog it opens as a user does (Mono's dialog form: the path in its

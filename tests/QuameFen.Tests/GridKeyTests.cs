@@ -7,15 +7,13 @@ using Cthuvien;
 using Infragistics.Win.UltraWinGrid;
 using QuameFen.Forms.GD;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
     /// <summary>Keys typed into a grid cell, through the screen's own KeyDown handler, as the message loop hands them on.</summary>
     public class GridKeyTests
     {
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         /// <summary>Types text into the cell being edited (none: leaves it as it is), then presses Enter.</summary>
         static void Enter(UltraGrid gr, string text = null)
         {
@@ -42,7 +40,7 @@ namespace QuameFen.Tests
         {
             using (var d = PieceDialog())
             {
-                var gr = Field<UltraGrid>(d, "gr_sk");
+                var gr = F<UltraGrid>(d, "gr_sk");
                 int mark = StandIn.Mark();
                 // stt, then length, width, height, ratio, weight, count, description, goods, price, amount, charge.
                 foreach (var t in new[] { null, "30", "20", "15", null, null, "2", null, null, null, null, null, "40", "30", "20", null, null, "3" })
@@ -54,9 +52,9 @@ namespace QuameFen.Tests
                 Assert.Contains("@p4=4,", cuoc.Last());
                 Assert.EndsWith("@p10=3", cuoc.Last());
                 Assert.Equal("ghi_chu", gr.ActiveCell.Column.Key);
-                Assert.Equal("5", Field<TextBox>(d, "so_kien").Text);
-                Assert.Equal("15", Field<TextBox>(d, "kluong_qd").Text);
-                Field<Button>(d, "button1").PerformClick();
+                Assert.Equal("5", F<TextBox>(d, "so_kien").Text);
+                Assert.Equal("15", F<TextBox>(d, "kluong_qd").Text);
+                F<Button>(d, "button1").PerformClick();
             }
             Assert.Equal(2, se.b_dt_sk.Rows.Count);
             Assert.Equal("7|1.5|2 7|4|3", string.Join(" ", new[] { 0, 1 }.Select(i => se.b_dt_sk.Rows[i]).Select(r => r["so_id"] + "|" + r["kluong"] + "|" + r["so_luong"])));
@@ -72,7 +70,7 @@ namespace QuameFen.Tests
             {
                 using (var d = PieceDialog())
                 {
-                    var gr = Field<UltraGrid>(d, "gr_sk");
+                    var gr = F<UltraGrid>(d, "gr_sk");
                     for (int i = 0; i < 6; i++) Enter(gr);
                     Enter(gr, "x");
                     Assert.IsType<FormatException>(seen);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
@@ -14,13 +15,6 @@ namespace QuameFen.Tests
     /// </summary>
     public class ReportTemplatesTests
     {
-        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
-
-        static void Click(object form, string handler) =>
-            form.GetType().GetMethod(handler, All).Invoke(form, new object[] { form, EventArgs.Empty });
-
         [Fact]
         public void The_air_cargo_receipt_opens_in_the_viewer_from_the_shipped_template()
         {

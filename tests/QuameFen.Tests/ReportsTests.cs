@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
@@ -27,14 +28,6 @@ namespace QuameFen.Tests
         }
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
-
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethods(All).First(m => m.Name == method && m.GetParameters().Length == args.Length)
-                .Invoke(form, args);
-
-        static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
         /// <summary>
         /// Runs a job whose end reads the procedure's answer: the stand-in answers with no rows, so

@@ -185,4 +185,19 @@ namespace QuameFen.Tests
             return texts;
         }
     }
+
+    /// <summary>A screen's fields and handlers, reached as the designer and the events reach them.</summary>
+    static class Screens
+    {
+        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        public static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
+
+        public static object Call(object form, string method, params object[] args) =>
+            form.GetType().GetMethods(All).First(m => m.Name == method && m.GetParameters().Length == args.Length)
+                .Invoke(form, args);
+
+        /// <summary>Runs an event handler of the form as its control's click does.</summary>
+        public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
+    }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
@@ -31,14 +32,6 @@ namespace QuameFen.Tests
         string Sent(string proc) => StandIn.First(mark, proc);
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
-        static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
-
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethods(All).First(m => m.Name == method && m.GetParameters().Length == args.Length)
-                .Invoke(form, args);
-
-        static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
         static List<string> Messages(Action job) => Dialogs.With(job);
 
