@@ -12,15 +12,13 @@ using Cthuvien;
 using Infragistics.Win.UltraWinGrid;
 using QuameFen.Forms.GD;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
     /// <summary>The screens of Forms/GD: one test a job through the screen's own code, then the rules they rest on.</summary>
     public class GdTests
     {
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
@@ -44,7 +42,7 @@ namespace QuameFen.Tests
             using (var f = new frmKhieunai_207())
             {
                 f.b_so_id = "99";
-                Field<Cthuvien.nd>(f, "so_hieu").Text = "EB123";
+                F<Cthuvien.nd>(f, "so_hieu").Text = "EB123";
                 int mark = StandIn.Mark();
                 var msgs = Dialogs.With(() => Call(f, "so_hieu_Leave", f, EventArgs.Empty));
                 Assert.Contains("@p0=N'EB123'", StandIn.First(mark, "cpn_KTRA_BP_KN_207"));
@@ -61,12 +59,12 @@ namespace QuameFen.Tests
             se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
             {
-                Field<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
-                Field<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT1";
-                Field<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
-                var ds = Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1");
+                F<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
+                F<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT1";
+                F<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
+                var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1");
                 ds.Rows.Add();
-                var gr = Field<UltraGrid>(f, "gr_lke");
+                var gr = F<UltraGrid>(f, "gr_lke");
                 gr.Rows[0].Cells["so_hieu"].Value = "EB1";
                 gr.Rows[0].Cells["ma_kh"].Value = "KH1";
                 foreach (var c in new[] { "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
@@ -91,13 +89,13 @@ namespace QuameFen.Tests
             {
                 foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
                 {
-                    var cb = Field<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
+                    var cb = F<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
                     cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
                     cb.ValueMember = "ma"; cb.DisplayMember = "ten";
                 }
-                Field<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
-                Field<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
-                Field<TextBox>(f, "txtso_hieu").Text = "EB5";
+                F<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
+                F<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+                F<TextBox>(f, "txtso_hieu").Text = "EB5";
                 int mark = StandIn.Mark();
                 Dialogs.With(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
                 string call = StandIn.First(mark, "CPN_BAO_PHAT_XEM_1");
@@ -115,7 +113,7 @@ namespace QuameFen.Tests
             SignIn("615");
             using (var f = new giao_dich_615())
             {
-                Field<TextBox>(f, "so_hieu").Text = "EB77";
+                F<TextBox>(f, "so_hieu").Text = "EB77";
                 int mark = StandIn.Mark();
                 var msgs = Dialogs.With(() => Call(f, "BILL_CT"));
                 Assert.Contains("@p0=N'EB77'", StandIn.First(mark, "CPN_SO_HIEU_CTU"));
@@ -128,7 +126,7 @@ namespace QuameFen.Tests
         public void Trip_cost_screen_connects_through_the_program_setting()
         {
             using (var f = new frmNhapChiPhiChuyenXe())
-                Assert.Equal(ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString, Field<string>(f, "connectionString"));
+                Assert.Equal(ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString, F<string>(f, "connectionString"));
         }
 
         [Fact]
@@ -137,7 +135,7 @@ namespace QuameFen.Tests
             se.b_dt_tinh = Bang("ma,ma_tinh,ten", new object[] { "790000", "HCM", "Hồ Chí Minh" });
             using (var f = new van_tai_nhap())
             {
-                var noi = Field<Cthuvien.DR_nhapW>(f, "ddl_noiphat");
+                var noi = F<Cthuvien.DR_nhapW>(f, "ddl_noiphat");
                 noi.DataSource = Bang("ma,ten", new object[] { "HCM", "Hồ Chí Minh" }, new object[] { "HNI", "Hà Nội" });
                 noi.ValueMember = "ma"; noi.DisplayMember = "ten";
                 Call(f, "P_TINH_TEN_MA", "Hồ Chí Minh");
@@ -153,8 +151,8 @@ namespace QuameFen.Tests
         {
             using (var f = new giao_dich_223())
             {
-                var gr = Field<UltraGrid>(f, "gr_lke");
-                var cod = Field<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "cod");
+                var gr = F<UltraGrid>(f, "gr_lke");
+                var cod = F<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "cod");
                 cod.Checked = true;
                 Assert.False(gr.DisplayLayout.Bands[0].Columns["cod"].Hidden);
                 cod.Checked = false;
@@ -167,8 +165,8 @@ namespace QuameFen.Tests
         {
             using (var f = new giao_dich_ad_moi())
             {
-                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
-                var r = Field<UltraGrid>(f, "gr_lke").Rows[0];
+                F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var r = F<UltraGrid>(f, "gr_lke").Rows[0];
                 r.Cells["cuoc_chinh"].Value = 100000.0;
                 r.Cells["cuoc_bs"].Value = 20000.0;
                 f.b_phu_phi = 5000;
@@ -204,7 +202,7 @@ namespace QuameFen.Tests
                     using (var w = new QuameFen.fMain())
                     {
                         w.Show();
-                        try { Field<ToolStripMenuItem>(w, p[0]).PerformClick(); } catch (Exception) { }
+                        try { F<ToolStripMenuItem>(w, p[0]).PerformClick(); } catch (Exception) { }
                         Application.DoEvents();
                         Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == p[2]);
                         Assert.True(f != null, p[2] + " did not open");
@@ -222,7 +220,7 @@ namespace QuameFen.Tests
                 new object[] { "1", "10", "10", "10", "1", "2", "hop", "7" }, new object[] { "1", "5", "5", "5", "1", "1", "bao", "8" });
             using (var f = new frm_sk("7"))
             {
-                var gr = Field<UltraGrid>(f, "gr_sk");
+                var gr = F<UltraGrid>(f, "gr_sk");
                 gr.Rows[0].Cells["so_luong"].Value = "3";
                 Call(f, "button1_Click", f, EventArgs.Empty);
             }
@@ -244,8 +242,8 @@ namespace QuameFen.Tests
             foreach (var mk in new Func<Form>[] { () => new giao_dich_615(), () => new giao_dich_ad(), () => new giao_dich_223() })
             using (Form f = mk())
             {
-                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
-                var gr = Field<UltraGrid>(f, "gr_lke");
+                F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var gr = F<UltraGrid>(f, "gr_lke");
                 gr.Rows[0].Cells["so_id"].Value = "5501";
                 gr.Rows[0].Activate();
                 int mark = StandIn.Mark();
@@ -278,7 +276,7 @@ namespace QuameFen.Tests
             foreach (var mk in new Func<Form>[] { () => new giao_dich_ad(), () => new giao_dich_223() })
                 using (Form f = mk())
                 {
-                    Field<TextBox>(f, "so_hieu").Text = "EB88";
+                    F<TextBox>(f, "so_hieu").Text = "EB88";
                     int mark = StandIn.Mark();
                     var msgs = Dialogs.With(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
                     Assert.Contains("@p0=N'EB88'", StandIn.First(mark, "CPN_SO_HIEU_CTU"));
@@ -294,8 +292,8 @@ namespace QuameFen.Tests
             foreach (var mk in new Func<Form>[] { () => new giao_dich_ad(), () => new giao_dich_223() })
                 using (Form f = mk())
                 {
-                    Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
-                    var gr = Field<UltraGrid>(f, "gr_lke");
+                    F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                    var gr = F<UltraGrid>(f, "gr_lke");
                     gr.Rows[0].Cells["ma_kh"].Value = "KH7";
                     int mark = StandIn.Mark();
                     Dialogs.With(() => { gr.Rows[0].Cells["dchi"].Activate(); Call(f, "gr_lke_AfterCellActivate", f, EventArgs.Empty); });
@@ -311,11 +309,11 @@ namespace QuameFen.Tests
             se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_223())
             {
-                Field<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
-                Field<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT2";
-                Field<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
-                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
-                var gr = Field<UltraGrid>(f, "gr_lke");
+                F<Cthuvien.kieu>(f, "trang_thai").Text = "Treo";
+                F<Cthuvien.DR_nhapW>(f, "ten_ctu").Text = "CT2";
+                F<MaskedTextBox>(f, "ngay_nh").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                var gr = F<UltraGrid>(f, "gr_lke");
                 foreach (var c in new[] { "so_hieu:EB2", "ma_kh:KH1", "quan_huyen:Q1", "dchi:1 Le Loi", "dien_thoai:0901", "cod:0", "tinh:HCM", "kluong:500" })
                     gr.Rows[0].Cells[c.Split(':')[0]].Value = c.Split(':')[1];
                 int mark = StandIn.Mark();
@@ -336,11 +334,11 @@ namespace QuameFen.Tests
             {
                 foreach (var n in new[] { "ddl_noiphat:HCM", "dr_hang:HH" })
                 {
-                    var cb = Field<Cthuvien.DR_nhapW>(f, n.Split(':')[0]);
+                    var cb = F<Cthuvien.DR_nhapW>(f, n.Split(':')[0]);
                     cb.DataSource = Ma(n.Split(':')[1]); cb.ValueMember = "ma"; cb.DisplayMember = "ten";
                     cb.Value = n.Split(':')[1];
                 }
-                Field<Cthuvien.so>(f, "kluong_qd").Value = 12;
+                F<Cthuvien.so>(f, "kluong_qd").Value = 12;
                 int mark = StandIn.Mark();
                 Dialogs.With(() => { try { Call(f, "kluong_qd_KeyDown", f, new KeyEventArgs(Keys.Return)); } catch (TargetInvocationException) { } });
                 string call = StandIn.First(mark, "CPN_GTRI_CUOC_CHINH_HK_1");
@@ -356,10 +354,10 @@ namespace QuameFen.Tests
         {
             using (var f = new van_tai_nhap_quariza())
             {
-                Field<Cthuvien.so>(f, "kluong").Value = 5;
-                Field<Cthuvien.DR_nhapW>(f, "kh_gui").Text = "KHO9";
+                F<Cthuvien.so>(f, "kluong").Value = 5;
+                F<Cthuvien.DR_nhapW>(f, "kh_gui").Text = "KHO9";
                 var msgs = Dialogs.With(() => Call(f, "loai_xe_KeyDown", f, new KeyEventArgs(Keys.Return)));
-                Assert.True(msgs.Any(m => m.Contains("nơi đóng hàng không đúng: KHO9")), string.Join("/", msgs) + Field<Cthuvien.DR_nhapW>(f, "kh_gui").Text + Field<Cthuvien.so>(f, "kluong").Value);
+                Assert.True(msgs.Any(m => m.Contains("nơi đóng hàng không đúng: KHO9")), string.Join("/", msgs) + F<Cthuvien.DR_nhapW>(f, "kh_gui").Text + F<Cthuvien.so>(f, "kluong").Value);
             }
         }
 
@@ -373,19 +371,19 @@ namespace QuameFen.Tests
                 new object[] { "2", "0", "0", "0", "6000", "1", "3", "", "7", "HH", "0", "0", "0" });
             using (var f = new hang_khong_vsa())
             {
-                Field<Cthuvien.ma>(f, "soid").Text = "7";
-                var hang = Field<Cthuvien.DR_nhap>(f, "dr_hang");
+                F<Cthuvien.ma>(f, "soid").Text = "7";
+                var hang = F<Cthuvien.DR_nhap>(f, "dr_hang");
                 hang.DataSource = Ma("HH"); hang.ValueMember = "ma"; hang.DisplayMember = "ten";
                 Dialogs.With(() =>
                 {
                     Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.F1));
                     var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is frm_sk_bee);
                     Assert.True(d != null, "frm_sk_bee did not open");
-                    Assert.Equal(2, Field<UltraGrid>(d, "gr_sk").Rows.Count);
+                    Assert.Equal(2, F<UltraGrid>(d, "gr_sk").Rows.Count);
                     d.Close();
                     Call(f, "sokien_KeyDown", f, new KeyEventArgs(Keys.Return));
                 });
-                Assert.Equal(5d, Convert.ToDouble(Field<Cthuvien.so>(f, "sokien").Value));
+                Assert.Equal(5d, Convert.ToDouble(F<Cthuvien.so>(f, "sokien").Value));
             }
         }
 
@@ -398,9 +396,9 @@ namespace QuameFen.Tests
                 new object[] { "1", "0", "0", "0", "4", "1", "", "9" }, new object[] { "2", "0", "0", "0", "6", "1", "", "9" });
             using (var f = new van_tai_nhap())
             {
-                Field<Cthuvien.ma>(f, "soid").Text = "9";
-                Field<Cthuvien.DR_nhapW>(f, "ma_kh").Value = "KH1";
-                Field<Cthuvien.so>(f, "kluong").Value = 0;
+                F<Cthuvien.ma>(f, "soid").Text = "9";
+                F<Cthuvien.DR_nhapW>(f, "ma_kh").Value = "KH1";
+                F<Cthuvien.so>(f, "kluong").Value = 0;
                 Dialogs.With(() =>
                 {
                     Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.F1));
@@ -409,7 +407,7 @@ namespace QuameFen.Tests
                     d.Close();
                     Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.Return));
                 });
-                Assert.Equal(10d, Convert.ToDouble(Field<Cthuvien.so>(f, "kluong").Value));
+                Assert.Equal(10d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong").Value));
             }
         }
 
@@ -419,8 +417,8 @@ namespace QuameFen.Tests
             se.b_dt_sk = new DataTable();
             using (var f = new frm_sk("9"))
             {
-                Call(f, "gr_nhap", Field<UltraGrid>(f, "gr_sk"));
-                Field<UltraGrid>(f, "gr_sk").Rows[0].Cells["kluong"].Value = "4";
+                Call(f, "gr_nhap", F<UltraGrid>(f, "gr_sk"));
+                F<UltraGrid>(f, "gr_sk").Rows[0].Cells["kluong"].Value = "4";
                 Call(f, "button1_Click", f, EventArgs.Empty);
             }
             Assert.Equal(4d, se.b_dt_sk.Fn_TIM_TONG("kluong"));
@@ -454,8 +452,8 @@ namespace QuameFen.Tests
         {
             using (var f = new giao_dich_ad())
             {
-                var gr = Field<UltraGrid>(f, "gr_lke");
-                var so_hieu = Field<TextBox>(f, "so_hieu");
+                var gr = F<UltraGrid>(f, "gr_lke");
+                var so_hieu = F<TextBox>(f, "so_hieu");
                 Assert.True(gr.Top > so_hieu.Bottom);
                 Assert.Equal("Nhập kho", f.Text);
             }
@@ -491,7 +489,7 @@ namespace QuameFen.Tests
             se.b_dt_ma_kh = Bang("ma,ten", new object[] { "KH1", "Khach 1" });
             using (var f = new giao_dich_bee())
             {
-                Field<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
+                F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1").Rows.Add();
                 DataTable dt = Bang("ma_kh", new object[] { "KH9" });
                 var msgs = Dialogs.With(() => Assert.Equal(0, (int)Call(f, "ktra_th_bp", dt)));
                 Assert.Contains(msgs, m => m.Contains("Mã khách hàng không hợp lệ"));
@@ -522,10 +520,10 @@ namespace QuameFen.Tests
             using (var f = new frmKhieunai_207())
             {
                 f.b_so_id = "99";
-                Field<Cthuvien.nd>(f, "so_hieu").Text = "EB777";
-                Field<PictureBox>(f, "ptbimage").Image = new System.Drawing.Bitmap(8, 8);
-                Field<TextBox>(f, "txtfileupload").Text = "anh.jpg"; // a photo was chosen
-                var tt = Field<Cthuvien.DR_nhapE>(f, "dr_tt");
+                F<Cthuvien.nd>(f, "so_hieu").Text = "EB777";
+                F<PictureBox>(f, "ptbimage").Image = new System.Drawing.Bitmap(8, 8);
+                F<TextBox>(f, "txtfileupload").Text = "anh.jpg"; // a photo was chosen
+                var tt = F<Cthuvien.DR_nhapE>(f, "dr_tt");
                 tt.Items.Add("1", "Đang xử lý"); tt.Value = "1";
                 int mark = StandIn.Mark(), web = WebStandIn.Mark();
                 Dialogs.With(() => Call(f, "btnluu_Click", f, EventArgs.Empty));

@@ -11,15 +11,13 @@ using System.Windows.Forms;
 using ClosedXML.Excel;
 using Cthuvien;
 using Xunit;
+using static QuameFen.Tests.Screens;
 
 namespace QuameFen.Tests
 {
     /// <summary>The main windows' jobs (fMain, fMain_545, fMain_309) and the rules they rest on.</summary>
     public class MainWindowsTests
     {
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         // The unit-code workbook the import reads: BC\KT\TBL_DM.XLS, sheet TBL_DM_BC, 30 columns.
@@ -41,7 +39,7 @@ namespace QuameFen.Tests
             }
         }
 
-        static void ClickMenu(Form f, string item) => Field<ToolStripMenuItem>(f, item).PerformClick();
+        static void ClickMenu(Form f, string item) => F<ToolStripMenuItem>(f, item).PerformClick();
 
         [Fact]
         public void Opening_fMain_asks_the_database_whether_the_unit_has_the_dashboard()
@@ -54,7 +52,7 @@ namespace QuameFen.Tests
                 Assert.Single(StandIn.Since(mark, "cpn_dashboard_ktra"));
                 Assert.Contains("@p0=N'100'", StandIn.Since(mark, "cpn_dashboard_ktra")[0]);
                 // The stand-in answers with no rows, so the reply holds no ":1": no dashboard.
-                Assert.Null(Field<Panel>(f, "pnlDashboardBg"));
+                Assert.Null(F<Panel>(f, "pnlDashboardBg"));
             }
         }
 
@@ -237,7 +235,7 @@ namespace QuameFen.Tests
                 w.Show();
                 Dialogs.With(() => ClickMenu(w, "xácNhậnChiPhíPhátCủaLáiXeToolStripMenuItem"));
                 var f = w.MdiChildren.OfType<transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT>().Single();
-                Field<Control>(f, "txtso_id").Text = "77";
+                F<Control>(f, "txtso_id").Text = "77";
                 int mark = StandIn.Mark();
                 List<string> shown = null;
                 StandIn.Answering("VTAI_CHI_PHI_PHAT_XN", "kq\n1\n", () => shown = Dialogs.With(() =>
