@@ -279,6 +279,7 @@ namespace transporter.Forms.KT
             this.dr_mau.Name = "dr_mau";
             this.dr_mau.Location = new System.Drawing.Point(822, 39);
             this.dr_mau.Size = new System.Drawing.Size(150, 21);
+            this.dr_mau.Visible = false;
             // 
             // lbl_mau
             // 
@@ -286,6 +287,7 @@ namespace transporter.Forms.KT
             this.lbl_mau.Location = new System.Drawing.Point(982, 39);
             this.lbl_mau.Size = new System.Drawing.Size(120, 21);
             this.lbl_mau.Text = "Mẫu in";
+            this.lbl_mau.Visible = false;
             // 
             // chk_tn
             // 

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static QuameFen.Tests.Screens;
+
+namespace QuameFen.Tests
+{
+    public class OutgoingManifestTests
+    {
+        [Fact]
+        public void A_unit_without_a_template_choice_exports_the_partner_manifest_from_the_shared_template()
+        {
+            StandIn.Use();
+            var nsd = Cthuvien.se.Fse_KTRA();
+            string dvi_cu = nsd.ma_dvi;
+            nsd.ma_dvi = "100";
+            string output = Path.Combine(Application.StartupPath, "output");
+            Directory.CreateDirectory(output);
+            var before = Directory.GetFiles(output).ToList();
+            var msg = new List<string>();
+            try
+            {
+                using (var f = new transporter.Forms.KT.bke_di())
+                {
+                    StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\nJT\tJ&T Express\n", () => Dialogs.With(() => f.Show()));
+                    F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_dtac").Value = "JT";
+                    StandIn.Answering("PBP_KIEU_BC", "ten_bc\tkieu\nmau_chung\t\n", () =>
+                        StandIn.Answering("CPN_DTAC_BK_CT", "so_hieu\tkluong\nEB100001VN\t1200\nEB100002VN\t800\n",
+                            () => msg = Dialogs.With(() => Click(f, "btn_excel_Click"))));
+                }
+            }
+            finally { nsd.ma_dvi = dvi_cu; }
+            Assert.Empty(msg);
+            string file = Directory.GetFiles(output).Except(before).Single();
+            try
+            {
+                string xml = File.ReadAllText(file);
+                Assert.Contains("EB100001VN", xml);
+                Assert.Contains("EB100002VN", xml);
+            }
+            finally { File.Delete(file); }
+        }
+    }
+}
