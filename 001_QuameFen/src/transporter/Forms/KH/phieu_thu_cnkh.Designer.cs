@@ -5,6 +5,9 @@ namespace transporter.Forms.KH
     // same-named controls, and the handlers it holds for them.
     partial class phieu_thu_cnkh
     {
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btn_mau;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -51,6 +54,8 @@ namespace transporter.Forms.KH
             this.Xóa = new Infragistics.Win.Misc.UltraButton();
             this.ultraButton1 = new Infragistics.Win.Misc.UltraButton();
             this.btn_lay_cn = new Infragistics.Win.Misc.UltraButton();
+            this.button1 = new System.Windows.Forms.Button();
+            this.btn_mau = new System.Windows.Forms.Button();
             this.gr_thang_thu = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ngay_d = new System.Windows.Forms.MaskedTextBox();
             this.ngay_c = new System.Windows.Forms.MaskedTextBox();
@@ -331,6 +336,16 @@ namespace transporter.Forms.KH
             this.btn_lay_cn.Size = new System.Drawing.Size(120, 26);
             this.btn_lay_cn.Text = "Lấy công nợ";
             this.btn_lay_cn.Click += new System.EventHandler(this.btn_lay_cn_Click);
+            this.button1.Location = new System.Drawing.Point(675, 128);
+            this.button1.Name = "button1";
+            this.button1.Size = new System.Drawing.Size(110, 26);
+            this.button1.Text = "Nhập Excel";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btn_mau.Location = new System.Drawing.Point(795, 128);
+            this.btn_mau.Name = "btn_mau";
+            this.btn_mau.Size = new System.Drawing.Size(100, 26);
+            this.btn_mau.Text = "File Mẫ&u";
+            this.btn_mau.Click += new System.EventHandler(this.btn_mau_Click);
             // 
             // gr_thang_thu
             // 
@@ -410,6 +425,8 @@ namespace transporter.Forms.KH
             this.Controls.Add(this.Xóa);
             this.Controls.Add(this.ultraButton1);
             this.Controls.Add(this.btn_lay_cn);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btn_mau);
             this.Controls.Add(this.gr_thang_thu);
             this.Controls.Add(this.ngay_d);
             this.Controls.Add(this.ngay_c);
