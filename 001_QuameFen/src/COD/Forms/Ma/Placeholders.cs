@@ -39,7 +39,7 @@ namespace COD.Forms.Ma
         public VTAI_MA_XA()
         {
             Name = "VTAI_MA_XA";
-            Text = "Huyện";
+            Text = "Xã";
         }
     }
 }

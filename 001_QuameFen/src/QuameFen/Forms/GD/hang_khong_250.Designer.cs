@@ -1642,7 +1642,7 @@ namespace QuameFen.Forms.GD
             this.nut1.Name = "nut1";
             this.nut1.Size = new System.Drawing.Size(116, 25);
             this.nut1.TabIndex = 491;
-            this.nut1.Text = "nut1";
+            this.nut1.Text = "In nhiệt";
             // 
             // hang_khong_250
             // 
