@@ -346,7 +346,7 @@ namespace QuameFen
         /// </summary>
         private void bill_a5(string b_kieu)
         {
-            var dataset = new DataSet("");
+            var dataset = new DataSet();
             System.Data.DataTable dt = new System.Data.DataTable();
             System.Data.DataTable dt1 = new System.Data.DataTable();
             System.Data.DataTable dt2 = new System.Data.DataTable();
@@ -554,7 +554,7 @@ namespace QuameFen
         private void bill_a5_ttiep(string b_kieu)
         {
             se.se_nsd nsd = se.Fse_KTRA();
-            var dataset = new DataSet("");
+            var dataset = new DataSet();
             System.Data.DataTable dt = new System.Data.DataTable();
             System.Data.DataTable dt1 = new System.Data.DataTable();
             System.Data.DataTable dt2 = new System.Data.DataTable();
@@ -1261,7 +1261,7 @@ namespace QuameFen
         private void bao_phat_a5_ttiep(string b_kieu)
         {
             se.se_nsd nsd = se.Fse_KTRA();
-            var dataset = new DataSet("");
+            var dataset = new DataSet();
             // Delivery notes for several selected parcels. Nothing is printed unless in_pdf2 ends
             // up "C": office 115 with template 4, 300 with template 0, or 500 with template 1.
             System.Data.DataTable dt = new System.Data.DataTable();
@@ -1347,7 +1347,7 @@ namespace QuameFen
         /// </summary>
         private void bao_phat_a5(string b_kieu)
         {
-            var dataset = new DataSet("");
+            var dataset = new DataSet();
             System.Data.DataTable dt = new System.Data.DataTable();
             System.Data.DataTable dt1 = new System.Data.DataTable();
             System.Data.DataTable dt2 = new System.Data.DataTable();

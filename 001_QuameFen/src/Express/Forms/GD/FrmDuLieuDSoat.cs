@@ -153,8 +153,8 @@ namespace Express.Forms.GD
             lvDuLieu.BeginUpdate();
 
             // Both bounds parse to midnight of the typed days, and BETWEEN includes both ends.
-            DateTime tu_ngay = DateTime.Parse(tuNgay.Text);
-            DateTime den_ngay = DateTime.Parse(denNgay.Text);
+            DateTime tu_ngay = DateTime.ParseExact(tuNgay.Text, "dd/MM/yyyy", null);
+            DateTime den_ngay = DateTime.ParseExact(denNgay.Text, "dd/MM/yyyy", null);
 
             string ma_kh = "";
 
