@@ -19,6 +19,8 @@ namespace QuameFen.Forms.GD
         public giao_dich_615()
         {
             InitializeComponent();
+            // The first template is chosen, as the sibling screens choose theirs when they open.
+            mau_in.SelectedIndex = 0;
         }
 
         /// <summary>

@@ -233,11 +233,10 @@ namespace QuameFen.Forms.GD
 			DataTable selected = Cthuvien.grid2.Fdt_CTRUC_BANG(this.gr_lke);
 			Cthuvien.grid2.P_THEM_CHON(ref selected, this.gr_lke);
 			string copies = this.so_in.Value.ToString();
-			// An empty selection shows a message, but execution continues. The loops then run zero
-			// times.
 			if (selected.Rows.Count == 0)
 			{
 				MessageBox.Show("Chưa chọn bưu phẩm!");
+				return;
 			}
 			if (se_nsd.ma_dvi == "300" && this.mau_in.SelectedIndex == 0)
 			{
@@ -786,6 +785,7 @@ namespace QuameFen.Forms.GD
 			if (selected.Rows.Count == 0)
 			{
 				MessageBox.Show("Chưa chọn bưu phẩm!");
+				return;
 			}
 			int index = 0;
 			while (index < selected.Rows.Count)
