@@ -41,8 +41,8 @@ namespace JetOleDb
         private ConnectionState _state = ConnectionState.Closed;
         public override string ConnectionString { get; set; }
         public override string Database { get { return ""; } }
-        // The program names the workbook with a Windows path; its backslashes are this system's separators.
-        public override string DataSource { get { return Part("Data Source").Replace('\\', Path.DirectorySeparatorChar); } }
+        // The program names the workbook with a Windows path (WindowsPath.cs).
+        public override string DataSource { get { return WindowsPath.Resolve(Part("Data Source")); } }
         public override string ServerVersion { get { return "04.00.0000"; } }
         public override ConnectionState State { get { return _state; } }
         internal bool Hdr { get { return !Regex.IsMatch(Part("Extended Properties"), @"HDR\s*=\s*NO", RegexOptions.IgnoreCase); } }

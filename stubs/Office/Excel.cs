@@ -2,7 +2,8 @@
 // not rebuilt and there is no COM under Mono: these plain objects hold the workbooks opened or
 // added, their sheets, the cell values written, the pictures placed and the windows' states.
 // Showing and printing reach no screen or printer; SaveAs copies the workbook's own file to the
-// new name (values written through the stand-in are not put into it).
+// new name (values written through the stand-in are not put into it). A workbook or picture is
+// found as Windows finds the path the program gives (stubs/JetOleDb/WindowsPath.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -115,8 +116,9 @@ namespace Microsoft.Office.Interop.Excel
             object Origin = null, object Delimiter = null, object Editable = null, object Notify = null,
             object Converter = null, object AddToMru = null, object Local = null, object CorruptLoad = null)
         {
-            if (!File.Exists(Filename)) throw new FileNotFoundException("Workbook not found.", Filename);
-            Workbook wb = new Workbook(app, Filename);
+            string file = JetOleDb.WindowsPath.Resolve(Filename);
+            if (!File.Exists(file)) throw new FileNotFoundException("Workbook not found.", Filename);
+            Workbook wb = new Workbook(app, file);
             List.Add(wb);
             return wb;
         }
@@ -279,8 +281,9 @@ namespace Microsoft.Office.Interop.Excel
         public Shape AddPicture(string Filename, Microsoft.Office.Core.MsoTriState LinkToFile, Microsoft.Office.Core.MsoTriState SaveWithDocument,
             float Left, float Top, float Width, float Height)
         {
-            if (!File.Exists(Filename)) throw new FileNotFoundException("Picture not found.", Filename);
-            Shape s = new Shape { FileName = Filename, Left = Left, Top = Top, Width = Width, Height = Height };
+            string file = JetOleDb.WindowsPath.Resolve(Filename);
+            if (!File.Exists(file)) throw new FileNotFoundException("Picture not found.", Filename);
+            Shape s = new Shape { FileName = file, Left = Left, Top = Top, Width = Width, Height = Height };
             list.Add(s);
             return s;
         }

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClosedXML.Excel;
+using ExcelDataReader;
+using Xunit;
+using static QuameFen.Tests.Screens;
+
+namespace QuameFen.Tests
+{
+    /// <summary>
+    /// What ships for the screens to read: the SQL stand-in's units list (stubs/SqlServerStandIn/data) and the
+    /// sample workbooks of BC\ beside the program.
+    /// </summary>
+    public class BcDataTests : IClassFixture<StandInCalls>
+    {
+        readonly StandInCalls sql;
+        public BcDataTests(StandInCalls sql) { this.sql = sql; }
+
+        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        static void SignIn(string ma_dvi)
+        {
+            var v = Cthuvien.se.Fse_KTRA();
+            v.ma_dvi = ma_dvi; v.nsd = "ADMIN"; v.ten_dvi = "Chi nhánh " + ma_dvi;
+        }
+
+        /// <summary>Runs job while the stand-in answers the procedures named with the data files that ship.</summary>
+        static void Shipped(string[] procs, Action job)
+        {
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SqlServerStandIn/data");
+            foreach (string p in procs) File.Copy(Path.Combine(data, p + ".tsv"), Path.Combine(StandIn.Folder, p + ".tsv"), true);
+            try { job(); } finally { foreach (string p in procs) File.Delete(Path.Combine(StandIn.Folder, p + ".tsv")); }
+        }
+
+        /// <summary>Runs the job, picking path in the file dialog it opens (its file name box, then Open); returns the messages shown.</summary>
+        static List<string> Picking(string path, Action job)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
+                    if (owner == null || !f.Visible) continue;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
+                }
+            };
+            t.Start();
+            try { return Dialogs.With(job); } finally { t.Stop(); t.Dispose(); }
+        }
+
+        [Fact]
+        public void Parcel_status_report_at_545_opens_listing_the_unit()
+        {
+            SignIn("545");
+            Shipped(new[] { "HT_SO_LIEU_SESSION", "BP_KIEU_QL_XEM", "CPN_DVI_LKE" }, () =>
+            {
+                Cthuvien.kenh.CHUAN_BI_SO_LIEU_SESSION();
+                using (var w = new QuameFen.fMain_545())
+                {
+                    Dialogs.With(() => w.Show());
+                    var shown = Dialogs.With(() => F<ToolStripMenuItem>(w, "DIEU_HANH").PerformClick());
+                    var r = w.MdiChildren.OfType<QuameFen.Forms.xem_bao_cao_khai_thac>().Single();
+                    Assert.Empty(shown);
+                    var units = (DataTable)F<Cthuvien.DR_nhapW>(r, "ddl_buu_cuc").DataSource;
+                    Assert.Contains(units.Rows.Cast<DataRow>(), x => x["ma"].ToString() == "545");
+                }
+            });
+        }
+
+        [Fact]
+        public void Outgoing_manifest_sample_opens_in_Excel()
+        {
+            SignIn("545");
+            using (var f = new transporter.Forms.KT.bke_di_545())
+                Assert.Empty(Dialogs.With(() => Click(f, "btn_mau_Click")));
+        }
+
+        [Fact]
+        public void Delivery_sample_filled_in_imports_its_rows()
+        {
+            SignIn("100");
+            List<string> names;
+            using (var s = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BC", "bao_phat_mau.xls")))
+            using (var r = ExcelReaderFactory.CreateReader(s))
+            {
+                r.Read();
+                names = Enumerable.Range(0, r.FieldCount).Select(c => Convert.ToString(r.GetValue(c))).ToList();
+            }
+            var bills = new[]
+            {
+                new Dictionary<string, string> { ["so_bill"] = "EB901", ["trang_thai"] = "3", ["ngay_nhan"] = "14/12/2026", ["gio_nhan"] = "10:30", ["nguoi_nhan"] = "Nguyễn Văn An" },
+                new Dictionary<string, string> { ["so_bill"] = "EB902", ["trang_thai"] = "4", ["ngay_nhan"] = "14/12/2026", ["gio_nhan"] = "11:00", ["nguoi_nhan"] = "" },
+            };
+            string path = Path.Combine(Path.GetTempPath(), "bao-phat-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add("Sheet1");
+                for (int c = 0; c < names.Count; c++)
+                {
+                    ws.Cell(1, c + 1).SetValue(names[c]);
+                    for (int b = 0; b < bills.Length; b++) ws.Cell(b + 2, c + 1).SetValue(bills[b].TryGetValue(names[c], out var v) ? v : "");
+                }
+                wb.SaveAs(path);
+            }
+            using (var f = new QuameFen.Forms.GD.frmNhapBaoPhat())
+            {
+                sql.Take();
+                Assert.Contains(Picking(path, () => Click(f, "nut2_Click")), m => m.Contains("Cap nhat bao phat thanh cong"));
+                string call = sql.Take().Single(l => l.Contains("CPN_BAO_PHAT_NH_EXCEL"));
+                foreach (string part in new[] { "<so_bill>EB901</so_bill>", "<nguoi_nhan>Nguyễn Văn An</nguoi_nhan>", "<so_bill>EB902</so_bill>", "<trang_thai>4</trang_thai>" })
+                    Assert.Contains(part, call);
+            }
+        }
+    }
+}
