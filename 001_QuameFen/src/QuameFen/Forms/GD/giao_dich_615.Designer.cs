@@ -132,6 +132,39 @@ namespace QuameFen.Forms.GD
             this.ultraDataSource1.Band.Columns.Add("cuoc_ct_dtac");
             this.ultraDataSource1.Band.Columns.Add("ma_chuyen");
             this.gr_lke.DataSource = this.ultraDataSource1;
+            // The headers, as giao_dich_223's designer words the same columns; the columns it hides are hidden here too.
+            this.gr_lke.DisplayLayout.Bands[0].Columns["so_hieu"].Header.Caption = "Số bill";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["bill_dtac"].Header.Caption = "Bill đối tác";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["loai_bp"].Header.Caption = "Loại BP";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ma_kh"].Header.Caption = "Mã KH";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["phong"].Header.Caption = "Phòng";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["dien_thoai"].Header.Caption = "Điện thoại";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["tinh"].Header.Caption = "Nơi đến";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["quan_huyen"].Header.Caption = "Quận/ Huyện";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ten_kh"].Header.Caption = "Tên KH";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["dchi"].Header.Caption = "Địa chỉ";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["huyen"].Header.Caption = "H/X";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["kluong"].Header.Caption = "Khối lượng";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["so_kien"].Header.Caption = "Số kiện";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["vung_sau"].Header.Caption = "Dịch vụ";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["cod"].Header.Caption = "COD";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["cuoc_chinh"].Header.Caption = "Cước chính";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Header.Caption = "Phụ phí";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["p_phi"].Header.Caption = "PPNL";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["tong_cuoc"].Header.Caption = "Tổng cước";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["vat"].Header.Caption = "VAT";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["dthu"].Header.Caption = "Doanh thu";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ghi_chu"].Header.Caption = "Ghi chú";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["pt_tt"].Header.Caption = "PTTT";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["kluong_qd"].Header.Caption = "KLQĐ";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ng_nhan"].Header.Caption = "NV nhận";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ng_phat"].Header.Caption = "Btá phát";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ma_dvi_htai"].Header.Caption = "Gửi từ";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Header.Caption = "Cước đối tác";
+            this.gr_lke.DisplayLayout.Bands[0].Columns["ma_chuyen"].Header.Caption = "Chuyến";
+            foreach (string b_cot in new string[] { "quan_huyen", "ng_phat", "ch_ct", "so_id", "ma_dvi", "ma_dvi_htai", "ten_ctu",
+                "so_id_ctu", "ngay_ht", "nsd", "bang_cuoc", "cuoc_phat", "cuoc_phat_bs", "c_k", "ma_tinh", "dthu_qd", "cuoc_hx", "knoi", "so_cod", "tien_hd", "so_hd", "cuoc_cod", "cuoc_ct", "cuoc_cod_dtac", "cuoc_ct_dtac" })
+                this.gr_lke.DisplayLayout.Bands[0].Columns[b_cot].Hidden = true;
             this.gr_lke.Name = "gr_lke";
             this.gr_lke.Location = new System.Drawing.Point(12, 44);
             this.gr_lke.Size = new System.Drawing.Size(1176, 500);
