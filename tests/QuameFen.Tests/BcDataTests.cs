@@ -21,8 +21,6 @@ namespace QuameFen.Tests
         readonly StandInCalls sql;
         public BcDataTests(StandInCalls sql) { this.sql = sql; }
 
-        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
         static void SignIn(string ma_dvi)
         {
             var v = Cthuvien.se.Fse_KTRA();
@@ -35,24 +33,6 @@ namespace QuameFen.Tests
             string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SqlServerStandIn/data");
             foreach (string p in procs) File.Copy(Path.Combine(data, p + ".tsv"), Path.Combine(StandIn.Folder, p + ".tsv"), true);
             try { job(); } finally { foreach (string p in procs) File.Delete(Path.Combine(StandIn.Folder, p + ".tsv")); }
-        }
-
-        /// <summary>Runs the job, picking path in the file dialog it opens (its file name box, then Open); returns the messages shown.</summary>
-        static List<string> Picking(string path, Action job)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner == null || !f.Visible) continue;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
-                }
-            };
-            t.Start();
-            try { return Dialogs.With(job); } finally { t.Stop(); t.Dispose(); }
         }
 
         [Fact]
@@ -112,7 +92,7 @@ namespace QuameFen.Tests
             using (var f = new QuameFen.Forms.GD.frmNhapBaoPhat())
             {
                 sql.Take();
-                Assert.Contains(Picking(path, () => Click(f, "nut2_Click")), m => m.Contains("Cap nhat bao phat thanh cong"));
+                Assert.Contains(Dialogs.Picking(path, () => Click(f, "nut2_Click")), m => m.Contains("Cap nhat bao phat thanh cong"));
                 string call = sql.Take().Single(l => l.Contains("CPN_BAO_PHAT_NH_EXCEL"));
                 foreach (string part in new[] { "<so_bill>EB901</so_bill>", "<nguoi_nhan>Nguyễn Văn An</nguoi_nhan>", "<so_bill>EB902</so_bill>", "<trang_thai>4</trang_thai>" })
                     Assert.Contains(part, call);

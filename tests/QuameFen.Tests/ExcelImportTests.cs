@@ -23,8 +23,6 @@ namespace QuameFen.Tests
             Cthuvien.se.Fse_KTRA().ma_dvi = "100";
         }
 
-        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
         static string Workbook(string sheet, params string[][] rows)
         {
             string path = Path.Combine(Path.GetTempPath(), "nhap-" + Guid.NewGuid().ToString("N") + ".xlsx");
@@ -38,31 +36,6 @@ namespace QuameFen.Tests
             return path;
         }
 
-        /// <summary>
-        /// Runs the job, picking path in the file dialog it opens as a user does (Mono's dialog form: the path in its
-        /// file name box, then its Open button); returns the messages the job shows.
-        /// </summary>
-        static List<string> Picking(string path, Action job)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner == null || !f.Visible) continue;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
-                }
-            };
-            t.Start();
-            try
-            {
-                return Dialogs.With(job);
-            }
-            finally { t.Stop(); t.Dispose(); }
-        }
-
         [Fact]
         public void Customer_codes_import_sends_the_rows_of_Sheet1()
         {
@@ -72,7 +45,7 @@ namespace QuameFen.Tests
             {
                 f.Show();
                 sql.Take();
-                Assert.Empty(Picking(path, () => Click(f, "btn_file_Click")));
+                Assert.Empty(Dialogs.Picking(path, () => Click(f, "btn_file_Click")));
                 string call = sql.Take().Single(l => l.Contains("CPN_MA_KH_NH_EXCEL"));
                 Assert.Contains("<kh><ma>KH01</ma><ten>Khách một</ten><dchi>1 Tràng Tiền</dchi></kh>"
                     + "<kh><ma>KH02</ma><ten>Khách hai</ten><dchi>2 Hàng Bài</dchi></kh>", call);
@@ -87,7 +60,7 @@ namespace QuameFen.Tests
             {
                 f.Show();
                 sql.Take();
-                var shown = Picking(path, () => Click(f, "btn_file_Click"));
+                var shown = Dialogs.Picking(path, () => Click(f, "btn_file_Click"));
                 Assert.Contains(shown, m => m.Contains("'Sheet1$' is not a valid name."));
                 Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_MA_KH_NH_EXCEL"));
             }

@@ -184,6 +184,27 @@ namespace QuameFen.Tests
             try { act(); } finally { t.Stop(); t.Dispose(); }
             return texts;
         }
+        /// <summary>
+        /// Runs the job, picking path in the file dialog it opens as a user does (Mono's dialog form: the path in its
+        /// file name box, then its Open button); returns the messages the job shows.
+        /// </summary>
+        public static List<string> Picking(string path, Action job)
+        {
+            const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
+                    if (owner == null || !f.Visible) continue;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
+                }
+            };
+            t.Start();
+            try { return With(job); } finally { t.Stop(); t.Dispose(); }
+        }
     }
 
     /// <summary>A screen's fields and handlers, reached as the designer and the events reach them.</summary>
