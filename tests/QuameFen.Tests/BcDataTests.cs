@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ClosedXML.Excel;
 using ExcelDataReader;
 using Xunit;
 using static QuameFen.Tests.Screens;
@@ -20,12 +19,6 @@ namespace QuameFen.Tests
     {
         readonly StandInCalls sql;
         public BcDataTests(StandInCalls sql) { this.sql = sql; }
-
-        static void SignIn(string ma_dvi)
-        {
-            var v = Cthuvien.se.Fse_KTRA();
-            v.ma_dvi = ma_dvi; v.nsd = "ADMIN"; v.ten_dvi = "Chi nhánh " + ma_dvi;
-        }
 
         /// <summary>Runs job while the stand-in answers the procedures named with the data files that ship.</summary>
         static void Shipped(string[] procs, Action job)
@@ -78,17 +71,7 @@ namespace QuameFen.Tests
                 new Dictionary<string, string> { ["so_bill"] = "EB901", ["trang_thai"] = "3", ["ngay_nhan"] = "14/12/2026", ["gio_nhan"] = "10:30", ["nguoi_nhan"] = "Nguyễn Văn An" },
                 new Dictionary<string, string> { ["so_bill"] = "EB902", ["trang_thai"] = "4", ["ngay_nhan"] = "14/12/2026", ["gio_nhan"] = "11:00", ["nguoi_nhan"] = "" },
             };
-            string path = Path.Combine(Path.GetTempPath(), "bao-phat-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var wb = new XLWorkbook())
-            {
-                var ws = wb.Worksheets.Add("Sheet1");
-                for (int c = 0; c < names.Count; c++)
-                {
-                    ws.Cell(1, c + 1).SetValue(names[c]);
-                    for (int b = 0; b < bills.Length; b++) ws.Cell(b + 2, c + 1).SetValue(bills[b].TryGetValue(names[c], out var v) ? v : "");
-                }
-                wb.SaveAs(path);
-            }
+            string path = Workbook("Sheet1", new[] { names.ToArray() }.Concat(bills.Select(b => names.Select(n => b.TryGetValue(n, out var v) ? v : "").ToArray())).ToArray());
             using (var f = new QuameFen.Forms.GD.frmNhapBaoPhat())
             {
                 sql.Take();

@@ -23,7 +23,6 @@ namespace QuameFen.Tests
         public CodExpressTests(StandInCalls sql) { this.sql = sql; sql.Take(); SignIn("100"); }
 
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-        static void SignIn(string ma_dvi) { var v = Cthuvien.se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         /// <summary>Runs the job, closing each message box it shows; returns their texts.</summary>
         static List<string> Messages(Action job)

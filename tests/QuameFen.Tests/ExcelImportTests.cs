@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ClosedXML.Excel;
 using Xunit;
 using static QuameFen.Tests.Screens;
 
@@ -21,19 +20,6 @@ namespace QuameFen.Tests
         {
             this.sql = sql;
             Cthuvien.se.Fse_KTRA().ma_dvi = "100";
-        }
-
-        static string Workbook(string sheet, params string[][] rows)
-        {
-            string path = Path.Combine(Path.GetTempPath(), "nhap-" + Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var wb = new XLWorkbook())
-            {
-                var ws = wb.Worksheets.Add(sheet);
-                for (int r = 0; r < rows.Length; r++)
-                    for (int c = 0; c < rows[r].Length; c++) ws.Cell(r + 1, c + 1).SetValue(rows[r][c]);
-                wb.SaveAs(path);
-            }
-            return path;
         }
 
         [Fact]

@@ -22,7 +22,6 @@ namespace QuameFen.Tests
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
 
-        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
 
         static DataTable Bang(string cols, params object[][] rows)
         {

@@ -18,8 +18,6 @@ namespace QuameFen.Tests
     /// <summary>The main windows' jobs (fMain, fMain_545, fMain_309) and the rules they rest on.</summary>
     public class MainWindowsTests
     {
-        static void SignIn(string ma_dvi) { se.se_nsd v = se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
-
         // The unit-code workbook the import reads: BC\KT\TBL_DM.XLS, sheet TBL_DM_BC, 30 columns.
         static void WriteUnitWorkbook(params string[][] rows)
         {

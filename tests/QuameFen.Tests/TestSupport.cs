@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using ClosedXML.Excel;
 using Xunit;
 
 namespace QuameFen.Tests
@@ -184,6 +185,7 @@ namespace QuameFen.Tests
             try { act(); } finally { t.Stop(); t.Dispose(); }
             return texts;
         }
+
         /// <summary>
         /// Runs the job, picking path in the file dialog it opens as a user does (Mono's dialog form: the path in its
         /// file name box, then its Open button); returns the messages the job shows.
@@ -207,10 +209,27 @@ namespace QuameFen.Tests
         }
     }
 
-    /// <summary>A screen's fields and handlers, reached as the designer and the events reach them.</summary>
+    /// <summary>A screen's fields and handlers, reached as the designer and the events reach them; the session and the workbooks a user brings.</summary>
     static class Screens
     {
         const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        /// <summary>The session as Login leaves it for a user of the unit.</summary>
+        public static void SignIn(string ma_dvi) { var v = Cthuvien.se.Fse_KTRA(); v.ma_dvi = ma_dvi; v.nsd = "abc"; }
+
+        /// <summary>A workbook in the temp folder whose sheet holds the rows; returns its path.</summary>
+        public static string Workbook(string sheet, params string[][] rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "nhap-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var wb = new XLWorkbook())
+            {
+                var ws = wb.Worksheets.Add(sheet);
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++) ws.Cell(r + 1, c + 1).SetValue(rows[r][c]);
+                wb.SaveAs(path);
+            }
+            return path;
+        }
 
         public static T F<T>(object form, string name) => (T)form.GetType().GetField(name, All).GetValue(form);
 
