@@ -33,11 +33,13 @@ namespace CrystalDecisions.CrystalReports.Engine
         /// <summary>Copies sent to the printer so far (nothing reaches a printer).</summary>
         public int PrintedCopies { get; private set; }
 
+        /// <summary>Finds the file as Windows finds the path the program gives (stubs/JetOleDb/WindowsPath.cs).</summary>
         public void Load(string filename)
         {
-            if (!File.Exists(filename))
+            string file = JetOleDb.WindowsPath.Resolve(filename);
+            if (!File.Exists(file))
                 throw new FileNotFoundException("Load report failed.", filename);
-            FileName = filename;
+            FileName = file;
         }
 
         /// <summary>Gives the report its data: the table becomes the report's one table.</summary>

@@ -1,7 +1,8 @@
-// Part of the stand-ins for Jet (JetExcel.cs) and for Office (stubs/Office, which compiles this same file): the
-// program names the files it hands them with Windows paths, such as Application.StartupPath + "\bc\file_mau.xls"
-// for the folder shipped as BC\. Windows takes backslashes as separators and names in any letter case; here a
-// backslash is this system's separator, and a folder or file named in another case is the one that exists.
+// Part of the stand-ins for Jet (JetExcel.cs), for Office and for Crystal (stubs/Office and stubs/CrystalDecisions,
+// which compile this same file): the program names the files it hands them with Windows paths, such as
+// Application.StartupPath + "\bc\file_mau.xls" for the folder shipped as BC\. Windows takes backslashes as
+// separators and names in any letter case; here a backslash is this system's separator, and a folder or file named
+// in another case is the one that exists.
 using System;
 using System.IO;
 

@@ -84,6 +84,36 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Customer_manifest_opens_its_template_named_in_another_letter_case()
+        {
+            Customers();
+            // As the menu item opens it (fMain.3.cs, bảnKêCpnToolStripMenuItem_Click): the code asks for BD3_KH.rpt, BC holds bd3_kh.rpt.
+            using (var f = new QuameFen.Forms.xem_bao_cao())
+            {
+                f.lable1 = "Bản kê khách hàng";
+                f.lable2 = "Ngày gửi";
+                f.visible2 = false;
+                f.lable4 = "Mã KH";
+                f.ten_bao_cao = "bd3_kh";
+                f.Show();
+                var open = Application.OpenForms.OfType<QuameFen.BC_KT>().ToList();
+                StandIn.Answering("CPN_MA_KH_TEN", "ten\nKhách một\n", () => StandIn.Answering("CPN_KH_BP_NGAY",
+                    "so_hieu\tkluong\ttinh\nBILL001\t1.5\tHà Nội\nBILL002\t2\tHà Nội\n", () => Dialogs.With(() => Click(f, "ultraButton1_Click"))));
+                var bc = Application.OpenForms.OfType<QuameFen.BC_KT>().Except(open).ToList();
+                try
+                {
+                    var rep = (CrystalDecisions.CrystalReports.Engine.ReportDocument)
+                        F<CrystalDecisions.Windows.Forms.CrystalReportViewer>(bc.Single(), "crystalReportViewer2").ReportSource;
+                    Assert.EndsWith("BC/bd3_kh.rpt", rep.FileName.Replace('\\', '/'));
+                    DataRow r = rep.Database.Tables[0].Data.Rows.Cast<DataRow>().Single();
+                    Assert.Equal("BILL001", r["so_hieu"]);
+                    Assert.Equal("BILL002", r["so_hieu_1"]);
+                }
+                finally { foreach (var b in bc) b.Close(); }
+            }
+        }
+
         // ---- xem_bao_cao_khai_thac: operations reports (fMain.7.cs "Bill chưa hoàn thành")
 
         [Fact]
