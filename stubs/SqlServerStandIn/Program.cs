@@ -478,7 +478,7 @@ namespace SqlServerStandIn
                 int hai_cham = c.LastIndexOf(':');
                 string k = hai_cham < 0 ? "" : c.Substring(hai_cham + 1).Trim().ToLowerInvariant();
                 if (k == "int" || k == "decimal") { kieu[j] = k; c = c.Substring(0, hai_cham); }
-                b.I32(0).U16(0x0001);
+                b.I32(0).U16(0x0009); // nullable, updatable unknown (2) as a server marks a table's columns, so none loads read-only
                 if (kieu[j] == "int") b.B(0x26).B(4);
                 else if (kieu[j] == "decimal")
                 {

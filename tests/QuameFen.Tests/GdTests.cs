@@ -79,21 +79,28 @@ namespace QuameFen.Tests
             }
         }
 
-        [Fact]
-        public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
+        /// <summary>frmNhapBaoPhat at unit 100 with one choice in each filter list and the dates of a search.</summary>
+        static frmNhapBaoPhat BaoPhat()
         {
             StandIn.Use();
             SignIn("100");
-            using (var f = new frmNhapBaoPhat())
+            var f = new frmNhapBaoPhat();
+            foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
             {
-                foreach (var n in new[] { "dvi:100", "dr_tinh:HCM", "dr_huyen:Q1", "dr_trangthai:PH", "dr_tuyen:T1" })
-                {
-                    var cb = F<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
-                    cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
-                    cb.ValueMember = "ma"; cb.DisplayMember = "ten";
-                }
-                F<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
-                F<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+                var cb = F<Cthuvien.DR_nhap>(f, n.Split(':')[0]);
+                cb.DataSource = Bang("ma,ten", new object[] { n.Split(':')[1], n.Split(':')[1] });
+                cb.ValueMember = "ma"; cb.DisplayMember = "ten";
+            }
+            F<Cthuvien.ngay>(f, "ngay_kh").Text = "01/12/2026";
+            F<Cthuvien.ngay>(f, "ngay_c").Text = "14/12/2026";
+            return f;
+        }
+
+        [Fact]
+        public void Delivery_report_search_sends_the_chosen_filters_to_the_unit_procedure()
+        {
+            using (var f = BaoPhat())
+            {
                 F<TextBox>(f, "txtso_hieu").Text = "EB5";
                 int mark = StandIn.Mark();
                 Dialogs.With(() => { try { Call(f, "btntim_Click", f, EventArgs.Empty); } catch (TargetInvocationException) { } });
@@ -102,6 +109,22 @@ namespace QuameFen.Tests
                 Assert.Contains("N'HCM'", call);
                 Assert.Contains("N'EB5'", call);
                 Assert.Contains("20261201", call);
+            }
+        }
+
+        [Fact]
+        public void Delivery_report_bill_typed_with_enter_lists_the_rows_with_an_undated_one_received_today()
+        {
+            using (var f = BaoPhat())
+            {
+                var so = F<TextBox>(f, "txtso_hieu");
+                so.Text = "EB1";
+                List<string> msgs = null;
+                StandIn.Answering("CPN_BAO_PHAT_XEM_1", "stt\tso_hieu\tngay_nhan\ttrang_thai\tnguoi_nhan\n1\tEB1\t13/12/2026\t3\tAn\n2\tEB2\t\t1\t\n",
+                    () => msgs = Dialogs.With(() => Call(f, "txtso_hieu_KeyDown", so, new KeyEventArgs(Keys.Enter))));
+                Assert.Empty(msgs);
+                Assert.Equal("EB1|13/12/2026 EB2|" + DateTime.Now.ToString("dd/MM/yyyy"), string.Join(" ",
+                    F<UltraGrid>(f, "gr_lke").Rows.Cast<UltraGridRow>().Select(r => r.Cells["so_hieu"].Text + "|" + r.Cells["ngay_nhan"].Text)));
             }
         }
 
