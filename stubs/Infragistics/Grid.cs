@@ -327,6 +327,8 @@ namespace Infragistics.Win.UltraWinGrid
         // Hooks the grid overrides.
         internal virtual void CellValueWritten(UltraGridCell cell) { }
         internal virtual string TypedText(UltraGridCell cell) { return null; }
+        /// <summary>Where the cell is drawn, in the grid's client coordinates; empty when it is not shown.</summary>
+        internal virtual Rectangle CellBounds(UltraGridCell cell) { return Rectangle.Empty; }
     }
 
     /// <summary>The grid: a DataGridView inside a UserControl, showing the rows of its data source.</summary>
@@ -604,6 +606,18 @@ namespace Infragistics.Win.UltraWinGrid
             if (col.Property != null)
                 foreach (DataGridViewColumn dc in view.Columns) if (dc.Tag == null && dc.DataPropertyName == col.Property.Name) return dc;
             return null;
+        }
+
+        /// <summary>The layout is applied first, so the bounds are those of the band's columns as they are now.</summary>
+        internal override Rectangle CellBounds(UltraGridCell cell)
+        {
+            ApplyLayout();
+            var dc = DisplayColumn(cell.Column);
+            int r = IndexOf(cell.Row);
+            if (dc == null || r < 0 || r >= view.Rows.Count) return Rectangle.Empty;
+            var b = view.GetCellDisplayRectangle(dc.Index, r, false);
+            b.Offset(view.Location);
+            return b;
         }
 
         internal UltraGridCell CellOf(DataGridViewCell c)

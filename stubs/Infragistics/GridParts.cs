@@ -831,8 +831,9 @@ namespace Infragistics.Win.UltraWinGrid
         public bool Activate() { Row.grid.ActiveCell = this; return true; }
         public void CancelUpdate() { }
         public void Refresh() { Row.grid.RefreshDisplay(); }
-        public UIElement GetUIElement() { return new UIElement(this); }
-        public UIElement GetUIElement(object rowScrollRegion, object colScrollRegion) { return new UIElement(this); }
+        /// <summary>The cell's element, its Rect where the grid draws the cell; null for a cell not drawn (none, or of a hidden column).</summary>
+        public UIElement GetUIElement() { var b = Row.grid.CellBounds(this); return b.Width == 0 ? null : new UIElement(this) { Rect = b }; }
+        public UIElement GetUIElement(object rowScrollRegion, object colScrollRegion) { return GetUIElement(); }
         public void SetValue(object value, bool storeInUndo) { Value = value; }
     }
 

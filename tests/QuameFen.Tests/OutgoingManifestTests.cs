@@ -42,5 +42,24 @@ namespace QuameFen.Tests
             }
             finally { File.Delete(file); }
         }
+
+        [Fact]
+        public void A_scanned_bill_lines_the_delivered_weight_toggle_up_over_the_weight_column()
+        {
+            StandIn.Use();
+            using (var f = new transporter.Forms.KT.bke_di())
+            {
+                StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\nJT\tJ&T Express\n", () => Dialogs.With(() => f.Show()));
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_dtac").Value = "JT";
+                F<Control>(f, "so_hieu").Text = "EB100001VN";
+                StandIn.Answering("CPN_SO_HIEU_CTU", "so_id\n9001\n", () =>
+                    StandIn.Answering("CPN_BILL_DI_CUOC_CT", "stt\tso_hieu\tkluong\tcod\tvat\tma_nt\ttong\n\tEB100001VN\t1200\t0\t0\tVND\t25000\n",
+                        () => Dialogs.With(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)))));
+                var view = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").View;
+                int x = view.GetCellDisplayRectangle(view.Columns["kluong"].Index, 0, false).Left;
+                Assert.True(x > 0);
+                Assert.Equal(x, F<Control>(f, "kluong_phat").Left);
+            }
+        }
     }
 }
