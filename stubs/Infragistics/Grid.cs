@@ -527,9 +527,11 @@ namespace Infragistics.Win.UltraWinGrid
                     var al = col.CellAppearance.TextHAlign;
                     if (al == HAlign.Right) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     else if (al == HAlign.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    if (col.Header.VisiblePosition >= 0 && col.Header.VisiblePosition < view.Columns.Count) dc.DisplayIndex = col.Header.VisiblePosition;
                     if (col.SortIndicator == SortIndicator.Disabled) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
+                // The columns take their places in the order of their headers' positions, each moved once.
+                var order = view.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.Tag is UltraGridColumn u && u.Header.VisiblePosition >= 0 ? u.Header.VisiblePosition : int.MaxValue).ThenBy(c => c.DisplayIndex).ToList();
+                for (int i = 0; i < order.Count; i++) order[i].DisplayIndex = i;
                 if (DisplayLayout.Override.AllowDelete == DefaultableBoolean.False) view.AllowUserToDeleteRows = false;
                 view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
                 if (DisplayLayout.Override.CellClickAction == CellClickAction.RowSelect)
