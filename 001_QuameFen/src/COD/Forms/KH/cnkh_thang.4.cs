@@ -31,8 +31,8 @@ namespace COD.Forms.KH
             int yTo = from.AddMonths(12).Year;
 
             var band = gr_cn_th.DisplayLayout.Bands[0];
-            band.Columns["ultraGridColumn84"].Header.Caption = yFrom.ToString(); // c?t Tháng (ô nhô)
-            band.Columns["ultraGridColumn85"].Header.Caption = yTo.ToString();     // c?t T?ng s? (ô nhô)
+            band.Columns["nam_truoc"].Header.Caption = yFrom.ToString(); // c?t Tháng (ô nhô)
+            band.Columns["nam_nay"].Header.Caption = yTo.ToString();     // c?t T?ng s? (ô nhô)
         }
 
         private void tu_thang_ValueChanged(object sender, EventArgs e)
