@@ -167,15 +167,16 @@ namespace Infragistics.Win.UltraWinDataSource
         {
             var old = Table.Columns[c.Key];
             int ordinal = old.Ordinal;
-            var tmp = Table.Columns.Add(c.Key + "\u0001tmp", c.DataType);
-            foreach (DataRow r in Table.Rows)
-            {
-                var v = r[old];
-                try { r[tmp] = v == DBNull.Value ? DBNull.Value : Convert.ChangeType(v, c.DataType); } catch (Exception) { r[tmp] = DBNull.Value; }
-            }
+            // The values wait aside, so the table (and a grid bound to it) gains no column but the new one.
+            var values = Table.Rows.Cast<DataRow>().Select(r => r[old]).ToList();
             Table.Columns.Remove(old);
-            tmp.ColumnName = c.Key;
-            tmp.SetOrdinal(ordinal);
+            var dc = Table.Columns.Add(c.Key, c.DataType);
+            dc.SetOrdinal(ordinal);
+            for (int i = 0; i < values.Count; i++)
+            {
+                var v = values[i];
+                try { Table.Rows[i][dc] = v == DBNull.Value ? DBNull.Value : Convert.ChangeType(v, c.DataType); } catch (Exception) { Table.Rows[i][dc] = DBNull.Value; }
+            }
         }
 
         public IEnumerator<UltraDataColumn> GetEnumerator() { return cols.GetEnumerator(); }
