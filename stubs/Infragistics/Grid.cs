@@ -352,7 +352,7 @@ namespace Infragistics.Win.UltraWinGrid
                 SelectionMode = DataGridViewSelectionMode.RowHeaderSelect,
                 BackgroundColor = SystemColors.Window,
             };
-            footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+            footer = new Label { Dock = DockStyle.Bottom, Visible = false, TextAlign = ContentAlignment.MiddleLeft, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             Controls.Add(view);
             Controls.Add(footer);
             view.DataBindingComplete += (s, e) => { if (!applying) ApplyLayout(); };
@@ -452,6 +452,12 @@ namespace Infragistics.Win.UltraWinGrid
                 if (owner.RaiseDialogKey(keyData)) return true;
                 return base.ProcessDialogKey(keyData);
             }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                owner.PaintLabels(e.Graphics);
+            }
         }
 
         /// <summary>The text being typed into the cell, or null when the cell is not in edit mode.</summary>
@@ -478,6 +484,9 @@ namespace Infragistics.Win.UltraWinGrid
             applying = true;
             try
             {
+                // The display goes back to its first column first: Mono's keeps its scrolled place for the new columns.
+                var start = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                if (start != null && view.Rows.Count > 0 && view.HorizontalScrollingOffset > 0) view.CurrentCell = view.Rows[0].Cells[start.Index];
                 view.DataSource = null;
                 view.Columns.Clear();
                 if (bound != null) view.DataSource = bound.List;
@@ -494,6 +503,7 @@ namespace Infragistics.Win.UltraWinGrid
                 var band = DisplayLayout.Bands.Count > 0 ? DisplayLayout.Bands[0] : null;
                 if (band == null) return;
                 ResolveValueListKeys();
+                labels = Labels(band);
                 // Display columns of unbound columns that were removed go too.
                 foreach (var old in view.Columns.Cast<DataGridViewColumn>().ToList())
                     if (old.Tag is UltraGridColumn uc && band.Columns.IndexOf(uc) < 0 && string.IsNullOrEmpty(old.DataPropertyName)) view.Columns.Remove(old);
@@ -520,7 +530,7 @@ namespace Infragistics.Win.UltraWinGrid
                     dc.Tag = col;
                     dc.Name = col.Key;
                     dc.HeaderText = string.IsNullOrEmpty(col.Header.Caption) ? col.Key : col.Header.Caption;
-                    dc.Visible = !col.Hidden;
+                    dc.Visible = !col.Hidden && !labels.ContainsKey(col);
                     if (col.Width > 0) dc.Width = col.Width;
                     dc.ReadOnly = col.CellActivation != Activation.AllowEdit || band.Override.AllowUpdate == DefaultableBoolean.False || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
                     if (!string.IsNullOrEmpty(col.Format)) dc.DefaultCellStyle.Format = col.Format;
@@ -529,8 +539,10 @@ namespace Infragistics.Win.UltraWinGrid
                     else if (al == HAlign.Center) dc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     if (col.SortIndicator == SortIndicator.Disabled) dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
-                // The columns take their places in the order of their headers' positions, each moved once.
-                var order = view.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.Tag is UltraGridColumn u && u.Header.VisiblePosition >= 0 ? u.Header.VisiblePosition : int.MaxValue).ThenBy(c => c.DisplayIndex).ToList();
+                // The columns take their places in the order of their headers' positions (in a row layout, of their
+                // OriginX first), each moved once.
+                var order = view.Columns.Cast<DataGridViewColumn>().OrderBy(c => RowLayout(band) && c.Tag is UltraGridColumn u && u.RowLayoutColumnInfo.OriginX >= 0 ? u.RowLayoutColumnInfo.OriginX : int.MaxValue)
+                    .ThenBy(c => c.Tag is UltraGridColumn u && u.Header.VisiblePosition >= 0 ? u.Header.VisiblePosition : int.MaxValue).ThenBy(c => c.DisplayIndex).ToList();
                 for (int i = 0; i < order.Count; i++) order[i].DisplayIndex = i;
                 if (DisplayLayout.Override.AllowDelete == DefaultableBoolean.False) view.AllowUserToDeleteRows = false;
                 view.RowHeadersVisible = DisplayLayout.Override.RowSelectors != DefaultableBoolean.False;
@@ -540,6 +552,12 @@ namespace Infragistics.Win.UltraWinGrid
                 if (st == SelectType.None || st == SelectType.Single) view.MultiSelect = false;
                 else if (st == SelectType.Extended || st == SelectType.ExtendedAutoDrag) view.MultiSelect = true;
                 if (DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns) view.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+                if (labels.Count > 0)
+                {
+                    // The labels' levels stand above the columns' captions (PaintLabels draws the headers).
+                    view.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+                    view.ColumnHeadersHeight = (labels.Values.Distinct().Count() + 1) * (view.Font.Height + 8);
+                }
                 UpdateFooter();
                 // Values of unbound cells.
                 for (int r = 0; r < view.Rows.Count && r < ListCount; r++)
@@ -553,6 +571,66 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             finally { applying = false; }
+        }
+
+        private Dictionary<UltraGridColumn, int> labels = new Dictionary<UltraGridColumn, int>();
+
+        /// <summary>
+        /// In a row layout the label-only columns hold no data: each is a caption over the columns whose OriginX
+        /// falls in its span, on the level of its OriginY (not set: the level under the labels set over its OriginX).
+        /// </summary>
+        private static Dictionary<UltraGridColumn, int> Labels(UltraGridBand band)
+        {
+            var only = band.Columns.Where(c => RowLayout(band) && c.RowLayoutColumnInfo.LabelPosition == LabelPosition.LabelOnly).ToList();
+            return only.ToDictionary(c => c, c => c.RowLayoutColumnInfo.OriginY >= 0 ? c.RowLayoutColumnInfo.OriginY
+                : only.Where(o => o.RowLayoutColumnInfo.OriginY >= 0 && Spans(o, c)).Select(o => o.RowLayoutColumnInfo.OriginY + o.RowLayoutColumnInfo.SpanY).DefaultIfEmpty(0).Max());
+        }
+
+        private static bool RowLayout(UltraGridBand band) { return band.RowLayoutStyle != RowLayoutStyle.None || band.UseRowLayout; }
+
+        private static bool Spans(UltraGridColumn label, UltraGridColumn col)
+        {
+            var l = label.RowLayoutColumnInfo;
+            return col.RowLayoutColumnInfo.OriginX >= l.OriginX && col.RowLayoutColumnInfo.OriginX < l.OriginX + l.SpanX;
+        }
+
+        /// <summary>
+        /// Draws the column headers of a band with labels: each label over the shown columns it spans, in its level,
+        /// and under the levels the columns' own captions.
+        /// </summary>
+        internal void PaintLabels(Graphics g)
+        {
+            if (labels.Count == 0) return;
+            var levels = labels.Values.Distinct().OrderBy(v => v).ToList();
+            int h = view.ColumnHeadersHeight / (levels.Count + 1), left = view.RowHeadersVisible ? view.RowHeadersWidth : 0;
+            var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            // The places follow the first column shown (the display scrolls by whole columns).
+            var first = cols.FirstOrDefault(c => view.GetColumnDisplayRectangle(c.Index, false).Width > 0);
+            if (first == null) return;
+            var xs = new Dictionary<DataGridViewColumn, int>();
+            int x = view.GetColumnDisplayRectangle(first.Index, false).X - cols.TakeWhile(c => c != first).Sum(c => c.Width);
+            foreach (var dc in cols) { xs[dc] = x; x += dc.Width; }
+            var shown = new Rectangle(left, 0, Math.Min(x, view.ClientSize.Width) - left, view.ColumnHeadersHeight);
+            g.SetClip(shown);
+            g.FillRectangle(SystemBrushes.Control, shown);
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
+            {
+                // A caption stands in the middle of the shown part of its box.
+                Action<string, Rectangle> box = (text, r) =>
+                {
+                    var part = Rectangle.Intersect(r, shown);
+                    if (part.Width <= 0) return;
+                    g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
+                    g.DrawString(text, view.Font, SystemBrushes.ControlText, part, format);
+                };
+                foreach (var dc in cols) box(dc.HeaderText, new Rectangle(xs[dc], levels.Count * h, dc.Width, view.ColumnHeadersHeight - levels.Count * h));
+                foreach (var l in labels)
+                {
+                    var under = cols.Where(dc => dc.Tag is UltraGridColumn u && Spans(l.Key, u)).ToList();
+                    if (under.Count > 0) box(l.Key.Header.Caption, new Rectangle(xs[under[0]], levels.IndexOf(l.Value) * h, xs[under.Last()] + under.Last().Width - xs[under[0]], h));
+                }
+            }
+            g.ResetClip();
         }
 
         /// <summary>A designer column names its value list by the drop-down's name: find it on the form.</summary>
@@ -659,6 +737,7 @@ namespace Infragistics.Win.UltraWinGrid
                 parts.Add(name.Length > 0 ? name + ": " + text : text);
             }
             footer.Text = (band.SummaryFooterCaption ?? "") + string.Join("   ", parts);
+            footer.Height = footer.Font.Height + 8;
             footer.Visible = parts.Count > 0;
         }
 

@@ -402,8 +402,9 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Where a column stands in a row layout (plain designer settings).</summary>
     public class RowLayoutColumnInfo
     {
-        public int OriginX { get; set; }
-        public int OriginY { get; set; }
+        // -1 when not set (the item goes after those before it).
+        public int OriginX { get; set; } = -1;
+        public int OriginY { get; set; } = -1;
         public int SpanX { get; set; }
         public int SpanY { get; set; }
         public Size PreferredCellSize { get; set; }

@@ -27,6 +27,9 @@ namespace QuameFen.Tests
                 Assert.Empty(dialogs);
                 var gr = F<UltraGrid>(f, "gr_cn_th");
                 Assert.Equal("KH01 KH02", string.Join(" ", gr.Rows.Select(r => r.Cells["ma_kh"].Value)));
+                // Only data columns are shown: the year captions are no columns, and retyping a column leaves none behind.
+                var shown = gr.View.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).ToList();
+                Assert.True(!shown.Contains("nam_truoc") && !shown.Any(n => n.Contains("tmp")), string.Join(" ", shown));
                 // From January of last year: the months of last year, then of this year.
                 var band = gr.DisplayLayout.Bands[0];
                 int nam = DateTime.Now.Year;
