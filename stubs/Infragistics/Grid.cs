@@ -485,7 +485,7 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 // The display goes back to its first column first: Mono's keeps its scrolled place for the new columns.
-                var start = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+                var start = ShownColumns().FirstOrDefault();
                 if (start != null && view.Rows.Count > 0 && view.HorizontalScrollingOffset > 0) view.CurrentCell = view.Rows[0].Cells[start.Index];
                 view.DataSource = null;
                 view.Columns.Clear();
@@ -603,7 +603,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (labels.Count == 0) return;
             var levels = labels.Values.Distinct().OrderBy(v => v).ToList();
             int h = view.ColumnHeadersHeight / (levels.Count + 1), left = view.RowHeadersVisible ? view.RowHeadersWidth : 0;
-            var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var cols = ShownColumns();
             // The places follow the first column shown (the display scrolls by whole columns).
             var first = cols.FirstOrDefault(c => view.GetColumnDisplayRectangle(c.Index, false).Width > 0);
             if (first == null) return;
@@ -710,11 +710,14 @@ namespace Infragistics.Win.UltraWinGrid
             return row.Band.Columns.Exists(key) ? row.Cells[key] : null;
         }
 
+        /// <summary>The columns shown, in the order they stand.</summary>
+        private List<DataGridViewColumn> ShownColumns() { return view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList(); }
+
         internal override void ShowActiveRow(UltraGridRow row)
         {
             int i = IndexOf(row);
             if (i < 0 || i >= view.Rows.Count) return;
-            var first = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            var first = ShownColumns().FirstOrDefault();
             if (first == null) return;
             try { view.CurrentCell = view.Rows[i].Cells[first.Index]; } catch (Exception) { }
         }
@@ -824,7 +827,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool MoveCell(int step)
         {
             if (view.CurrentCell == null) return false;
-            var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var cols = ShownColumns();
             int ci = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
             int ri = view.CurrentCell.RowIndex;
             ci += step;
@@ -842,7 +845,7 @@ namespace Infragistics.Win.UltraWinGrid
             try { text = Clipboard.GetText(); } catch (Exception) { }
             if (string.IsNullOrEmpty(text) || view.CurrentCell == null) return false;
             var lines = text.Replace("\r\n", "\n").TrimEnd('\n').Split('\n');
-            var cols = view.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var cols = ShownColumns();
             int c0 = cols.IndexOf(view.Columns[view.CurrentCell.ColumnIndex]);
             int r0 = view.CurrentCell.RowIndex;
             if (r0 + lines.Length > ListCount)
