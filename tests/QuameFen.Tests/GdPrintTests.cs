@@ -23,10 +23,9 @@ namespace QuameFen.Tests
                     var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
                     gr.Rows[0].Cells["so_id"].Value = "5502";
                     gr.Rows[0].Activate();
-                    StandIn.Answering("PBP_KIEU_BC", "ten_bc\tkieu\nmau_chung\t\n", () => Dialogs.With(() => Click(f, "btn_in_Click")));
-                    var bc = Application.OpenForms.OfType<QuameFen.BC_KT>().ToList();
-                    try { Assert.Equal("mau_chung.rpt", F<string>(bc.Single(), "b_ten")); }
-                    finally { foreach (var b in bc) b.Close(); f.Close(); }
+                    Viewer(() => StandIn.Answering("PBP_KIEU_BC", "ten_bc\tkieu\nmau_chung\t\n", () => Dialogs.With(() => Click(f, "btn_in_Click"))),
+                        bc => Assert.Equal("mau_chung.rpt", F<string>(bc, "b_ten")));
+                    f.Close();
                 }
         }
 

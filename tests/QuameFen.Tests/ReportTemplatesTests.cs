@@ -22,19 +22,15 @@ namespace QuameFen.Tests
             Cthuvien.se.Fse_KTRA().ma_dvi = "250";
             using (var f = new QuameFen.Forms.GD.hang_khong_250())
             {
-                StandIn.Answering("CPN_BC_HK", "so_hieu\tngay_thang\tten_kh\tdchi\ttien_chu\tp_t\ttien_tt\tphi\tht_tt\tdthu_qd\n"
-                    + "HK250001\t\t\t\t\tT\t150000\t150000\t\t150000\n", () => Dialogs.With(() => Click(f, "btn_in_Click")));
-                var bc = Application.OpenForms.OfType<QuameFen.BC_KT>().ToList();
-                try
+                Viewer(() => StandIn.Answering("CPN_BC_HK", "so_hieu\tngay_thang\tten_kh\tdchi\ttien_chu\tp_t\ttien_tt\tphi\tht_tt\tdthu_qd\n"
+                    + "HK250001\t\t\t\t\tT\t150000\t150000\t\t150000\n", () => Dialogs.With(() => Click(f, "btn_in_Click"))), bc =>
                 {
-                    var rep = (CrystalDecisions.CrystalReports.Engine.ReportDocument)
-                        F<CrystalDecisions.Windows.Forms.CrystalReportViewer>(bc.Single(), "crystalReportViewer2").ReportSource;
+                    var rep = Report(bc);
                     Assert.EndsWith("BC/phieu_thu_hang_khong_370.rpt", rep.FileName.Replace('\\', '/'));
                     DataRow r = rep.Database.Tables[0].Data.Rows.Cast<DataRow>().Single();
                     Assert.Equal("HK250001", r["so_hieu"]);
                     Assert.Equal("Đã thanh toán", r["ht_tt"]);
-                }
-                finally { foreach (var b in bc) b.Close(); }
+                });
             }
         }
 

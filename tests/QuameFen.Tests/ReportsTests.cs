@@ -97,20 +97,15 @@ namespace QuameFen.Tests
                 f.lable4 = "Mã KH";
                 f.ten_bao_cao = "bd3_kh";
                 f.Show();
-                var open = Application.OpenForms.OfType<QuameFen.BC_KT>().ToList();
-                StandIn.Answering("CPN_MA_KH_TEN", "ten\nKhách một\n", () => StandIn.Answering("CPN_KH_BP_NGAY",
-                    "so_hieu\tkluong\ttinh\nBILL001\t1.5\tHà Nội\nBILL002\t2\tHà Nội\n", () => Dialogs.With(() => Click(f, "ultraButton1_Click"))));
-                var bc = Application.OpenForms.OfType<QuameFen.BC_KT>().Except(open).ToList();
-                try
+                Viewer(() => StandIn.Answering("CPN_MA_KH_TEN", "ten\nKhách một\n", () => StandIn.Answering("CPN_KH_BP_NGAY",
+                    "so_hieu\tkluong\ttinh\nBILL001\t1.5\tHà Nội\nBILL002\t2\tHà Nội\n", () => Dialogs.With(() => Click(f, "ultraButton1_Click")))), bc =>
                 {
-                    var rep = (CrystalDecisions.CrystalReports.Engine.ReportDocument)
-                        F<CrystalDecisions.Windows.Forms.CrystalReportViewer>(bc.Single(), "crystalReportViewer2").ReportSource;
+                    var rep = Report(bc);
                     Assert.EndsWith("BC/bd3_kh.rpt", rep.FileName.Replace('\\', '/'));
                     DataRow r = rep.Database.Tables[0].Data.Rows.Cast<DataRow>().Single();
                     Assert.Equal("BILL001", r["so_hieu"]);
                     Assert.Equal("BILL002", r["so_hieu_1"]);
-                }
-                finally { foreach (var b in bc) b.Close(); }
+                });
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
@@ -27,16 +28,14 @@ namespace QuameFen.Tests
                 StandIn.Answering("CPN_TIM_KIEM_BP", "so_id\tso_hieu\nBP1001\tEB1001VN\n", () => Click(f, "tim_Click"));
                 var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_bp");
                 gr.ActiveRow = gr.Rows[0];
-                var shown = Dialogs.With(() => StandIn.Answering("CPN_PHIEU_THU", "so_hieu\ttien_chu\nEB1001VN\tBa mươi lăm nghìn đồng\n",
-                    () => Click(f, "btn_in_Click")));
-                var bc = Application.OpenForms.OfType<QuameFen.BC_KT>().ToList();
-                try
+                List<string> shown = null;
+                Viewer(() => shown = Dialogs.With(() => StandIn.Answering("CPN_PHIEU_THU", "so_hieu\ttien_chu\nEB1001VN\tBa mươi lăm nghìn đồng\n",
+                    () => Click(f, "btn_in_Click"))), bc =>
                 {
                     Assert.Empty(shown);
-                    DataRow r = F<DataSet>(bc.Single(), "b_dt").Tables["TSO"].Rows.Cast<DataRow>().Single();
+                    DataRow r = F<DataSet>(bc, "b_dt").Tables["TSO"].Rows.Cast<DataRow>().Single();
                     Assert.Equal("EB1001VN", r["so_hieu"]);
-                }
-                finally { foreach (var b in bc) b.Close(); }
+                });
             }
         }
 

@@ -239,5 +239,19 @@ namespace QuameFen.Tests
 
         /// <summary>Runs an event handler of the form as its control's click does.</summary>
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
+
+        /// <summary>Runs the job, hands the one report window it opened to check, then closes each report window it opened.</summary>
+        public static void Viewer(Action job, Action<QuameFen.BC_KT> check)
+        {
+            var open = Application.OpenForms.OfType<QuameFen.BC_KT>().ToList();
+            job();
+            var bc = Application.OpenForms.OfType<QuameFen.BC_KT>().Except(open).ToList();
+            try { check(bc.Single()); }
+            finally { foreach (var b in bc) b.Close(); }
+        }
+
+        /// <summary>The report that a report window's viewer shows.</summary>
+        public static CrystalDecisions.CrystalReports.Engine.ReportDocument Report(QuameFen.BC_KT bc) =>
+            (CrystalDecisions.CrystalReports.Engine.ReportDocument)F<CrystalDecisions.Windows.Forms.CrystalReportViewer>(bc, "crystalReportViewer2").ReportSource;
     }
 }
