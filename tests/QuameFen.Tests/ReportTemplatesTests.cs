@@ -65,7 +65,7 @@ namespace QuameFen.Tests
                 ns.AddNamespace("ss", "urn:schemas-microsoft-com:office:spreadsheet");
                 var rows = x.SelectNodes("//ss:Row", ns).Cast<System.Xml.XmlNode>()
                     .Select(r => string.Join("|", r.SelectNodes("ss:Cell/ss:Data", ns).Cast<System.Xml.XmlNode>().Select(d => d.InnerText))).ToList();
-                Assert.Equal(new[] { "stt|ngay_ht|so_hieu|cuoc", "|20261203|EB309001VN|45000", "|20261205|EB309002VN|38000" }, rows);
+                Assert.Equal(new[] { "stt|ngay_ht|so_hieu|cuoc", "1|03/12/2026|EB309001VN|45000", "2|05/12/2026|EB309002VN|38000" }, rows);
             }
             finally { File.Delete(file); }
         }

@@ -597,8 +597,7 @@ namespace QuameFen.Forms
             {
                 MessageBox.Show(hjyh.Message); return;
             }
-            // The copy is taken before the numbering and date loop below runs on dt.
-            myDataTable = dt.Copy();
+            // The copy is taken after the numbering and date loop below runs on dt.
             string so_hieu;
             for (int h = 0; h < dt.Rows.Count; h++)
             {
@@ -606,7 +605,7 @@ namespace QuameFen.Forms
                 so_hieu = dt.Rows[h]["ngay_ht"].ToString();
                 dt.Rows[h]["ngay_ht"] = so_hieu.Substring(6, 2) + "/" + so_hieu.Substring(4, 2) + "/" + so_hieu.Substring(0, 4);
             }
-            myDataTable.TableName = "BK";
+            myDataTable = dt.Copy(); myDataTable.TableName = "BK";
             myDataset.Tables.Add(myDataTable);
             //bao cao cha
             if (ma_dtac.Text == "")
