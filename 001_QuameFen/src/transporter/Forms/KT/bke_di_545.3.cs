@@ -182,9 +182,8 @@ namespace transporter.Forms.KT
             bang.P_BO_COT(ref dt1, "ten_nnhan");
             bang.bang_ultra(ref ultraDataSource1, dt1);
             gr_lke.DataSource = ultraDataSource1;
-            // The manifest needs at least one line here; with none, Rows[0] throws before the
-            // header fields are filled.
-            string tinh = gr_lke.Rows[0].Cells["tinh"].Text;
+            // With no lines, tinh is empty and the default amount format is kept.
+            string tinh = gr_lke.Rows.Count > 0 ? gr_lke.Rows[0].Cells["tinh"].Text : "";
             if (tinh.Length == 2)
             {
                 string format1 = "###.###.###";
@@ -450,7 +449,8 @@ namespace transporter.Forms.KT
                         }
                         catch (Exception wx)
                         {
-
+                            MessageBox.Show("Lỗi bill: " + dt1.Rows[j]["so_hieu"].ToString() + " " + wx.Message);
+                            return;
                         }
                     }
                         
@@ -628,9 +628,9 @@ namespace transporter.Forms.KT
                 string ex = bang.bang_xml(dt1);
                 ex = lxml.LamSachXML(ex);
                 object[] obj = new object[] { ex, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case };
-                // obj1 is built for every unit, so a null phi_kn.Value raises an exception even
-                // for units that send obj. It adds b_so_knoi and phi_kn after a_case.
-                object[] obj1 = new object[] { ex, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case, b_so_knoi,phi_kn.Value.ToString() };
+                // obj1 is built for every unit; a null phi_kn.Value is sent as an empty string.
+                // It adds b_so_knoi and phi_kn after a_case.
+                object[] obj1 = new object[] { ex, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case, b_so_knoi,Convert.ToString(phi_kn.Value) };
                 string ten_ham = "CPN_KT_XN_BP_CUOC_DI_1";
                 // Later matches overwrite earlier ones. For 320 and 590 the name is replaced by
                 // "_2" in the branch below.
