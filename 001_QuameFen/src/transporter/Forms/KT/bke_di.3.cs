@@ -114,7 +114,7 @@ namespace transporter.Forms.KT
             bang.bang_ultra(ref ultraDataSource1, dt111);
 
             gr_lke.DataSource = ultraDataSource1;
-            string b_tinh = gr_lke.Rows[0].Cells["tinh"].Text;
+            string b_tinh = gr_lke.Rows.Count > 0 ? gr_lke.Rows[0].Cells["tinh"].Text : "";
             // A two-character province switches the two fee columns to a format with two decimals.
             if (b_tinh.Length == 2)
             {
@@ -457,7 +457,8 @@ namespace transporter.Forms.KT
                         }
                         catch (Exception ex)
                         {
-
+                            MessageBox.Show("Lỗi bill: " + dt.Rows[len]["so_hieu"].ToString() + " " + ex.Message);
+                            return;
                         }
                     }
                 }
@@ -897,7 +898,7 @@ namespace transporter.Forms.KT
                 // s709 is s701 plus the connection type and the phi_kn value. Only units 320, 590,
                 // 750 and 751 pass the longer list.
                 object[] s701 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke };
-                object[] s709 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, phi_kn.Value.ToString() };
+                object[] s709 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, Convert.ToString(phi_kn.Value) };
 
                 string s_stores = "CPN_KT_XN_BP_CUOC_DI_1";
                 if (nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "743")

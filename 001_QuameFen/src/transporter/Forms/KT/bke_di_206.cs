@@ -375,10 +375,9 @@ namespace transporter.Forms.KT
             Cthuvien.bang.bang_ultra(ref ultraDataSource1, dt_c);
             gr_lke.DataSource = ultraDataSource1;
 
-            // This reads the first detail row, so the detail result must hold at least one row.
-            // Only that row's tinh decides the format. A two-character value switches both charge
-            // columns to "###.###.###.##".
-            string tinh = gr_lke.Rows[0].Cells["tinh"].Text;
+            // Only the first detail row's tinh decides the format; with no rows it is empty. A
+            // two-character value switches both charge columns to "###.###.###.##".
+            string tinh = gr_lke.Rows.Count > 0 ? gr_lke.Rows[0].Cells["tinh"].Text : "";
             if(tinh.Length == 2)
             {
                  string b_form = "###.###.###";

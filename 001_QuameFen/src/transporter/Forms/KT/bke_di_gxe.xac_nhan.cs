@@ -230,8 +230,10 @@ namespace transporter.Forms.KT
                             MessageBox.Show("Lỗi bill: " + sohieu_col);
                             return;
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Lỗi bill: " + dt.Rows[len]["so_hieu"].ToString() + " " + ex.Message);
+                            return;
                         }
                     }
                 }
@@ -325,7 +327,7 @@ namespace transporter.Forms.KT
 
                 string b_bang = bang.bang_xml(dt);
                 object[] s701 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke };
-                object[] s709 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, phi_kn.Value.ToString() };
+                object[] s709 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, Convert.ToString(phi_kn.Value) };
                 string s_stores = "CPN_KT_XN_BP_CUOC_DI_1";
                 if (nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "743")
                     s_stores = "CPN_KT_XN_BP_CUOC_DI_740";
