@@ -474,6 +474,15 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_247_manifest_whose_bill_cannot_be_read_is_shown_with_the_bill_and_nothing_is_saved()
+        {
+            WebStandIn.Use();
+            var msg = ConfirmToPartner("770", "247", "CPN_BILL_KHAC", ""); // the bill's own record answers no row
+            Shown(msg, "Lỗi bill: EB770");
+            Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
+        }
+
+        [Fact]
         public void A_manifest_of_unit_650_records_the_route_of_snappys_parcels_after_the_save()
         {
             WebStandIn.Use();
