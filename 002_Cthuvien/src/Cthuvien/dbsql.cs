@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
-using Velnevel.ApplicationBlocks.Data;
+using Microsoft.ApplicationBlocks.Data;
 
 namespace Cthuvien
 {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Net;
-using Velnevel.ApplicationBlocks.Data;
+using Microsoft.ApplicationBlocks.Data;
 
 namespace Cthuvien
 {

@@ -2,7 +2,7 @@ using System.Data.SqlClient;
 using System.Data.OracleClient;
 using System.Data.OleDb;
 
-namespace Velnevel.ApplicationBlocks.Data
+namespace Microsoft.ApplicationBlocks.Data
 {
 	public enum ConnectionStringCacheState
 	{

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace Velnevel.ApplicationBlocks.Data
+namespace Microsoft.ApplicationBlocks.Data
 {
     /// <summary>
     /// SQL Server helper behind Cthuvien.dbsql and Cthuvien.dbxly: builds a command on a given
