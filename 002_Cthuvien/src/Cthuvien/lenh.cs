@@ -16,7 +16,6 @@ using System.Diagnostics;
 using System.Threading.Tasks;
 
 using System.Linq;
-using KenhProcess = System.Diagnostics.Process;
 
 namespace Cthuvien
 {
@@ -308,7 +307,7 @@ namespace Cthuvien
         /// </summary>
         public static void PrintPDF(string b_file, string b_printer)
         {
-            KenhProcess p = new KenhProcess();
+            Process p = new Process();
             p.StartInfo = new ProcessStartInfo()
             {
                 CreateNoWindow = true,
@@ -736,7 +735,7 @@ namespace Cthuvien
                     Arguments = "\"" + printerName + "\""
                 };
 
-                var process = KenhProcess.Start(processStartInfo);
+                var process = Process.Start(processStartInfo);
                 if (!process.HasExited)
                 {
                     process.Kill();
