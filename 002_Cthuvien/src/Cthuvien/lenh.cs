@@ -261,36 +261,36 @@ namespace Cthuvien
         /// ordered in memory by bang.P_XEP, using the parent code.
         /// </summary>
         public static DataTable Fdt_MA_XEM(String b_bang, String b_tr_ma, String b_tr_ma_ct)
-        { String b_so = b_tr_ma == "" || b_tr_ma_ct != "" ? "" : " order by " + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_so); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_ma, b_tr_ma_ct); return t; }
+        { String b_xep = b_tr_ma == "" || b_tr_ma_ct != "" ? "" : " order by " + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_xep); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_ma, b_tr_ma_ct); return t; }
         public static DataTable Fdt_MA_XEM(String b_bang, String b_tr_nhom, String b_tr_ma, String b_tr_ma_ct)
-        { String b_so = b_tr_ma_ct != "" ? "" : " order by " + b_tr_nhom + "," + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_so); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_nhom, b_tr_ma, b_tr_ma_ct); return t; }
+        { String b_xep = b_tr_ma_ct != "" ? "" : " order by " + b_tr_nhom + "," + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_xep); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_nhom, b_tr_ma, b_tr_ma_ct); return t; }
         public static DataTable Fdt_MA_XEM(String b_bang, String b_truong, Object b_gtri, String b_tr_ma, String b_tr_ma_ct)
-        { String b_so = b_tr_ma == "" || b_tr_ma_ct != "" ? "" : " order by " + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_truong, b_gtri, b_so); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_ma, b_tr_ma_ct); return t; }
+        { String b_xep = b_tr_ma == "" || b_tr_ma_ct != "" ? "" : " order by " + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_truong, b_gtri, b_xep); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_ma, b_tr_ma_ct); return t; }
         public static DataTable Fdt_MA_XEM(String b_bang, String b_truong, Object b_gtri, String b_tr_nhom, String b_tr_ma, String b_tr_ma_ct)
-        { String b_so = b_tr_ma == "" || b_tr_ma_ct != "" ? "" : " order by " + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_truong, b_gtri, b_so); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_nhom, b_tr_ma, b_tr_ma_ct); return t; }
+        { String b_xep = b_tr_ma == "" || b_tr_ma_ct != "" ? "" : " order by " + b_tr_ma; DataTable t = Fdt_XEM("", "", b_bang, "*", b_truong, b_gtri, b_xep); if (b_tr_ma_ct != "") bang.P_XEP(ref t, b_tr_nhom, b_tr_ma, b_tr_ma_ct); return t; }
         /// <summary>
         /// Before saving, a parent code must differ from the row's own code and must already exist
         /// in the table.
         /// </summary>
         public static void P_MA_NH(String b_nv, String b_qu, String b_bang, String b_tr_ma, String b_tr_ma_ct, DataTable b_dt)
         {
-            String b_s = chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma]);
-            String b_sct = b_tr_ma_ct != "" ? chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma_ct]) : "";
-            if (b_sct != "")
+            String b_ma = chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma]);
+            String b_ma_ct = b_tr_ma_ct != "" ? chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma_ct]) : "";
+            if (b_ma_ct != "")
             {
-                if (b_sct == b_s) throw new Exception(khac.Fs_LOI("LOI_MA_KHAC_MA_CT"));
-                if (Fi_KTRA(b_bang, b_tr_ma + "=", b_sct) == 0) throw new Exception(khac.Fs_LOI("LOI_MA_CT_CHUA_NHAP"));
+                if (b_ma_ct == b_ma) throw new Exception(khac.Fs_LOI("LOI_MA_KHAC_MA_CT"));
+                if (Fi_KTRA(b_bang, b_tr_ma + "=", b_ma_ct) == 0) throw new Exception(khac.Fs_LOI("LOI_MA_CT_CHUA_NHAP"));
             }
             P_NH(b_nv, b_qu, b_bang, b_tr_ma, b_dt);
         }
         public static void P_MA_NH(String b_nv, String b_qu, String b_bang, String b_tr_nhom, String b_tr_ma, String b_tr_ma_ct, DataTable b_dt)
         {
-            String b_s = chuyen.OBJ_S(b_dt.Rows[0][b_tr_nhom]), b_ss = chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma]);
-            String b_sct = b_tr_ma_ct != "" ? chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma_ct]) : "";
-            if (b_sct != "")
+            String b_nhom = chuyen.OBJ_S(b_dt.Rows[0][b_tr_nhom]), b_ma = chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma]);
+            String b_ma_ct = b_tr_ma_ct != "" ? chuyen.OBJ_S(b_dt.Rows[0][b_tr_ma_ct]) : "";
+            if (b_ma_ct != "")
             {
-                if (b_sct == b_ss) throw new Exception(khac.Fs_LOI("LOI_MA_KHAC_MA_CT"));
-                if (Fi_KTRA(b_bang, new String[] { b_tr_nhom + "=", b_tr_ma + "=" }, new Object[] { b_s, b_sct }) == 0) throw new Exception(khac.Fs_LOI("LOI_MA_CT_CHUA_NHAP"));
+                if (b_ma_ct == b_ma) throw new Exception(khac.Fs_LOI("LOI_MA_KHAC_MA_CT"));
+                if (Fi_KTRA(b_bang, new String[] { b_tr_nhom + "=", b_tr_ma + "=" }, new Object[] { b_nhom, b_ma_ct }) == 0) throw new Exception(khac.Fs_LOI("LOI_MA_CT_CHUA_NHAP"));
             }
             P_NH(b_nv, b_qu, b_bang, new String[] { b_tr_nhom, b_tr_ma }, b_dt);
         }
