@@ -331,10 +331,10 @@ namespace Cthuvien
             }
             if (danhSachHopLe.Count == 0) return;
 
-            string nuocFile = Path.GetDirectoryName(fileOut);
-            if (!string.IsNullOrEmpty(nuocFile) && !Directory.Exists(nuocFile))
+            string thuMucRa = Path.GetDirectoryName(fileOut);
+            if (!string.IsNullOrEmpty(thuMucRa) && !Directory.Exists(thuMucRa))
             {
-                Directory.CreateDirectory(nuocFile);
+                Directory.CreateDirectory(thuMucRa);
             }
 
             // Chuẩn hóa kieu_giay (Chấp nhận cả gạch dưới và gạch ngang)
@@ -373,16 +373,16 @@ namespace Cthuvien
                     iTextSharp.text.Rectangle pageSizeOut = ptA4;
                     // This value is passed as the padding argument of DatTrangVaoO, so each page
                     // gets a 2pt margin inside its sheet.
-                    float scaleFactor = 2.0f;
+                    float padding = 2.0f;
                     
-                    if (kieu == "A6" || kieu == "A6-DOC") { pageSizeOut = ptA6Doc; scaleFactor = 2.0f; }
-                    else if (kieu == "A6-100X150" || kieu == "A6-NHIET" || kieu == "100X150") { pageSizeOut = ptTemNhiet100; scaleFactor = 2.0f; }
-                    else if (kieu == "A6-NGANG") { pageSizeOut = ptA6Ngang; scaleFactor = 2.0f; }
-                    else if (kieu == "A6-150X100" || kieu == "150X100") { pageSizeOut = ptTemNhietNgang150; scaleFactor = 2.0f; }
-                    else if (kieu == "A5" || kieu == "A5-NGANG") { pageSizeOut = ptA5Ngang; scaleFactor = 2.0f; }
-                    else if (kieu == "A5-DOC") { pageSizeOut = ptA5; scaleFactor = 2.0f; }
-                    else if (kieu == "A7" || kieu == "A7-DOC") { pageSizeOut = ptA7Doc; scaleFactor = 2.0f; }
-                    else if (kieu == "A7-NGANG") { pageSizeOut = ptA7Ngang; scaleFactor = 2.0f; }
+                    if (kieu == "A6" || kieu == "A6-DOC") { pageSizeOut = ptA6Doc; padding = 2.0f; }
+                    else if (kieu == "A6-100X150" || kieu == "A6-NHIET" || kieu == "100X150") { pageSizeOut = ptTemNhiet100; padding = 2.0f; }
+                    else if (kieu == "A6-NGANG") { pageSizeOut = ptA6Ngang; padding = 2.0f; }
+                    else if (kieu == "A6-150X100" || kieu == "150X100") { pageSizeOut = ptTemNhietNgang150; padding = 2.0f; }
+                    else if (kieu == "A5" || kieu == "A5-NGANG") { pageSizeOut = ptA5Ngang; padding = 2.0f; }
+                    else if (kieu == "A5-DOC") { pageSizeOut = ptA5; padding = 2.0f; }
+                    else if (kieu == "A7" || kieu == "A7-DOC") { pageSizeOut = ptA7Doc; padding = 2.0f; }
+                    else if (kieu == "A7-NGANG") { pageSizeOut = ptA7Ngang; padding = 2.0f; }
                     else pageSizeOut = ptA4;
 
                     using (FileStream fs = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
@@ -401,7 +401,7 @@ namespace Cthuvien
                                 {
                                     doc.NewPage();
                                     iTextSharp.text.pdf.PdfImportedPage page = writer.GetImportedPage(reader, i);
-                                    DatTrangVaoO(cb, page, 0f, 0f, pageSizeOut.Width, pageSizeOut.Height, scaleFactor);
+                                    DatTrangVaoO(cb, page, 0f, 0f, pageSizeOut.Width, pageSizeOut.Height, padding);
                                 }
                             }
                             doc.Close();
@@ -545,9 +545,8 @@ namespace Cthuvien
                 }
                 else // A4 Giống hoặc A4 Khác (2 Bill/trang dọc/ngang)
                 {
-                    // Despite its name, halfW is the full A4 width. Each bill takes a full width
-                    // half height band of 595.28 x 420.945.
-                    float halfW = ptA4.Width; // 595.28
+                    // Each bill takes a full width half height band of 595.28 x 420.945.
+                    float fullW = ptA4.Width; // 595.28
                     float halfH = ptA4.Height / 2f; // 420.945
 
                     using (FileStream fs = new FileStream(fileOut, FileMode.Create, FileAccess.Write))
@@ -567,8 +566,8 @@ namespace Cthuvien
                                     doc.NewPage();
                                     iTextSharp.text.pdf.PdfImportedPage page = writer.GetImportedPage(reader, 1);
                                     // Đặt nguyên trang này vào phần nửa trên và nửa dưới
-                                    DatTrangVaoNuaToA4(cb, page, true, halfW, halfH); // Trên
-                                    DatTrangVaoNuaToA4(cb, page, false, halfW, halfH); // Dưới
+                                    DatTrangVaoNuaToA4(cb, page, true, fullW, halfH); // Trên
+                                    DatTrangVaoNuaToA4(cb, page, false, fullW, halfH); // Dưới
                                     VeDuongCatNetDut(cb, ptA4.Width, ptA4.Height, true, false);
                                 }
                             }
@@ -580,14 +579,14 @@ namespace Cthuvien
                                     iTextSharp.text.pdf.PdfReader reader0 = new iTextSharp.text.pdf.PdfReader(danhSachHopLe[i]);
                                     danhSachReaders.Add(reader0);
                                     iTextSharp.text.pdf.PdfImportedPage page0 = writer.GetImportedPage(reader0, 1);
-                                    DatTrangVaoNuaToA4(cb, page0, true, halfW, halfH); // Trên
+                                    DatTrangVaoNuaToA4(cb, page0, true, fullW, halfH); // Trên
 
                                     if (i + 1 < danhSachHopLe.Count)
                                     {
                                         iTextSharp.text.pdf.PdfReader reader1 = new iTextSharp.text.pdf.PdfReader(danhSachHopLe[i + 1]);
                                         danhSachReaders.Add(reader1);
                                         iTextSharp.text.pdf.PdfImportedPage page1 = writer.GetImportedPage(reader1, 1);
-                                        DatTrangVaoNuaToA4(cb, page1, false, halfW, halfH); // Dưới
+                                        DatTrangVaoNuaToA4(cb, page1, false, fullW, halfH); // Dưới
                                     }
                                     VeDuongCatNetDut(cb, ptA4.Width, ptA4.Height, true, false);
                                 }
@@ -778,11 +777,11 @@ namespace Cthuvien
             bool t = true;
             try
             {
-                List<iTextSharp.text.pdf.PdfReader> reader = new List<iTextSharp.text.pdf.PdfReader>();
+                List<iTextSharp.text.pdf.PdfReader> readers = new List<iTextSharp.text.pdf.PdfReader>();
                 foreach (var infile in InFiles)
                 {
-                    iTextSharp.text.pdf.PdfReader puzReader = new iTextSharp.text.pdf.PdfReader(infile);
-                    reader.Add(puzReader);
+                    iTextSharp.text.pdf.PdfReader pdfReader = new iTextSharp.text.pdf.PdfReader(infile);
+                    readers.Add(pdfReader);
                 }
                 iTextSharp.text.Document document = null;
 
@@ -796,7 +795,7 @@ namespace Cthuvien
                 }
                 iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(OutFile, FileMode.Create));
                 document.Open();
-                foreach (iTextSharp.text.pdf.PdfReader pdfR in reader)
+                foreach (iTextSharp.text.pdf.PdfReader pdfR in readers)
                 {
                     // The served iTextSharp (the LGPL 4.1.6 port) has no unethicalreading flag, so a PDF
                     // that carries an owner password is refused when its pages are imported.
@@ -811,7 +810,7 @@ namespace Cthuvien
                 }
                 document.Close();
 
-                foreach (iTextSharp.text.pdf.PdfReader pdfR in reader)
+                foreach (iTextSharp.text.pdf.PdfReader pdfR in readers)
                 {
                     pdfR.Close();
                 }
@@ -1138,18 +1137,18 @@ namespace Cthuvien
 
                 // Per run temp folder under C:\PDF, named by time to the second. It is deleted in
                 // the finally block, including after an early return.
-                string currentTimeStr0 = System.DateTime.Now.ToString("HHmmss");
-                string tempFolder0 = System.IO.Path.Combine(@"C:\PDF", currentTimeStr0);
-                if (!System.IO.Directory.Exists(tempFolder0))
+                string currentTimeStr = System.DateTime.Now.ToString("HHmmss");
+                string tempFolder = System.IO.Path.Combine(@"C:\PDF", currentTimeStr);
+                if (!System.IO.Directory.Exists(tempFolder))
                 {
-                    System.IO.Directory.CreateDirectory(tempFolder0);
+                    System.IO.Directory.CreateDirectory(tempFolder);
                 }
 
-                string b_file_rpt_name0 = b_bc.EndsWith(".rpt", System.StringComparison.OrdinalIgnoreCase) ? b_bc : b_bc + ".rpt";
-                string b_file_rpt0 = LayDuongDanFileRpt(b_file_rpt_name0);
-                if (string.IsNullOrEmpty(b_file_rpt0) || !System.IO.File.Exists(b_file_rpt0))
+                string b_file_rpt_name = b_bc.EndsWith(".rpt", System.StringComparison.OrdinalIgnoreCase) ? b_bc : b_bc + ".rpt";
+                string b_file_rpt = LayDuongDanFileRpt(b_file_rpt_name);
+                if (string.IsNullOrEmpty(b_file_rpt) || !System.IO.File.Exists(b_file_rpt))
                 {
-                    System.Windows.Forms.MessageBox.Show("Không tìm thấy file mẫu báo cáo (" + b_file_rpt_name0 + ") tại thư mục BC và trên Server!", "Lỗi thiếu file mẫu");
+                    System.Windows.Forms.MessageBox.Show("Không tìm thấy file mẫu báo cáo (" + b_file_rpt_name + ") tại thư mục BC và trên Server!", "Lỗi thiếu file mẫu");
                     return;
                 }
 
@@ -1194,17 +1193,17 @@ namespace Cthuvien
 
                     try
                     {
-                        rpt.Load(b_file_rpt0);
+                        rpt.Load(b_file_rpt);
 
                         // Smaller barcode and QR sizes are used for the small label layouts (a7,
                         // a6, 4 bill).
-                        bool is2Bill0 = (k == "a7" || isA6 || is4Bill || is4BillGiong);
-                        int qrSize0 = is2Bill0 ? 250 : 300;
-                        int barH0 = is2Bill0 ? 65 : 80;
-                        int qrInch = is2Bill0 ? 125 : 150;
+                        bool isNhanNho = (k == "a7" || isA6 || is4Bill || is4BillGiong);
+                        int barW = isNhanNho ? 250 : 300;
+                        int barH = isNhanNho ? 65 : 80;
+                        int qrSize = isNhanNho ? 125 : 150;
 
                         // Nếu báo cáo có bảng dữ liệu, tạo sẵn ảnh trong suốt 1px để thay cho ảnh không tạo được
-                        byte[] transparentBytes0 = rpt.Database.Tables.Count > 0 ? TaoAnhTrongSuotBytes() : null;
+                        byte[] transparentBytes = rpt.Database.Tables.Count > 0 ? TaoAnhTrongSuotBytes() : null;
 
                         // One ReportDocument is reused for every row. Its image table and
                         // parameters are fully reset on each pass, so nothing from the previous
@@ -1232,8 +1231,8 @@ namespace Cthuvien
                             // Gắn ảnh mã vạch và QR vào bảng dữ liệu của báo cáo
                             if (rpt.Database.Tables.Count > 0)
                             {
-                                byte[] barcodeBytes = TaoAnhBarcodeBytes(b_so_hieu, qrSize0, barH0) ?? transparentBytes0;
-                                byte[] qrBytes = TaoAnhQrCodeBytes(b_so_hieu, qrInch, qrInch) ?? transparentBytes0;
+                                byte[] barcodeBytes = TaoAnhBarcodeBytes(b_so_hieu, barW, barH) ?? transparentBytes;
+                                byte[] qrBytes = TaoAnhQrCodeBytes(b_so_hieu, qrSize, qrSize) ?? transparentBytes;
 
                                 // The image table takes the name of the report's first table, and
                                 // the same images go under six column names so templates built
@@ -1262,7 +1261,7 @@ namespace Cthuvien
                             // Unsuffixed parameters come from the row, then every "_1" parameter
                             // is blanked.
                             GanParamTheoTenVaKieu(rpt, row, "");
-                            GanParamTrangChoPrefix(rpt, "_1");
+                            GanParamTrangChoSuffix(rpt, "_1");
 
                             // The row index in the name keeps file names unique even when bill
                             // numbers repeat or are empty. Characters not allowed in file names
@@ -1272,7 +1271,7 @@ namespace Cthuvien
                             {
                                 safeName = safeName.Replace(c, '_');
                             }
-                            string tempPath = System.IO.Path.Combine(tempFolder0, safeName);
+                            string tempPath = System.IO.Path.Combine(tempFolder, safeName);
                             rpt.ExportToDisk(ExportFormatType.PortableDocFormat, tempPath);
                             if (System.IO.File.Exists(tempPath))
                             {
@@ -1293,7 +1292,7 @@ namespace Cthuvien
                         System.Windows.Forms.Application.DoEvents();
                         // The merged file lives in C:\PDF, not in the temp folder, so it survives
                         // the cleanup and can be opened afterwards.
-                        string fileMerge = System.IO.Path.Combine(@"C:\PDF", "bill_ghep_" + currentTimeStr0 + ".pdf");
+                        string fileMerge = System.IO.Path.Combine(@"C:\PDF", "bill_ghep_" + currentTimeStr + ".pdf");
                         string kieuGiay = "A4";
                         string loaiGhep = "khac";
                         
@@ -1351,9 +1350,9 @@ namespace Cthuvien
 
                         try
                         {
-                            if (System.IO.Directory.Exists(tempFolder0))
+                            if (System.IO.Directory.Exists(tempFolder))
                             {
-                                System.IO.Directory.Delete(tempFolder0, true);
+                                System.IO.Directory.Delete(tempFolder, true);
                             }
                         }
                         catch { }
@@ -1381,14 +1380,14 @@ namespace Cthuvien
         bool is4BillGiong = (k == "a6_4_bill_giong" || k == "4_bill_giong");
         bool isA6 = (k == "a6" || k == "a6_doc" || k == "a6_don" || k == "105x148");
         bool isTemNhiet = (k == "a6_nhiet" || k == "a6_100x150" || k == "100x150" || k == "tem_a6");
-        bool is2Bill = (k == "a6_ngang" || k == "150x100" || k == "148x105");
+        bool isA6Ngang = (k == "a6_ngang" || k == "150x100" || k == "148x105");
 
         bool is2LienQR = (k == "a6_4_bill_2_lien" || k == "4_bill_2_lien" || k == "a6_2_cap");
         bool is2BillA5 = (k == "a6_2_bill_a5" || k == "a6_2_bill_a5_khac" || k == "a5_2_a6_khac");
         bool is2BillA5Giong = (k == "a6_2_bill_a5_giong" || k == "a5_2_a6_giong");
 
         // All small label layouts count as A6 printing for the choice of template and image sizes.
-        bool isA6In = (isA6 || isTemNhiet || is2Bill || is4Bill || is4BillGiong || is2LienQR || is2BillA5 || is2BillA5Giong);
+        bool isA6In = (isA6 || isTemNhiet || isA6Ngang || is4Bill || is4BillGiong || is2LienQR || is2BillA5 || is2BillA5Giong);
 
         string b_file_rpt_name = b_bc.EndsWith(".rpt", System.StringComparison.OrdinalIgnoreCase) ? b_bc : b_bc + ".rpt";
         
@@ -1455,9 +1454,9 @@ namespace Cthuvien
             rpt.Load(b_file_rpt);
 
             // Image sizes in three steps: a7 smallest, then any A6 layout, then A4.
-            int qrSize = (k == "a7" ? 220 : (isA6In ? 280 : 320));
+            int barW = (k == "a7" ? 220 : (isA6In ? 280 : 320));
             int barH = (k == "a7" ? 55 : (isA6In ? 70 : 80));
-            int qrInch = (k == "a7" ? 110 : (isA6In ? 135 : 150));
+            int qrSize = (k == "a7" ? 110 : (isA6In ? 135 : 150));
 
             byte[] transparentBytes = rpt.Database.Tables.Count > 0 ? TaoAnhTrongSuotBytes() : null;
 
@@ -1489,8 +1488,8 @@ namespace Cthuvien
                 // Gắn ảnh mã vạch và QR vào bảng dữ liệu của báo cáo
                 if (rpt.Database.Tables.Count > 0)
                 {
-                    byte[] barcodeBytes = TaoAnhBarcodeBytes(b_so_hieu, qrSize, barH) ?? transparentBytes;
-                    byte[] qrBytes = TaoAnhQrCodeBytes(b_so_hieu, qrInch, qrInch) ?? transparentBytes;
+                    byte[] barcodeBytes = TaoAnhBarcodeBytes(b_so_hieu, barW, barH) ?? transparentBytes;
+                    byte[] qrBytes = TaoAnhQrCodeBytes(b_so_hieu, qrSize, qrSize) ?? transparentBytes;
 
                     string tableName = rpt.Database.Tables[0].Name;
                     System.Data.DataTable dtMerge = new System.Data.DataTable(tableName);
@@ -1514,7 +1513,7 @@ namespace Cthuvien
                 }
 
                 GanParamTheoTenVaKieu(rpt, row, "");
-                GanParamTrangChoPrefix(rpt, "_1");
+                GanParamTrangChoSuffix(rpt, "_1");
 
                 // File names by row index only. Within one run they are always unique.
                 string tempPath = System.IO.Path.Combine(tempFolder, $"p_{i}.pdf");
@@ -1534,7 +1533,7 @@ namespace Cthuvien
 
                 if (isA6) { kieuGiay = "A6-DOC"; loaiGhep = "don"; }
                 else if (isTemNhiet) { kieuGiay = "A6-100x150"; loaiGhep = "don"; }
-                else if (is2Bill) { kieuGiay = "A6-NGANG"; loaiGhep = "don"; }
+                else if (isA6Ngang) { kieuGiay = "A6-NGANG"; loaiGhep = "don"; }
                 else if (is4Bill) { kieuGiay = "A6-4_BILL"; loaiGhep = "khac"; }
                 else if (is4BillGiong) { kieuGiay = "A6-4_BILL"; loaiGhep = "giong"; }
                 else if (is2LienQR) { kieuGiay = "A6-4_BILL"; loaiGhep = "2_lien"; }
@@ -1863,19 +1862,19 @@ namespace Cthuvien
         float scale = Math.Min(have_w / w_goc, have_h / h_goc);
         float w_new = w_goc * scale;
         float h_new = h_goc * scale;
-        float nat_x_offset = x_offset + (a6_w - w_new) / 2f;
-        float nat_y_offset = y_offset + (a6_h - h_new) / 2f;
-        writer.DirectContent.AddTemplate(mau, scale, 0, 0, scale, nat_x_offset, nat_y_offset);
+        float x_dat = x_offset + (a6_w - w_new) / 2f;
+        float y_dat = y_offset + (a6_h - h_new) / 2f;
+        writer.DirectContent.AddTemplate(mau, scale, 0, 0, scale, x_dat, y_dat);
     }
 
     /// <summary>
     /// True when at least one unlinked parameter name ends with the given suffix.
     /// </summary>
-    private static bool KiemTraRptCoPrefix(CrystalDecisions.CrystalReports.Engine.ReportDocument rpo, string prefix)
+    private static bool KiemTraRptCoSuffix(CrystalDecisions.CrystalReports.Engine.ReportDocument rpt, string suffix)
     {
-        foreach (CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition pFieldDef in rpo.DataDefinition.ParameterFields)
+        foreach (CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition pFieldDef in rpt.DataDefinition.ParameterFields)
         {
-            if (!pFieldDef.IsLinked() && pFieldDef.ParameterFieldName.EndsWith(prefix))
+            if (!pFieldDef.IsLinked() && pFieldDef.ParameterFieldName.EndsWith(suffix))
             {
                 return true;
             }
@@ -1887,9 +1886,9 @@ namespace Cthuvien
     /// Fills each main report parameter from the DataRow column with the same name, or with the
     /// type default when the column has no value.
     /// </summary>
-    private static void GanParamTheoTenVaKieu(CrystalDecisions.CrystalReports.Engine.ReportDocument rpo, DataRow row, string prefix)
+    private static void GanParamTheoTenVaKieu(CrystalDecisions.CrystalReports.Engine.ReportDocument rpt, DataRow row, string suffix)
     {
-        foreach (CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition pFieldDef in rpo.DataDefinition.ParameterFields)
+        foreach (CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition pFieldDef in rpt.DataDefinition.ParameterFields)
         {
             // Linked parameters and subreport parameters (those with a ReportName) are never set
             // here.
@@ -1897,17 +1896,17 @@ namespace Cthuvien
             string rawParamName = pFieldDef.ParameterFieldName;
             string colName = rawParamName;
 
-            if (string.IsNullOrEmpty(prefix))
+            if (string.IsNullOrEmpty(suffix))
             {
-                // With an empty prefix, parameters ending in "_1" are left for the "_1" pass.
+                // With an empty suffix, parameters ending in "_1" are left for the "_1" pass.
                 if (rawParamName.EndsWith("_1")) continue;
             }
             else
             {
-                if (!rawParamName.EndsWith(prefix)) continue;
-                // With a prefix, the suffix is stripped to find the column, so parameter "ten_1"
+                if (!rawParamName.EndsWith(suffix)) continue;
+                // With a suffix, it is stripped to find the column, so parameter "ten_1"
                 // reads column "ten".
-                colName = rawParamName.Substring(0, rawParamName.Length - prefix.Length);
+                colName = rawParamName.Substring(0, rawParamName.Length - suffix.Length);
             }
 
             try
@@ -1916,11 +1915,11 @@ namespace Cthuvien
                 // is left unset at export time.
                 if (row != null && row.Table.Columns.Contains(colName) && row[colName] != DBNull.Value && row[colName] != null)
                 {
-                    rpo.SetParameterValue(rawParamName, row[colName]);
+                    rpt.SetParameterValue(rawParamName, row[colName]);
                 }
                 else
                 {
-                    GiaTriMacDinhChoParam(rpo, rawParamName, pFieldDef.ValueType);
+                    GiaTriMacDinhChoParam(rpt, rawParamName, pFieldDef.ValueType);
                 }
             }
             catch { }
@@ -1928,19 +1927,19 @@ namespace Cthuvien
     }
 
     /// <summary>
-    /// Sets every unlinked parameter whose name ends with the prefix to its type default. The
+    /// Sets every unlinked parameter whose name ends with the suffix to its type default. The
     /// export paths call this with "_1", so the second copy fields are always blank.
     /// </summary>
-    private static void GanParamTrangChoPrefix(CrystalDecisions.CrystalReports.Engine.ReportDocument rpo, string prefix)
+    private static void GanParamTrangChoSuffix(CrystalDecisions.CrystalReports.Engine.ReportDocument rpt, string suffix)
     {
-        foreach (CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition pFieldDef in rpo.DataDefinition.ParameterFields)
+        foreach (CrystalDecisions.CrystalReports.Engine.ParameterFieldDefinition pFieldDef in rpt.DataDefinition.ParameterFields)
         {
             if (pFieldDef.IsLinked()) continue;
-            if (pFieldDef.ParameterFieldName.EndsWith(prefix))
+            if (pFieldDef.ParameterFieldName.EndsWith(suffix))
             {
                 try
                 {
-                    GiaTriMacDinhChoParam(rpo, pFieldDef.ParameterFieldName, pFieldDef.ValueType);
+                    GiaTriMacDinhChoParam(rpt, pFieldDef.ParameterFieldName, pFieldDef.ValueType);
                 }
                 catch { }
             }
@@ -1951,7 +1950,7 @@ namespace Cthuvien
     /// Defaults by parameter type: 0 for numbers, false for booleans, the current time for dates,
     /// and a single space for any other type.
     /// </summary>
-    private static void GiaTriMacDinhChoParam(CrystalDecisions.CrystalReports.Engine.ReportDocument rpo, string paramName, CrystalDecisions.Shared.FieldValueType valueType)
+    private static void GiaTriMacDinhChoParam(CrystalDecisions.CrystalReports.Engine.ReportDocument rpt, string paramName, CrystalDecisions.Shared.FieldValueType valueType)
     {
         switch (valueType)
         {
@@ -1963,17 +1962,17 @@ namespace Cthuvien
             case CrystalDecisions.Shared.FieldValueType.Int16sField:
             case CrystalDecisions.Shared.FieldValueType.Int16uField:
             case CrystalDecisions.Shared.FieldValueType.Int8sField:
-                rpo.SetParameterValue(paramName, 0);
+                rpt.SetParameterValue(paramName, 0);
                 break;
             case CrystalDecisions.Shared.FieldValueType.BooleanField:
-                rpo.SetParameterValue(paramName, false);
+                rpt.SetParameterValue(paramName, false);
                 break;
             case CrystalDecisions.Shared.FieldValueType.DateField:
             case CrystalDecisions.Shared.FieldValueType.DateTimeField:
-                rpo.SetParameterValue(paramName, DateTime.Now);
+                rpt.SetParameterValue(paramName, DateTime.Now);
                 break;
             default:
-                rpo.SetParameterValue(paramName, " ");
+                rpt.SetParameterValue(paramName, " ");
                 break;
         }
     }
