@@ -322,13 +322,13 @@ namespace COD.Forms.KH
             {
                 try
                 {
-                    float dlmp = 0; float dlmns = 0;
-                    // If ten_db does not parse, both values stay 0. If only ten_dbo fails, dlmp
+                    float b_width = 0; float b_height = 0;
+                    // If ten_db does not parse, both values stay 0. If only ten_dbo fails, b_width
                     // keeps its parsed value. float.Parse uses the current culture's decimal
                     // separator.
-                    try { dlmp = float.Parse(kq_ktr.ten_db); dlmns = float.Parse(kq_ktr.ten_dbo); } catch { };
+                    try { b_width = float.Parse(kq_ktr.ten_db); b_height = float.Parse(kq_ktr.ten_dbo); } catch { };
                     c_excelmau.InputExcel(ds, _ten_mau + ".xml", "output/", ref file, kq_ktr.ten_sv,
-                                                    dlmp, dlmns, 0, 0);
+                                                    b_width, b_height, 0, 0);
                 }
                 catch (Exception e) { System.Windows.Forms.MessageBox.Show(e.Message); }
             }
@@ -337,10 +337,10 @@ namespace COD.Forms.KH
             {
                 try
                 {
-                    float dlmp = 0; float dlmns = 0;
-                    try { dlmp = float.Parse(kq_ktr.ten_db); dlmns = float.Parse(kq_ktr.ten_dbo); } catch { };
+                    float b_width = 0; float b_height = 0;
+                    try { b_width = float.Parse(kq_ktr.ten_db); b_height = float.Parse(kq_ktr.ten_dbo); } catch { };
 
-                    c_excelmau.PrintExcel(ds, _ten_mau + ".xml", "output/", ref file, kq_ktr.ten_sv, dlmp, dlmns, 0, 0);
+                    c_excelmau.PrintExcel(ds, _ten_mau + ".xml", "output/", ref file, kq_ktr.ten_sv, b_width, b_height, 0, 0);
                 }
                 catch (Exception e) { System.Windows.Forms.MessageBox.Show(e.Message); }
             }

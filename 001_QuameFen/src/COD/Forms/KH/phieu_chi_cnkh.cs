@@ -568,21 +568,21 @@ namespace COD.Forms.KH
             {
                 // Column widths scale with screen width over 1364, e.g. on a 1920 screen the
                 // factor is about 1.408 and a 100-wide column becomes 140.
-                float b_dong1 = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / float.Parse("1364");
+                float b_ty_le = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / float.Parse("1364");
                 foreach (Control ctrl in this.Controls)
                 {
                     if (ctrl is Cthuvien.GR_lke)
                     {
                         for (int i = 0; i < (ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns.Count; i++)
                         {
-                            (ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width = int.Parse(Math.Floor((((ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width) * b_dong1)).ToString());
+                            (ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width = int.Parse(Math.Floor((((ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width) * b_ty_le)).ToString());
                         }
                     }
                     if (ctrl is Infragistics.Win.UltraWinGrid.UltraGrid)
                     {
                         for (int i = 0; i < (ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns.Count; i++)
                         {
-                            (ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width = int.Parse(Math.Floor((((ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width) * b_dong1)).ToString());
+                            (ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width = int.Parse(Math.Floor((((ctrl as Infragistics.Win.UltraWinGrid.UltraGrid).DisplayLayout.Bands[0].Columns[i].Width) * b_ty_le)).ToString());
                         }
                     }
                 }
@@ -594,7 +594,7 @@ namespace COD.Forms.KH
             // Sizes are read again because P_KTHUOC may already have resized the form.
             b_cao = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
             c_cao = this.Height;
-            int b_rong2 = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
+            int b_rong = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
             int c_rong = this.Width;
 
             if (b_cao < 800)
@@ -607,28 +607,28 @@ namespace COD.Forms.KH
             {
                 this.Height = this.Height + (b_cao - c_cao - 95);
             }
-            gr_lke_thu.Width = b_rong2 - gr_lke_thu.Left - 10;
-            if (b_rong2 >= 1920)
+            gr_lke_thu.Width = b_rong - gr_lke_thu.Left - 10;
+            if (b_rong >= 1920)
             {
                 // Each branch sets the form width to the screen width minus a margin, e.g. 1920
                 // gives 1915 and 1366 gives 1341.
-                this.Width = this.Width + (b_rong2 - c_rong - 5);
+                this.Width = this.Width + (b_rong - c_rong - 5);
             }
-            if (b_rong2 < 1900 & b_rong2 >= 1600)
+            if (b_rong < 1900 & b_rong >= 1600)
             {
-                this.Width = this.Width + (b_rong2 - c_rong - 10);
+                this.Width = this.Width + (b_rong - c_rong - 10);
             }
-            if (b_rong2 >= 1360 & b_rong2 < 1600)
+            if (b_rong >= 1360 & b_rong < 1600)
             {
-                this.Width = this.Width + (b_rong2 - c_rong - 25);
+                this.Width = this.Width + (b_rong - c_rong - 25);
             }
-            if (b_rong2 < 1360 & b_rong2 >= 1028)
+            if (b_rong < 1360 & b_rong >= 1028)
             {
-                this.Width = this.Width + (b_rong2 - c_rong - 45);
+                this.Width = this.Width + (b_rong - c_rong - 45);
             }
-            if (b_rong2 < 1028)
+            if (b_rong < 1028)
             {
-                this.Width = this.Width + (b_rong2 - c_rong - 75);
+                this.Width = this.Width + (b_rong - c_rong - 75);
             }
             this.Top = 0;
             this.Left = 0;

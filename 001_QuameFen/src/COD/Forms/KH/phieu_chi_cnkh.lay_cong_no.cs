@@ -47,12 +47,12 @@ namespace COD.Forms.KH
         void lay_dchi_thu()
         {
             se.se_nsd nsd = se.Fse_KTRA();
-            String mdvi2 = "";
+            String mdvi = "";
             try
             {
                 // A null Value makes ToString throw. The catch turns this into a prompt to pick a
                 // unit.
-                mdvi2 = ma_dvi.Value.ToString();
+                mdvi = ma_dvi.Value.ToString();
             }
             catch
             {
@@ -60,7 +60,7 @@ namespace COD.Forms.KH
                 ma_dvi.Focus();
                 return;
             }
-            if (mdvi2 == "") { MessageBox.Show("Chọn đơn vị"); ma_dvi.Focus(); return; }
+            if (mdvi == "") { MessageBox.Show("Chọn đơn vị"); ma_dvi.Focus(); return; }
             String loai_cn_t = loai_cn.Value.ToString();
             String cn_kh = "";
             try
@@ -70,7 +70,7 @@ namespace COD.Forms.KH
             catch { }
             if (loai_cn_t == "K")
             {
-                if (mdvi2 == nsd.ma_dvi)
+                if (mdvi == nsd.ma_dvi)
                 {
 
                     int dong = bang.Fi_TIM_ROW(se.b_dt_ma_kh, "ma", cn_kh);
@@ -265,7 +265,6 @@ namespace COD.Forms.KH
             }
             DataTable dt_the_cha = grid2.Fdt_CTRUC_BANG(gr_lke_thu);
             grid2.P_THEM_CHON(ref dt_the_cha, gr_lke_thu);
-            string TCPK = "1";
             // With nothing chosen, the message is shown and the loop below runs zero times.
             if (dt_the_cha.Rows.Count == 0) { MessageBox.Show("Chưa chọn bưu phẩm!"); }
             for (int i = 0; i < dt_the_cha.Rows.Count; i++)

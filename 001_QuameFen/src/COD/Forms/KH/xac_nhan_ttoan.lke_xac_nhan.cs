@@ -255,7 +255,7 @@ namespace COD.Forms.KH
        
         private void btnNhap_Click(object sender, EventArgs e)
         {
-            string ress = "0";            
+            string thieu_vi = "0";            
             // "T" remains the payment mode when the dropdown has no value.
             string p_thanhtoan = "T";
             try
@@ -324,15 +324,15 @@ namespace COD.Forms.KH
                     {
                         // Fi_TIM_ROW returning -1, or throwing, both count as a partner not yet
                         // seen.
-                        int nn = -1;
+                        int vt_dtac = -1;
                         try
                         {
-                            nn = bang.Fi_TIM_ROW(dt_dtac, "ma_dtac", b_ma_dtac);
+                            vt_dtac = bang.Fi_TIM_ROW(dt_dtac, "ma_dtac", b_ma_dtac);
                         }
                         catch
                         {
                         }
-                        if (nn == -1)
+                        if (vt_dtac == -1)
                         {
                             drow = dt_dtac.NewRow();
                             drow[0] = b_ma_dtac;
@@ -354,7 +354,7 @@ namespace COD.Forms.KH
                 float p_tien_vi = 0;
                 float ptong = 0;
                 // Only payment mode "V" checks wallets. Each partner's total must not exceed its
-                // wallet balance. The first partner short of it shows a message, sets ress to "1"
+                // wallet balance. The first partner short of it shows a message, sets thieu_vi to "1"
                 // and stops the loop, so no line of the batch is confirmed. For example, cuoc
                 // 20,000 plus cod 150,000 needs a balance of at least 170,000.
                 for (int i = 0; i < dt_dtac.Rows.Count; i++)
@@ -366,14 +366,14 @@ namespace COD.Forms.KH
                         ptong = float.Parse(dt_dtac.Rows[i]["tong"].ToString());
                         if (p_tien_vi < ptong)
                         {
-                            ress = "1";
+                            thieu_vi = "1";
                             MessageBox.Show("Tổng tiền thanh toán > hơn tổng tiền trong ví bưu tá " + b_ma_dtac);
                             break;
                         }
                     }
 
                 }
-                if (ress != "1")
+                if (thieu_vi != "1")
                 {
                     // With no lines nothing is sent and no message is shown.
                     if (nh.Rows.Count > 0)
@@ -393,11 +393,11 @@ namespace COD.Forms.KH
                         object[] pas = { b_list, b_ngay_ht, b_soid_bta, b_ten_tt, p_thanhtoan };
                         try
                         {
-                            DataTable r2 = dbsql.Fdt_LKE(pas, "CPN_XN_TT_BTA_1");
+                            DataTable kq = dbsql.Fdt_LKE(pas, "CPN_XN_TT_BTA_1");
                             // Only a first cell of "1" counts as success, after which the form is
                             // cleared and the courier voucher list reloaded. Any other result or
                             // exception leaves the form as it was, without a message.
-                            if (r2.Rows[0][0].ToString() == "1")
+                            if (kq.Rows[0][0].ToString() == "1")
                             {
                                 MessageBox.Show("Xác nhận thành công!");
                                 P_MOI();
@@ -729,12 +729,12 @@ namespace COD.Forms.KH
             string sheet1_name = "xac_nhan_ttoan";
             try
             {
-                float sodong = 0;
-                float fsize = 0;
-                float sfontz = 0;
-                float hfontz = 0;
+                float b_width = 0;
+                float b_height = 0;
+                float b_top = 0;
+                float b_left = 0;
                 c_excelmau.InputExcel(dt, sheet1_name + ".xml", "output/", ref fileName_out,
-                     UserInfo.ten_sv, sodong, fsize, hfontz, sfontz);
+                     UserInfo.ten_sv, b_width, b_height, b_left, b_top);
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
         }

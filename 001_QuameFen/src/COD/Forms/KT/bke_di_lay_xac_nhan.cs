@@ -106,9 +106,9 @@ namespace COD.Forms.KT {
         /// </summary>
         private void Get_data() {
             DataTable dataTable = new DataTable();
-            string theo_khu_vuc = "";
+            string ma_khach = "";
             try {
-                theo_khu_vuc = ma_kh.Value.ToString();
+                ma_khach = ma_kh.Value.ToString();
             }
             catch {
             }
@@ -119,7 +119,7 @@ namespace COD.Forms.KT {
             catch {
             }
             // Parameter order is partner code, customer code, from date, to date.
-            object[] p = new object[] { ma_dt, theo_khu_vuc, chuyen.CNG_CSO(ngay_d.Text),
+            object[] p = new object[] { ma_dt, ma_khach, chuyen.CNG_CSO(ngay_d.Text),
                         chuyen.CNG_CSO(ngay_c.Text)};
             // A failed query is swallowed, so dataTable stays empty and the grid is cleared as if
             // nothing matched.
@@ -168,9 +168,9 @@ namespace COD.Forms.KT {
         private void gr_lke_ClickCell(object sender , ClickCellEventArgs e) {
             if(gr_lke.ActiveCell != null) {
                 int vt = grid2.Fi_TIM_ROW(gr_lke);
-                string str = gr_lke.ActiveCell.Column.Key;
+                string cot = gr_lke.ActiveCell.Column.Key;
                 // Only the "chon" column reacts. A click toggles it between "X" and "".
-                if(str == "chon") {
+                if(cot == "chon") {
                     if(gr_lke.Rows[vt].Cells["chon"].Value.ToString() == "")
                         gr_lke.Rows[vt].Cells["chon"].Value = "X";
                     else
@@ -198,19 +198,19 @@ namespace COD.Forms.KT {
                 ultraButton3.Enabled = true;
                 int vt = bang.Fi_TIM_ROW(dataTable , "so_id_ctu" , b_so_id_ctu);
                 try {
-                    DataTable dataTable2 = new DataTable();
-                    dataTable2.Columns.Add("stt");
-                    dataTable2.Columns.Add("so_id_ctu");
-                    dataTable2.Columns.Add("ten_ctu");
-                    dataTable2.Columns.Add("ngay_ht");
-                    dataTable2.Columns.Add("so_luong");
-                    dataTable2.Columns.Add("ten_kh");
-                    dataTable2.Columns.Add("dien_thoai");
-                    dataTable2.Columns.Add("dchi");
-                    dataTable2.Columns.Add("bta");
-                    dataTable2.Columns.Add("chon");
+                    DataTable dt_ctu = new DataTable();
+                    dt_ctu.Columns.Add("stt");
+                    dt_ctu.Columns.Add("so_id_ctu");
+                    dt_ctu.Columns.Add("ten_ctu");
+                    dt_ctu.Columns.Add("ngay_ht");
+                    dt_ctu.Columns.Add("so_luong");
+                    dt_ctu.Columns.Add("ten_kh");
+                    dt_ctu.Columns.Add("dien_thoai");
+                    dt_ctu.Columns.Add("dchi");
+                    dt_ctu.Columns.Add("bta");
+                    dt_ctu.Columns.Add("chon");
                     DataRow dataRow;
-                    dataRow = dataTable2.NewRow();
+                    dataRow = dt_ctu.NewRow();
                     dataRow[0] = "1";
                     dataRow[1] = dataTable.Rows[vt]["so_id_ctu"].ToString();
                     dataRow[2] = dataTable.Rows[vt]["ten_ctu"].ToString();
@@ -221,11 +221,11 @@ namespace COD.Forms.KT {
                     dataRow[7] = dataTable.Rows[vt]["dchi"].ToString();
                     dataRow[8] = dataTable.Rows[vt]["bta"].ToString();
                     dataRow[9] = dataTable.Rows[vt]["chon"].ToString();
-                    dataTable2.Rows.Add(dataRow);
-                    dataTable2.AcceptChanges();
+                    dt_ctu.Rows.Add(dataRow);
+                    dt_ctu.AcceptChanges();
 
-                    if(dataTable2.Rows.Count > 0) {
-                        bang.bang_ultra(ref ultraDataSource1 , dataTable2);
+                    if(dt_ctu.Rows.Count > 0) {
+                        bang.bang_ultra(ref ultraDataSource1 , dt_ctu);
                         gr_lke.DataSource = ultraDataSource1;
                     }
                     else {
@@ -252,8 +252,8 @@ namespace COD.Forms.KT {
             string xml = bang.bang_xml(dataTable);
             object[] p = new object[] { xml};
             try {
-                string cpn = "CPN_BP_BTA_XN_LAY_THU_PM";
-                dataTable = dbsql.Fdt_LKE(p , cpn);
+                string b_thutuc = "CPN_BP_BTA_XN_LAY_THU_PM";
+                dataTable = dbsql.Fdt_LKE(p , b_thutuc);
                 // The procedure returns "1" in the first cell on success. Any other value is shown
                 // as the error text. An empty result throws on Rows[0] and is reported by the
                 // generic catch.

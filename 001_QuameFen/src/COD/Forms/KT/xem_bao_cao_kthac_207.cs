@@ -140,17 +140,17 @@ namespace COD.Forms.KT
             Cthuvien.se.se_nsd se = Cthuvien.se.Fse_KTRA();
             // Copy keeps the shared customer table unchanged by the row and column edits that
             // follow.
-            DataTable tmp_tb = Cthuvien.se.b_dt_ma_kh.Copy();
-            Cthuvien.bang.P_BO_HANG(ref tmp_tb, "loai", "1");
-            Cthuvien.bang.P_BO_COT(ref tmp_tb, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e","ten_tat","cong_no" });
-            Cthuvien.bang.P_DOI_VTRI(ref tmp_tb, "ma", "ten");
+            DataTable b_dt_ma_kh = Cthuvien.se.b_dt_ma_kh.Copy();
+            Cthuvien.bang.P_BO_HANG(ref b_dt_ma_kh, "loai", "1");
+            Cthuvien.bang.P_BO_COT(ref b_dt_ma_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e","ten_tat","cong_no" });
+            Cthuvien.bang.P_DOI_VTRI(ref b_dt_ma_kh, "ma", "ten");
 
-            string[] so_m = new string[] { "BDT" };
+            string[] b_tham_so_kh = new string[] { "BDT" };
             // The customer list is shown and valued by code, from CPN_MA_KH_LKE_BCAO with
             // parameter "BDT".
-            DataTable tmp_tb1 = Cthuvien.dbsql.Fdt_LKE(so_m, "CPN_MA_KH_LKE_BCAO");
+            DataTable b_dt_LKE_ma_kh = Cthuvien.dbsql.Fdt_LKE(b_tham_so_kh, "CPN_MA_KH_LKE_BCAO");
 
-            ma_kh.DataSource = tmp_tb1;
+            ma_kh.DataSource = b_dt_LKE_ma_kh;
             ma_kh.DisplayMember = "ma";
             ma_kh.ValueMember = "ma";
 
@@ -183,7 +183,7 @@ namespace COD.Forms.KT
             tt_knai.ValueMember = "ma";
             // The default is all products.
             tt_knai.Value = "0";
-            DataTable tmp_tb2 = new DataTable();
+            DataTable b_dt_ddl_buu_cuc = new DataTable();
 
             lblbuu_cuc.Visible = true;
             lbl4.Text = "Loại bill";
@@ -206,10 +206,10 @@ namespace COD.Forms.KT
             loai_bill.DisplayMember = "ten";
             loai_bill.ValueMember = "ma";
             loai_bill.Value = "0";
-            string[] ma_s = new string[] { "1" };
+            string[] b_tham_so_bc = new string[] { "1" };
             // Order statuses with list parameter "1" become a multi-select checked list below.
-            tmp_tb2 = Cthuvien.dbsql.Fdt_LKE(ma_s, "CPN_DS_TT_DON");
-            ddl_buu_cuc.DataSource = tmp_tb2;
+            b_dt_ddl_buu_cuc = Cthuvien.dbsql.Fdt_LKE(b_tham_so_bc, "CPN_DS_TT_DON");
+            ddl_buu_cuc.DataSource = b_dt_ddl_buu_cuc;
             ddl_buu_cuc.DisplayMember = "ten";
             ddl_buu_cuc.ValueMember = "ma";
             ddl_buu_cuc.Value = "0";
@@ -291,9 +291,9 @@ namespace COD.Forms.KT
 
                 // The second status list uses list parameter "2" and gets the same checked-list
                 // setup as ddl_buu_cuc above.
-                string[] ma_s1 = new string[] { "2" };
-                DataTable tmp_tb21 = Cthuvien.dbsql.Fdt_LKE(ma_s1, "CPN_DS_TT_DON");
-                ddlbc_huyen.DataSource = tmp_tb21;
+                string[] b_tham_so_huyen = new string[] { "2" };
+                DataTable b_dt_ddlbc_huyen = Cthuvien.dbsql.Fdt_LKE(b_tham_so_huyen, "CPN_DS_TT_DON");
+                ddlbc_huyen.DataSource = b_dt_ddlbc_huyen;
                 ddlbc_huyen.DisplayMember = "ten";
                 ddlbc_huyen.ValueMember = "ma";
                 ddlbc_huyen.Value = "0";

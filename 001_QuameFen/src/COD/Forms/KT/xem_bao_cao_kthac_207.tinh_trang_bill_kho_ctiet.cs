@@ -137,14 +137,14 @@ namespace COD.Forms.KT
 
                     if (dt_t.Rows.Count > 0)
                     {
-                        float d1 = (float)dt_t.Rows.Count;
+                        float so_bill = dt_t.Rows.Count;
 
                         if (m_ten_bao_cao == "tinh_trang_bill_kho")
                         {
                             // The "0,0" pattern groups thousands with the culture's separator and
                             // shows at least two digits, so 1234 becomes "1,234" and 5 becomes
                             // "05".
-                            lbltong.Text = "Tổng bill: " + String.Format("{0:0,0}", d1);
+                            lbltong.Text = "Tổng bill: " + String.Format("{0:0,0}", so_bill);
                         }
                         else if (m_ten_bao_cao == "tinh_trang_bill_dvkh" ||
                                  m_ten_bao_cao == "tinh_trang_bill_ke_toan" ||
@@ -156,11 +156,11 @@ namespace COD.Forms.KT
                             // Sums of the revenue and COD columns. They are parsed back as float,
                             // so a value that will not parse skips the label update through the
                             // catch below.
-                            float d2 = (float)float.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
-                            float d3 = (float)float.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
-                            lbltong.Text = "Tổng bill: " + String.Format("{0:0,0}", d1) +
-                                                     "   -   Tổng cước: " + String.Format("{0:0,0}", d2) +
-                                                     "   -   Tổng cod: " + String.Format("{0:0,0}", d3);
+                            float tong_cuoc = float.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
+                            float tong_cod = float.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
+                            lbltong.Text = "Tổng bill: " + String.Format("{0:0,0}", so_bill) +
+                                                     "   -   Tổng cước: " + String.Format("{0:0,0}", tong_cuoc) +
+                                                     "   -   Tổng cod: " + String.Format("{0:0,0}", tong_cod);
                         }
 
                         lbltong.Visible = true;

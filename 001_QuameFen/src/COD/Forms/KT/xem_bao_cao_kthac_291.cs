@@ -287,18 +287,18 @@ namespace COD.Forms.KT
             DataTable b_dt_knai_tong = new DataTable();
             b_dt_knai_tong.Columns.Add("ma", typeof(string));
             b_dt_knai_tong.Columns.Add("ten", typeof(string));
-            DataRow hang_attt = b_dt_knai_tong.NewRow();
-            hang_attt[0] = "0";
-            hang_attt[1] = "Toàn bộ";
-            b_dt_knai_tong.Rows.Add(hang_attt);
+            DataRow hang = b_dt_knai_tong.NewRow();
+            hang[0] = "0";
+            hang[1] = "Toàn bộ";
+            b_dt_knai_tong.Rows.Add(hang);
             if (b_dt_knai.Rows.Count > 0)
             {
                 for (int i = 0; i < b_dt_knai.Rows.Count; i++)
                 {
-                    hang_attt = b_dt_knai_tong.NewRow();
-                    hang_attt[0] = b_dt_knai.Rows[i]["ma"];
-                    hang_attt[1] = b_dt_knai.Rows[i]["ten"];
-                    b_dt_knai_tong.Rows.Add(hang_attt);
+                    hang = b_dt_knai_tong.NewRow();
+                    hang[0] = b_dt_knai.Rows[i]["ma"];
+                    hang[1] = b_dt_knai.Rows[i]["ten"];
+                    b_dt_knai_tong.Rows.Add(hang);
 
                 };
 
@@ -310,7 +310,6 @@ namespace COD.Forms.KT
             tt_knai.ValueMember = "ma";
             tt_knai.Value = "0";
             /*-------------------------*/
-            DataTable q = new DataTable();
             /*------------*/
             lblbuu_cuc.Visible = true;
             lbl4.Text = "Loại bill";

@@ -13,15 +13,15 @@ namespace COD.Forms.KT
     {
         private void tinh_trang_bill_kho_ctiet_xem(string b_kieu_in)
         {
-            se.se_nsd fse_KTRA = se.Fse_KTRA();
-            DataSet dataSet = new DataSet();
-            DataSet dataSet2 = new DataSet();
-            DataTable dataTable = new DataTable();
-            System.Data.DataTable ds = new System.Data.DataTable();
-            string text = "";
+            se.se_nsd nsd = se.Fse_KTRA();
+            DataSet ds = new DataSet();
+            DataSet ds_t = new DataSet();
+            DataTable dt_t = new DataTable();
+            System.Data.DataTable dt = new System.Data.DataTable();
+            string ma_khach = "";
             int v_ngay_d = chuyen.CNG_SO(ngay_d.Text);
             int v_ngay_c = chuyen.CNG_SO(ngay_c.Text);
-            string text2 = "";
+            string str_buu_cuc = "";
             string v_tt_knai;
             // Collects the checked branch codes as a slash-terminated list, for example "A/B/". It
             // is an empty string when no branch is checked.
@@ -31,7 +31,7 @@ namespace COD.Forms.KT
                 while (enumerator.MoveNext())
                 {
                     UltraGridRow current = enumerator.Current;
-                    text2 = text2 + current.Cells["ma"].Value.ToString() + "/";
+                    str_buu_cuc = str_buu_cuc + current.Cells["ma"].Value.ToString() + "/";
                 }
             }
             finally
@@ -43,34 +43,34 @@ namespace COD.Forms.KT
             // which is then sent as the status filter.
             try
             {
-                v_tt_knai = ((TextEditorControlBase)tt_knai).Value.ToString();
+                v_tt_knai = tt_knai.Value.ToString();
             }
             catch 
             {
             }
             // The second-to-last positional value is "1" when the original-branch box is checked
             // and "0" otherwise.
-            string text3 = "0";
+            string kieu = "0";
             if (chkbc_goc.Checked)
             {
-                text3 = "1";
+                kieu = "1";
             }
             else
             {
-                text3 = "0";
+                kieu = "0";
             }
             // When no customer is selected the customer filter stays "".
             try
             {
-                text = ((UltraCombo)ma_kh).Value.ToString();
+                ma_khach = ma_kh.Value.ToString();
             }
             catch 
             {
             }
-            string text4 = "0";
+            string ma_loai = "0";
             try
             {
-                text4 = ((UltraCombo)loai_bill).Value.ToString();
+                ma_loai = loai_bill.Value.ToString();
             }
             catch 
             {
@@ -78,42 +78,42 @@ namespace COD.Forms.KT
             string v_trong_1 = "";
             string v_trong_2 = "";
             string v_trong_3 = "";
-            string c = "CPN_BP_TT_BILL_KHO";
+            string bc = "CPN_BP_TT_BILL_KHO";
             // These values are passed by position, so their order must match the stored
             // procedure's parameter order. The three v_trong slots always go as empty strings.
             object[] v_bien =
             {
                 v_ngay_d,
                 v_ngay_c,
-                text,
+                ma_khach,
                 v_trong_1,
-                text2,
+                str_buu_cuc,
                 v_tt_knai,
                 so_hieu.Text,
                 v_trong_2,
                 v_trong_3,
-                text3
+                kieu
             };
-            // A report name that matches no branch leaves dataSet2 with no tables. Tables[0] below
+            // A report name that matches no branch leaves ds_t with no tables. Tables[0] below
             // then throws into the inner catch, and no grid is bound.
             try
             {
                 if (m_ten_bao_cao == "tinh_trang_bill_kho")
                 {
-                    c = "CPN_BP_TT_BILL_KHO";
-                    dataSet2 = dbsql.Fds_LKE(v_bien, c);
+                    bc = "CPN_BP_TT_BILL_KHO";
+                    ds_t = dbsql.Fds_LKE(v_bien, bc);
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_dvkh")
                 {
-                    c = "CPN_BP_TT_BILL_DVKH";
-                    dataSet2 = dbsql.Fds_LKE(v_bien, c);
+                    bc = "CPN_BP_TT_BILL_DVKH";
+                    ds_t = dbsql.Fds_LKE(v_bien, bc);
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_ke_toan")
                 {
                     // The accounting procedure takes the same ten values plus two more on the end,
                     // so it gets its own array.
-                    c = "CPN_BP_TT_BILL_KETOAN_1";
-                    string text5 = "";
+                    bc = "CPN_BP_TT_BILL_KETOAN_1";
+                    string ma_dp_bc = "";
                     // This is the district list, built in the same slash-terminated form as the
                     // branch list.
                     using (IEnumerator<UltraGridRow> enumerator2 = ((IEnumerable<UltraGridRow>)ddlbc_huyen.CheckedRows).GetEnumerator())
@@ -121,14 +121,14 @@ namespace COD.Forms.KT
                         while (enumerator2.MoveNext())
                         {
                             UltraGridRow current2 = enumerator2.Current;
-                            text5 = text5 + current2.Cells["ma"].Value.ToString() + "/";
+                            ma_dp_bc = ma_dp_bc + current2.Cells["ma"].Value.ToString() + "/";
                         }
                     }
                     // The date type defaults to "0" when the combo has no value.
-                    string str = "0";
+                    string loai_ngay = "0";
                     try
                     {
-                        str = ((UltraCombo)ddlloai_ngay).Value.ToString();
+                        loai_ngay = ddlloai_ngay.Value.ToString();
                     }
                     catch 
                     {
@@ -137,68 +137,68 @@ namespace COD.Forms.KT
                     {
                         v_ngay_d,
                         v_ngay_c,
-                        text,
+                        ma_khach,
                         v_trong_1,
-                        text2,
+                        str_buu_cuc,
                         v_tt_knai,
                         so_hieu.Text,
                         v_trong_2,
                         v_trong_3,
-                        text3,
-                        text5,
-                        str
+                        kieu,
+                        ma_dp_bc,
+                        loai_ngay
                     };
-                    dataSet2 = dbsql.Fds_LKE(v_bien2, c);
+                    ds_t = dbsql.Fds_LKE(v_bien2, bc);
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_sluong_hr")
                 {
-                    c = "CPN_BP_TT_BILL_SLUONG_HR";
-                    dataSet2 = dbsql.Fds_LKE(v_bien, c);
+                    bc = "CPN_BP_TT_BILL_SLUONG_HR";
+                    ds_t = dbsql.Fds_LKE(v_bien, bc);
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang")
                 {
-                    c = "CPN_BP_TT_BILL_GIAO_HANG";
-                    dataSet2 = dbsql.Fds_LKE(v_bien, c);
+                    bc = "CPN_BP_TT_BILL_GIAO_HANG";
+                    ds_t = dbsql.Fds_LKE(v_bien, bc);
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang_chuyen")
                 {
-                    c = "CPN_BP_TT_BILL_GIAO_HANG_CHUYEN";
-                    dataSet2 = dbsql.Fds_LKE(v_bien, c);
+                    bc = "CPN_BP_TT_BILL_GIAO_HANG_CHUYEN";
+                    ds_t = dbsql.Fds_LKE(v_bien, bc);
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_ttai_loi")
                 {
-                    c = "CPN_BP_TT_BILL_TTAI_LOI";
-                    dataSet2 = dbsql.Fds_LKE(v_bien, c);
+                    bc = "CPN_BP_TT_BILL_TTAI_LOI";
+                    ds_t = dbsql.Fds_LKE(v_bien, bc);
                 }
                 // This try covers only the totals label. If a total fails to parse, the label
                 // keeps its previous text, but the grid below is still bound.
                 try
                 {
-                    dataTable = dataSet2.Tables[0];
-                    if (dataTable.Rows.Count > 0)
+                    dt_t = ds_t.Tables[0];
+                    if (dt_t.Rows.Count > 0)
                     {
                         // The count is formatted with "{0:0,0}". In a culture that groups with
                         // commas, 1234 shows as "1,234" and 7 shows as "07".
-                        float num = (float)dataTable.Rows.Count;
+                        float so_bill = dt_t.Rows.Count;
                         if (m_ten_bao_cao == "tinh_trang_bill_kho")
                         {
-                            lbltong.Text = "Tổng bill: " + string.Format("{0:0,0}", num);
+                            lbltong.Text = "Tổng bill: " + string.Format("{0:0,0}", so_bill);
                         }
                         else if (m_ten_bao_cao == "tinh_trang_bill_dvkh" || m_ten_bao_cao == "tinh_trang_bill_ke_toan" || m_ten_bao_cao == "tinh_trang_bill_sluong_hr" || m_ten_bao_cao == "tinh_trang_bill_giao_hang" || m_ten_bao_cao == "tinh_trang_bill_ttai_loi" || m_ten_bao_cao == "tinh_trang_bill_giao_hang_chuyen")
                         {
                             // The revenue and COD totals come from the "dthu" and "cod" columns
                             // and are read back through float.Parse. That parse follows the
                             // current culture.
-                            float num3 = float.Parse(bang.Fn_TIM_TONG(dataTable, "dthu").ToString());
-                            float num2 = float.Parse(bang.Fn_TIM_TONG(dataTable, "cod").ToString());
+                            float tong_cuoc = float.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
+                            float tong_cod = float.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
                             lbltong.Text = string.Concat(new string[]
                             {
                                 "Tổng bill: ",
-                                string.Format("{0:0,0}", num),
+                                string.Format("{0:0,0}", so_bill),
                                 "   -   Tổng cước: ",
-                                string.Format("{0:0,0}", num3),
+                                string.Format("{0:0,0}", tong_cuoc),
                                 "   -   Tổng cod: ",
-                                string.Format("{0:0,0}", num2)
+                                string.Format("{0:0,0}", tong_cod)
                             });
                         }
                         lbltong.Visible = true;
@@ -216,32 +216,32 @@ namespace COD.Forms.KT
                 // report, so edit it together with the procedure's result columns.
                 if (m_ten_bao_cao == "tinh_trang_bill_dvkh")
                 {
-                    bang.P_BO_COT(ref dataTable, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,tt_dvkh,ma_nsd_dvkh,ghi_chu_bp,trang_thai,tt_ttoan,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,dthu,pt_tt,cod,kgia,kluong,m3,so_kien,mo_ta,ghi_chu,so_lan_giao,so_lan_gom,giao_lan_1,gio_giao_lan_1,bta_giao_lan_1,ly_do_gom_ko_tc,ly_do_phat_ko_tc,tuyen_phat,ngay_tao,ngay_dvkh_hoan,gio_dvkh_hoan,nsd_dvkh,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
-                    gr_tt_bill_dvkh.DataSource = dataTable;
+                    bang.P_BO_COT(ref dt_t, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,tt_dvkh,ma_nsd_dvkh,ghi_chu_bp,trang_thai,tt_ttoan,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,dthu,pt_tt,cod,kgia,kluong,m3,so_kien,mo_ta,ghi_chu,so_lan_giao,so_lan_gom,giao_lan_1,gio_giao_lan_1,bta_giao_lan_1,ly_do_gom_ko_tc,ly_do_phat_ko_tc,tuyen_phat,ngay_tao,ngay_dvkh_hoan,gio_dvkh_hoan,nsd_dvkh,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
+                    gr_tt_bill_dvkh.DataSource = dt_t;
                     gr_tt_bill_dvkh.Visible = true;
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_kho")
                 {
-                    bang.P_BO_COT(ref dataTable, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,tt_dvkh,ma_nsd_dvkh,ghi_chu_bp,trang_thai,tt_ttoan,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,bta_gom,ngay_gom,gio_gom,ly_do_gom_ko_tc,kluong,m3,so_kien,mo_ta,ngay_nkho,nsd_nkho,ngay_xkho,nsd_xkho,bta_hoan_tc,ly_do_phat_ko_tc ,ngay_hoan_tc,gio_hoan_tc,ghi_chu,tuyen_phat,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
-                    gr_tt_bill_kho.DataSource = dataTable;
+                    bang.P_BO_COT(ref dt_t, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,tt_dvkh,ma_nsd_dvkh,ghi_chu_bp,trang_thai,tt_ttoan,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,bta_gom,ngay_gom,gio_gom,ly_do_gom_ko_tc,kluong,m3,so_kien,mo_ta,ngay_nkho,nsd_nkho,ngay_xkho,nsd_xkho,bta_hoan_tc,ly_do_phat_ko_tc ,ngay_hoan_tc,gio_hoan_tc,ghi_chu,tuyen_phat,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
+                    gr_tt_bill_kho.DataSource = dt_t;
                     gr_tt_bill_kho.Visible = true;
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_ke_toan")
                 {
-                    bang.P_BO_COT(ref dataTable, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,tt_ttoan,ma_nsd_ktoan,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,dthu,pt_tt,cod,kgia,nsd_nop_cod,dt_cn,kluong,m3,so_kien,ghi_chu,tuyen_phat,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
-                    gr_tt_bill_ke_toan.DataSource = dataTable;
+                    bang.P_BO_COT(ref dt_t, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,tt_ttoan,ma_nsd_ktoan,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,dthu,pt_tt,cod,kgia,nsd_nop_cod,dt_cn,kluong,m3,so_kien,ghi_chu,tuyen_phat,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
+                    gr_tt_bill_ke_toan.DataSource = dt_t;
                     gr_tt_bill_ke_toan.Visible = true;
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_sluong_hr")
                 {
-                    bang.P_BO_COT(ref dataTable, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,tinh_gui,quan_huyen_gui,tinh,quan_huyen,phuong_xa,bta_gom,ngay_gom,dthu,pt_tt,cod,kgia,dt_cn,kluong,m3,so_kien,bta_phat_tc,ngay_phat,bta_hoan_tc,ly_do_phat_ko_tc,ngay_hoan_tc,gio_gom,gio_phat,gio_hoan,tuyen_phat,dchi,nguoi_nhan,ghi_chu,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
-                    gr_tt_bill_sluong_hr.DataSource = dataTable;
+                    bang.P_BO_COT(ref dt_t, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,tinh_gui,quan_huyen_gui,tinh,quan_huyen,phuong_xa,bta_gom,ngay_gom,dthu,pt_tt,cod,kgia,dt_cn,kluong,m3,so_kien,bta_phat_tc,ngay_phat,bta_hoan_tc,ly_do_phat_ko_tc,ngay_hoan_tc,gio_gom,gio_phat,gio_hoan,tuyen_phat,dchi,nguoi_nhan,ghi_chu,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
+                    gr_tt_bill_sluong_hr.DataSource = dt_t;
                     gr_tt_bill_sluong_hr.Visible = true;
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang")
                 {
-                    bang.P_BO_COT(ref dataTable, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,dthu,pt_tt,cod,kgia,dt_cn,kluong,m3,so_kien,mo_ta,tgian_gom_tong,tgian_giao,tgian_phat,tgian_cam_ket,ghi_chu,so_lan_giao,so_lan_gom,giao_lan_1,gio_giao_lan_1,bta_giao_lan_1,ly_do_gom_ko_tc,ly_do_phat_ko_tc,tuyen_phat,nsd_dp,ngay_bta_xn,gio_bta_xn,trang_thai_dp,ngay_dp_cuoi,gio_dp_cuoi,nsd_dp_cuoi,bta_gom,ngay_gom,gio_gom,bta_phat_tc,ngay_phat,gio_phat,bta_hoan_tc,ngay_hoan_tc,gio_hoan,tt_ttoan,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so,tgian_giao_lan1,dvi_cuoi,ma_dtac_cuoi,nguoi_nhan_ky,tinh_trang_su_co,xu_ly_1,ma_nsd_1,xu_ly_2,ma_nsd_2,xu_ly_3,ma_nsd_3,ket_luan,ngay_xk,gio_xk,nsd_xk", 1);
-                    gr_tt_bill_giao_hang.DataSource = dataTable;
+                    bang.P_BO_COT(ref dt_t, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,dt_gui,tinh_gui,quan_huyen_gui,dchi_gui,tinh,quan_huyen,phuong_xa,dchi,nguoi_nhan,dien_thoai,dthu,pt_tt,cod,kgia,dt_cn,kluong,m3,so_kien,mo_ta,tgian_gom_tong,tgian_giao,tgian_phat,tgian_cam_ket,ghi_chu,so_lan_giao,so_lan_gom,giao_lan_1,gio_giao_lan_1,bta_giao_lan_1,ly_do_gom_ko_tc,ly_do_phat_ko_tc,tuyen_phat,nsd_dp,ngay_bta_xn,gio_bta_xn,trang_thai_dp,ngay_dp_cuoi,gio_dp_cuoi,nsd_dp_cuoi,bta_gom,ngay_gom,gio_gom,bta_phat_tc,ngay_phat,gio_phat,bta_hoan_tc,ngay_hoan_tc,gio_hoan,tt_ttoan,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so,tgian_giao_lan1,dvi_cuoi,ma_dtac_cuoi,nguoi_nhan_ky,tinh_trang_su_co,xu_ly_1,ma_nsd_1,xu_ly_2,ma_nsd_2,xu_ly_3,ma_nsd_3,ket_luan,ngay_xk,gio_xk,nsd_xk", 1);
+                    gr_tt_bill_giao_hang.DataSource = dt_t;
                     gr_tt_bill_giao_hang.Visible = true;
                 }
                 else if (m_ten_bao_cao == "tinh_trang_bill_ttai_loi")
@@ -249,8 +249,8 @@ namespace COD.Forms.KT
                     // This report fills gr_tt_bill_sluong_hr, the same grid as the sluong_hr
                     // report. The Excel export below reads that same grid for it, so change both
                     // places together.
-                    bang.P_BO_COT(ref dataTable, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,tinh_gui,quan_huyen_gui,tinh,quan_huyen,phuong_xa,bta_gom,ngay_gom,dthu,pt_tt,cod,kgia,dt_cn,kluong,m3,so_kien,bta_phat_tc,ngay_phat,bta_hoan_tc,ly_do_phat_ko_tc,ngay_hoan_tc,gio_gom,gio_phat,gio_hoan,tuyen_phat,dchi,nguoi_nhan,ghi_chu,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
-                    gr_tt_bill_sluong_hr.DataSource = dataTable;
+                    bang.P_BO_COT(ref dt_t, "stt,bc_goc,ma_kh,nvkd,loai_bp,ngay_ht,gio_nhap,nsd,bill_kh,so_hieu,bill_dtac,ma_dp,ma_kt,trang_thai,ngay_cuoi,gio_cuoi,ma_nsd_cuoi,nguoi_gui,tinh_gui,quan_huyen_gui,tinh,quan_huyen,phuong_xa,bta_gom,ngay_gom,dthu,pt_tt,cod,kgia,dt_cn,kluong,m3,so_kien,bta_phat_tc,ngay_phat,bta_hoan_tc,ly_do_phat_ko_tc,ngay_hoan_tc,gio_gom,gio_phat,gio_hoan,tuyen_phat,dchi,nguoi_nhan,ghi_chu,lai_xe,bien_xe,lai_xe_gom,bien_xe_gom,chuyen_so", 1);
+                    gr_tt_bill_sluong_hr.DataSource = dt_t;
                     gr_tt_bill_sluong_hr.Visible = true;
                 }
             }
@@ -270,33 +270,33 @@ namespace COD.Forms.KT
         {
             // The file goes into the output folder next to the executable. Its name carries the
             // time to the second, with the hour in 12-hour form.
-            string text = Application.StartupPath + "\\output\\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xlsx";
+            string save_ten = Application.StartupPath + "\\output\\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xlsx";
             if (m_ten_bao_cao == "tinh_trang_bill_dvkh")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_dvkh, text, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_dvkh, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_kho")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_kho, text, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_kho, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_ke_toan")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_ke_toan, text, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_ke_toan, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_sluong_hr")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, text, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang, text, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_ttai_loi")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, text, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
             }
             // Opens the written file with the program Windows associates with its extension.
-            Process.Start(text);
+            Process.Start(save_ten);
         }
 
         protected override void Dispose(bool disposing)

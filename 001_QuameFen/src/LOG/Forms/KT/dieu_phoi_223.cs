@@ -363,21 +363,21 @@ namespace LOG.Forms.KT
         private void tinh_tong_chon()
         {
             DataTable dt = grid2.Fdt_GRID_BANG(gr_lke);
-            DataTable dtb = bang.Fdt_LOC(dt, "chon", "X");
-            if (dtb.Rows.Count > 0)
+            DataTable dt_chon = bang.Fdt_LOC(dt, "chon", "X");
+            if (dt_chon.Rows.Count > 0)
             {
-                float lso_ctu = float.Parse(dtb.Rows.Count.ToString());
+                float lso_ctu = float.Parse(dt_chon.Rows.Count.ToString());
                 float ldat_hang = 0;
                 float lhong_hang = 0;
                 try
                 {
-                    ldat_hang = float.Parse(bang.Fn_TIM_TONG(dtb, "sl_dat_xn").ToString());
+                    ldat_hang = float.Parse(bang.Fn_TIM_TONG(dt_chon, "sl_dat_xn").ToString());
                 }
                 catch { }
                 try
                 {
                     
-                    lhong_hang = float.Parse(bang.Fn_TIM_TONG(dtb, "sl_hong_xn").ToString());
+                    lhong_hang = float.Parse(bang.Fn_TIM_TONG(dt_chon, "sl_hong_xn").ToString());
                 }
                 catch { }
                
@@ -480,10 +480,10 @@ namespace LOG.Forms.KT
             string s_bp = Cthuvien.bang.bang_xml(dt_goi);
             string s_goi_key = txtma_goi.Text;
             object[] parameters = { b_so_id_ctu, s_ma_chuyen, s_sp, s_goi, s_tui, s_bp, s_goi_key };
-            string str = "CPN_KT_XN_BP_DP_223_1";
+            string b_thutuc = "CPN_KT_XN_BP_DP_223_1";
             try
             {
-                ds = Cthuvien.dbsql.Fds_LKE(parameters, str);
+                ds = Cthuvien.dbsql.Fds_LKE(parameters, b_thutuc);
                 dt = ds.Tables[0];
                 // Only trang_thai "0" in the first returned row counts as success; the list is
                 // then reloaded and the form reset. Any other status leaves the form as it is with

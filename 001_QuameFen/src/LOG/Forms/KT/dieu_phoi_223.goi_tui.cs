@@ -418,12 +418,12 @@ namespace LOG.Forms.KT
             }
             else
             {
-                DataTable dt_ = new DataTable();
-                dt_ = grid2.Fdt_GRID_BANG(gr_tui);
+                DataTable dt_tui = new DataTable();
+                dt_tui = grid2.Fdt_GRID_BANG(gr_tui);
                 // In update mode, the grid is cleared only when it holds a different bag than
                 // txtma_tui. This clearing happens before the checks below, so a failed check
                 // still leaves the grid empty.
-                if (dt_.Rows[0]["ma_tui"].ToString() != txtma_tui.Text.ToString())
+                if (dt_tui.Rows[0]["ma_tui"].ToString() != txtma_tui.Text.ToString())
                 {
                     ultraDataSource4.Rows.Clear();
                     gr_tui.DataSource = ultraDataSource4;
