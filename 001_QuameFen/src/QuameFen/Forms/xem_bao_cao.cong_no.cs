@@ -498,12 +498,12 @@ namespace QuameFen.Forms
                         if (se_kt.ma_dvi == "840" || se_kt.ma_dvi == "841" || se_kt.ma_dvi == "842")
                         {
                             double tat_ca2 = 0;
-                            double c22 = 0;
-                            double c11 = 0;
+                            double tien_vat = 0;
+                            double tong_co_vat = 0;
                             tat_ca2 = bang.Fn_TIM_TONG(dt, "tong");
-                            c22 = tat_ca2 * 0.1;
-                            c11 = tat_ca2 + c22;
-                            dt_nga2.Rows[0][25] = chuyen.Fs_SO_CHU("VND", c11.ToString(), "đồng");
+                            tien_vat = tat_ca2 * 0.1;
+                            tong_co_vat = tat_ca2 + tien_vat;
+                            dt_nga2.Rows[0][25] = chuyen.Fs_SO_CHU("VND", tong_co_vat.ToString(), "đồng");
                         }
                         else
                         {
@@ -629,11 +629,11 @@ namespace QuameFen.Forms
                 {
                     try
                     {
-                        string ay;
-                        ay = ngay_c.Text.ToString();
+                        string b_ngay_c;
+                        b_ngay_c = ngay_c.Text;
                         // Ngay_c is read at fixed positions as dd/MM/yyyy. Any other shape throws
                         // and leaves ngay_bc unset.
-                        dt_nga2.Rows[0]["ngay_bc"] = "ngày " + ay.Substring(0, 2).ToString() + " tháng " + ay.Substring(3, 2).ToString() + " năm " + ay.Substring(6, 4).ToString();
+                        dt_nga2.Rows[0]["ngay_bc"] = "ngày " + b_ngay_c.Substring(0, 2) + " tháng " + b_ngay_c.Substring(3, 2) + " năm " + b_ngay_c.Substring(6, 4);
 
                     }
                     catch

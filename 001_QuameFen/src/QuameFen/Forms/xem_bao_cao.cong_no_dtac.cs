@@ -232,9 +232,9 @@ namespace QuameFen.Forms
                 float dientichw = 0, dientichm = 0;
                 c_excelmau.InputExcel(myDataset, bieu_mau + ".xml", "output/", ref s_sheet, _se.ten_sv, dientichw, dientichm,0,0);
             }
-            catch (Exception matchs)
+            catch (Exception ex)
             {
-                MessageBox.Show(matchs.Message);
+                MessageBox.Show(ex.Message);
             }
      
 
@@ -561,9 +561,9 @@ namespace QuameFen.Forms
 
                         }
                     }
-                    catch (Exception matchs)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(matchs.Message);
+                        MessageBox.Show(ex.Message);
                     }
                 }
                 else
@@ -593,9 +593,9 @@ namespace QuameFen.Forms
             {
                 dt = dbsql.Fdt_LKE(gia_tri, "CPN_BC_CONG_NO_CTIET_DTAC_1");
             }
-            catch (Exception hjyh)
+            catch (Exception ex)
             {
-                MessageBox.Show(hjyh.Message); return;
+                MessageBox.Show(ex.Message); return;
             }
             // The copy is taken after the numbering and date loop below runs on dt.
             string so_hieu;
@@ -683,9 +683,9 @@ namespace QuameFen.Forms
                             catch { }
                             c_excelmau.InputExcel(myDataset, tenbc + ".xml", "output/", ref output, _se.ten_sv, dientichw, dientichm,0,0);
                         }
-                        catch (Exception matchs)
+                        catch (Exception ex)
                         {
-                            MessageBox.Show(matchs.Message);
+                            MessageBox.Show(ex.Message);
                         }
                     }
                     else

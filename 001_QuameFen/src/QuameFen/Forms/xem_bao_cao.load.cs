@@ -359,65 +359,65 @@ namespace QuameFen.Forms
             so_bke.Visible= m_visible12;
             // The shared customer table is copied because the bang calls below change it by ref.
             // The copy keeps se.b_dt_ma_kh whole for the later partner list and for other screens.
-            DataTable v_dt_tate_kh = se.b_dt_ma_kh.Copy();
+            DataTable v_dt_ma_kh = se.b_dt_ma_kh.Copy();
             if (vse.ma_dvi == "370" || vse.ma_dvi == "520")
             {
                 // Rows are filtered on loai before P_BO_COT, because the column list below removes
                 // loai itself. Branches 370 and 520 keep ten_tat as the display column, and all
                 // others keep ten.
-                bang.P_BO_HANG(ref v_dt_tate_kh, "loai", "2");
-                bang.P_BO_COT(ref v_dt_tate_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
+                bang.P_BO_HANG(ref v_dt_ma_kh, "loai", "2");
+                bang.P_BO_COT(ref v_dt_ma_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
                                                               "ck", "ma_ct", "hoahong", "ten_npt","bang_cuoc","mabc","giaonhan","loai",
                                                           "nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng" ,"dchi_dng","dthoai_dng" ,"lien_he","kvuc","ten_e","ten" ,"cong_no"});
-                bang.P_DOI_VTRI(ref v_dt_tate_kh, "ma", "ten_tat");
+                bang.P_DOI_VTRI(ref v_dt_ma_kh, "ma", "ten_tat");
 
             }
             else
             {
-                bang.P_BO_HANG(ref v_dt_tate_kh, "loai", "2");               
-                bang.P_BO_COT(ref v_dt_tate_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
+                bang.P_BO_HANG(ref v_dt_ma_kh, "loai", "2");               
+                bang.P_BO_COT(ref v_dt_ma_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
                                                               "ck", "ma_ct", "hoahong", "ten_npt","bang_cuoc","mabc","giaonhan","loai",
                                                           "nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng" ,"dchi_dng","dthoai_dng" ,"lien_he","kvuc","ten_e","ten_tat" ,"cong_no"});
 
-                bang.P_DOI_VTRI(ref v_dt_tate_kh, "ma", "ten");                               
+                bang.P_DOI_VTRI(ref v_dt_ma_kh, "ma", "ten");                               
             }
          
             // ma_kh and ma_kh_moi are bound to the same DataTable instance, so any change to its
             // rows shows in both lists.
-            ma_kh.DataSource = v_dt_tate_kh;
-            ma_kh_moi.DataSource = v_dt_tate_kh;
-            DataTable v_dt_tate_dt = se.b_dt_ma_kh.Copy();
+            ma_kh.DataSource = v_dt_ma_kh;
+            ma_kh_moi.DataSource = v_dt_ma_kh;
+            DataTable v_dt_doi_tac = se.b_dt_ma_kh.Copy();
 
             // Partner list: the same column removal as the customer list, but filtered on loai
             // with "1" instead of "2". Only branch 370 keeps ten_tat.
             if (vse.ma_dvi == "370")
             {
-                bang.P_BO_HANG(ref v_dt_tate_dt, "loai", "1");
-                bang.P_BO_COT(ref v_dt_tate_dt, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
+                bang.P_BO_HANG(ref v_dt_doi_tac, "loai", "1");
+                bang.P_BO_COT(ref v_dt_doi_tac, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
                                                               "ck", "ma_ct", "hoahong", "ten_npt","bang_cuoc","mabc","giaonhan","loai",
                                                           "nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng" ,"dchi_dng","dthoai_dng" ,"lien_he","kvuc","ten_e","ten" ,"cong_no"});
 
-                bang.P_DOI_VTRI(ref v_dt_tate_dt, "ma", "ten_tat");
+                bang.P_DOI_VTRI(ref v_dt_doi_tac, "ma", "ten_tat");
 
 
             }
             else
             {
-                bang.P_BO_HANG(ref v_dt_tate_dt, "loai", "1");
-                bang.P_BO_COT(ref v_dt_tate_dt, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
+                bang.P_BO_HANG(ref v_dt_doi_tac, "loai", "1");
+                bang.P_BO_COT(ref v_dt_doi_tac, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
                                                               "ck", "ma_ct", "hoahong", "ten_npt","bang_cuoc","mabc","giaonhan","loai",
                                                           "nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng" ,"dchi_dng","dthoai_dng" ,"lien_he","kvuc","ten_e","ten_tat" ,"cong_no"});
 
-                bang.P_DOI_VTRI(ref v_dt_tate_dt, "ma", "ten");
+                bang.P_DOI_VTRI(ref v_dt_doi_tac, "ma", "ten");
 
 
             }
 
-            ma_dtac.DataSource = v_dt_tate_dt;
+            ma_dtac.DataSource = v_dt_doi_tac;
 
             if (vse.ma_dvi == "230")
             {
-                dr_doitac.DataSource = v_dt_tate_dt;
+                dr_doitac.DataSource = v_dt_doi_tac;
                 dr_doitac.Visible = true;
                 chk_kh_moi.Visible = true;
                 chk_kh_moi.Text = "Lấy cước thầu phụ";
@@ -625,7 +625,7 @@ namespace QuameFen.Forms
             if (vse.ma_dvi == "148" & m_ten_bao_cao == "doanh_thu_th")
             {
                 DataTable v_nhanvien = se.b_dt_cbo.Copy();
-                bang.P_BO_COT(ref v_dt_tate_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
+                bang.P_BO_COT(ref v_dt_ma_kh, new string[] { "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh",
                                                               "ck", "ma_ct", "hoahong", "ten_npt","bang_cuoc","mabc","giaonhan","loai",
                                                           "nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng" ,"dchi_dng","dthoai_dng" ,"lien_he","kvuc","ten_e","ten" ,"cong_no","dchi_lh","mat_khau"});
 

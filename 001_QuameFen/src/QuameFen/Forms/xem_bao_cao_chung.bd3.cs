@@ -163,9 +163,9 @@ namespace QuameFen.Forms
                 {
                 }
             }
-            catch (Exception gr)
+            catch (Exception ex)
             {
-                MessageBox.Show("Lỗi: " + gr.Message);
+                MessageBox.Show("Lỗi: " + ex.Message);
 				return;
 			}
             DataTable b_dt_tam = new DataTable();

@@ -18,7 +18,6 @@ namespace QuameFen.Forms
             DataSet data = new DataSet();
             DataTable bangke = new DataTable();
             DataTable cauhinh = new DataTable();
-            DataTable sheetname = new DataTable();
             string b_ma_kh = ((Control)(object)ma_kh).Text;
             // The parameters are positional: start date, end date, customer code. The dates go
             // through CNG_SO before the query.
@@ -131,7 +130,6 @@ namespace QuameFen.Forms
             DataSet data = new DataSet();
             DataTable bangke = new DataTable();
             DataTable cauhinh = new DataTable();
-            DataTable sheetname = new DataTable();
             object[] i_pr = new object[2]
             {
             chuyen.CNG_SO(ngay_d.Text),

@@ -723,11 +723,11 @@ namespace QuameFen.Forms
                 {
                     try
                     {
-                        string lengay_bc_802 = ngay_c.Text.ToString();
+                        string b_ngay_c = ngay_c.Text;
                         // Expects ngay_c as dd/MM/yyyy: characters 0-1 are the day, 3-4 the month
                         // and 6-9 the year. Shorter text throws and the default date stays.
-                        dt2.Rows[0]["ngay_bc"] = "ngày " + lengay_bc_802.Substring(0, 2).ToString()+
-                        " tháng " + lengay_bc_802.Substring(3, 2).ToString() + " năm " + lengay_bc_802.Substring(6, 4).ToString();
+                        dt2.Rows[0]["ngay_bc"] = "ngày " + b_ngay_c.Substring(0, 2)+
+                        " tháng " + b_ngay_c.Substring(3, 2) + " năm " + b_ngay_c.Substring(6, 4);
                     }
                     catch
                     {

@@ -377,7 +377,7 @@ namespace QuameFen.Forms
 
             }
 
-            catch (Exception f)
+            catch (Exception)
             {
 
                 // Every failure in this method shows the same "no data" message, whatever the

@@ -791,10 +791,10 @@ namespace QuameFen.Forms
             // selecting index 2 loads "DT_NGAY_CT_2.rpt" or ".xml".
             try
             {
-                string fff = dr_mau.SelectedIndex.ToString();
-                if (fff != "0")
+                string mau_so = dr_mau.SelectedIndex.ToString();
+                if (mau_so != "0")
                 {
-                    ten_bc = ten_bc + "_" + fff;
+                    ten_bc = ten_bc + "_" + mau_so;
                 }
             }
             catch { }

@@ -19,22 +19,22 @@ namespace QuameFen.Forms
             var l_ds = new DataSet();
             var l_dt = new DataTable();
             var l_dtm = new DataTable();
-            var dich_vua = "-1";
-            var tinha = "";
-            var giao_hanga = "";
+            var b_dich_vu = "-1";
+            var b_tinh = "";
+            var b_giao_hang = "";
             try
             {
                 if (dich_vu.Visible)
                 {
-                    dich_vua = dich_vu.Value.ToString();
-                    tinha = tinh.Value.ToString();
+                    b_dich_vu = dich_vu.Value.ToString();
+                    b_tinh = tinh.Value.ToString();
                     // The procedure takes numeric codes for these two provinces rather than the
                     // letter codes from the control. Other values pass through unchanged.
-                    if (tinha == "HCM")
-                        tinha = "700000";
-                    if (tinha == "DNG")
-                        tinha = "550000";
-                    giao_hanga = giao_hang.Value.ToString();
+                    if (b_tinh == "HCM")
+                        b_tinh = "700000";
+                    if (b_tinh == "DNG")
+                        b_tinh = "550000";
+                    b_giao_hang = giao_hang.Value.ToString();
                 }
             }
             catch
@@ -42,13 +42,13 @@ namespace QuameFen.Forms
                 // ignored
             }
 
-            // This block is repeated on its own so that giao_hanga is still read when an earlier
+            // This block is repeated on its own so that b_giao_hang is still read when an earlier
             // read in the block above throws, for example when tinh.Value is null.
             try
             {
                 if (dich_vu.Visible)
                 {
-                    giao_hanga = giao_hang.Value.ToString();
+                    b_giao_hang = giao_hang.Value.ToString();
                 }
             }
             catch
@@ -62,8 +62,8 @@ namespace QuameFen.Forms
             // typed.
             object[] l_p =
             {
-                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), ma_kh.Text, tinha, gio.Value, dich_vua, loai_bp.Value,
-                giao_hanga
+                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), ma_kh.Text, b_tinh, gio.Value, b_dich_vu, loai_bp.Value,
+                b_giao_hang
             };
             l_dt = dbsql.Fdt_LKE(l_p, "CPN_BC_DT_TT_NGAY_CT");
 
@@ -206,20 +206,20 @@ namespace QuameFen.Forms
             var l_ds = new DataSet();
             var l_dt = new DataTable();
             var l_dtm = new DataTable();
-            var dich_vua = "-1";
-            var tinha = "";
-            var giao_hanga = "";
+            var b_dich_vu = "-1";
+            var b_tinh = "";
+            var b_giao_hang = "";
             try
             {
                 if (dich_vu.Visible)
                 {
-                    dich_vua = dich_vu.Value.ToString();
-                    tinha = tinh.Value.ToString();
-                    if (tinha == "HCM")
-                        tinha = "700000";
-                    if (tinha == "DNG")
-                        tinha = "550000";
-                    giao_hanga = giao_hang.Value.ToString();
+                    b_dich_vu = dich_vu.Value.ToString();
+                    b_tinh = tinh.Value.ToString();
+                    if (b_tinh == "HCM")
+                        b_tinh = "700000";
+                    if (b_tinh == "DNG")
+                        b_tinh = "550000";
+                    b_giao_hang = giao_hang.Value.ToString();
                 }
             }
             catch
@@ -231,7 +231,7 @@ namespace QuameFen.Forms
             {
                 if (dich_vu.Visible)
                 {
-                    giao_hanga = giao_hang.Value.ToString();
+                    b_giao_hang = giao_hang.Value.ToString();
                 }
             }
             catch
@@ -242,8 +242,8 @@ namespace QuameFen.Forms
 
             object[] l_p =
             {
-                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), ma_kh.Text, tinha, gio.Value, dich_vua, loai_bp.Value,
-                giao_hanga
+                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), ma_kh.Text, b_tinh, gio.Value, b_dich_vu, loai_bp.Value,
+                b_giao_hang
             };
             l_dt = dbsql.Fdt_LKE(l_p, "CPN_BC_DT_CL_CT");
 
@@ -383,21 +383,21 @@ namespace QuameFen.Forms
                 // ignored
             }
 
-            var tui_sou = "";
+            var b_tui_so = "";
             try
             {
-                tui_sou = tui_so.Text;
+                b_tui_so = tui_so.Text;
             }
             catch
             {
-                tui_sou = "";
+                b_tui_so = "";
             }
 
             // When l_bc has no value, "0" is passed.
-            var l_ac = "0";
+            var b_l_bc = "0";
             try
             {
-                l_ac = l_bc.Value.ToString();
+                b_l_bc = l_bc.Value.ToString();
             }
             catch
             {
@@ -415,24 +415,24 @@ namespace QuameFen.Forms
 
             var l_nsd = se.Fse_KTRA();
 
-            var trang_thaia = "";
+            var b_trang_thai = "";
             if (l_nsd.ma_dvi == "148")
             {
                 try
                 {
-                    trang_thaia = trang_thai.Value.ToString();
+                    b_trang_thai = trang_thai.Value.ToString();
                 }
                 catch
                 {
-                    trang_thaia = "";
+                    b_trang_thai = "";
                 }
 
-                // For unit "148" there are eight parameters, with trang_thaia last. It becomes ""
+                // For unit "148" there are eight parameters, with b_trang_thai last. It becomes ""
                 // when trang_thai has no value.
                 object[] l_p =
                 {
-                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), tinh_hien, tui_sou, l_ac, kh_moi1, tct,
-                    trang_thaia
+                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), tinh_hien, b_tui_so, b_l_bc, kh_moi1, tct,
+                    b_trang_thai
                 };
                 try
                 {
@@ -448,7 +448,7 @@ namespace QuameFen.Forms
             {
                 object[] l_p =
                 {
-                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), tinh_hien, tui_sou, l_ac, kh_moi1, tct
+                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), tinh_hien, b_tui_so, b_l_bc, kh_moi1, tct
                 };
                 try
                 {
@@ -562,13 +562,13 @@ namespace QuameFen.Forms
             var l_dt = new DataTable();
             var l_dtm = new DataTable();
 
-            var ma_kha = ma_kh.Text.Trim();
+            var b_ma_kh = ma_kh.Text.Trim();
 
-            var tui_sou = tui_so.Text;
+            var b_tui_so = tui_so.Text;
 
             object[] l_p =
             {
-                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), ma_kha, tui_sou
+                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), b_ma_kh, b_tui_so
             };
             l_ds2 = dbsql.Fds_LKE(l_p, "CPN_BC_DOANH_THU_TH_CD");
             // Only the first table of the returned DataSet is used.
@@ -666,11 +666,11 @@ namespace QuameFen.Forms
             var l_dt = new DataTable();
             var l_dtm = new DataTable();
 
-            var tui_sou = 0;
+            var b_tui_so = 0;
             try
             {
                 // A missing or non-numeric tui_so leaves 0.
-                tui_sou = int.Parse(tui_so.Value.ToString());
+                b_tui_so = int.Parse(tui_so.Value.ToString());
             }
             catch
             {
@@ -686,12 +686,12 @@ namespace QuameFen.Forms
             var sp_n = "CPN_BC_DT_NVKD_TH_1";
             if (l_nsd.ma_dvi == "750")
             {
-                var ma_kha = ma_kh.Text;
+                var b_ma_kh = ma_kh.Text;
                 var ma_cbo1 = ma_cbo.Text;
                 sp_n = "CPN_BC_DT_NVKD_TH_750";
                 object[] l_p =
                 {
-                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), tui_sou, tct, ma_kha, ma_cbo1
+                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), b_tui_so, tct, b_ma_kh, ma_cbo1
                 };
                 l_ds2 = dbsql.Fds_LKE(l_p, sp_n);
             }
@@ -699,7 +699,7 @@ namespace QuameFen.Forms
             {
                 object[] l_p =
                 {
-                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), tui_sou, tct
+                    ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), b_tui_so, tct
                 };
                 l_ds2 = dbsql.Fds_LKE(l_p, "CPN_BC_DT_NVKD_TH_1");
             }
@@ -817,10 +817,10 @@ namespace QuameFen.Forms
             var l_dt = new DataTable();
             var l_dtm = new DataTable();
 
-            var tui_sou = 0;
+            var b_tui_so = 0;
             try
             {
-                tui_sou = int.Parse(tui_so.Value.ToString());
+                b_tui_so = int.Parse(tui_so.Value.ToString());
             }
             catch
             {
@@ -828,14 +828,14 @@ namespace QuameFen.Forms
             }
 
             var kh_moi1 = "K";
-            var ma_kha = ma_kh.Text;
+            var b_ma_kh = ma_kh.Text;
             if (chk_kh_moi.Checked)
                 kh_moi1 = "C";
 
             // The last two parameters are always "K", whatever the check boxes show.
             object[] l_p =
             {
-                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), ma_kha, "K", "K"
+                ngay_d.Text.CNG_SO(), ngay_c.Text.CNG_SO(), b_ma_kh, "K", "K"
             };
             var l_nsd = se.Fse_KTRA();
             var sp_n = "BC_CK_KH_TH";

@@ -714,30 +714,30 @@ namespace QuameFen.Forms
                 lbl16.Text = "Mã NV";
                 lbl16.Visible = true;
             }
-            DataTable dtableman_kh_tinh;
-            dtableman_kh_tinh = se.b_dt_tinh.Copy(); //------Tinh
-            bang.P_BO_COT(ref dtableman_kh_tinh, "ma", "kvuc");
-            bang.P_DOI_VTRI(ref dtableman_kh_tinh, "ma_tinh", "ten");
-            this.tinh_den.DataSource = dtableman_kh_tinh;
-            DataTable dtmaman_kh_tinh;
-            dtmaman_kh_tinh = se.b_dt_ma_kh.Copy(); //------Tinh
+            DataTable v_dt_tinh;
+            v_dt_tinh = se.b_dt_tinh.Copy(); //------Tinh
+            bang.P_BO_COT(ref v_dt_tinh, "ma", "kvuc");
+            bang.P_DOI_VTRI(ref v_dt_tinh, "ma_tinh", "ten");
+            this.tinh_den.DataSource = v_dt_tinh;
+            DataTable v_dt_ma_kh_dt;
+            v_dt_ma_kh_dt = se.b_dt_ma_kh.Copy(); //------Tinh
             // Same arms as the customer list, but only branch 370 takes the ten_tat arm.
             if (tenct.ma_dvi == "370")
             {
-                bang.P_BO_HANG(ref dtmaman_kh_tinh, "loai", "2");
-                bang.P_BO_COT(ref dtmaman_kh_tinh, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e", "ten", "cong_no");
-                bang.P_DOI_VTRI(ref dtmaman_kh_tinh, "ma", "ten_tat");
+                bang.P_BO_HANG(ref v_dt_ma_kh_dt, "loai", "2");
+                bang.P_BO_COT(ref v_dt_ma_kh_dt, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e", "ten", "cong_no");
+                bang.P_DOI_VTRI(ref v_dt_ma_kh_dt, "ma", "ten_tat");
                 
             }
             else
             {
-                bang.P_BO_HANG(ref dtmaman_kh_tinh, "loai", "2");
-                bang.P_BO_COT(ref dtmaman_kh_tinh, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e", "ten_tat", "cong_no");
-                bang.P_DOI_VTRI(ref dtmaman_kh_tinh, "ma", "ten");
+                bang.P_BO_HANG(ref v_dt_ma_kh_dt, "loai", "2");
+                bang.P_BO_COT(ref v_dt_ma_kh_dt, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e", "ten_tat", "cong_no");
+                bang.P_DOI_VTRI(ref v_dt_ma_kh_dt, "ma", "ten");
             }
             // ma_kh is rebound several times below, to partners, provinces, staff and fixed lists.
             // The last matching block decides what it lists.
-            this.ma_dt.DataSource = dtmaman_kh_tinh;
+            this.ma_dt.DataSource = v_dt_ma_kh_dt;
             if (m_ten_bao_cao == "tien_do_bao_phat_dtac_ct")
             {
                 ma_kh.DataSource = dtmadtac;
@@ -750,65 +750,65 @@ namespace QuameFen.Forms
                 bang.P_BO_COT(ref dtinh, "ma_tinh", "kvuc");
                 ma_kh.DataSource = dtinh;
             }
-            DataTable dtableman_kh_nv;
-            dtableman_kh_nv= se.b_dt_cbo; //------Nhan vien
-            bang.P_DOI_VTRI(ref dtableman_kh_nv, "ma", "ten");
-            ma_cbo.DataSource = dtableman_kh_nv;
+            DataTable v_dt_ma_cbo;
+            v_dt_ma_cbo= se.b_dt_cbo; //------Nhan vien
+            bang.P_DOI_VTRI(ref v_dt_ma_cbo, "ma", "ten");
+            ma_cbo.DataSource = v_dt_ma_cbo;
             if(m_ten_bao_cao=="th_no_kh")
             {
                 btn_excel.Visible = true;
                 ultraButton1.Visible = false;
-                ma_kh.DataSource = dtableman_kh_nv;
+                ma_kh.DataSource = v_dt_ma_cbo;
             }
             // Two rows with codes "" and "1". Their ten captions are filled only for bd3_doitac at
             // branches 490, 210, 640 and 610.
-            DataTable dtableman_loai;
-            dtableman_loai = new DataTable();
-            dtableman_loai.Columns.Add("ma", typeof(string));
-            dtableman_loai.Columns.Add("ten", typeof(string));
-            dtableman_loai.Rows.Add();
-            dtableman_loai.Rows[0]["ma"] = "";
-            dtableman_loai.Rows.Add();
-            dtableman_loai.Rows[1]["ma"] = "1";
+            DataTable v_dt_mau_in;
+            v_dt_mau_in = new DataTable();
+            v_dt_mau_in.Columns.Add("ma", typeof(string));
+            v_dt_mau_in.Columns.Add("ten", typeof(string));
+            v_dt_mau_in.Rows.Add();
+            v_dt_mau_in.Rows[0]["ma"] = "";
+            v_dt_mau_in.Rows.Add();
+            v_dt_mau_in.Rows[1]["ma"] = "1";
 
             string[] arg1 = new string[] {"cong_no" };
-            DataTable dtableman_loai_td;
-            dtableman_loai_td = new DataTable();
-            dtableman_loai_td = Cthuvien.dbsql.Fdt_LKE(arg1, "CPN_LOAI_TIEU_DE");
+            DataTable v_dt_loaitd;
+            v_dt_loaitd = new DataTable();
+            v_dt_loaitd = Cthuvien.dbsql.Fdt_LKE(arg1, "CPN_LOAI_TIEU_DE");
             
             if(tenct.ma_dvi=="490"&& m_ten_bao_cao=="bd3_doitac")
             {
-                dtableman_loai.Rows[0]["ten"] = "Bảng kê SPX HCM";
-                dtableman_loai.Rows[1]["ten"] = "Bảng kê ";
+                v_dt_mau_in.Rows[0]["ten"] = "Bảng kê SPX HCM";
+                v_dt_mau_in.Rows[1]["ten"] = "Bảng kê ";
                 
             }
             if (tenct.ma_dvi == "210" && m_ten_bao_cao == "bd3_doitac")
             {
-                dtableman_loai.Rows[0]["ten"] = "Bảng kê rút gọn";
-                dtableman_loai.Rows[1]["ten"] = "Bảng kê ngày tháng ";
+                v_dt_mau_in.Rows[0]["ten"] = "Bảng kê rút gọn";
+                v_dt_mau_in.Rows[1]["ten"] = "Bảng kê ngày tháng ";
 
             }
             if (tenct.ma_dvi == "640" && m_ten_bao_cao == "bd3_doitac")
             {
-                dtableman_loai.Rows[0]["ten"] = "Bảng kê tuyến phát";
-                dtableman_loai.Rows[1]["ten"] = "Bảng kê điều hành";
+                v_dt_mau_in.Rows[0]["ten"] = "Bảng kê tuyến phát";
+                v_dt_mau_in.Rows[1]["ten"] = "Bảng kê điều hành";
 
             }
             if (tenct.ma_dvi == "610" && m_ten_bao_cao == "bd3_doitac")
             {
-                dtableman_loai.Rows[0]["ten"] = "Bảng kê rút gọn";
-                dtableman_loai.Rows[1]["ten"] = "Bảng kê tổng hợp ";
+                v_dt_mau_in.Rows[0]["ten"] = "Bảng kê rút gọn";
+                v_dt_mau_in.Rows[1]["ten"] = "Bảng kê tổng hợp ";
 
             }
             // The debt reports fill dr_mau from the CPN_LOAI_TIEU_DE lookup with argument
             // "cong_no"; all other reports use the two-row table above.
             if (m_ten_bao_cao == "cong_no" || m_ten_bao_cao == "cong_no_ps" || m_ten_bao_cao == "cong_no_treo")
             {
-                dr_mau.DataSource = dtableman_loai_td;
+                dr_mau.DataSource = v_dt_loaitd;
             }
             else
             {
-                dr_mau.DataSource = dtableman_loai;
+                dr_mau.DataSource = v_dt_mau_in;
             }
             if (tenct.ma_dvi == "320" && (m_ten_bao_cao == "cong_no" || m_ten_bao_cao == "cong_no_ps" || m_ten_bao_cao == "cong_no_treo"))
             {
@@ -845,18 +845,18 @@ namespace QuameFen.Forms
                 binhtrang.Columns.Add("ma", typeof(string));
                 binhtrang.Columns.Add("ten", typeof(string));
                 binhtrang.Rows.Add();
-                dtableman_loai.Rows[0]["ma"] = "1";
-                dtableman_loai.Rows[0]["ten"] = "Đã thanh toán";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[1]["ma"] = "0";
-                dtableman_loai.Rows[1]["ten"] = "Chưa thanh toán";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[2]["ma"] = "2";
-                dtableman_loai.Rows[2]["ten"] = "Hủy";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[3]["ma"] = "3";
-                dtableman_loai.Rows[3]["ten"] = "Toàn bộ";
-                trang_thai.DataSource = dtableman_loai;
+                v_dt_mau_in.Rows[0]["ma"] = "1";
+                v_dt_mau_in.Rows[0]["ten"] = "Đã thanh toán";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[1]["ma"] = "0";
+                v_dt_mau_in.Rows[1]["ten"] = "Chưa thanh toán";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[2]["ma"] = "2";
+                v_dt_mau_in.Rows[2]["ten"] = "Hủy";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[3]["ma"] = "3";
+                v_dt_mau_in.Rows[3]["ten"] = "Toàn bộ";
+                trang_thai.DataSource = v_dt_mau_in;
                 trang_thai.DisplayMember = "ten";
                 trang_thai.ValueMember = "ma";
                 trang_thai.Value = 3;
@@ -867,15 +867,15 @@ namespace QuameFen.Forms
                 binhtrang.Columns.Add("ma", typeof(string));
                 binhtrang.Columns.Add("ten", typeof(string));
                 binhtrang.Rows.Add();
-                dtableman_loai.Rows[0]["ma"] = "0";
-                dtableman_loai.Rows[0]["ten"] = "Toàn bộ";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[1]["ma"] = "T";
-                dtableman_loai.Rows[1]["ten"] = "Thu tiền";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[2]["ma"] = "C";
-                dtableman_loai.Rows[2]["ten"] = "Chi tiền";
-                ma_kh.DataSource = dtableman_loai;
+                v_dt_mau_in.Rows[0]["ma"] = "0";
+                v_dt_mau_in.Rows[0]["ten"] = "Toàn bộ";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[1]["ma"] = "T";
+                v_dt_mau_in.Rows[1]["ten"] = "Thu tiền";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[2]["ma"] = "C";
+                v_dt_mau_in.Rows[2]["ten"] = "Chi tiền";
+                ma_kh.DataSource = v_dt_mau_in;
                 ma_kh.DisplayMember = "ten";
                 ma_kh.ValueMember = "ma";
                 ma_kh.Value = 0;
@@ -888,21 +888,21 @@ namespace QuameFen.Forms
                 binhtrang.Columns.Add("ma", typeof(string));
                 binhtrang.Columns.Add("ten", typeof(string));
                 binhtrang.Rows.Add();
-                dtableman_loai.Rows[0]["ma"] = "0";
-                dtableman_loai.Rows[0]["ten"] = "Toàn bộ";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[1]["ma"] = "2";
-                dtableman_loai.Rows[1]["ten"] = "Đang đi phát";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[2]["ma"] = "3";
-                dtableman_loai.Rows[2]["ten"] = "Phát thành công";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[3]["ma"] = "4";
-                dtableman_loai.Rows[3]["ten"] = "Chuyển hoàn";
-                dtableman_loai.Rows.Add();
-                dtableman_loai.Rows[4]["ma"] = "5";
-                dtableman_loai.Rows[4]["ten"] = "BSTT";
-                trang_thai.DataSource = dtableman_loai;
+                v_dt_mau_in.Rows[0]["ma"] = "0";
+                v_dt_mau_in.Rows[0]["ten"] = "Toàn bộ";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[1]["ma"] = "2";
+                v_dt_mau_in.Rows[1]["ten"] = "Đang đi phát";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[2]["ma"] = "3";
+                v_dt_mau_in.Rows[2]["ten"] = "Phát thành công";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[3]["ma"] = "4";
+                v_dt_mau_in.Rows[3]["ten"] = "Chuyển hoàn";
+                v_dt_mau_in.Rows.Add();
+                v_dt_mau_in.Rows[4]["ma"] = "5";
+                v_dt_mau_in.Rows[4]["ten"] = "BSTT";
+                trang_thai.DataSource = v_dt_mau_in;
                 trang_thai.DisplayMember = "ten";
                 trang_thai.ValueMember = "ma";
                 trang_thai.Value = 0;

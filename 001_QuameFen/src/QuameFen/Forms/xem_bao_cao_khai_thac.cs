@@ -1255,11 +1255,11 @@ namespace QuameFen.Forms
 					{
 						dt_buu_cuc.Columns.Add("ma"); dt_buu_cuc.Columns.Add("ten");
 						DataTable dt_buu_cuc_200 = bang.Fdt_LOC(dt_dvi, "ma", nsd.ma_dvi);
-						// sss is the row of the user's unit in the filtered table, and cap and
+						// dong_dvi is the row of the user's unit in the filtered table, and cap and
 						// ma_ct are read from that row.
-						int sss = bang.Fi_TIM_ROW(dt_buu_cuc_200, "ma", nsd.ma_dvi);
-						string cap = dt_buu_cuc_200.Rows[sss]["cap"].ToString();
-						string ma_ct = dt_buu_cuc_200.Rows[sss]["ma_ct"].ToString();
+						int dong_dvi = bang.Fi_TIM_ROW(dt_buu_cuc_200, "ma", nsd.ma_dvi);
+						string cap = dt_buu_cuc_200.Rows[dong_dvi]["cap"].ToString();
+						string ma_ct = dt_buu_cuc_200.Rows[dong_dvi]["ma_ct"].ToString();
 						string ten_buu_cuc = ma_ct;
 						// A unit at cap "2" gets its parent as the first row. The parent's name is
 						// fixed text for 001, 002 and 003 and falls back to the parent code
