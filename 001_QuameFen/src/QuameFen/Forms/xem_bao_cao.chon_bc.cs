@@ -48,8 +48,8 @@ namespace QuameFen.Forms
                     dt_dtt = dt_dt;
                     // Rows are filtered on "cap" before that column is dropped on the next line,
                     // so these calls must stay ahead of P_BO_COT.
-                    bang.P_BO_HANG(ref dt_dtt, "cap", (object)"3");
-                    bang.P_BO_HANG(ref dt_dtt, "cap", (object)"4");
+                    bang.P_BO_HANG(ref dt_dtt, "cap", "3");
+                    bang.P_BO_HANG(ref dt_dtt, "cap", "4");
                     bang.P_BO_COT(ref dt_dtt, new string[] { "ma_ct", "cap" });
                 }
                 else if (p.ma_dvi == "001" || p.ma_dvi == "002" || p.ma_dvi == "003")
@@ -150,7 +150,7 @@ namespace QuameFen.Forms
                    
                     ddl_buu_cuc.ValueMember = "ma";
                     ddl_buu_cuc.Value = p.ma_dvi;
-                    ((Control)ddl_buu_cuc).Text = p.ma_dvi;
+                    ddl_buu_cuc.Text = p.ma_dvi;
                 }
 
 
@@ -182,8 +182,8 @@ namespace QuameFen.Forms
                 if (p.ma_dvi == "000")
                 {
                     dt_dtt = dt_dt;
-                    bang.P_BO_HANG(ref dt_dtt, "cap", (object)"3");
-                    bang.P_BO_HANG(ref dt_dtt, "cap", (object)"4");
+                    bang.P_BO_HANG(ref dt_dtt, "cap", "3");
+                    bang.P_BO_HANG(ref dt_dtt, "cap", "4");
                     bang.P_BO_COT(ref dt_dtt, new string[] { "ma_ct", "cap" });
                 }
                 else
@@ -556,7 +556,7 @@ namespace QuameFen.Forms
                 {
                     // The template name comes from the PBP_KIEU_BC lookup. "cn_phai_tra_chi_nhanh"
                     // is used only when the lookup fails.
-                    DataTable dt5 = dbsql.Fdt_LKE((object)"CN_PHAI_TRA_CHI_NHANH", "PBP_KIEU_BC");
+                    DataTable dt5 = dbsql.Fdt_LKE("CN_PHAI_TRA_CHI_NHANH", "PBP_KIEU_BC");
                     name_file = dt5.Rows[0]["ten_bc"].ToString();
                     // Codes that don't start with "K" use the "_1" variant of the template. If the
                     // lookup fails, the default name is kept without the suffix.
@@ -600,7 +600,7 @@ namespace QuameFen.Forms
                 {
                     // Same rule as the Excel path: a non-"K" code takes the "_1" report, and a
                     // failed lookup keeps "cong_no_ct".
-                    DataTable dt5 = dbsql.Fdt_LKE((object)"CN_CT_PS_TON", "PBP_KIEU_BC");
+                    DataTable dt5 = dbsql.Fdt_LKE("CN_CT_PS_TON", "PBP_KIEU_BC");
                     name_crystal = dt5.Rows[0]["ten_bc"].ToString();
                     if (s_ma.Substring(0, 1) != "K") name_crystal = name_crystal + "_1";
                 }

@@ -672,7 +672,7 @@ namespace QuameFen.Forms
                 {
                     // The template base name comes from PBP_KIEU_BC for key DT_KH_CT, and falls
                     // back to "cong_no" if the lookup fails.
-                    DataTable dt_bc = dbsql.Fdt_LKE((object)"DT_KH_CT", "PBP_KIEU_BC");
+                    DataTable dt_bc = dbsql.Fdt_LKE("DT_KH_CT", "PBP_KIEU_BC");
                     ten_file = dt_bc.Rows[0]["ten_bc"].ToString();
 
                 }

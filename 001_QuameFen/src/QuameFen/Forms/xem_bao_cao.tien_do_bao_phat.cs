@@ -74,7 +74,7 @@ namespace QuameFen.Forms
             tbl.Columns.Add("dthu_1", typeof(string));           
             tbl.Columns.Add("ghi_chu_1", typeof(string));
 
-            double a1 = (double)dt_dl.Rows.Count / (double)2;
+            double a1 = (double)dt_dl.Rows.Count / 2;
             int z = (int)Math.Floor(a1);
             for (int k = 0; k < z; k++)
             {
@@ -258,7 +258,7 @@ namespace QuameFen.Forms
             tbl.Columns.Add("kluong_1", typeof(string));
             tbl.Columns.Add("tinh_1", typeof(string));
 
-            double a1 = (double)dt_dl.Rows.Count / (double)2;
+            double a1 = (double)dt_dl.Rows.Count / 2;
             int z = (int)Math.Floor(a1);
             for (int k = 0; k < z; k++)
             {

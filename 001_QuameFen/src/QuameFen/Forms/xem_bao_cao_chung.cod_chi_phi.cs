@@ -18,7 +18,7 @@ namespace QuameFen.Forms
             DataSet data = new DataSet();
             DataTable bangke = new DataTable();
             DataTable cauhinh = new DataTable();
-            string b_ma_kh = ((Control)(object)ma_kh).Text;
+            string b_ma_kh = ma_kh.Text;
             // The parameters are positional: start date, end date, customer code. The dates go
             // through CNG_SO before the query.
             object[] i_pr = new object[3]
@@ -83,7 +83,7 @@ namespace QuameFen.Forms
                 // If the lookup throws or returns no rows (Rows[0] then throws), the error is
                 // swallowed and the default name "DT_COD_CT" stays. The name gets ".xml" for the
                 // Excel template and ".rpt" for the viewer.
-                DataTable dataTable2 = dbsql.Fdt_LKE((object)"DT_COD_CT", "PBP_KIEU_BC");
+                DataTable dataTable2 = dbsql.Fdt_LKE("DT_COD_CT", "PBP_KIEU_BC");
                 text = dataTable2.Rows[0]["ten_bc"].ToString();
             }
             catch
@@ -117,7 +117,7 @@ namespace QuameFen.Forms
             else
             {
                 BC_KT form = new BC_KT(data, text + ".rpt", "");
-                ((System.Windows.Forms.Form)form).Show();
+                form.Show();
             }
         }
 
@@ -178,7 +178,7 @@ namespace QuameFen.Forms
             // On any failure the default name "CHI_PHI_TH" is kept.
             try
             {
-                DataTable dataTable2 = dbsql.Fdt_LKE((object)"CHI_PHI_TH", "PBP_KIEU_BC");
+                DataTable dataTable2 = dbsql.Fdt_LKE("CHI_PHI_TH", "PBP_KIEU_BC");
                 text = dataTable2.Rows[0]["ten_bc"].ToString();
             }
             catch
@@ -209,7 +209,7 @@ namespace QuameFen.Forms
             else
             {
                 BC_KT form = new BC_KT(data, text + ".rpt", "");
-                ((System.Windows.Forms.Form)form).Show();
+                form.Show();
             }
         }
 
@@ -253,9 +253,9 @@ namespace QuameFen.Forms
                     ngay = chuyen.CNG_SO(ngay_d.Text);
                 }
                 string text = "";
-                if (((Control)(object)ma_kh).Text != "")
+                if (ma_kh.Text != "")
                 {
-                    text = ((Control)(object)ma_kh).Text;
+                    text = ma_kh.Text;
                 }
                 DataTable a = dbsql.Fdt_LKE(new object[2] { ngay, text }, "CPN_BP_THEO_DOI_CHUYEN_THU_GIAO");
             }
@@ -281,9 +281,9 @@ namespace QuameFen.Forms
                     {
                         bP_MA_CN_KH = new BP_MA_CN_KH();
                     }
-                    ((System.Windows.Forms.Form)bP_MA_CN_KH).Owner = (System.Windows.Forms.Form)(object)this;
-                    ((Control)bP_MA_CN_KH).Show();
-                    ((System.Windows.Forms.Form)bP_MA_CN_KH).Activate();
+                    bP_MA_CN_KH.Owner = this;
+                    bP_MA_CN_KH.Show();
+                    bP_MA_CN_KH.Activate();
                 }
                 else if (ten_bao_cao == "bd3_tinh")
                 {
@@ -292,9 +292,9 @@ namespace QuameFen.Forms
                     {
                         bP_ma_tinh = new BP_ma_tinh();
                     }
-                    ((System.Windows.Forms.Form)bP_ma_tinh).Owner = (System.Windows.Forms.Form)(object)this;
-                    ((Control)bP_ma_tinh).Show();
-                    ((System.Windows.Forms.Form)bP_ma_tinh).Activate();
+                    bP_ma_tinh.Owner = this;
+                    bP_ma_tinh.Show();
+                    bP_ma_tinh.Activate();
                 }
             }
             // Every key except Enter stops here, F1 included.
@@ -306,7 +306,7 @@ namespace QuameFen.Forms
             // a lookup.
             if (ten_bao_cao == "bd3_kh")
             {
-                DataTable dataTable = dbsql.Fdt_LKE(new object[1] { ((Control)(object)ma_kh).Text }, "CPN_MA_KH_TEN");
+                DataTable dataTable = dbsql.Fdt_LKE(new object[1] { ma_kh.Text }, "CPN_MA_KH_TEN");
                 if (dataTable.Rows.Count == 0)
                 {
                     MessageBox.Show("Mã khách hàng chưa khai báo");
@@ -315,7 +315,7 @@ namespace QuameFen.Forms
             }
             else if (ten_bao_cao == "bd3_tinh")
             {
-                DataTable dataTable2 = dbsql.Fdt_LKE((object)((Control)(object)ma_kh).Text, "CPN_MA_TINH_MA_BCHINH");
+                DataTable dataTable2 = dbsql.Fdt_LKE(ma_kh.Text, "CPN_MA_TINH_MA_BCHINH");
                 if (dataTable2.Rows.Count == 0)
                 {
                     MessageBox.Show("Mã tỉnh chưa khai báo");
@@ -329,7 +329,7 @@ namespace QuameFen.Forms
         /// </summary>
         private void ret_ma_kh_TextChanged(object sender, EventArgs e)
         {
-            ((Control)(object)ma_kh).Text = ret_ma_kh.Text;
+            ma_kh.Text = ret_ma_kh.Text;
         }
 
         private void btn_excel_Click(object sender, EventArgs e)
@@ -346,9 +346,9 @@ namespace QuameFen.Forms
                 {
                     bP_MA_CN_KH = new BP_MA_CN_KH();
                 }
-                ((System.Windows.Forms.Form)bP_MA_CN_KH).Owner = (System.Windows.Forms.Form)(object)this;
-                ((Control)bP_MA_CN_KH).Show();
-                ((System.Windows.Forms.Form)bP_MA_CN_KH).Activate();
+                bP_MA_CN_KH.Owner = this;
+                bP_MA_CN_KH.Show();
+                bP_MA_CN_KH.Activate();
             }
         }
 
@@ -363,11 +363,11 @@ namespace QuameFen.Forms
         /// </summary>
         private void ma_kh_Leave(object sender, EventArgs e)
         {
-            if (((Control)(object)ma_kh).Text.Trim() != "")
+            if (ma_kh.Text.Trim() != "")
             {
                 try
                 {
-                    ((Control)(object)ma_kh).Text = ((UltraDropDownBase)(object)ma_kh).SelectedRow.Cells["ma"].Text;
+                    ma_kh.Text = ma_kh.SelectedRow.Cells["ma"].Text;
                 }
                 catch
                 {
@@ -377,11 +377,11 @@ namespace QuameFen.Forms
 
         private void ma_dtac_Leave(object sender, EventArgs e)
         {
-            if (((Control)(object)ma_dtac).Text.Trim() != "")
+            if (ma_dtac.Text.Trim() != "")
             {
                 try
                 {
-                    ((Control)(object)ma_dtac).Text = ((UltraDropDownBase)(object)ma_dtac).SelectedRow.Cells["ma"].Text;
+                    ma_dtac.Text = ma_dtac.SelectedRow.Cells["ma"].Text;
                 }
                 catch
                 {
@@ -395,7 +395,7 @@ namespace QuameFen.Forms
         private void loai_dt_ValueChanged(object sender, EventArgs e)
         {
             se.se_nsd se_nsd = se.Fse_KTRA();
-            if (((Control)(object)loai_dt).Text == "K")
+            if (loai_dt.Text == "K")
             {
                 // The calls below work on a copy rather than on se.b_dt_ma_kh itself.
                 DataTable dataTable = se.b_dt_ma_kh.Copy();
@@ -413,15 +413,15 @@ namespace QuameFen.Forms
                     bang.P_BO_COT(ref dataTable, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e", "ten_tat", "cong_no");
                     bang.P_DOI_VTRI(ref dataTable, "ma", "ten");
                 }
-                ((UltraGridBase)(object)ma_dt).DataSource = dataTable;
+                ma_dt.DataSource = dataTable;
             }
-            else if (((Control)(object)loai_dt).Text == "C")
+            else if (loai_dt.Text == "C")
             {
                 DataTable b_data = se.b_dt_cbo;
                 bang.P_DOI_VTRI(ref b_data, "ma", "ten");
-                ((UltraGridBase)(object)ma_dt).DataSource = b_data;
+                ma_dt.DataSource = b_data;
             }
-            else if (((Control)(object)loai_dt).Text == "D")
+            else if (loai_dt.Text == "D")
             {
                 DataTable dataTable2 = se.b_dt_dvi;
                 bang.P_DOI_VTRI(ref dataTable2, "ma", "ten");
@@ -432,17 +432,17 @@ namespace QuameFen.Forms
                 bang.P_BO_HANG(ref dataTable3, "loai", "3");
                 bang.P_BO_COT(ref dataTable3, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "di_dong", "dien_thoai", "email", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giao_nhan", "loai", "nnhan_hcm", "dchi_hcm", "dthoai_hcm", "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_tat", "ten_e", "cong_no", "dchi_lh", "giaonhan", "mat_khau");
                 bang.P_THEM_HANG(ref dataTable2, dataTable3);
-                ((UltraGridBase)(object)ma_dt).DataSource = dataTable2;
+                ma_dt.DataSource = dataTable2;
             }
         }
 
         private void ma_dt_Leave(object sender, EventArgs e)
         {
-            if (((Control)(object)ma_dt).Text.Trim() != "")
+            if (ma_dt.Text.Trim() != "")
             {
                 try
                 {
-                    ((Control)(object)ma_dt).Text = ((UltraDropDownBase)(object)ma_dt).SelectedRow.Cells["ma"].Text;
+                    ma_dt.Text = ma_dt.SelectedRow.Cells["ma"].Text;
                 }
                 catch
                 {
@@ -452,12 +452,12 @@ namespace QuameFen.Forms
 
         private void ma_cbo_Leave(object sender, EventArgs e)
         {
-            if (((Control)(object)ma_cbo).Text.Trim() != "")
+            if (ma_cbo.Text.Trim() != "")
             {
                 try
                 {
-                    ((Control)(object)ma_cbo).Text = ((UltraDropDownBase)(object)ma_cbo).SelectedRow.Cells["ma"].Text;
-                    ma_cbo.ten = ((UltraDropDownBase)(object)ma_cbo).SelectedRow.Cells["ma"].Text;
+                    ma_cbo.Text = ma_cbo.SelectedRow.Cells["ma"].Text;
+                    ma_cbo.ten = ma_cbo.SelectedRow.Cells["ma"].Text;
                 }
                 catch
                 {
@@ -471,11 +471,11 @@ namespace QuameFen.Forms
 
         private void ma_kh_moi_Leave(object sender, EventArgs e)
         {
-            if (((Control)(object)ma_kh_moi).Text.Trim() != "")
+            if (ma_kh_moi.Text.Trim() != "")
             {
                 try
                 {
-                    ((Control)(object)ma_kh_moi).Text = ((UltraDropDownBase)(object)ma_kh_moi).SelectedRow.Cells["ma"].Text;
+                    ma_kh_moi.Text = ma_kh_moi.SelectedRow.Cells["ma"].Text;
                 }
                 catch
                 {

@@ -610,7 +610,7 @@ namespace QuameFen.Forms
                 {
                     // The template name comes from PBP_KIEU_BC. It stays "cong_no" when the lookup
                     // fails or returns no rows.
-                    DataTable dtm = dbsql.Fdt_LKE((object)"DT_KH_CT_EMAIL", "PBP_KIEU_BC");
+                    DataTable dtm = dbsql.Fdt_LKE("DT_KH_CT_EMAIL", "PBP_KIEU_BC");
                     ten_mau = dtm.Rows[0]["ten_bc"].ToString();
                 }
                 catch

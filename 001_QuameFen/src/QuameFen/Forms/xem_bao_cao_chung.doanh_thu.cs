@@ -243,7 +243,7 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE((object)"THANH_TOAN_HOA_DON", "PBP_KIEU_BC");
+                DataTable dt1x = dbsql.Fdt_LKE("THANH_TOAN_HOA_DON", "PBP_KIEU_BC");
                 // If the lookup fails or returns no rows, Rows[0] throws, the catch swallows it,
                 // and the default name above is kept.
                 ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
@@ -361,7 +361,7 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE((object)"BAO_CAO_THU_CHI", "PBP_KIEU_BC");
+                DataTable dt1x = dbsql.Fdt_LKE("BAO_CAO_THU_CHI", "PBP_KIEU_BC");
                 ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
             }
             catch { }
@@ -783,7 +783,7 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE((object)"DT_NGAY_CT", "PBP_KIEU_BC");
+                DataTable dt1x = dbsql.Fdt_LKE("DT_NGAY_CT", "PBP_KIEU_BC");
                 ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
             }
             catch { }
@@ -932,7 +932,7 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE((object)"KQKD_CT", "PBP_KIEU_BC");
+                DataTable dt1x = dbsql.Fdt_LKE("KQKD_CT", "PBP_KIEU_BC");
                 ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
             }
             catch { }

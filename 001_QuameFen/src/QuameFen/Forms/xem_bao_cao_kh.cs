@@ -835,7 +835,7 @@ namespace QuameFen.Forms
             // an empty string is sent. Other units send the ma_kh text as typed.
             if (se.ma_dvi == "154" || se.ma_dvi == "229") {
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridRow row in ma_kh_ds.CheckedRows) {
-                    b_ma_dt = b_ma_dt + ((object)row.Cells["ma"].Value).ToString() + "/";
+                    b_ma_dt = b_ma_dt + row.Cells["ma"].Value.ToString() + "/";
                 }
             }else{
                 b_ma_dt = ma_kh.Text;
@@ -846,7 +846,7 @@ namespace QuameFen.Forms
                 // A null ten_bc.Value makes ToString throw. The catch then leaves b_loaibc and
                 // b_loai as "", which selects the ordinary summary. Mapping: "1" gives "1", "2"
                 // gives "2", "3" gives "1", anything else gives "".
-                b_loaibc=((object)(ten_bc.Value)).ToString();
+                b_loaibc=ten_bc.Value.ToString();
                 if (b_loaibc=="1") b_loai="1";
                 else if (b_loaibc=="2") b_loai="2";
                 else if (b_loaibc == "3") b_loai = "1";
@@ -1067,7 +1067,7 @@ namespace QuameFen.Forms
             string  b_ma_dt= ma_tinh.Text;
             try
             {
-                b_loaibc=((object)(ten_bc.Value)).ToString();
+                b_loaibc=ten_bc.Value.ToString();
                 if (b_loaibc=="1") b_loai="1";
                 else if (b_loaibc=="2") b_loai="2";
                 
@@ -1348,7 +1348,7 @@ namespace QuameFen.Forms
 
             try
             {
-                b_loaibc=((object)(ten_bc.Value)).ToString();
+                b_loaibc=ten_bc.Value.ToString();
                 if (b_loaibc=="1") b_loai="1";
                 else if (b_loaibc=="2") b_loai="2";
                 
