@@ -31,17 +31,17 @@ namespace QuameFen.Forms
                 // `&` evaluates both sides. In unit 370, user HCM may only report customer D371;
                 // any other code returns silently and shows no report and no message.
                 if (obj1.nsd == "HCM" & ma_kh != "D371") return;
-                object[] _value1 = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
+                object[] b_tham_so = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                           Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                           ma_kh,"VND",0,c_kdvu};
-                dt = Cthuvien.dbsql.Fdt_LKE(_value1, "BCN_THOP_DK_PS_TON_KH");
+                dt = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "BCN_THOP_DK_PS_TON_KH");
             }
             else
             {
-                object[] _value1 = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
+                object[] b_tham_so = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                           Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                           ma_kh,"VND",0,c_kdvu};
-                dt = Cthuvien.dbsql.Fdt_LKE(_value1, "BCN_THOP_DK_PS_TON_TCT");
+                dt = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "BCN_THOP_DK_PS_TON_TCT");
             }
 
 
@@ -131,11 +131,11 @@ namespace QuameFen.Forms
             }
             catch { }
 
-            object[] _value1 = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
+            object[] b_tham_so = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                       Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                       ma_kh.Text,tinh, gio.Value,
                       c_tt_gao, loai_bp.Value,c_gh};
-            dt = Cthuvien.dbsql.Fdt_LKE(_value1, "CPN_BC_DT_TT_NGAY_TH");
+            dt = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "CPN_BC_DT_TT_NGAY_TH");
 
             string l_ngay_tt = "";
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -260,10 +260,10 @@ namespace QuameFen.Forms
             DataTable dt = new DataTable();
             DataTable dtk = new DataTable();
 
-            object[] _value1 = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
+            object[] b_tham_so = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                       Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                       ma_kh.Text};
-            dt = Cthuvien.dbsql.Fdt_LKE(_value1, "CPN_BC_DT_NO_KH");
+            dt = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "CPN_BC_DT_NO_KH");
 
             dtk = dt.Clone();
 
@@ -381,11 +381,11 @@ namespace QuameFen.Forms
             }
             catch { }
 
-            object[] _value1 = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
+            object[] b_tham_so = new object[]{Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                       Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                       ma_kh.Text,tinh,gio.Value,
                       c_tt_gao ,loai_bp.Value,c_gh};
-            dt = Cthuvien.dbsql.Fdt_LKE(_value1, "CPN_BC_DT_TT_THANG_TH");
+            dt = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "CPN_BC_DT_TT_THANG_TH");
 
 
             dtk = dt.Clone();
@@ -514,8 +514,8 @@ namespace QuameFen.Forms
                 // just "C".
                 if (obj1.nsd == "HCM" & c_kh_ma != "D371") return;
             }
-            object[] _value1 = new object[] { c_kh_ma, i_ngay_d, i_ngay_c };
-            ds1 = Cthuvien.dbsql.Fds_LKE(_value1, "CPN_BP_CN_LKE");
+            object[] b_tham_so = new object[] { c_kh_ma, i_ngay_d, i_ngay_c };
+            ds1 = Cthuvien.dbsql.Fds_LKE(b_tham_so, "CPN_BP_CN_LKE");
 
             dt1 = ds1.Tables[0].Copy();
             // phi is renamed to dthu before the copy. Both the dthu total below and the BK table
@@ -525,9 +525,9 @@ namespace QuameFen.Forms
             dt2.TableName = "BK";
             ds.Tables.Add(dt2);
 
-            object[] _value0 = new object[] { c_kh_ma };
+            object[] b_tham_so_kh = new object[] { c_kh_ma };
             DataTable dtt = new DataTable();
-            dtt = Cthuvien.dbsql.Fdt_LKE(_value0, "CPN_MA_CN_CT");
+            dtt = Cthuvien.dbsql.Fdt_LKE(b_tham_so_kh, "CPN_MA_CN_CT");
 
             dt.Columns.Add("ngay_d", typeof(string));
             dt.Columns.Add("ngay_c", typeof(string));
@@ -655,19 +655,19 @@ namespace QuameFen.Forms
             // This report takes the customer code straight from ma_kh. It does not combine type
             // and code, and does not apply the unit-370 restriction.
             string c_kh_ma = ma_kh.Text;
-            object[] _value1 = new object[]{c_kh_ma,
+            object[] b_tham_so = new object[]{c_kh_ma,
                 i_ngay_d,i_ngay_c,c_kdvu};
 
-            dt1 = Cthuvien.dbsql.Fdt_LKE(_value1, "CPN_BP_CN_TH_LKE");
+            dt1 = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "CPN_BP_CN_TH_LKE");
 
             Cthuvien.se.se_nsd obj1 = Cthuvien.se.Fse_KTRA();
             dt2 = dt1.Copy();
             dt2.TableName = "BK";
             ds.Tables.Add(dt2);
 
-            object[] _value0 = new object[] { ma_kh.Text };
+            object[] b_tham_so_kh = new object[] { ma_kh.Text };
             DataTable dtt = new DataTable();
-            dtt = Cthuvien.dbsql.Fdt_LKE(_value0, "CPN_MA_CN_CT");
+            dtt = Cthuvien.dbsql.Fdt_LKE(b_tham_so_kh, "CPN_MA_CN_CT");
 
 
             dt.Columns.Add("ngay_d", typeof(string));

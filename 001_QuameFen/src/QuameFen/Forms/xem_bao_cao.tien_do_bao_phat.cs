@@ -36,14 +36,14 @@ namespace QuameFen.Forms
 
             // Both date boxes go through CNG_SO before reaching the stored query; the header later
             // shows the raw text instead.
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text) };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text) };
             DataTable tbl;
             try
             {
 
                 // Any query failure is shown to the user and ends the method, so nothing below
                 // runs without at least one row in dt_dl.
-                ds_ll = dbsql.Fds_LKE(nen, "CPN_GHI_CHU_CT");
+                ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_GHI_CHU_CT");
                 dt_dl = ds_ll.Tables[0];
                 if (dt_dl.Rows.Count == 0)
                 {
@@ -226,12 +226,12 @@ namespace QuameFen.Forms
 
             // The start date is passed for both bounds, so the query covers only that day; the
             // header likewise shows only ngay_d.
-            object[] nen = { ma_kh.Text, chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_d.Text) };
+            object[] b_tham_so = { ma_kh.Text, chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_d.Text) };
             DataTable tbl;
             try
             {
                 
-                ds_ll = dbsql.Fds_LKE(nen, "CPN_KH_BP_NGAY");
+                ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_KH_BP_NGAY");
                 dt_dl = ds_ll.Tables[0];
                 if (dt_dl.Rows.Count == 0)
                 {
@@ -344,9 +344,9 @@ namespace QuameFen.Forms
             DataTable dt = new DataTable();
 
             // The trailing "0" is a fixed third argument to the stored query.
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text),"0" };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text),"0" };
 
-            ds_ll = dbsql.Fds_LKE(nen, "CPN_TINH_DOANH_THU_TH_TAT");
+            ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_TINH_DOANH_THU_TH_TAT");
             dt_dl = ds_ll.Tables[0];
 
             dt = dt_dl.Copy();            
@@ -402,9 +402,9 @@ namespace QuameFen.Forms
             DataTable dt = new DataTable();
 
             string ma_dtac1 = ma_kh.Text;            
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1,"0" };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1,"0" };
 
-            ds_ll = dbsql.Fds_LKE(nen, "CPN_BC_TINH_TDO_PHAT");
+            ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_BC_TINH_TDO_PHAT");
             dt_dl = ds_ll.Tables[0];
 
             dt = dt_dl.Copy();
@@ -504,20 +504,20 @@ namespace QuameFen.Forms
                 ma_dviu = dvu.Text.Trim().ToUpper();
             }
 
-            // Argument order must match the stored query's parameter order; nen1 is nen plus the
+            // Argument order must match the stored query's parameter order; b_tham_so1 is b_tham_so plus the
             // service code at the end.
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1, b_tthai, b_kvuc };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1, b_tthai, b_kvuc };
 
-            object[] nen1 = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1, b_tthai, b_kvuc, ma_dviu };
+            object[] b_tham_so1 = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1, b_tthai, b_kvuc, ma_dviu };
 
             string stt_ = "CPN_BC_KH_TDO_PHAT_1";
             if (kt.ma_dvi == "200") {
                 stt_ = "CPN_BC_KH_TDO_PHAT_200";
-                ds_ll = dbsql.Fds_LKE(nen1, stt_);
+                ds_ll = dbsql.Fds_LKE(b_tham_so1, stt_);
             }
             else
             {
-                ds_ll = dbsql.Fds_LKE(nen, stt_);
+                ds_ll = dbsql.Fds_LKE(b_tham_so, stt_);
             }
                
             dt_dl = ds_ll.Tables[0];
@@ -612,9 +612,9 @@ namespace QuameFen.Forms
             }
             catch { }
 
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1, ttr };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac1, ttr };
 
-            ds_ll = dbsql.Fds_LKE(nen, "CPN_BC_DTAC_TDO_PHAT");
+            ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_BC_DTAC_TDO_PHAT");
             dt_dl = ds_ll.Tables[0];
 
             dt = dt_dl.Copy();
@@ -717,9 +717,9 @@ namespace QuameFen.Forms
                 if (dt_mt.Rows.Count == 0) { MessageBox.Show("loi:tinh chua khai bao"); return; }
                 tinh_nhan = dt_mt.Rows[0][0].ToString();
             }
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), tinh_nhan };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), tinh_nhan };
 
-            ds_ll = dbsql.Fds_LKE(nen, "CPN_BC_TINH_TDO_PHAT_TH");
+            ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_BC_TINH_TDO_PHAT_TH");
             dt_dl = ds_ll.Tables[0];
 
             dt = dt_dl.Copy();
@@ -768,9 +768,9 @@ namespace QuameFen.Forms
             DataTable dt = new DataTable();
 
             string ma_dtac1 = ma_kh.Text;
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_kh.Text };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_kh.Text };
 
-            ds_ll = dbsql.Fds_LKE(nen, "CPN_BC_KH_TDO_PHAT_TH");
+            ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_BC_KH_TDO_PHAT_TH");
             dt_dl = ds_ll.Tables[0];
 
             dt = dt_dl.Copy();
@@ -821,9 +821,9 @@ namespace QuameFen.Forms
             DataTable dt = new DataTable();
             DataTable dt_sl = new DataTable();
             string ma_dtac1 = ma_kh.Text;
-            object[] nen = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac.Text };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dtac.Text };
 
-            ds_ll = dbsql.Fds_LKE(nen, "CPN_BC_DTAC_TDO_PHAT_TH_120");
+            ds_ll = dbsql.Fds_LKE(b_tham_so, "CPN_BC_DTAC_TDO_PHAT_TH_120");
             dt_dl = ds_ll.Tables[0];
             dt_sl = ds_ll.Tables[1];
             dt = dt_dl.Copy();

@@ -18,8 +18,8 @@ namespace QuameFen.Forms
             DataTable dtb = new DataTable();
             // Only the start date is used here, so the end date has no effect on this sheet.
             int so_ngay_d = chuyen.CNG_SO(ngay_d.Text);
-            object[] mm = new object[] { so_ngay_d, ma_kh.Text };
-            dt = dbsql.Fdt_LKE(mm, "CPN_BC_THEO_DOI_CHUYEN_THU_GIAO");
+            object[] b_tham_so = new object[] { so_ngay_d, ma_kh.Text };
+            dt = dbsql.Fdt_LKE(b_tham_so, "CPN_BC_THEO_DOI_CHUYEN_THU_GIAO");
             dt.TableName = "BK";
             int xx = dt.Rows.Count;
             DataTable dt1 = new DataTable();
@@ -178,17 +178,17 @@ namespace QuameFen.Forms
             DataTable dt = new DataTable();
             DataTable dtb = new DataTable();
             // Both dates are converted to the numeric form the procedure expects. The parameter
-            // order in mm must match the procedure's argument order.
+            // order in b_tham_so must match the procedure's argument order.
             int so_ngay_d = Cthuvien.chuyen.CNG_SO(ngay_d.Text);
             int so_ngay_c = Cthuvien.chuyen.CNG_SO(ngay_c.Text);
             string ma_kh = this.ma_kh.Text;
             string trang_thai = this.trang_thai.Value.ToString();
 
-            object[] mm = new object[] { so_ngay_d, so_ngay_c, ma_kh, trang_thai };
+            object[] b_tham_so = new object[] { so_ngay_d, so_ngay_c, ma_kh, trang_thai };
             string ten_lke = "CPN_BC_HD_IN";
             try
             {
-                dt = dbsql.Fdt_LKE(mm, ten_lke);
+                dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
             }
             catch (Exception exx)
             {
@@ -211,11 +211,11 @@ namespace QuameFen.Forms
             string ma_kh = this.ma_kh.Text;
             string trang_thai = this.trang_thai.Value.ToString();
 
-            object[] mm = new object[] { so_ngay_d, so_ngay_c, ma_kh, trang_thai };
+            object[] b_tham_so = new object[] { so_ngay_d, so_ngay_c, ma_kh, trang_thai };
             string ten_lke = "CPN_BC_HD_IN";
             try
             {
-                dt = dbsql.Fdt_LKE(mm, ten_lke);
+                dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
             }
             catch (Exception exx)
             {
@@ -243,10 +243,10 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE("THANH_TOAN_HOA_DON", "PBP_KIEU_BC");
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("THANH_TOAN_HOA_DON", "PBP_KIEU_BC");
                 // If the lookup fails or returns no rows, Rows[0] throws, the catch swallows it,
                 // and the default name above is kept.
-                ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
+                ten_bc = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
 
@@ -304,11 +304,11 @@ namespace QuameFen.Forms
             int so_ngay_c = Cthuvien.chuyen.CNG_SO(ngay_c.Text);
             string ma_kh = this.ma_kh.Value.ToString();
 
-            object[] mm = new object[] { so_ngay_d, so_ngay_c, ma_kh };
+            object[] b_tham_so = new object[] { so_ngay_d, so_ngay_c, ma_kh };
             string ten_lke = "CPN_BC_THU_CHI_XEM";
             try
             {
-                dt = dbsql.Fdt_LKE(mm, ten_lke);
+                dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
             }
             catch (Exception exx)
             {
@@ -329,11 +329,11 @@ namespace QuameFen.Forms
             int so_ngay_c = Cthuvien.chuyen.CNG_SO(ngay_c.Text);
             string ma_kh = this.ma_kh.Value.ToString();
 
-            object[] mm = new object[] { so_ngay_d, so_ngay_c, ma_kh };
+            object[] b_tham_so = new object[] { so_ngay_d, so_ngay_c, ma_kh };
             string ten_lke = "CPN_BC_THU_CHI_XEM";
             try
             {
-                dt = dbsql.Fdt_LKE(mm, ten_lke);
+                dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
             }
             catch (Exception exx)
             {
@@ -361,8 +361,8 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE("BAO_CAO_THU_CHI", "PBP_KIEU_BC");
-                ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("BAO_CAO_THU_CHI", "PBP_KIEU_BC");
+                ten_bc = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
 
@@ -481,7 +481,7 @@ namespace QuameFen.Forms
                 catch { }
             }
 
-            object[] mm = new object[] {
+            object[] b_tham_so = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -492,9 +492,9 @@ namespace QuameFen.Forms
                 tct,
                 kvuc
             };
-            // Same parameters as mm plus ma_cbo_ht at the end. It is used only for unit "640",
+            // Same parameters as b_tham_so plus ma_cbo_ht at the end. It is used only for unit "640",
             // whose procedure takes the extra argument.
-            object[] mm1 = new object[] {
+            object[] b_tham_so1 = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -520,7 +520,7 @@ namespace QuameFen.Forms
                 }
                 catch { }
                 ten_lke = "CPN_BC_DT_NGAY_CT_119";
-                object[] mm2 = new object[] {
+                object[] b_tham_so2 = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -534,7 +534,7 @@ namespace QuameFen.Forms
                 };
                 try
                 {
-                    dt = dbsql.Fdt_LKE(mm2, ten_lke);
+                    dt = dbsql.Fdt_LKE(b_tham_so2, ten_lke);
                 }
                 catch (Exception exx)
                 {
@@ -545,7 +545,7 @@ namespace QuameFen.Forms
             else
             {
                 // Unit "640" gets both a different procedure and the longer parameter list. All
-                // other units use CPN_BC_DT_NGAY_CT_1 with mm.
+                // other units use CPN_BC_DT_NGAY_CT_1 with b_tham_so.
                 if (se_n.ma_dvi == "640")
                 {
                     ten_lke = "CPN_BC_DT_NGAY_CT";
@@ -553,9 +553,9 @@ namespace QuameFen.Forms
                 try
                 {
                     if (se_n.ma_dvi == "640")
-                        dt = dbsql.Fdt_LKE(mm1, ten_lke);
+                        dt = dbsql.Fdt_LKE(b_tham_so1, ten_lke);
                     else
-                        dt = dbsql.Fdt_LKE(mm, ten_lke);
+                        dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
                 }
                 catch (Exception exx)
                 {
@@ -658,7 +658,7 @@ namespace QuameFen.Forms
                 catch { }
             }
 
-            object[] mm = new object[] {
+            object[] b_tham_so = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -669,7 +669,7 @@ namespace QuameFen.Forms
                 tct,
                 kvuc
             };
-            object[] mm1 = new object[] {
+            object[] b_tham_so1 = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -692,7 +692,7 @@ namespace QuameFen.Forms
                 }
                 catch { }
                 ten_lke = "CPN_BC_DT_NGAY_CT_119";
-                object[] mm2 = new object[] {
+                object[] b_tham_so2 = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -706,7 +706,7 @@ namespace QuameFen.Forms
                 };
                 try
                 {
-                    dt = dbsql.Fdt_LKE(mm2, ten_lke);
+                    dt = dbsql.Fdt_LKE(b_tham_so2, ten_lke);
                 }
                 catch (Exception exx)
                 {
@@ -721,7 +721,7 @@ namespace QuameFen.Forms
                     ten_lke = "CPN_BC_DT_NGAY_CT";
                 }
                 // Unit "230" has its own procedure in the export path only, called with the
-                // standard mm list. The on-screen view uses the default procedure for this unit.
+                // standard b_tham_so list. The on-screen view uses the default procedure for this unit.
                 if (se_n.ma_dvi == "230")
                 {
                     ten_lke = "CPN_BC_DT_NGAY_CT_230";
@@ -729,9 +729,9 @@ namespace QuameFen.Forms
                 try
                 {
                     if (se_n.ma_dvi == "640")
-                        dt = dbsql.Fdt_LKE(mm1, ten_lke);
+                        dt = dbsql.Fdt_LKE(b_tham_so1, ten_lke);
                     else
-                        dt = dbsql.Fdt_LKE(mm, ten_lke);
+                        dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
                 }
                 catch (Exception exx)
                 {
@@ -783,8 +783,8 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE("DT_NGAY_CT", "PBP_KIEU_BC");
-                ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("DT_NGAY_CT", "PBP_KIEU_BC");
+                ten_bc = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
             // Layout 0 keeps the base name. Layout n uses the base name with "_n" appended, e.g.
@@ -877,7 +877,7 @@ namespace QuameFen.Forms
 
             // Same leading parameters as the revenue report, with the bag number as the ninth and
             // last argument. There is no per-unit branching for this procedure.
-            object[] mm = new object[] {
+            object[] b_tham_so = new object[] {
                 Cthuvien.chuyen.CNG_SO(ngay_d.Text),
                 Cthuvien.chuyen.CNG_SO(ngay_c.Text),
                 ma_kh.Text,
@@ -889,7 +889,7 @@ namespace QuameFen.Forms
             string ten_lke = "CPN_KQKD_NGAY_CT_1";
             try
             {
-                dt = dbsql.Fdt_LKE(mm, ten_lke);
+                dt = dbsql.Fdt_LKE(b_tham_so, ten_lke);
             }
             catch (Exception exx)
             {
@@ -932,8 +932,8 @@ namespace QuameFen.Forms
 
             try
             {
-                DataTable dt1x = dbsql.Fdt_LKE("KQKD_CT", "PBP_KIEU_BC");
-                ten_bc = dt1x.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("KQKD_CT", "PBP_KIEU_BC");
+                ten_bc = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
 

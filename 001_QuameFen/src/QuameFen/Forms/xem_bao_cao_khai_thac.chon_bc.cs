@@ -135,8 +135,8 @@ namespace QuameFen.Forms
             }
             catch { }
 
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text),ma_dt_,ma_kh_,ma_dvi_ };
-            ds = dbsql.Fds_LKE(obc, "cpn_bc_mau_so_dh_850");
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text),ma_dt_,ma_kh_,ma_dvi_ };
+            ds = dbsql.Fds_LKE(b_tham_so, "cpn_bc_mau_so_dh_850");
             _dt = ds.Tables[0];
             // A DataTable can belong to only one DataSet, and ds.Tables[0] already belongs to ds,
             // so it is copied before being added to ds_. Renaming and renumbering then touch only
@@ -208,9 +208,9 @@ namespace QuameFen.Forms
             DataTable _dt = new DataTable();
             DataTable _dt1 = new DataTable();
 
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text) };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text) };
 
-            ds = dbsql.Fds_LKE(obc, "CPN_TKE_SL_KTHAC_TH");
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_TKE_SL_KTHAC_TH");
             _dt = ds.Tables[0];
             _dt = ds.Tables[0];
             // This grid view keeps the stt values returned by the procedure and does not renumber
@@ -226,8 +226,8 @@ namespace QuameFen.Forms
             DataTable _dt1 = new DataTable();
 
 
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text) };
-            ds = dbsql.Fds_LKE(obc, "CPN_TKE_SL_KTHAC_TH");
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text) };
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_TKE_SL_KTHAC_TH");
             _dt = ds.Tables[0];
             _dt1 = _dt.Copy();
             _dt1.TableName = "BK";
@@ -305,9 +305,9 @@ namespace QuameFen.Forms
             }
             catch { }
             // The fourth parameter is always an empty string here.
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), trang_thai_,"", ma_kh_ };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), trang_thai_,"", ma_kh_ };
 
-            ds = dbsql.Fds_LKE(obc, "CPN_KNAI_CT");
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_KNAI_CT");
             _dt = ds.Tables[0];
             _dt1 = _dt.Copy();
             _dt1.TableName = "BK";
@@ -380,9 +380,9 @@ namespace QuameFen.Forms
             DataSet ds = new DataSet();
             DataTable _dt = new DataTable();
             DataTable _dt1 = new DataTable();
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
 
-            ds = dbsql.Fds_LKE(obc, "CPN_KTHAC_DI_TDO_PHAT_TH");
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_KTHAC_DI_TDO_PHAT_TH");
             _dt = ds.Tables[0];
             // Renumbering writes straight into the fetched table because the table is only shown
             // in the grid.
@@ -399,10 +399,10 @@ namespace QuameFen.Forms
             DataSet ds = new DataSet();
             DataTable _dt = new DataTable();
             DataTable _dt1 = new DataTable();
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
 
 
-            ds = dbsql.Fds_LKE(obc, "CPN_KTHAC_DI_TDO_PHAT_TH");
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_KTHAC_DI_TDO_PHAT_TH");
             _dt = ds.Tables[0];
             _dt1 = _dt.Copy();
             for (int i = 1; i <= _dt1.Rows.Count; i++)
@@ -479,9 +479,9 @@ namespace QuameFen.Forms
             DataSet ds = new DataSet();
             DataTable _dt = new DataTable();
             DataTable _dt1 = new DataTable();
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
 
-            ds = dbsql.Fds_LKE(obc, "CPN_KTHAC_DEN_TDO_PHAT_TH");
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_KTHAC_DEN_TDO_PHAT_TH");
             _dt = ds.Tables[0];
             for (int i = 0; i < _dt.Rows.Count; i++)
             {
@@ -498,10 +498,10 @@ namespace QuameFen.Forms
             DataSet ds = new DataSet();
             DataTable _dt = new DataTable();
             DataTable _dt1 = new DataTable();
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), "" };
 
 
-            ds = dbsql.Fds_LKE(obc, "CPN_KTHAC_DEN_TDO_PHAT_TH");
+            ds = dbsql.Fds_LKE(b_tham_so, "CPN_KTHAC_DEN_TDO_PHAT_TH");
             _dt = ds.Tables[0];
             _dt1 = _dt.Copy();
             for (int i = 1; i <= _dt1.Rows.Count; i++)
@@ -589,8 +589,8 @@ namespace QuameFen.Forms
                 {
                     ma_vung_ = ma_vung_ + row.Cells["ma"].Value.ToString() + "/";
                 }
-                object[] op = { ma_vung_ };
-                dt = dbsql.Fdt_LKE(op, "CPN_MA_BC_HUYEN_BC");
+                object[] b_tham_so_vung = { ma_vung_ };
+                dt = dbsql.Fdt_LKE(b_tham_so_vung, "CPN_MA_BC_HUYEN_BC");
                 if (dt.Rows.Count > 0)
                 {
                     this.ddlbc_huyen.DataSource = dt;
@@ -669,8 +669,8 @@ namespace QuameFen.Forms
                 {
                     ma_vung_ = ma_vung_ + row.Cells["ma"].Value.ToString() + "/";
                 }
-                object[] op = { ma_vung_ };
-                dt = dbsql.Fdt_LKE(op, "CPN_MA_BC_HUYEN_TINH");
+                object[] b_tham_so_vung = { ma_vung_ };
+                dt = dbsql.Fdt_LKE(b_tham_so_vung, "CPN_MA_BC_HUYEN_TINH");
                 if (dt.Rows.Count > 0)
                 {
                     this.ddlbc_huyen.DataSource = dt;
@@ -782,14 +782,14 @@ namespace QuameFen.Forms
             {
             }
             string mapro_ = "CPN_KTHAC_DI_TDO_PHAT_CT_1";
-            object[] obc = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dt_, ma_kh_, tt_phat_ };
+            object[] b_tham_so = { chuyen.CNG_SO(ngay_d.Text), chuyen.CNG_SO(ngay_c.Text), ma_dt_, ma_kh_, tt_phat_ };
             // Unit 230 reads from its own procedure with the same five parameters. Every other
             // unit uses the _CT_1 procedure.
             if (g.ma_dvi == "230")
             {
                 mapro_ = "CPN_KTHAC_DI_TDO_PHAT_CT_230";
             }
-            ds = dbsql.Fds_LKE(obc, mapro_);
+            ds = dbsql.Fds_LKE(b_tham_so, mapro_);
             _dt = ds.Tables[0];
             for (int i = 0; i < _dt.Rows.Count; i++)
             {

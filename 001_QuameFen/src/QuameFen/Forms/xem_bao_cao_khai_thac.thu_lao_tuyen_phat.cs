@@ -118,24 +118,24 @@ namespace QuameFen.Forms
                 {
 
                 }
-                object[] pas = {ngay1, ngay2, b_kh ,b_dt, b_phat,
+                object[] b_tham_so = {ngay1, ngay2, b_kh ,b_dt, b_phat,
                         b_buu_cuc_goc, b_knai, so_hieu.Text, bqh_ql,b_tuyenphat         
                    };
                 // Unit "000" always uses CPN_CN_TUYENPHAT_1. Other units use the _TINH_1 procedure
                 // only when bcuoc_pbo is "C".
                 if (kb.ma_dvi == "000")
                 {
-                    dto = dbsql.Fds_LKE(pas, "CPN_CN_TUYENPHAT_1");
+                    dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_1");
                 }
                 else
                 {
                     if (bcuoc_pbo == "C")
                     {
-                        dto = dbsql.Fds_LKE(pas, "CPN_CN_TUYENPHAT_TINH_1");
+                        dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_TINH_1");
                     }
                     else
                     {
-                        dto = dbsql.Fds_LKE(pas, "CPN_CN_TUYENPHAT_1");
+                        dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_1");
                     }
                 }
 
@@ -288,22 +288,22 @@ namespace QuameFen.Forms
 
                     }
 
-                    object[] pas = {ngay1, ngay2, b_kh ,b_dt, b_phat,
+                    object[] b_tham_so = {ngay1, ngay2, b_kh ,b_dt, b_phat,
                         b_buu_cuc_goc, b_knai, so_hieu.Text, bqh_ql,b_tuyenphat         
                    };
                     if (kb.ma_dvi == "000")
                     {
-                        dto = dbsql.Fds_LKE(pas, "CPN_CN_TUYENPHAT_1");
+                        dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_1");
                     }
                     else
                     {
                         if (bcuoc_pbo == "C")
                         {
-                            dto = dbsql.Fds_LKE(pas, "CPN_CN_TUYENPHAT_1");
+                            dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_1");
                         }
                         else
                         {
-                            dto = dbsql.Fds_LKE(pas, "CPN_CN_TUYENPHAT_TINH_1");
+                            dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_TINH_1");
                         }
                     }
 
@@ -487,10 +487,10 @@ namespace QuameFen.Forms
                 }
 
 
-                object[] pas = {ngay1, ngay2, b_kh ,b_dt, b_phat,
+                object[] b_tham_so = {ngay1, ngay2, b_kh ,b_dt, b_phat,
                         b_buu_cuc_goc, b_knai, so_hieu.Text, bqh_ql,b_tuyenphat         
                    };
-                dto = dbsql.Fds_LKE(pas, "CPN_CN_PHANBO_LKE_1");
+                dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_PHANBO_LKE_1");
 
             }
             catch (Exception) { }
@@ -619,10 +619,10 @@ namespace QuameFen.Forms
             // The array carries no parameter names, so its order is what pairs each value with the
             // procedure's parameters. This list differs from the other reports: it has no
             // post-office or district codes and adds b_dv_goc and the checkbox flag.
-            object[] pas = {ngay1, ngay2, b_kh ,b_dt, b_phat,
+            object[] b_tham_so = {ngay1, ngay2, b_kh ,b_dt, b_phat,
                         b_knai,this.so_hieu.Text,b_dv_goc,tuyen_phat,mthuecuocquaphat
                    };
-            dto = dbsql.Fds_LKE(pas, "CPN_BP_SK_CTIET_XEM");
+            dto = dbsql.Fds_LKE(b_tham_so, "CPN_BP_SK_CTIET_XEM");
 
             try
             {
@@ -817,10 +817,10 @@ namespace QuameFen.Forms
                     {
 
                     }
-                    object[] pas = {ngay1, ngay2, b_kh ,b_dt, b_phat,
+                    object[] b_tham_so = {ngay1, ngay2, b_kh ,b_dt, b_phat,
                         b_buu_cuc_goc, b_knai, so_hieu.Text, bqh_ql,b_tuyenphat         
                    };
-                    dto = dbsql.Fds_LKE(pas, "CPN_CN_PHANBO_LKE_1");
+                    dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_PHANBO_LKE_1");
 
                 }
                 catch (Exception) { }
@@ -969,14 +969,14 @@ namespace QuameFen.Forms
                 }
             }
             catch { }
-            object[] pas = {
+            object[] b_tham_so = {
                     ngay1,ngay2,
                     b_dt,bcoquan
                 };
 
             try
             {
-                dto = dbsql.Fds_LKE(pas, "CPN_LICH_SU_GOI_XEM");
+                dto = dbsql.Fds_LKE(b_tham_so, "CPN_LICH_SU_GOI_XEM");
 
                 dt4 = dto.Tables[0];
 
@@ -1048,14 +1048,14 @@ namespace QuameFen.Forms
                 }
             }
             catch { }
-            object[] pas = {
+            object[] b_tham_so = {
                     ngay1,ngay2,
                     b_dt,bcoquan
                 };
 
             try
             {
-                dto = dbsql.Fds_LKE(pas, "CPN_LICH_SU_GOI_XEM");
+                dto = dbsql.Fds_LKE(b_tham_so, "CPN_LICH_SU_GOI_XEM");
 
                 dt4 = dto.Tables[0];
 
