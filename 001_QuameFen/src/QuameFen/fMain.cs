@@ -351,18 +351,18 @@ namespace QuameFen
                 // The workbook is read from BC\KT\TBL_DM.XLS under the application folder, from
                 // the sheet TBL_DM_BC.
                 String s_temp = Application.StartupPath + "\\BC\\KT\\TBL_DM.XLS";
-                System.Data.DataTable dtki = new System.Data.DataTable();
-                readDataTable(s_temp, ref dtki, "TBL_DM_BC");
+                System.Data.DataTable dt_excel = new System.Data.DataTable();
+                readDataTable(s_temp, ref dt_excel, "TBL_DM_BC");
                 // Columns are renamed by position, so the sheet's column order must match fname,
                 // and the row[0], row[1], row[3], row[4] and row[6] reads below rely on that
                 // order. A sheet with more columns than the 30 names listed throws here and ends
                 // in the catch at the bottom.
-                for (int i = 0; i < dtki.Columns.Count; i++)
-                    dtki.Columns[i].ColumnName = fname[i];
-                dtki.AcceptChanges();
+                for (int i = 0; i < dt_excel.Columns.Count; i++)
+                    dt_excel.Columns[i].ColumnName = fname[i];
+                dt_excel.AcceptChanges();
 
-                System.Data.DataTable dt = dtki.Clone();
-                int rows = dtki.Rows.Count;
+                System.Data.DataTable dt = dt_excel.Clone();
+                int rows = dt_excel.Rows.Count;
                 // Rows go in batches of 50. The loop runs round + 1 times, and the last pass takes
                 // whatever is left. For 120 rows, round = 2 and the passes cover rows 0–49, 50–99
                 // and 100–119. For 100 rows the third pass has begin = end = 100 and inserts
@@ -378,9 +378,9 @@ namespace QuameFen
                     for (int j = begin; j < end; j++)
                     {
                         System.Data.DataRow r = dt.NewRow();
-                        for (int c = 0; c < dtki.Columns.Count; c++)
+                        for (int c = 0; c < dt_excel.Columns.Count; c++)
                         {
-                            r[c] = dtki.Rows[j][c];
+                            r[c] = dt_excel.Rows[j][c];
                         }
                         dt.Rows.Add(r);
                     }
@@ -389,8 +389,8 @@ namespace QuameFen
                     // with an empty ma are dropped without notice and never inserted.
                     for (int j = dt.Rows.Count - 1; j >= 0; j--)
                     {
-                        String msi = chuyen.OBJ_S(dt.Rows[j]["ma"]);
-                        if (msi == "")
+                        String s_ma = chuyen.OBJ_S(dt.Rows[j]["ma"]);
+                        if (s_ma == "")
                             dt.Rows.RemoveAt(j);
                     }
                     dt.AcceptChanges();
@@ -407,7 +407,7 @@ namespace QuameFen
                             String s_cap = chuyen.OBJ_S(row[4]).Replace("'", "");
                             String s_dc = chuyen.OBJ_S(row[6]).Replace("'", "");
                             // The ten_ct column (index 1) is stored as the parent code ma_ct.
-                            String _cha = chuyen.OBJ_S(row[1]).Replace("'", "");
+                            String s_ma_ct = chuyen.OBJ_S(row[1]).Replace("'", "");
                             String s_ten = chuyen.OBJ_S(row[3]).Replace("'", "");
 
                             // A unit code or parent code of 10 characters or more stops the whole
@@ -415,7 +415,7 @@ namespace QuameFen
                             // so rows inserted before this one stay in ht_ma_dvi and the success
                             // message is not shown. The j in the message is the index within the
                             // current batch, not the row number in the sheet.
-                            if (s_ma.Length >= 10 || _cha.Length >= 10)
+                            if (s_ma.Length >= 10 || s_ma_ct.Length >= 10)
                             {
                                 System.Windows.Forms.MessageBox.Show("Sai Ma DVI:" + j + "; " + s_ma);
                                 return;
@@ -439,7 +439,7 @@ namespace QuameFen
                             Cmd.Parameters.AddWithValue("@cap", s_cap);
                             Cmd.Parameters.AddWithValue("@ten", s_ten);
                             Cmd.Parameters.AddWithValue("@dchi", s_dc);
-                            Cmd.Parameters.AddWithValue("@ma_ct", _cha);
+                            Cmd.Parameters.AddWithValue("@ma_ct", s_ma_ct);
                             Cmd.Connection = cnn;
                             Cmd.ExecuteNonQuery();
                             cnn.Close();

@@ -208,14 +208,14 @@ namespace QuameFen
         private void bill_le_Click(object sender, EventArgs e)
         {
             // The checks run in this order so that when both "kieu_560" and "kieu_000" are "C",
-            // the later "000" wins. A check that throws is swallowed and leaves ser unchanged.
+            // the later "000" wins. A check that throws is swallowed and leaves kieu unchanged.
             // Only "000" selects a different screen; "560" and "" both lead to frm_bill_le.
-            string ser = "";
+            string kieu = "";
             try
             {
                 if (lenh.FQL_KTRA("kieu_560") == "C")
                 {
-                    ser = "560";
+                    kieu = "560";
                 }
             }
             catch { }
@@ -223,11 +223,11 @@ namespace QuameFen
             {
                 if (lenh.FQL_KTRA("kieu_000") == "C")
                 {
-                    ser = "000";
+                    kieu = "000";
                 }
             }
             catch { }
-            if (ser == "000")
+            if (kieu == "000")
             {
                 var f = (frm_bill_le_melnodex)form2.Ff_MO("frm_bill_le_melnodex");
                 if (f == null) f = new frm_bill_le_melnodex();
@@ -321,12 +321,12 @@ namespace QuameFen
         {
             // Only "kieu_000" decides the screen here. When it is "C", the unit code is never
             // consulted.
-            string ser = "";
+            string kieu = "";
             try
             {
                 if (lenh.FQL_KTRA("kieu_000") == "C")
                 {
-                    ser = "000";
+                    kieu = "000";
                 }
             }
             catch { }
@@ -335,7 +335,7 @@ namespace QuameFen
             se.se_nsd nsd = se.Fse_KTRA();
             if (dt.Rows[0][0].ToString() == "")
             {
-                if (ser == "000")
+                if (kieu == "000")
                 {
                     var f = (nhap_kho_melnodex)form2.Ff_MO("nhap_kho_melnodex");
                     if (f == null) f = new nhap_kho_melnodex();

@@ -269,8 +269,8 @@ namespace QuameFen
 					// within such a minute, so b_hien_tbao latches to "C" after the first run and
 					// only returns to "K" on a non-matching minute. If no tick falls inside a
 					// matching minute, that quarter is skipped.
-					string text = DateTime.Now.ToString("mm");
-					if (text == "00" || text == "15" || text == "30" || text == "45")
+					string phut = DateTime.Now.ToString("mm");
+					if (phut == "00" || phut == "15" || phut == "30" || phut == "45")
 					{
 						if (this.b_hien_tbao == "K")
 						{
@@ -306,21 +306,21 @@ namespace QuameFen
 			{
 				return;
 			}
-			List<MucThongBaoDon> list = new List<MucThongBaoDon>();
+			List<MucThongBaoDon> danhSach = new List<MucThongBaoDon>();
 			for (int i = 0; i < dataTable.Rows.Count; i++)
 			{
-				string text = dataTable.Rows[i]["ma_kh"].ToString().Trim();
-				int num = Cthuvien.chuyen.OBJ_I(dataTable.Rows[i]["so_ngay"]);
-				list.Add(new MucThongBaoDon
+				string maKh = dataTable.Rows[i]["ma_kh"].ToString().Trim();
+				int soNgay = Cthuvien.chuyen.OBJ_I(dataTable.Rows[i]["so_ngay"]);
+				danhSach.Add(new MucThongBaoDon
 				{
-					MaKh = text,
-					SoLuong = num,
-					HienThi = $"{text} ({num})",
+					MaKh = maKh,
+					SoLuong = soNgay,
+					HienThi = $"{maKh} ({soNgay})",
 					TangMoi = false
 				});
 			}
 			// Refresh re-runs the query through this same method.
-			HienThiKhungThongBao("Top 20 KH ngừng DV", $"{list.Count} KH", list, nhapNhay: false, delegate
+			HienThiKhungThongBao("Top 20 KH ngừng DV", $"{danhSach.Count} KH", danhSach, nhapNhay: false, delegate
 			{
 				this.KH_NGUNG_DV();
 			});
@@ -336,7 +336,7 @@ namespace QuameFen
 			DataTable dataTable = Cthuvien.dbsql.Fdt_LKE("CPN_TBAO_TH");
 			if (dataTable != null && dataTable.Rows.Count != 0)
 			{
-				List<MucThongBaoDon> list = new List<MucThongBaoDon>
+				List<MucThongBaoDon> danhSach = new List<MucThongBaoDon>
 				{
 					new MucThongBaoDon
 					{
@@ -353,7 +353,7 @@ namespace QuameFen
 						TangMoi = false
 					}
 				};
-				HienThiKhungThongBao("Tổng hợp 30 Ngày", "", list, nhapNhay: false, delegate
+				HienThiKhungThongBao("Tổng hợp 30 Ngày", "", danhSach, nhapNhay: false, delegate
 				{
 					this.BANG_THONG_BAO();
 				});
@@ -395,60 +395,60 @@ namespace QuameFen
 				// Keys ignore case, so "ab" and "AB" count as one customer. A duplicated code
 				// keeps its last count here, while both rows still add to the total and appear in
 				// the list.
-				Dictionary<string, int> dictionary = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-				List<MucThongBaoDon> list = new List<MucThongBaoDon>();
-				int num = 0;
-				bool flag = false;
+				Dictionary<string, int> danhSachMoi = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+				List<MucThongBaoDon> danhSach = new List<MucThongBaoDon>();
+				int tongDon = 0;
+				bool coTangMoi = false;
 				// With no previous snapshot, every row counts as new: the panel blinks but no row
 				// gets an arrow. An empty previous result also lands here.
-				bool flag2 = this._lichSuDonMoi.Count == 0;
+				bool lanDau = this._lichSuDonMoi.Count == 0;
 				for (int i = 0; i < dataTable.Rows.Count; i++)
 				{
-					string text = dataTable.Rows[i]["ma_kh"].ToString().Trim();
-					int num2 = Cthuvien.chuyen.OBJ_I(dataTable.Rows[i]["tong"]);
-					num += num2;
-					dictionary[text] = num2;
-					bool flag3 = false;
-					if (!flag2)
+					string maKh = dataTable.Rows[i]["ma_kh"].ToString().Trim();
+					int tong = Cthuvien.chuyen.OBJ_I(dataTable.Rows[i]["tong"]);
+					tongDon += tong;
+					danhSachMoi[maKh] = tong;
+					bool tangMoi = false;
+					if (!lanDau)
 					{
-						int value;
+						int giaTri;
 						// A customer missing from the last snapshot marks the panel changed and
 						// gets the arrow. A count that moved also marks it changed, but only a
 						// rise gets the arrow; a drop blinks without one.
-						if (!this._lichSuDonMoi.TryGetValue(text, out value))
+						if (!this._lichSuDonMoi.TryGetValue(maKh, out giaTri))
 						{
-							flag = true;
-							flag3 = true;
+							coTangMoi = true;
+							tangMoi = true;
 						}
-						else if (num2 != value)
+						else if (tong != giaTri)
 						{
-							flag = true;
-							if (num2 > value)
+							coTangMoi = true;
+							if (tong > giaTri)
 							{
-								flag3 = true;
+								tangMoi = true;
 							}
 						}
 					}
-					list.Add(new MucThongBaoDon
+					danhSach.Add(new MucThongBaoDon
 					{
-						MaKh = text,
-						SoLuong = num2,
-						HienThi = (flag3 ? $"{text} ({num2}) ↑" : $"{text} ({num2})"),
-						TangMoi = flag3
+						MaKh = maKh,
+						SoLuong = tong,
+						HienThi = (tangMoi ? $"{maKh} ({tong}) ↑" : $"{maKh} ({tong})"),
+						TangMoi = tangMoi
 					});
 				}
 				// Catches customers that dropped out of the result. Example: previous {A:3, B:1},
 				// now only A:3. No row differs, but 1 key against 2 makes the panel blink.
-				if (!flag2 && this._lichSuDonMoi.Count != dictionary.Count)
+				if (!lanDau && this._lichSuDonMoi.Count != danhSachMoi.Count)
 				{
-					flag = true;
+					coTangMoi = true;
 				}
 				// The snapshot is replaced before the empty check. An empty result therefore
 				// clears the history, and the next non-empty call is treated as a first load.
-				this._lichSuDonMoi = dictionary;
+				this._lichSuDonMoi = danhSachMoi;
 				// An empty result hides the panel instead of showing an empty list; the instance
 				// is kept for reuse.
-				if (list.Count == 0)
+				if (danhSach.Count == 0)
 				{
 					if (this._frmThongBaoDonMoi != null && !this._frmThongBaoDonMoi.IsDisposed)
 					{
@@ -457,9 +457,9 @@ namespace QuameFen
 					return;
 				}
 				// Example: rows A:5 and C:2 give "2 KH | 7 đơn".
-				string tomTat = $"{list.Count} KH | {num} đơn";
-				bool nhapNhay = flag2 || flag;
-				this.HienThiKhungThongBao("Đơn Mới", tomTat, list, nhapNhay, delegate
+				string tomTat = $"{danhSach.Count} KH | {tongDon} đơn";
+				bool nhapNhay = lanDau || coTangMoi;
+				this.HienThiKhungThongBao("Đơn Mới", tomTat, danhSach, nhapNhay, delegate
 				{
 					// Refresh goes through the forced path, so it works even after the panel was
 					// closed by hand.
@@ -659,32 +659,32 @@ namespace QuameFen
 		private void HTO_NHAP_BILL_Click(object sender, EventArgs e)
 		{
 			Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
-			string text = "";
+			string tenfile = "";
 			// The template file is chosen by unit. Any unit not listed falls back to file_mau.xls
 			// under the bc folder.
 			if (se_nsd.ma_dvi == "650")
 			{
-				text = Application.StartupPath + "\\bc\\file_mau_650.xls";
+				tenfile = Application.StartupPath + "\\bc\\file_mau_650.xls";
 			}
 			else if (se_nsd.ma_dvi == "740" || se_nsd.ma_dvi == "741" || se_nsd.ma_dvi == "170" || se_nsd.ma_dvi == "171" || se_nsd.ma_dvi == "760" || se_nsd.ma_dvi == "110" || se_nsd.ma_dvi == "120" || se_nsd.ma_dvi == "180" || se_nsd.ma_dvi == "181" || se_nsd.ma_dvi == "182" || se_nsd.ma_dvi == "183" || se_nsd.ma_dvi == "184")
 			{
-				text = Application.StartupPath + "\\bc\\file_mau_740.xls";
+				tenfile = Application.StartupPath + "\\bc\\file_mau_740.xls";
 			}
 			else if (se_nsd.ma_dvi == "150")
 			{
-				text = Application.StartupPath + "\\bc\\file_mau_150.xls";
+				tenfile = Application.StartupPath + "\\bc\\file_mau_150.xls";
 			}
 			else if (se_nsd.ma_dvi == "680" || se_nsd.ma_dvi == "681" || se_nsd.ma_dvi == "682" || se_nsd.ma_dvi == "683" || se_nsd.ma_dvi == "684")
 			{
-				text = Application.StartupPath + "\\bc\\file_mau_680.xls";
+				tenfile = Application.StartupPath + "\\bc\\file_mau_680.xls";
 			}
 			else if (se_nsd.ma_dvi == "730")
 			{
-				text = Application.StartupPath + "\\bc\\file_mau_730.xls";
+				tenfile = Application.StartupPath + "\\bc\\file_mau_730.xls";
 			}
 			else
 			{
-				text = Application.StartupPath + "\\bc\\file_mau.xls";
+				tenfile = Application.StartupPath + "\\bc\\file_mau.xls";
 			}
 			try
 			{
@@ -692,7 +692,7 @@ namespace QuameFen
 				{
 					// Opens the file with the shell's associated program first. Only if that
 					// throws does it start Excel through COM.
-					Process.Start(text);
+					Process.Start(tenfile);
 				}
 				catch (Exception)
 				{
@@ -702,7 +702,7 @@ namespace QuameFen
 						// application object. The workbook is opened before the window is shown
 						// and maximized.
 						Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
-						Microsoft.Office.Interop.Excel._Workbook _Workbook = application.Workbooks.Open(text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+						Microsoft.Office.Interop.Excel._Workbook _Workbook = application.Workbooks.Open(tenfile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 						application.Visible = true;
 						application.ActiveWindow.Zoom = 100;
 						application.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
@@ -731,22 +731,22 @@ namespace QuameFen
 		private void HTO_BILL_DTAC_Click(object sender, EventArgs e)
 		{
 			Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
-			string text = "";
-			text = Application.StartupPath + "\\bc\\bill_dtac_mau.xls";
+			string tenfile = "";
+			tenfile = Application.StartupPath + "\\bc\\bill_dtac_mau.xls";
 			try
 			{
 				try
 				{
 					// Same shell-then-COM fallback as HTO_NHAP_BILL_Click, with a single fixed
 					// template.
-					Process.Start(text);
+					Process.Start(tenfile);
 				}
 				catch (Exception)
 				{
 					try
 					{
 						Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
-						Microsoft.Office.Interop.Excel._Workbook _Workbook = application.Workbooks.Open(text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+						Microsoft.Office.Interop.Excel._Workbook _Workbook = application.Workbooks.Open(tenfile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 						application.Visible = true;
 						application.ActiveWindow.Zoom = 100;
 						application.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
@@ -771,20 +771,20 @@ namespace QuameFen
 		private void HTO_BA_PHAT_Click(object sender, EventArgs e)
 		{
 			Cthuvien.se.se_nsd se_nsd = Cthuvien.se.Fse_KTRA();
-			string text = "";
-			text = Application.StartupPath + "\\bc\\bao_phat_mau.xls";
+			string tenfile = "";
+			tenfile = Application.StartupPath + "\\bc\\bao_phat_mau.xls";
 			try
 			{
 				try
 				{
-					Process.Start(text);
+					Process.Start(tenfile);
 				}
 				catch (Exception)
 				{
 					try
 					{
 						Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
-						Microsoft.Office.Interop.Excel._Workbook _Workbook = application.Workbooks.Open(text, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+						Microsoft.Office.Interop.Excel._Workbook _Workbook = application.Workbooks.Open(tenfile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 						application.Visible = true;
 						application.ActiveWindow.Zoom = 100;
 						application.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;

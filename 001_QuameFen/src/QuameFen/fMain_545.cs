@@ -178,31 +178,31 @@ namespace QuameFen
       // Set before the dashboard API call below. The setting is process-wide and applies to every
       // later ServicePointManager connection.
       System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-      string str1 = "";
+      string b_ket_noi = "";
       try
       {
-        object[] objArray = new object[1] { (object) se_nsdKtra.ma_dvi };
+        object[] b_tham_so = new object[1] { se_nsdKtra.ma_dvi };
         string apiDbName = "cpn_dashboard_ktra";
         string apiMethodName = "ketnoi";
         // A null reply or any exception counts as empty. A failed check only leaves out the
         // dashboard and never stops the main window from opening.
-        str1 = new global::COD.apidb.dbsql().Api_Fds_LKE(objArray, apiDbName, apiMethodName) ?? "";
+        b_ket_noi = new global::COD.apidb.dbsql().Api_Fds_LKE(b_tham_so, apiDbName, apiMethodName) ?? "";
       }
       catch
       {
-        str1 = "";
+        b_ket_noi = "";
       }
       // The dashboard is built only when the reply contains ":1". Otherwise pnlDashboardBg stays
       // null and the MdiChildActivate handler is never attached.
-      if (string.IsNullOrEmpty(str1) || !str1.Contains(":1"))
+      if (string.IsNullOrEmpty(b_ket_noi) || !b_ket_noi.Contains(":1"))
         return;
       this.pnlDashboardBg = new Panel();
       this.pnlDashboardBg.Dock = DockStyle.Fill;
       this.pnlDashboardBg.BackColor = Color.FromArgb(240, 244, 247);
       QuameFen.control.DashBoard_quanly dashBoardQuanly = new QuameFen.control.DashBoard_quanly();
       dashBoardQuanly.Dock = DockStyle.Fill;
-      this.pnlDashboardBg.Controls.Add((Control) dashBoardQuanly);
-      this.Controls.Add((Control) this.pnlDashboardBg);
+      this.pnlDashboardBg.Controls.Add(dashBoardQuanly);
+      this.Controls.Add(this.pnlDashboardBg);
       // The panel is added after InitializeComponent, so BringToFront is needed to put it above
       // the controls the designer created.
       this.pnlDashboardBg.BringToFront();
@@ -239,7 +239,7 @@ namespace QuameFen
     {
       try
       {
-        string[] strArray1 = new string[30]
+        string[] s_colname = new string[30]
         {
           "ma",
           "ten_ct",
@@ -274,89 +274,89 @@ namespace QuameFen
         };
         // The file is read from a fixed path under the program folder, worksheet TBL_DM_BC.
         string s_temp = Application.StartupPath + "\\BC\\KT\\TBL_DM.XLS";
-        DataTable dt1 = new DataTable();
-        this.readDataTable(s_temp, ref dt1, "TBL_DM_BC");
+        DataTable dt = new DataTable();
+        this.readDataTable(s_temp, ref dt, "TBL_DM_BC");
         // Columns are renamed by position, so the sheet's column order must match this list. A
         // sheet with more than 30 columns throws here and ends in the catch below.
-        for (int index = 0; index < dt1.Columns.Count; ++index)
-          dt1.Columns[index].ColumnName = strArray1[index];
-        dt1.AcceptChanges();
+        for (int index = 0; index < dt.Columns.Count; ++index)
+          dt.Columns[index].ColumnName = s_colname[index];
+        dt.AcceptChanges();
         // Same schema with no rows. It is reused and cleared for every batch.
-        DataTable table = dt1.Clone();
-        int count = dt1.Rows.Count;
+        DataTable dt_out = dt.Clone();
+        int so_row = dt.Rows.Count;
         // Number of full 50-row batches. The loop runs one extra pass for the remainder. With 120
         // rows this is 2, giving passes over rows 0-49, 50-99 and 100-119. With exactly 100 rows
         // the third pass is empty.
-        double num1 = Math.Floor((double) count / 50.0);
-        int num2 = 0;
-        while ((double) num2 <= num1)
+        double so_lan = Math.Floor(so_row / 50.0);
+        int i = 0;
+        while (i <= so_lan)
         {
-          int num3 = num2 * 50;
+          int begin = i * 50;
           // Where the batch ends. It is the row count when there are fewer than 50 rows or on the
-          // last pass; otherwise it is the batch start plus 50. With 30 rows num1 is 0, so one
+          // last pass; otherwise it is the batch start plus 50. With 30 rows so_lan is 0, so one
           // pass covers rows 0-29.
-          int num4 = 0 != (int) (float) num1 ? (num2 != (int) num1 ? num3 + 50 : count) : count;
-          table.Rows.Clear();
-          for (int index = num3; index < num4; ++index)
+          int end = 0 != (int) so_lan ? (i != (int) so_lan ? begin + 50 : so_row) : so_row;
+          dt_out.Rows.Clear();
+          for (int index = begin; index < end; ++index)
           {
-            DataRow row = table.NewRow();
-            for (int columnIndex = 0; columnIndex < dt1.Columns.Count; ++columnIndex)
-              row[columnIndex] = dt1.Rows[index][columnIndex];
-            table.Rows.Add(row);
+            DataRow row = dt_out.NewRow();
+            for (int columnIndex = 0; columnIndex < dt.Columns.Count; ++columnIndex)
+              row[columnIndex] = dt.Rows[index][columnIndex];
+            dt_out.Rows.Add(row);
           }
-          table.AcceptChanges();
+          dt_out.AcceptChanges();
           // This walks backwards so RemoveAt does not shift rows that are still to be checked.
           // Rows with an empty code are dropped and never inserted.
-          for (int index = table.Rows.Count - 1; index >= 0; --index)
+          for (int index = dt_out.Rows.Count - 1; index >= 0; --index)
           {
-            if (chuyen.OBJ_S(table.Rows[index]["ma"]) == "")
-              table.Rows.RemoveAt(index);
+            if (chuyen.OBJ_S(dt_out.Rows[index]["ma"]) == "")
+              dt_out.Rows.RemoveAt(index);
           }
-          table.AcceptChanges();
-          for (int index1 = 0; index1 < table.Rows.Count; ++index1)
+          dt_out.AcceptChanges();
+          for (int j = 0; j < dt_out.Rows.Count; ++j)
           {
             se.se_nsd se_nsdKtra = se.Fse_KTRA();
             using (SqlConnection connection = dbsql.Fcn_KNOI())
             {
-              DataRow row = table.Rows[index1];
+              DataRow row = dt_out.Rows[j];
               // Single quotes are stripped because the values are concatenated into the SQL text.
               // A name containing an apostrophe is stored without it.
-              string str1 = chuyen.OBJ_S(row[0]).Replace("'", "");
-              string str2 = chuyen.OBJ_S(row[4]).Replace("'", "");
+              string ma = chuyen.OBJ_S(row[0]).Replace("'", "");
+              string cap = chuyen.OBJ_S(row[4]).Replace("'", "");
               // Only columns 0 (ma), 1 (ten_ct), 3 (ten), 4 (cap) and 6 (dc) are imported. The
               // other columns are read but ignored.
-              string str3 = "N'" + chuyen.OBJ_S(row[6]).Replace("'", "");
-              string str4 = chuyen.OBJ_S(row[1]).Replace("'", "");
-              string str5 = "N'" + chuyen.OBJ_S(row[3]).Replace("'", "");
+              string dchi = "N'" + chuyen.OBJ_S(row[6]).Replace("'", "");
+              string ma_ct = chuyen.OBJ_S(row[1]).Replace("'", "");
+              string ten = "N'" + chuyen.OBJ_S(row[3]).Replace("'", "");
               // A code or parent code of 10 characters or more stops the whole import. Rows from
               // earlier batches, and earlier rows in this batch, stay in ht_ma_dvi, because each
               // insert runs on its own connection with no transaction.
-              if (str1.Length >= 10 || str4.Length >= 10)
+              if (ma.Length >= 10 || ma_ct.Length >= 10)
               {
                 // The number shown is the row's position inside the current batch after blank
                 // codes were removed. It is not the sheet row.
-                int num5 = (int) MessageBox.Show("Sai Ma DVI:" + index1.ToString() + "; " + str1);
+                MessageBox.Show("Sai Ma DVI:" + j.ToString() + "; " + ma);
                 return;
               }
               // The level must be at most one character long; an empty level passes.
-              if (str2.Length > 1)
+              if (cap.Length > 1)
               {
-                int num6 = (int) MessageBox.Show("Sai Cap:" + index1.ToString() + "; " + str1 + "; " + str2);
+                MessageBox.Show("Sai Cap:" + j.ToString() + "; " + ma + "; " + cap);
                 return;
               }
-              string cmdText = "insert into ht_ma_dvi(ma,cap,ten,dchi,ma_ct) values(" + chuyen.OBJ_C((object) str1) + "," + chuyen.OBJ_C((object) str2) + ",";
-              string str6 = cmdText + chuyen.OBJ_C((object) str5) + "," + chuyen.OBJ_C((object) str3) + "," + chuyen.OBJ_C((object) str4) + ")";
+              string cmdText = "insert into ht_ma_dvi(ma,cap,ten,dchi,ma_ct) values(" + chuyen.OBJ_C(ma) + "," + chuyen.OBJ_C(cap) + ",";
+              string s_sql = cmdText + chuyen.OBJ_C(ten) + "," + chuyen.OBJ_C(dchi) + "," + chuyen.OBJ_C(ma_ct) + ")";
               SqlCommand sqlCommand = new SqlCommand();
-              sqlCommand.CommandText = str6;
+              sqlCommand.CommandText = s_sql;
               sqlCommand.CommandType = CommandType.Text;
               sqlCommand.Connection = connection;
               sqlCommand.ExecuteNonQuery();
               connection.Close();
             }
           }
-          ++num2;
+          ++i;
         }
-        int num7 = (int) MessageBox.Show("Đồng bộ mã bưu cục thành công");
+        MessageBox.Show("Đồng bộ mã bưu cục thành công");
       }
       catch (Exception ex)
       {
@@ -373,7 +373,7 @@ namespace QuameFen
       // Jet 4.0 reads only the older .xls format and is a 32-bit provider, so this needs a 32-bit
       // process. HDR=YES takes the first row as column names. IMEX=1 reads mixed-type columns as
       // text.
-      string connectionString = string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=YES;IMEX=1\"", (object) s_temp);
+      string connectionString = string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Extended Properties=\"Excel 8.0;HDR=YES;IMEX=1\"", s_temp);
       DbProviderFactory factory = DbProviderFactories.GetFactory("System.Data.OleDb");
       using (DbConnection connection = factory.CreateConnection())
       {
@@ -384,8 +384,8 @@ namespace QuameFen
           {
             connection.Open();
             // A worksheet is addressed by its name followed by $, after the name is trimmed.
-            command.CommandText = string.Format("SELECT * FROM [{0}$]", (object) sSheet.Trim());
-            dt.Load((IDataReader) command.ExecuteReader());
+            command.CommandText = string.Format("SELECT * FROM [{0}$]", sSheet.Trim());
+            dt.Load(command.ExecuteReader());
           }
           catch
           {

@@ -239,36 +239,36 @@ namespace QuameFen
         private void HTO_NHAP_BILL_Click(object sender, EventArgs e)
         {
             se.se_nsd se_nsd_clsx = se.Fse_KTRA();
-            string text = "";
+            string tenfile = "";
             if (se_nsd_clsx.ma_dvi == "650")
             {
-                text = Application.StartupPath + "\\bc\\file_mau_650.xls";
+                tenfile = Application.StartupPath + "\\bc\\file_mau_650.xls";
             }
             else if (se_nsd_clsx.ma_dvi == "740" || se_nsd_clsx.ma_dvi == "741" || se_nsd_clsx.ma_dvi == "170" || se_nsd_clsx.ma_dvi == "171" || se_nsd_clsx.ma_dvi == "760" || se_nsd_clsx.ma_dvi == "110" || se_nsd_clsx.ma_dvi == "120" || se_nsd_clsx.ma_dvi == "180" || se_nsd_clsx.ma_dvi == "181" || se_nsd_clsx.ma_dvi == "182" || se_nsd_clsx.ma_dvi == "183" || se_nsd_clsx.ma_dvi == "184")
             {
-                text = Application.StartupPath + "\\bc\\file_mau_740.xls";
+                tenfile = Application.StartupPath + "\\bc\\file_mau_740.xls";
             }
             else if (se_nsd_clsx.ma_dvi == "150")
             {
-                text = Application.StartupPath + "\\bc\\file_mau_150.xls";
+                tenfile = Application.StartupPath + "\\bc\\file_mau_150.xls";
             }
             else if (se_nsd_clsx.ma_dvi == "680" || se_nsd_clsx.ma_dvi == "681" || se_nsd_clsx.ma_dvi == "682" || se_nsd_clsx.ma_dvi == "683" || se_nsd_clsx.ma_dvi == "684")
             {
-                text = Application.StartupPath + "\\bc\\file_mau_680.xls";
+                tenfile = Application.StartupPath + "\\bc\\file_mau_680.xls";
             }
             else if (se_nsd_clsx.ma_dvi == "730")
             {
-                text = Application.StartupPath + "\\bc\\file_mau_730.xls";
+                tenfile = Application.StartupPath + "\\bc\\file_mau_730.xls";
             }
             else
             {
-                text = Application.StartupPath + "\\bc\\file_mau.xls";
+                tenfile = Application.StartupPath + "\\bc\\file_mau.xls";
             }
             // The file is opened first through its shell association. Excel is driven directly
             // only when that throws, for example when no program is registered for .xls.
             try
             {
-                Process.Start(text);
+                Process.Start(tenfile);
             }
             catch (Exception)
             {
@@ -277,7 +277,7 @@ namespace QuameFen
                     // Creates the Excel application. A failure here or in Open
                     // is not caught. It reaches the caller after the finally block has run.
                     Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
+                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(tenfile);
                     // The window settings are applied only after the workbook is open, because
                     // ActiveWindow refers to the opened workbook's window.
                     application.Visible = true;
@@ -303,18 +303,18 @@ namespace QuameFen
         private void HTO_BILL_DTAC_Click(object sender, EventArgs e)
         {
             se.se_nsd se_nsd_clsx = se.Fse_KTRA();
-            string text = "";
-            text = Application.StartupPath + "\\bc\\bill_dtac_mau.xls";
+            string tenfile = "";
+            tenfile = Application.StartupPath + "\\bc\\bill_dtac_mau.xls";
             try
             {
-                Process.Start(text);
+                Process.Start(tenfile);
             }
             catch (Exception)
             {
                 try
                 {
                     Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
+                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(tenfile);
                     application.Visible = true;
                     application.ActiveWindow.Zoom = 100;
                     application.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
@@ -334,18 +334,18 @@ namespace QuameFen
         private void HTO_BA_PHAT_Click(object sender, EventArgs e)
         {
             se.se_nsd se_nsd_clsx = se.Fse_KTRA();
-            string text = "";
-            text = Application.StartupPath + "\\bc\\bao_phat_mau.xls";
+            string tenfile = "";
+            tenfile = Application.StartupPath + "\\bc\\bao_phat_mau.xls";
             try
             {
-                Process.Start(text);
+                Process.Start(tenfile);
             }
             catch (Exception)
             {
                 try
                 {
                     Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
+                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(tenfile);
                     application.Visible = true;
                     application.ActiveWindow.Zoom = 100;
                     application.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
@@ -527,18 +527,18 @@ namespace QuameFen
         private void billĐốiTácbillGốcToolStripMenuItem_Click(object sender, EventArgs e)
         {
             se.se_nsd se_nsd_clsx = se.Fse_KTRA();
-            string text = "";
-            text = Application.StartupPath + "\\bc\\bill_dtac_bill_goc.xlsx";
+            string tenfile = "";
+            tenfile = Application.StartupPath + "\\bc\\bill_dtac_bill_goc.xlsx";
             try
             {
-                Process.Start(text);
+                Process.Start(tenfile);
             }
             catch (Exception)
             {
                 try
                 {
                     Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(text);
+                    Microsoft.Office.Interop.Excel._Workbook workbook = application.Workbooks.Open(tenfile);
                     application.Visible = true;
                     application.ActiveWindow.Zoom = 100;
                     application.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
@@ -768,12 +768,12 @@ namespace QuameFen
         /// </summary>
         private void bill_le_Click(object sender, EventArgs e)
         {
-            string text = "";
+            string kieu = "";
             try
             {
                 if (lenh.FQL_KTRA("kieu_560") == "C")
                 {
-                    text = "560";
+                    kieu = "560";
                 }
             }
             catch
@@ -785,13 +785,13 @@ namespace QuameFen
             {
                 if (lenh.FQL_KTRA("kieu_000") == "C")
                 {
-                    text = "000";
+                    kieu = "000";
                 }
             }
             catch
             {
             }
-            if (text == "000")
+            if (kieu == "000")
             {
                 frm_bill_le_melnodex frm_bill_le_melnodex = (frm_bill_le_melnodex)form2.Ff_MO("frm_bill_le_melnodex");
                 if (frm_bill_le_melnodex == null)
@@ -904,12 +904,12 @@ namespace QuameFen
         /// </summary>
         private void nhap_kho_Click(object sender, EventArgs e)
         {
-            string text = "";
+            string kieu = "";
             try
             {
                 if (lenh.FQL_KTRA("kieu_000") == "C")
                 {
-                    text = "000";
+                    kieu = "000";
                 }
             }
             catch
@@ -921,7 +921,7 @@ namespace QuameFen
             {
                 // The stock-intake screen is opened only when P_KTRA_QU returned an empty first
                 // cell. "000" selects the nhap_kho_melnodex variant.
-                if (text == "000")
+                if (kieu == "000")
                 {
                     nhap_kho_melnodex nhap_kho_melnodex = (nhap_kho_melnodex)form2.Ff_MO("nhap_kho_melnodex");
                     if (nhap_kho_melnodex == null)
