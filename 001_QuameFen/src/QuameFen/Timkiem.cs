@@ -363,9 +363,9 @@ namespace QuameFen
             string so_id = gr_bp.Rows[i].Cells["so_id"].Value.ToString();
 
             object[] p1 = new object[] { so_id };
-            string p21 = "CPN_PHIEU_THU";
-            if (nsd.ma_dvi == "300") p21 = "CPN_PHIEU_THU_300";            
-            dt = dbsql.Fdt_LKE(p1, p21);
+            string ten_proc = "CPN_PHIEU_THU";
+            if (nsd.ma_dvi == "300") ten_proc = "CPN_PHIEU_THU_300";            
+            dt = dbsql.Fdt_LKE(p1, ten_proc);
 
             if (nsd.ma_dvi == "682")
             {
@@ -629,14 +629,14 @@ namespace QuameFen
                 chuoi_in_thi = printDocument1.PrinterSettings.PrinterName;
             }
 
-            // dt23 takes the grid's column layout and then only the rows chosen in the grid.
-            System.Data.DataTable dt23 = grid2.Fdt_CTRUC_BANG(gr_bp);
-            grid2.P_THEM_CHON(ref dt23, gr_bp);
+            // dt_chon takes the grid's column layout and then only the rows chosen in the grid.
+            System.Data.DataTable dt_chon = grid2.Fdt_CTRUC_BANG(gr_bp);
+            grid2.P_THEM_CHON(ref dt_chon, gr_bp);
             
             string chuoi_in = "";
             
             string ma_file = so_in.Value.ToString();
-            if (dt23.Rows.Count == 0)
+            if (dt_chon.Rows.Count == 0)
             {
                 MessageBox.Show("Chưa chọn bưu phẩm!");
                 return;
@@ -676,13 +676,12 @@ namespace QuameFen
                     // rather than one lookup per parcel.
                     if ((nsd.ma_dvi == "615" || nsd.ma_dvi == "955") & b_kieu == "X")
                     {
-                        System.Data.DataTable dt_bp = dt23.Copy();
+                        System.Data.DataTable dt_bp = dt_chon.Copy();
                         bang.P_BO_COT(ref dt_bp, new string[] { "so_id" }, 1);
                         dt_bp.TableName = "bp";
                         string xml_bp = bang.bang_xml(dt_bp);
                         object[] p1 = new object[] { xml_bp };
-                        string p21 = "CPN_PHIEU_THU_DS";
-                        System.Data.DataTable dt_ds = dbsql.Fdt_LKE(p1, p21);
+                        System.Data.DataTable dt_ds = dbsql.Fdt_LKE(p1, "CPN_PHIEU_THU_DS");
                         dt_ds.TableName = "TSO";
 
                         string TEN_BC = "phieu_thu";
@@ -738,12 +737,12 @@ namespace QuameFen
                         string qrcode = "";
                         int row_soluong = 1;
                         viettel v_ims = new viettel();
-                        for (int i = 0; i < dt23.Rows.Count; i++)
+                        for (int i = 0; i < dt_chon.Rows.Count; i++)
                         {
                             try
                             {
 
-                                string so_id1 = dt23.Rows[i]["so_id"].ToString();
+                                string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
                                 object[] p3 = new object[] { so_id1 };
                                 dt = dbsql.Fdt_LKE(p3, "CPN_PHIEU_THU");
                                 dt.Columns.Add("qr_code");
@@ -922,12 +921,12 @@ namespace QuameFen
                     {
                         // One receipt per selected parcel. An error in any parcel is swallowed,
                         // and the loop continues with the next one.
-                        for (int i = 0; i < dt23.Rows.Count; i++)
+                        for (int i = 0; i < dt_chon.Rows.Count; i++)
                         {
                             try
                             {
-                                string so_id1 = dt23.Rows[i]["so_id"].ToString();
-                                string sohieu = dt23.Rows[i]["so_hieu"].ToString();
+                                string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
+                                string sohieu = dt_chon.Rows[i]["so_hieu"].ToString();
                                 object[] p1 = new object[] { so_id1 };
                                 string p21 = "CPN_PHIEU_THU";
 
@@ -1083,11 +1082,11 @@ namespace QuameFen
                 }
                 else
                 {
-                    for (int i = 0; i < dt23.Rows.Count; i++)
+                    for (int i = 0; i < dt_chon.Rows.Count; i++)
                     {
                         try
                         {
-                            string so_id1 = dt23.Rows[i]["so_id"].ToString();
+                            string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
                             object[] p1 = new object[] { so_id1 };
                             dt = dbsql.Fdt_LKE(p1, "CPN_PHIEU_THU");
                             string sohieu = dt.Rows[0]["so_hieu"].ToString();
@@ -1098,9 +1097,9 @@ namespace QuameFen
                                 dt.Rows[0]["barcode"] = barcode1;
                             }
                             // ghep 2 buu pham tren mot trang
-                            if (i + 1 < dt23.Rows.Count)
+                            if (i + 1 < dt_chon.Rows.Count)
                             {
-                                string so_id2 = dt23.Rows[i + 1]["so_id"].ToString();
+                                string so_id2 = dt_chon.Rows[i + 1]["so_id"].ToString();
                                 object[] p2 = new object[] { so_id2 };
                                 dt1 = dbsql.Fdt_LKE(p2, "CPN_PHIEU_THU");
                                 sohieu = dt1.Rows[0]["so_hieu"].ToString();
@@ -1121,7 +1120,7 @@ namespace QuameFen
                             }
                             else
                             {
-                                string so_id2 = dt23.Rows[i]["so_id"].ToString();
+                                string so_id2 = dt_chon.Rows[i]["so_id"].ToString();
                                 object[] p2 = new object[] { so_id2 };
                                 dt1 = dbsql.Fdt_LKE(p2, "CPN_PHIEU_THU");
                                 sohieu = dt1.Rows[0]["so_hieu"].ToString();
@@ -1279,11 +1278,11 @@ namespace QuameFen
                 chuoi_in_thi = printDocument1.PrinterSettings.PrinterName;
             }
 
-            System.Data.DataTable dt23 = grid2.Fdt_CTRUC_BANG(gr_bp);
-            grid2.P_THEM_CHON(ref dt23, gr_bp);
+            System.Data.DataTable dt_chon = grid2.Fdt_CTRUC_BANG(gr_bp);
+            grid2.P_THEM_CHON(ref dt_chon, gr_bp);
 
             string ma_file = so_in.Value.ToString();
-            if (dt23.Rows.Count == 0)
+            if (dt_chon.Rows.Count == 0)
             {
                 MessageBox.Show("Chưa chọn bưu phẩm!");
                 return;
@@ -1294,11 +1293,11 @@ namespace QuameFen
                 if (nsd.ma_dvi == "500" & mau_in.SelectedIndex == 1) in_pdf2 = "C";
                 if (in_pdf2 == "C")
                 {
-                    for (int i = 0; i < dt23.Rows.Count; i++)
+                    for (int i = 0; i < dt_chon.Rows.Count; i++)
                     {
                         try
                         {
-                            string so_id1 = dt23.Rows[i]["so_id"].ToString();
+                            string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
                             object[] p1 = new object[] { so_id1 };
                             string p21 = "CPN_BAO_PHAT_IN";
                             dt = dbsql.Fdt_LKE(p1, p21);

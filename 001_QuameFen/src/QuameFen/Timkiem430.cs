@@ -706,7 +706,7 @@ namespace QuameFen
                 // The dthu total is written out in words in VND for the statement header.
                 dtTitle.Rows[0][4] = Cthuvien.chuyen.Fs_SO_CHU("VND", tongCuoc.ToString(), "đồng");
             }
-            catch (Exception exefdv) { }
+            catch (Exception ex) { }
 
             dtTitle.AcceptChanges();
             ds.Tables.Add(dtTitle);
@@ -731,7 +731,7 @@ namespace QuameFen
                 {
                     c_excelmau.InputExcel(ds, chon_file + ".xml", "output/", ref flg, se_nsd.ten_sv, xsau, ysau, xtrai, ytrai);
                 }
-                catch (Exception exel)
+                catch (Exception ex)
                 {
                 }
             }
@@ -818,7 +818,7 @@ namespace QuameFen
                     excel.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
 
                 }
-                catch (Exception exefile)
+                catch (Exception)
                 {
                     throw;
                 }

@@ -16,17 +16,17 @@ namespace QuameFen
         private void KHIEU_NAI_Click(object sender, EventArgs e)
         {
             Cthuvien.se.se_nsd nsd = Cthuvien.se.Fse_KTRA();
-            String df = "";
+            String db = "";
             try
             {
                 int i = bang.Fi_TIM_ROW(se.dns_api, "ma_dvi", nsd.ma_dvi); //gia tri khong dung trong mang
-                df = se.dns_api.Rows[i]["db"].ToString();
+                db = se.dns_api.Rows[i]["db"].ToString();
             }
             catch
             {
             }
 
-            if (df == "transporter4")
+            if (db == "transporter4")
             {
                 Forms.GD.frmKhieunai_elrotix fkt = (Forms.GD.frmKhieunai_elrotix)form2.Ff_MO("frmKhieunai_elrotix");
                 if (fkt == null)
@@ -170,11 +170,11 @@ namespace QuameFen
             DataTable tb = P_KTRA_QU("CPN", "KTC", "X"); // phan quyen
             Cthuvien.se.se_nsd nsd = Cthuvien.se.Fse_KTRA();
 
-            String df = "";
+            String db = "";
             try
             {
                 int i = bang.Fi_TIM_ROW(se.dns_api, "ma_dvi", nsd.ma_dvi); //gia tri khong dung trong mang
-                df = se.dns_api.Rows[i]["db"].ToString();
+                db = se.dns_api.Rows[i]["db"].ToString();
             }
             catch
             {
@@ -182,7 +182,7 @@ namespace QuameFen
 
             if (tb.Rows[0][0].ToString() == "")
             {
-                if (df == "transporter4")
+                if (db == "transporter4")
                 {
                     transporter.Forms.KT.bke_den_melnodex fkt = (transporter.Forms.KT.bke_den_melnodex)form2.Ff_MO("bke_den_melnodex");
                     if (fkt == null)

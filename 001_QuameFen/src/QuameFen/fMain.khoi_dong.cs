@@ -707,26 +707,26 @@ namespace QuameFen
                 {
                     System.Data.DataTable dt = myDataSet.Tables[1].Copy();
 
-                    System.Data.DataTable dtt = new System.Data.DataTable();
+                    System.Data.DataTable dt_ty_gia = new System.Data.DataTable();
                     var arr_cot = new string[] { "CurrencyCode", "CurrencyName", "Buy", "Transfer", "Sell" };
-                    bang.P_THEM_COL(ref dtt, arr_cot);
+                    bang.P_THEM_COL(ref dt_ty_gia, arr_cot);
 
                     // Rows are added one per source row, so index i is always the row just added.
                     // All five values are copied as text.
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        dtt.Rows.Add();
-                        dtt.Rows[i]["CurrencyCode"] = dt.Rows[i]["CurrencyCode"].ToString();
-                        dtt.Rows[i]["CurrencyName"] = dt.Rows[i]["CurrencyName"].ToString();
-                        dtt.Rows[i]["Buy"] = dt.Rows[i]["Buy"].ToString();
-                        dtt.Rows[i]["Transfer"] = dt.Rows[i]["Transfer"].ToString();
-                        dtt.Rows[i]["Sell"] = dt.Rows[i]["Sell"].ToString();
+                        dt_ty_gia.Rows.Add();
+                        dt_ty_gia.Rows[i]["CurrencyCode"] = dt.Rows[i]["CurrencyCode"].ToString();
+                        dt_ty_gia.Rows[i]["CurrencyName"] = dt.Rows[i]["CurrencyName"].ToString();
+                        dt_ty_gia.Rows[i]["Buy"] = dt.Rows[i]["Buy"].ToString();
+                        dt_ty_gia.Rows[i]["Transfer"] = dt.Rows[i]["Transfer"].ToString();
+                        dt_ty_gia.Rows[i]["Sell"] = dt.Rows[i]["Sell"].ToString();
                     }
 
-                    dtt.TableName = "ty_gia";
+                    dt_ty_gia.TableName = "ty_gia";
 
                     string ngay_ss = DateTime.Now.ToString("yyyyMMdd");
-                    string xml_ty_gia = Cthuvien.bang.bang_xml(dtt);
+                    string xml_ty_gia = Cthuvien.bang.bang_xml(dt_ty_gia);
 
                     // The procedure receives the XML first and the day as eight digits (year,
                     // month, day) second.

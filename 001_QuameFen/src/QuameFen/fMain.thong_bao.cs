@@ -667,7 +667,7 @@ namespace QuameFen
                     r_exApp.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
                     r_exApp.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
                 }
-                catch (Exception eer_exp) { throw; }
+                catch (Exception ex) { throw; }
                 finally
                 {
                     // Runs whether or not the open failed. Collecting and waiting for finalizers
@@ -701,7 +701,7 @@ namespace QuameFen
                     r_exApp.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
 
                 }
-                catch (Exception eer_exp) { throw; }
+                catch (Exception ex) { throw; }
                 finally
                 {
                     GC.Collect();
@@ -732,7 +732,7 @@ namespace QuameFen
                     r_exApp.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
 
                 }
-                catch (Exception eer_exp) { throw; }
+                catch (Exception ex) { throw; }
                 finally
                 {
                     GC.Collect();
@@ -907,7 +907,7 @@ namespace QuameFen
                     r_exApp.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
 
                 }
-                catch (Exception eer_exp) { throw; }
+                catch (Exception ex) { throw; }
                 finally
                 {
                     GC.Collect();

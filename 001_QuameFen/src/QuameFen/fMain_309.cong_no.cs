@@ -13,14 +13,14 @@ namespace QuameFen
             // snsd carries the unit code ma_dvi that picks the screen below. It is read again on
             // every click, so a change of unit between clicks is honoured.
             Cthuvien.se.se_nsd snsd = Cthuvien.se.Fse_KTRA();
-            string kq = "";
+            string db = "";
             try
             {
                 // The unit's "db" value is read from the dns_api row whose ma_dvi matches. If the
-                // lookup or the row access throws, kq stays "" and the choice rests on the unit
+                // lookup or the row access throws, db stays "" and the choice rests on the unit
                 // code alone.
                 int vt = Cthuvien.bang.Fi_TIM_ROW(Cthuvien.se.dns_api, "ma_dvi", snsd.ma_dvi);
-                kq = Cthuvien.se.dns_api.Rows[vt]["db"].ToString();
+                db = Cthuvien.se.dns_api.Rows[vt]["db"].ToString();
             }
             catch
             {
@@ -74,7 +74,7 @@ namespace QuameFen
                 search.Show();
                 search.Activate();
             }
-            else if (kq == "transporter4")
+            else if (db == "transporter4")
             {
                 Timkiem_001 search = (Timkiem_001)Cthuvien.form2.Ff_MO("Timkiem_001");
                 if (search == null)
@@ -371,11 +371,11 @@ namespace QuameFen
             // denied user still costs the lookup and sees only the denial text.
             DataTable dt = P_KTRA_QU("CPN", "KTC", "X");
             Cthuvien.se.se_nsd snsd = Cthuvien.se.Fse_KTRA();
-            string kq = "";
+            string db = "";
             try
             {
                 int vt = Cthuvien.bang.Fi_TIM_ROW(Cthuvien.se.dns_api, "ma_dvi", snsd.ma_dvi);
-                kq = Cthuvien.se.dns_api.Rows[vt]["db"].ToString();
+                db = Cthuvien.se.dns_api.Rows[vt]["db"].ToString();
             }
             catch
             {
@@ -397,7 +397,7 @@ namespace QuameFen
                     search.Show();
                     search.Activate();
                 }
-                else if (kq == "transporter4")
+                else if (db == "transporter4")
                 {
                     transporter.Forms.KT.bke_di_melnodex search = (transporter.Forms.KT.bke_di_melnodex)Cthuvien.form2.Ff_MO("bke_di_melnodex");
                     if (search == null)

@@ -150,8 +150,8 @@ namespace QuameFen
             // The session is read before the permission check because the screen choice below
             // depends on the user's unit code.
             se.se_nsd nsd_tu = se.Fse_KTRA();
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // Only unit "230" gets vtai_ma_vung. Every other unit gets cpn_ma_vung.
                 if (nsd_tu.ma_dvi == "230")
@@ -171,7 +171,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -186,23 +186,23 @@ namespace QuameFen
 
         private void MA_SP_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 BP_MA_LOAI_SP_CHINH frm = (BP_MA_LOAI_SP_CHINH)Cthuvien.form2.Ff_MO("BP_MA_LOAI_SP_CHINH"); if (frm == null) frm = new BP_MA_LOAI_SP_CHINH();
                 frm.MdiParent = this; frm.Show(); frm.Activate();
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void MA_BCUOC_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.Ma.BP_MA_LOAI_BCUOC frm = (Forms.Ma.BP_MA_LOAI_BCUOC)Cthuvien.form2.Ff_MO("BP_MA_LOAI_BCUOC"); if (frm == null) frm = new Forms.Ma.BP_MA_LOAI_BCUOC();
                 frm.MdiParent = this;
@@ -211,7 +211,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
 
@@ -222,8 +222,8 @@ namespace QuameFen
             se.se_nsd nsd_tu = se.Fse_KTRA();
             // This screen is gated by the CPN/NTN right, not the HT/HHT right used by the other
             // master-data items.
-            DataTable runBT = P_KTRA_QU("CPN", "NTN", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("CPN", "NTN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // The unit-code lists are disjoint, so the branch order does not change the
                 // result. Any unit not listed falls to kh_bangcuoc.
@@ -259,7 +259,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
 
@@ -267,8 +267,8 @@ namespace QuameFen
 
         private void MA_DV_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
 
                 QuameFen.Forms.Ma.BP_THAM_SO_CHUNG frm = (QuameFen.Forms.Ma.BP_THAM_SO_CHUNG)Cthuvien.form2.Ff_MO("BP_THAM_SO_CHUNG"); if (frm == null) frm = new QuameFen.Forms.Ma.BP_THAM_SO_CHUNG();
@@ -278,7 +278,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 
@@ -293,8 +293,8 @@ namespace QuameFen
 
         private void MA_PHONG_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
 
 
@@ -305,15 +305,15 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void MA_CB_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 ht_ma_nsd frm = (ht_ma_nsd)Cthuvien.form2.Ff_MO("ht_ma_nsd"); if (frm == null) frm = new ht_ma_nsd();
                 frm.MdiParent = this;
@@ -322,7 +322,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
 
@@ -330,8 +330,8 @@ namespace QuameFen
 
         private void MA_PBKH_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 kh_ma_pb frm = (kh_ma_pb)Cthuvien.form2.Ff_MO("kh_ma_pb"); if (frm == null) frm = new kh_ma_pb();
                 frm.MdiParent = this;
@@ -340,7 +340,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 
@@ -350,8 +350,8 @@ namespace QuameFen
             // form opening. The exception message is shown instead of propagating.
             try
             {
-                DataTable runBT = P_KTRA_QU("HT", "HHT", "X");
-                if (runBT.Rows[0][0].ToString() == "")
+                DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+                if (dtquyen.Rows[0][0].ToString() == "")
                 {
                     BP_MA_CN_KH frm = (BP_MA_CN_KH)Cthuvien.form2.Ff_MO("BP_MA_CN_KH"); if (frm == null) frm = new BP_MA_CN_KH();
                     frm.MdiParent = this;
@@ -360,7 +360,7 @@ namespace QuameFen
                 }
                 else
                 {
-                    MessageBox.Show(runBT.Rows[0][0].ToString());
+                    MessageBox.Show(dtquyen.Rows[0][0].ToString());
                 }
             }
             catch (Exception ex)
@@ -388,9 +388,9 @@ namespace QuameFen
 
             // Here the permission is checked before the session is read. A refusal shows its
             // message before any unit-specific rule runs.
-            DataTable runBT = P_KTRA_QU("BC", "BDT", "X");
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
             se.se_nsd nsd_tu = Cthuvien.se.Fse_KTRA();
-            if (runBT.Rows[0][0].ToString() == "")
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // Unit "720" gets a different viewer type, xem_bao_cao_dthu. That viewer has the
                 // same labels as the else branch of the generic viewer and opens as a top-level
@@ -442,15 +442,15 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void DT_CT_KH_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("BC", "BDT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 se.se_nsd nsd_tu = Cthuvien.se.Fse_KTRA();
                 if (nsd_tu.ma_dvi == "370")
@@ -489,15 +489,15 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void CP_DTAC_CT_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("BC", "BCP", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BCP", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // The range runs from the first of the current month to today. For example, on the
                 // 15th it is 01/MM/yyyy to 15/MM/yyyy. In a custom format the "/" is replaced by
@@ -507,15 +507,15 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void DT_NGAY_TH_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("BC", "BDT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
 
                 se.se_nsd p = se.Fse_KTRA();
@@ -548,15 +548,15 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void DT_KH_TH_Click(object sender, EventArgs e)
         {
-            DataTable runBT = P_KTRA_QU("BC", "BDT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 se.se_nsd p = se.Fse_KTRA();
                 if (p.ma_dvi == "370")
@@ -568,7 +568,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 
@@ -576,8 +576,8 @@ namespace QuameFen
         {
             // Each report's right is the pair passed to P_KTRA_QU. This summary uses BC/BDT, while
             // the detailed partner-cost report uses BC/BCP.
-            DataTable runBT = P_KTRA_QU("BC", "BDT", "X");
-            if (runBT.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 xem_bao_cao_cp frm = new QuameFen.Forms.xem_bao_cao_cp() { lable1 = "Bảng kê chi phí tổng hợp", lable2 = "Từ ngày", lable3 = "Đến ngày", visible6 = true, visible7 = false };
                 se.se_nsd p = se.Fse_KTRA();
@@ -596,7 +596,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(runBT.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 

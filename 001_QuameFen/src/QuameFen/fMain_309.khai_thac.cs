@@ -165,14 +165,14 @@ namespace QuameFen
         void KHIEU_NAI_Click(object sender, EventArgs e)
         {
             Cthuvien.se.se_nsd nsd = Cthuvien.se.Fse_KTRA();
-            string Slink_api = "";
+            string db = "";
             try
             {
                 // The result of Fi_TIM_ROW is used directly as a row index. If the lookup throws
-                // or the index is out of range, the empty catch leaves Slink_api empty and the
+                // or the index is out of range, the empty catch leaves db empty and the
                 // branch-code tests below decide.
                 int row = Cthuvien.bang.Fi_TIM_ROW(Cthuvien.se.dns_api, "ma_dvi", nsd.ma_dvi);
-                Slink_api = Cthuvien.se.dns_api.Rows[row]["db"].ToString();
+                db = Cthuvien.se.dns_api.Rows[row]["db"].ToString();
             }
             catch
             {
@@ -180,7 +180,7 @@ namespace QuameFen
             }
             // The dns_api database value is tested before the branch list. A branch mapped to
             // transporter4 gets this form even if its code also appears in the list below.
-            if (Slink_api == "transporter4" )
+            if (db == "transporter4" )
             {
                 var frm = (QuameFen.Forms.GD.frmKhieunai_elrotix)Cthuvien.form2.Ff_MO("frmKhieunai_elrotix");
                 if (frm == null) frm = new QuameFen.Forms.GD.frmKhieunai_elrotix();
@@ -334,13 +334,13 @@ namespace QuameFen
             // revenue and bill reports.
             DataTable tb = P_KTRA_QU("CPN", "KTC", "X");
             Cthuvien.se.se_nsd nsd = Cthuvien.se.Fse_KTRA();
-            string Slink_api = "";
+            string db = "";
             try
             {
                 int row = Cthuvien.bang.Fi_TIM_ROW(Cthuvien.se.dns_api, "ma_dvi", nsd.ma_dvi);
                 // The lookup runs before the rights result is read. Its failure only empties
-                // Slink_api; it never hides the refusal message.
-                Slink_api = Cthuvien.se.dns_api.Rows[row]["db"].ToString();
+                // db; it never hides the refusal message.
+                db = Cthuvien.se.dns_api.Rows[row]["db"].ToString();
             }
             catch
             {
@@ -352,7 +352,7 @@ namespace QuameFen
 
                 // As with complaints, the transporter4 database takes precedence over the 545 to
                 // 548 branch list.
-                if (Slink_api == "transporter4")
+                if (db == "transporter4")
                 {
                     var frm = (transporter.Forms.KT.bke_den_melnodex)Cthuvien.form2.Ff_MO("bke_den_melnodex");
                     if (frm == null) frm = new transporter.Forms.KT.bke_den_melnodex();

@@ -252,7 +252,6 @@ namespace QuameFen
             }
             catch { };
 
-            string ngc = DateTime.Now.ToString("yyyyMMdd");
             LoadXml();
             var du = Cthuvien.se.Fse_KTRA();
             // Removing the handler before adding it keeps a single subscription, even if Load runs
@@ -291,21 +290,20 @@ namespace QuameFen
                 }
                 catch { }
             }
-            var ii = menuStrip1.Items["HT_MC"];
-            ToolStripMenuItem item = (ToolStripMenuItem)ii;
-            string f0 = "";
+            ToolStripMenuItem item = (ToolStripMenuItem)menuStrip1.Items["HT_MC"];
+            string kieu = "";
 
             try
             {
                 if (Cthuvien.lenh.FQL_KTRA("kieu_000") == "C")
                 {
-                    f0 = "000";
+                    kieu = "000";
                 }
             }
             catch { }
 
             // MC_HUYEN stays visible only when kieu_000 is C. The same flag renames SL_DEN below.
-            if (f0 == "000")
+            if (kieu == "000")
             {
             }
             else
@@ -374,7 +372,7 @@ namespace QuameFen
                 {
                     HANG_KHONG.Text = "Vận tải";
                 }
-                if (f0 == "000")
+                if (kieu == "000")
                 {
                     this.SL_DEN.Text = "Xuất kho";
                 }
@@ -435,35 +433,35 @@ namespace QuameFen
 
                 try
                 {
-                    // The copy is separate from ds, so later changes to dta or dtChanged do not
+                    // The copy is separate from ds, so later changes to dt_ty_gia or dtChanged do not
                     // touch the parsed DataSet.
                     DataTable dtChanged = ds.Tables[1].Copy();
 
                     // Every value is copied as text. The stored procedure receives strings, not
                     // numbers.
-                    DataTable dta = new DataTable();
-                    Cthuvien.bang.P_THEM_COL(ref dta, new string[] { "CurrencyCode", "CurrencyName", "Buy", "Transfer", "Sell" });
+                    DataTable dt_ty_gia = new DataTable();
+                    Cthuvien.bang.P_THEM_COL(ref dt_ty_gia, new string[] { "CurrencyCode", "CurrencyName", "Buy", "Transfer", "Sell" });
 
                     for (int i = 0; i < dtChanged.Rows.Count; i++)
                     {
-                        dta.Rows.Add();
-                        dta.Rows[i]["CurrencyCode"] = dtChanged.Rows[i]["CurrencyCode"].ToString();
-                        dta.Rows[i]["CurrencyName"] = dtChanged.Rows[i]["CurrencyName"].ToString();
-                        dta.Rows[i]["Buy"] = dtChanged.Rows[i]["Buy"].ToString();
-                        dta.Rows[i]["Transfer"] = dtChanged.Rows[i]["Transfer"].ToString();
-                        dta.Rows[i]["Sell"] = dtChanged.Rows[i]["Sell"].ToString();
+                        dt_ty_gia.Rows.Add();
+                        dt_ty_gia.Rows[i]["CurrencyCode"] = dtChanged.Rows[i]["CurrencyCode"].ToString();
+                        dt_ty_gia.Rows[i]["CurrencyName"] = dtChanged.Rows[i]["CurrencyName"].ToString();
+                        dt_ty_gia.Rows[i]["Buy"] = dtChanged.Rows[i]["Buy"].ToString();
+                        dt_ty_gia.Rows[i]["Transfer"] = dtChanged.Rows[i]["Transfer"].ToString();
+                        dt_ty_gia.Rows[i]["Sell"] = dtChanged.Rows[i]["Sell"].ToString();
                     }
-                    dta.TableName = "ty_gia";
+                    dt_ty_gia.TableName = "ty_gia";
 
                     // The rates are saved under today's date as an eight-digit year-month-day
                     // string.
-                    string psonhanv = DateTime.Now.ToString("yyyyMMdd");
+                    string ngay_ss = DateTime.Now.ToString("yyyyMMdd");
 
-                    var str = Cthuvien.bang.bang_xml(dta);
+                    var s_xml = Cthuvien.bang.bang_xml(dt_ty_gia);
 
-                    object[] array_hs_main = new object[] { str, psonhanv };
+                    object[] arr_ty_gia = new object[] { s_xml, ngay_ss };
 
-                    Cthuvien.dbsql.P_GOIHAM(array_hs_main, "CPN_BP_UPDATE_TyGia");
+                    Cthuvien.dbsql.P_GOIHAM(arr_ty_gia, "CPN_BP_UPDATE_TyGia");
                 }
                 catch (Exception ex)
                 {

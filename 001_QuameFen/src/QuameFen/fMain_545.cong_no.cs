@@ -12,11 +12,11 @@ namespace QuameFen
         {
             // The revenue-type reports here share the BC/BDT right, so granting or removing it
             // changes access to all of them together.
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
             // P_KTRA_QU answers with a table whose first cell is empty when the menu is allowed.
             // Any other text is the refusal, shown as is. Rows[0] is read without a count check,
             // so the call must return at least one row or this throws.
-            if (h.Rows[0][0].ToString() == "")
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // Fse_KTRA is called only after the rights check passes. Its ma_dvi and nsd drive
                 // both the refusal and the per-unit choices below.
@@ -43,7 +43,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
         private void CN_KH_TH_Click(object sender, EventArgs e)
@@ -51,8 +51,8 @@ namespace QuameFen
             // The debt reports share the BC/BCN right, so changing that right affects each of
             // them. This summary has no 370/HCM test, unlike the internal-debt and payment-revenue
             // reports.
-            DataTable h = P_KTRA_QU("BC", "BCN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BCN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
@@ -70,13 +70,13 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
         private void CN_KH_CT_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BCN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BCN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.xem_bao_cao_chung f1 = new Forms.xem_bao_cao_chung();
                 f1.lable1 = "Công nợ chi tiết theo đối tượng ";
@@ -92,13 +92,13 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
         private void CN_NB_TH_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BCN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BCN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // Internal debt is refused to unit 370 user HCM with a message, after the rights
                 // check has passed.
@@ -123,7 +123,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -135,8 +135,8 @@ namespace QuameFen
         {
             // The payment screen is guarded by CPN/NCN rather than a BC right. The 370/HCM refusal
             // is applied only after that right passes.
-            DataTable h = P_KTRA_QU("CPN", "NCN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("CPN", "NCN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 se.se_nsd r = se.Fse_KTRA();
                 if (r.ma_dvi == "370")
@@ -159,14 +159,14 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
         private void DT_NV_TH_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 se.se_nsd r = se.Fse_KTRA();
                 if (r.ma_dvi == "370")
@@ -186,7 +186,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -245,8 +245,8 @@ namespace QuameFen
 
         private void TH_CD_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable1 = "Doanh thu tổng hợp";
@@ -274,7 +274,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -282,8 +282,8 @@ namespace QuameFen
         private void LO_TRINH_Click(object sender, EventArgs e)
         {
             // The route screen is guarded by CPN/NBP only. There is no unit test here.
-            DataTable h = P_KTRA_QU("CPN", "NBP", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("CPN", "NBP", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.lo_trinh f1 = (Forms.lo_trinh)form2.Ff_MO("lo_trinh");
                 if (f1 == null) f1 = new Forms.lo_trinh();
@@ -293,7 +293,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -309,8 +309,8 @@ namespace QuameFen
 
         private void CN_PTTT_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BCN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BCN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
@@ -337,15 +337,15 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
 
         private void TT_CT_NGAY_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BCN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BCN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable2 = "Từ ngày";
@@ -370,7 +370,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -399,8 +399,8 @@ namespace QuameFen
 
         private void CN_TH_BILL_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("CPN", "NTN", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("CPN", "NTN", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 se.se_nsd r = se.Fse_KTRA();
                 if (r.ma_dvi == "370")
@@ -443,7 +443,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -459,8 +459,8 @@ namespace QuameFen
 
         private void COD_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // Branch 370 adds visible8 after the HCM refusal. visible4 with the customer-code
                 // caption and visible10 are on for every unit.
@@ -489,7 +489,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 
@@ -513,8 +513,8 @@ namespace QuameFen
 
         private void DT_NVKD_CT_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 se.se_nsd r = se.Fse_KTRA();
                 if (r.ma_dvi == "370")
@@ -534,14 +534,14 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 
         private void CHI_PHI_TH_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // The cost listing also uses the BC/BDT right. Unit 370 users other than HCM get
                 // visible8.
@@ -566,7 +566,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -574,20 +574,20 @@ namespace QuameFen
         private void KHIEU_NAI_Click(object sender, EventArgs e)
         {
             se.se_nsd r = se.Fse_KTRA();
-            string h = "";
+            string db = "";
             // Any exception while finding the unit's row or reading its db column is swallowed and
-            // leaves h empty. The choice then falls through to the ma_dvi checks and, failing
+            // leaves db empty. The choice then falls through to the ma_dvi checks and, failing
             // those, to the default complaint screen.
             try
             {
                 int i = Cthuvien.bang.Fi_TIM_ROW(se.dns_api, "ma_dvi", r.ma_dvi);
-                h = se.dns_api.Rows[i]["db"].ToString();
+                db = se.dns_api.Rows[i]["db"].ToString();
             }
             catch { }
             // The database name found for the unit is tested before the unit-code list below. A
             // unit whose dns_api entry names transporter4 always gets this complaint screen, even
             // when its code is 163, 164, 165 or 167.
-            if (h == "transporter4")
+            if (db == "transporter4")
             {
                 Forms.GD.frmKhieunai_elrotix f1 = (Forms.GD.frmKhieunai_elrotix)form2.Ff_MO("frmKhieunai_elrotix");
                 if (f1 == null) f1 = new Forms.GD.frmKhieunai_elrotix();
@@ -621,8 +621,8 @@ namespace QuameFen
 
         private void KQKD_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 Forms.xem_bao_cao f1 = new Forms.xem_bao_cao();
                 f1.lable1 = "KQKD chi tiết theo ngày ";
@@ -654,7 +654,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
         }
 
@@ -708,22 +708,22 @@ namespace QuameFen
         {
             // The KTC right is fetched first, and the refusal text is shown only after the
             // database lookup below has run.
-            DataTable h = P_KTRA_QU("CPN", "KTC", "X");
+            DataTable dtquyen = P_KTRA_QU("CPN", "KTC", "X");
             se.se_nsd r = se.Fse_KTRA();
-            string k = "";
-            // This is the same lookup as the complaint menu, and an exception leaves k empty. It
-            // runs before the rights result is tested, but k is only used once that test passes.
+            string db = "";
+            // This is the same lookup as the complaint menu, and an exception leaves db empty. It
+            // runs before the rights result is tested, but db is only used once that test passes.
             try
             {
                 int i = Cthuvien.bang.Fi_TIM_ROW(se.dns_api, "ma_dvi", r.ma_dvi);
-                k = se.dns_api.Rows[i]["db"].ToString();
+                db = se.dns_api.Rows[i]["db"].ToString();
             }
             catch { }
-            if (h.Rows[0][0].ToString() == "")
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // transporter4 is tested before the 545–548 list, so a unit on that database gets
                 // bke_den_melnodex whatever its code is.
-                if (k == "transporter4")
+                if (db == "transporter4")
                 {
                     transporter.Forms.KT.bke_den_melnodex f1 = (transporter.Forms.KT.bke_den_melnodex)form2.Ff_MO("bke_den_melnodex");
                     if (f1 == null) f1 = new transporter.Forms.KT.bke_den_melnodex();
@@ -751,7 +751,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }
@@ -776,8 +776,8 @@ namespace QuameFen
 
         private void HD_QT_CN_Click(object sender, EventArgs e)
         {
-            DataTable h = P_KTRA_QU("BC", "BDT", "X");
-            if (h.Rows[0][0].ToString() == "")
+            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
             {
                 // The invoice-usage report sits under the BC/BDT right, like the revenue reports,
                 // not under a separate invoice right.
@@ -802,7 +802,7 @@ namespace QuameFen
             }
             else
             {
-                MessageBox.Show(h.Rows[0][0].ToString());
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
             }
 
         }

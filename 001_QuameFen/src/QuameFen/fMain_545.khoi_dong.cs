@@ -450,26 +450,26 @@ namespace QuameFen
                 {
                     // The rates are taken from the second table ReadXml builds from the document;
                     // with fewer tables this throws and the error is shown.
-                    DataTable tk = ds.Tables[1].Copy();
-                    DataTable tb = new DataTable();
-                    bang.P_THEM_COL(ref tb, new string[] { "CurrencyCode", "CurrencyName", "Buy", "Transfer", "Sell" });
+                    DataTable dt = ds.Tables[1].Copy();
+                    DataTable dt_ty_gia = new DataTable();
+                    bang.P_THEM_COL(ref dt_ty_gia, new string[] { "CurrencyCode", "CurrencyName", "Buy", "Transfer", "Sell" });
 
-                    for (int i = 0; i < tk.Rows.Count; i++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         // Values are copied as text in the same row order as the source.
-                        tb.Rows.Add();
-                        tb.Rows[i]["CurrencyCode"] = tk.Rows[i]["CurrencyCode"].ToString();
-                        tb.Rows[i]["CurrencyName"] = tk.Rows[i]["CurrencyName"].ToString();
-                        tb.Rows[i]["Buy"] = tk.Rows[i]["Buy"].ToString();
-                        tb.Rows[i]["Transfer"] = tk.Rows[i]["Transfer"].ToString();
-                        tb.Rows[i]["Sell"] = tk.Rows[i]["Sell"].ToString();
+                        dt_ty_gia.Rows.Add();
+                        dt_ty_gia.Rows[i]["CurrencyCode"] = dt.Rows[i]["CurrencyCode"].ToString();
+                        dt_ty_gia.Rows[i]["CurrencyName"] = dt.Rows[i]["CurrencyName"].ToString();
+                        dt_ty_gia.Rows[i]["Buy"] = dt.Rows[i]["Buy"].ToString();
+                        dt_ty_gia.Rows[i]["Transfer"] = dt.Rows[i]["Transfer"].ToString();
+                        dt_ty_gia.Rows[i]["Sell"] = dt.Rows[i]["Sell"].ToString();
 
                     }
                     // The table name and the date in yyyyMMdd form are passed to the stored call
                     // along with the XML.
-                    tb.TableName = "ty_gia";
+                    dt_ty_gia.TableName = "ty_gia";
                     string s_today = DateTime.Now.ToString("yyyyMMdd");
-                    string s_xml = bang.bang_xml(tb);
+                    string s_xml = bang.bang_xml(dt_ty_gia);
                     object[] p_object = new object[] { s_xml, s_today };
 
 

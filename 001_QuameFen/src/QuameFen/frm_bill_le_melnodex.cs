@@ -397,13 +397,13 @@ namespace QuameFen
             
 
             // Copy lets the row and column changes below leave se.b_dt_ma_kh untouched.
-            DataTable dtm3 = se.b_dt_ma_kh.Copy();
-            bang.P_BO_HANG(ref dtm3, "loai", "2");
-            bang.P_BO_HANG(ref dtm3, "loai", "3");
-            bang.P_BO_COT(ref dtm3, new string[] {"ma_dvi","dchi","mst","so_dt","cmt","ma_nh","tk_nh","ck","ma_ct","hoahong","ten_npt","bang_cuoc","mabc","giaonhan","loai","nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng","dchi_dng","dthoai_dng","lien_he","kvuc","ten_e","ten","cong_no","dchi_lh","mat_khau"
+            DataTable dt_ma_kh = se.b_dt_ma_kh.Copy();
+            bang.P_BO_HANG(ref dt_ma_kh, "loai", "2");
+            bang.P_BO_HANG(ref dt_ma_kh, "loai", "3");
+            bang.P_BO_COT(ref dt_ma_kh, new string[] {"ma_dvi","dchi","mst","so_dt","cmt","ma_nh","tk_nh","ck","ma_ct","hoahong","ten_npt","bang_cuoc","mabc","giaonhan","loai","nnhan_hcm","dchi_hcm","dthoai_hcm","nnhan_dng","dchi_dng","dthoai_dng","lien_he","kvuc","ten_e","ten","cong_no","dchi_lh","mat_khau"
             });
-            bang.P_DOI_VTRI(ref dtm3, "ma", "ten_tat");
-            ma_kh.DataSource = dtm3;
+            bang.P_DOI_VTRI(ref dt_ma_kh, "ma", "ten_tat");
+            ma_kh.DataSource = dt_ma_kh;
             ma_kh.DisplayMember = "ten_tat";
             ma_kh.ValueMember = "ma";
             try
@@ -411,10 +411,10 @@ namespace QuameFen
 
                 // The first remaining customer is the default. Any failure while selecting it or
                 // loading its departments is swallowed, and Load continues.
-                if (dtm3.Rows.Count > 0)
+                if (dt_ma_kh.Rows.Count > 0)
                 {
-                    ma_kh.Value = dtm3.Rows[0]["ma"].ToString();
-                    ma_kh.Text = dtm3.Rows[0]["ten_tat"].ToString();
+                    ma_kh.Value = dt_ma_kh.Rows[0]["ma"].ToString();
+                    ma_kh.Text = dt_ma_kh.Rows[0]["ten_tat"].ToString();
                     string manhom = "";
                     if (ma_kh.Value.ToString() != "")
                     {
@@ -476,15 +476,15 @@ namespace QuameFen
                 // Looks up a receiver by customer and receiver phone. Only the first match fills
                 // province, name and address. No match, or any error, leaves the fields as they
                 // were.
-                object[] arrParams432 = { ma_kh.Value, dt_nhan.Text };
+                object[] arrParams = { ma_kh.Value, dt_nhan.Text };
                 try
                 {
-                    DataTable dt432 = dbsql.Fdt_LKE(arrParams432, "CPN_DT_XEM");
-                    if (dt432.Rows.Count > 0)
+                    DataTable dt_kh_nhan = dbsql.Fdt_LKE(arrParams, "CPN_DT_XEM");
+                    if (dt_kh_nhan.Rows.Count > 0)
                     {
-                        ddl_noiphat.Value = dt432.Rows[0]["tinh"].ToString();
-                        kh_nhan.Text = dt432.Rows[0]["ten"].ToString();
-                        dc_nhan.Text = dt432.Rows[0]["dchi"].ToString();
+                        ddl_noiphat.Value = dt_kh_nhan.Rows[0]["tinh"].ToString();
+                        kh_nhan.Text = dt_kh_nhan.Rows[0]["ten"].ToString();
+                        dc_nhan.Text = dt_kh_nhan.Rows[0]["dchi"].ToString();
                     }
                 }
                 catch { }
