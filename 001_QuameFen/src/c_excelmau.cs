@@ -33,14 +33,14 @@ public class c_excelmau
     /// </summary>
     public static void InputExcel_luu(DataSet ds, string b_ten, string b_tmout, ref string b_tenout, string b_logo, float b_width, float b_height, float b_left, float b_top)
     {
-        var b_a = Application.StartupPath + @"\BC\" + b_ten;
+        var b_file_mau = Application.StartupPath + @"\BC\" + b_ten;
         // The name carries the time down to the second, so two reports made within the same second
         // get the same path.
         b_tenout = Application.StartupPath + @"\output\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
         var b_out = b_tenout;
 
         var xmlStreamIn = new XmlDocument();
-        xmlStreamIn.Load(b_a);
+        xmlStreamIn.Load(b_file_mau);
 
         var filler = new CExcelMLFiller(ds, xmlStreamIn.OuterXml);
         // When the filler reports a failure with a message in ErrorList, the method returns before
@@ -278,7 +278,7 @@ public class c_excelmau
     public static void InputExcel_goc_NoExcel(DataSet ds, string b_ten, string b_tmout, ref string b_tenout)
     {
         // Đường dẫn file gốc
-        string b_a = Application.StartupPath + @"\BC\" + b_ten;
+        string b_file_mau = Application.StartupPath + @"\BC\" + b_ten;
 
         // Tạo tên file xuất ra (theo định dạng xlsx đúng chuẩn OpenXML)
         b_tenout = Application.StartupPath + @"\output\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xlsx";
@@ -302,7 +302,7 @@ public class c_excelmau
         tbbaocao = ds.Tables[0];
         tbthongtin = ds.Tables[1];
 
-        b_a = b_a.Replace(".xml", ".xlsx");
+        b_file_mau = b_file_mau.Replace(".xml", ".xlsx");
 
         // --- BẮT ĐẦU XỬ LÝ CLOSEDXML ---
         using (var workbook = new ClosedXML.Excel.XLWorkbook(stm))
@@ -682,8 +682,8 @@ public class c_excelmau
         }
         catch
         {
-            var b_a = Application.StartupPath + @"\BC\" + b_ten;
-            xmlStreamIn.Load(b_a);
+            var b_file_mau = Application.StartupPath + @"\BC\" + b_ten;
+            xmlStreamIn.Load(b_file_mau);
         }
         var filler = new CExcelMLFiller(ds, xmlStreamIn.OuterXml);
         if (!filler.OperationFailed)
@@ -785,7 +785,7 @@ public class c_excelmau
         ref string b_tenout, string b_logo, float b_width, float b_height,
         float b_left, float b_top)
     {
-        var b_a = Application.StartupPath + @"\BC\" + b_ten;
+        var b_file_mau = Application.StartupPath + @"\BC\" + b_ten;
 
         b_tenout = Application.StartupPath + @"\output\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
         var b_out = b_tenout;
@@ -803,8 +803,7 @@ public class c_excelmau
         }
         catch
         {
-            var b_a2 = Application.StartupPath + @"\BC\" + b_ten;
-            xmlStreamIn.Load(b_a2); 
+            xmlStreamIn.Load(b_file_mau); 
         }
         
 
@@ -879,7 +878,7 @@ public class c_excelmau
         ref string b_tenout, string b_logo, float b_width, float b_height,
         float b_left, float b_top)
     {
-        var b_a = Application.StartupPath + @"\BC\" + b_ten;
+        var b_file_mau = Application.StartupPath + @"\BC\" + b_ten;
 
         b_tenout = Application.StartupPath + @"\output\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
         var b_out = b_tenout;
@@ -958,7 +957,7 @@ public class c_excelmau
         ref string b_tenout, string b_logo, float b_width, float b_height,
         float b_left, float b_top)
     {
-        var b_a = Application.StartupPath + @"\BC\" + b_ten;
+        var b_file_mau = Application.StartupPath + @"\BC\" + b_ten;
 
         b_tenout = Application.StartupPath + @"\output\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
         var b_out = b_tenout;
@@ -1078,8 +1077,8 @@ public class c_excelmau
         var b_out = b_tenout;
 
         var xmlStreamIn = new XmlDocument();
-        var ms1 = new MemoryStream(b_excel);
-        xmlStreamIn.Load(ms1);
+        var stm = new MemoryStream(b_excel);
+        xmlStreamIn.Load(stm);
 
         CExcelMLFiller filler = new CExcelMLFiller(ds, xmlStreamIn.OuterXml);
         if (!filler.OperationFailed)

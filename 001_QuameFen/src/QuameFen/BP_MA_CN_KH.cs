@@ -538,18 +538,18 @@ namespace QuameFen
             else
             {
                 String s = e.KeyChar.ToString().ToLower();
-                String ss = "";
+                String ky_tu_hop_le = "";
 
-                ss = "1234567890abcdefghijklmnopqrstuvwxyz";
-
-
+                ky_tu_hop_le = "1234567890abcdefghijklmnopqrstuvwxyz";
 
 
 
 
 
 
-                if (!ss.Contains(s))
+
+
+                if (!ky_tu_hop_le.Contains(s))
                     e.Handled = true;
             }
 

@@ -104,10 +104,10 @@ namespace QuameFen
 
             }
 
-            string sothu2 = "";
+            string dchi_tim = "";
             // The address is wrapped in % wildcards so that any part of it can match. It stays
             // empty when the box is blank.
-            if (dchi.Text.ToString() != "") sothu2 = "%" + dchi.Text.ToString() + "%";
+            if (dchi.Text.ToString() != "") dchi_tim = "%" + dchi.Text.ToString() + "%";
 
             string don_ma = bill_dtac.Text;
 
@@ -131,8 +131,8 @@ namespace QuameFen
 
             // Parameters are positional. The office 300 procedure takes the same list with the
             // statement id (so_Bke) added at the end, so the order must match the procedure.
-            object[] p1 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, sothu2, don_ma, matinh };
-            object[] p5 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, sothu2, don_ma, matinh, so_Bke };
+            object[] p1 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, dchi_tim, don_ma, matinh };
+            object[] p5 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, dchi_tim, don_ma, matinh, so_Bke };
 
             se.se_nsd nsd1 = se.Fse_KTRA();
             if (nsd1.ma_dvi == "300")
@@ -664,7 +664,7 @@ namespace QuameFen
                 // The time of day (HHmmss) names the folder and merged file for this run. At
                 // 14:05:09 the A4 merge is written to C:\PDF\bill_ghep140509.pdf. Two runs in the
                 // same second share a name.
-                string USB = System.DateTime.Now.ToString("HHmmss");
+                string thu_muc_con = System.DateTime.Now.ToString("HHmmss");
                 // The branch holding the special layouts. Offices not listed here, with no A5 flag
                 // and a type other than "giong", go to the paired-parcel printing at the end.
                 if (nsd.ma_dvi == "490" || nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "300"
@@ -716,7 +716,7 @@ namespace QuameFen
                             if (nsd.ma_dvi == "200" || nsd.ma_dvi == "330" || nsd.ma_dvi == "743" || nsd.ma_dvi == "740" || nsd.ma_dvi == "930")
                                 lst.Add("C:\\PDF\\" + TEN_BC + "_ghep_" + sohieu + ".pdf");
                             else
-                                lst.Add("C:\\PDF\\" + USB + "\\" + TEN_BC + "_" + sohieu + ".pdf");
+                                lst.Add("C:\\PDF\\" + thu_muc_con + "\\" + TEN_BC + "_" + sohieu + ".pdf");
                             //IN
                             if (nsd.ma_dvi == "330" || nsd.ma_dvi == "200" || nsd.ma_dvi == "743" || nsd.ma_dvi == "740" || nsd.ma_dvi == "930")
                             {
@@ -724,7 +724,7 @@ namespace QuameFen
                             }
                             else
                             {
-                                BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + ".rpt", "1000", chuoi_in_thi, sohieu, ref report, USB);
+                                BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + ".rpt", "1000", chuoi_in_thi, sohieu, ref report, thu_muc_con);
                             }
                         }
                         progressBar1.Visible = false;
@@ -1171,7 +1171,7 @@ namespace QuameFen
                             // with "_ghep" in its name. Otherwise the file goes straight into
                             // C:\PDF.
                             if (kieu_xem == "pdf")
-                                lst.Add("C:\\PDF\\" + USB + "\\" + TEN_BC + "_ghep_" + sohieu + ".pdf");
+                                lst.Add("C:\\PDF\\" + thu_muc_con + "\\" + TEN_BC + "_ghep_" + sohieu + ".pdf");
                             else
                                 lst.Add("C:\\PDF\\" + TEN_BC + "_" + sohieu + ".pdf");
 
@@ -1182,7 +1182,7 @@ namespace QuameFen
                                     try
                                     {
                                         ReportDocument report = new ReportDocument();
-                                        BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + "_ghep.rpt", "1000", chuoi_in_thi, sohieu, ref report, USB);
+                                        BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + "_ghep.rpt", "1000", chuoi_in_thi, sohieu, ref report, thu_muc_con);
                                     }
                                     catch (Exception)
                                     {
@@ -1221,11 +1221,11 @@ namespace QuameFen
                         // Office 330 merges in "giong" mode and every other office in "khac" mode.
                         if (nsd.ma_dvi == "330")
                         {
-                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + USB + ".pdf", "A4", "giong");
+                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + thu_muc_con + ".pdf", "A4", "giong");
                         }
                         else
                         {
-                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + USB + ".pdf", "A4", "khac");
+                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + thu_muc_con + ".pdf", "A4", "khac");
                         }
                     }
                     if (in_pdf2 == "C")
@@ -1249,7 +1249,7 @@ namespace QuameFen
                         else
                         {
 
-                            Process.Start("C:\\PDF\\bill_ghep" + USB + ".pdf");
+                            Process.Start("C:\\PDF\\bill_ghep" + thu_muc_con + ".pdf");
 
                         }
                     }

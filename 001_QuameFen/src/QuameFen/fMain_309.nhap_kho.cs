@@ -302,14 +302,14 @@ namespace QuameFen
         {
             // Of the two settings, only "000" changes which form opens. kieu_000 is read second,
             // so it wins when both flags are "C". Any other value, including "560" or no flag at
-            // all, leads to frm_bill_le. An exception from FQL_KTRA is swallowed and leaves kw as
+            // all, leads to frm_bill_le. An exception from FQL_KTRA is swallowed and leaves kieu as
             // it was.
-            string kw = "";
+            string kieu = "";
             try
             {
                 if (lenh.FQL_KTRA("kieu_560") == "C")
                 {
-                    kw = "560";
+                    kieu = "560";
                 }
             }
             catch { }
@@ -317,11 +317,11 @@ namespace QuameFen
             {
                 if (lenh.FQL_KTRA("kieu_000") == "C")
                 {
-                    kw = "000";
+                    kieu = "000";
                 }
             }
             catch { }
-            if (kw == "000")
+            if (kieu == "000")
             {
                 QuameFen.frm_bill_le_melnodex ktoan = (QuameFen.frm_bill_le_melnodex)Cthuvien.form2.Ff_MO("frm_bill_le_melnodex");
                 if (ktoan == null) ktoan = new QuameFen.frm_bill_le_melnodex();

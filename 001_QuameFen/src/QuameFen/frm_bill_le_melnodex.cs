@@ -251,7 +251,6 @@ namespace QuameFen
                 // Width factor only. For a 1920-pixel screen it is 1920 × 1351 / 1366 / 1364 ≈
                 // 1.392. Height is scaled by 1.0, so only the horizontal layout stretches.
                 float so = Screen.PrimaryScreen.Bounds.Width * (float.Parse("1366") - (float.Parse("15"))) / float.Parse("1366") / float.Parse("1364");
-                float so2 = Screen.PrimaryScreen.Bounds.Height / float.Parse("595");
                 SizeF s = new System.Drawing.SizeF(so, 1.0f);
                 this.Scale(s);
                 // Only direct children of the form are visited. Controls nested inside panels or

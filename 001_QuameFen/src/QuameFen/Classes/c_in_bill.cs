@@ -100,8 +100,8 @@ namespace QuameFen.Classes
             {
                 try
                 {
-                    string z = cfg.Rows[0]["ten_bc"].ToString().Trim();
-                    if (!string.IsNullOrEmpty(z)) b_bc = z;
+                    string ten_bc = cfg.Rows[0]["ten_bc"].ToString().Trim();
+                    if (!string.IsNullOrEmpty(ten_bc)) b_bc = ten_bc;
                 }
                 catch { }
 

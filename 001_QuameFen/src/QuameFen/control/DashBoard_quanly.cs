@@ -543,9 +543,9 @@ namespace QuameFen.control
                     dgvTopCustomers.Rows.Clear();
                     foreach (DataRow row in dtTopKH.Rows)
                     {
-                        string dtFormat = Convert.ToDecimal(row["DoanhThu"]).ToString("#,##0") + " đ";
+                        string doanhThu = Convert.ToDecimal(row["DoanhThu"]).ToString("#,##0") + " đ";
                         string soChuyen = Convert.ToDecimal(row["SoChuyen"]).ToString("#,##0");
-                        dgvTopCustomers.Rows.Add(row["MaKH"].ToString(), row["TenKH"].ToString(), soChuyen, dtFormat);
+                        dgvTopCustomers.Rows.Add(row["MaKH"].ToString(), row["TenKH"].ToString(), soChuyen, doanhThu);
                     }
                 }
 
@@ -556,8 +556,8 @@ namespace QuameFen.control
                     foreach (DataRow row in dtTopPostman.Rows)
                     {
                         string ThanhCong = Convert.ToDecimal(row["thanh_cong"]).ToString("#,##0");
-                        string soChuyen = Convert.ToDecimal(row["san_luong"]).ToString("#,##0");
-                        dgvTopPostman.Rows.Add(row["ma_tai_xe"].ToString(), row["ten_tai_xe"].ToString(), soChuyen, ThanhCong);
+                        string sanLuong = Convert.ToDecimal(row["san_luong"]).ToString("#,##0");
+                        dgvTopPostman.Rows.Add(row["ma_tai_xe"].ToString(), row["ten_tai_xe"].ToString(), sanLuong, ThanhCong);
                     }
                 }
             }
