@@ -104,10 +104,10 @@ namespace QuameFen
 
             }
 
-            string sothu2 = "";
+            string dchi_tim = "";
             // The address is wrapped in % wildcards so that any part of it can match. It stays
             // empty when the box is blank.
-            if (dchi.Text.ToString() != "") sothu2 = "%" + dchi.Text.ToString() + "%";
+            if (dchi.Text.ToString() != "") dchi_tim = "%" + dchi.Text.ToString() + "%";
 
             string don_ma = bill_dtac.Text;
 
@@ -131,8 +131,8 @@ namespace QuameFen
 
             // Parameters are positional. The office 300 procedure takes the same list with the
             // statement id (so_Bke) added at the end, so the order must match the procedure.
-            object[] p1 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, sothu2, don_ma, matinh };
-            object[] p5 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, sothu2, don_ma, matinh, so_Bke };
+            object[] p1 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, dchi_tim, don_ma, matinh };
+            object[] p5 = new object[] { so_hieu.Text, so_id, dvi_2, gui_tu, gui_den, cuoc_tu1, cuoc_den1, ma_kh.Text, dchi_tim, don_ma, matinh, so_Bke };
 
             se.se_nsd nsd1 = se.Fse_KTRA();
             if (nsd1.ma_dvi == "300")
@@ -363,9 +363,9 @@ namespace QuameFen
             string so_id = gr_bp.Rows[i].Cells["so_id"].Value.ToString();
 
             object[] p1 = new object[] { so_id };
-            string p21 = "CPN_PHIEU_THU";
-            if (nsd.ma_dvi == "300") p21 = "CPN_PHIEU_THU_300";            
-            dt = dbsql.Fdt_LKE(p1, p21);
+            string ten_proc = "CPN_PHIEU_THU";
+            if (nsd.ma_dvi == "300") ten_proc = "CPN_PHIEU_THU_300";            
+            dt = dbsql.Fdt_LKE(p1, ten_proc);
 
             if (nsd.ma_dvi == "682")
             {
@@ -629,14 +629,14 @@ namespace QuameFen
                 chuoi_in_thi = printDocument1.PrinterSettings.PrinterName;
             }
 
-            // dt23 takes the grid's column layout and then only the rows chosen in the grid.
-            System.Data.DataTable dt23 = grid2.Fdt_CTRUC_BANG(gr_bp);
-            grid2.P_THEM_CHON(ref dt23, gr_bp);
+            // dt_chon takes the grid's column layout and then only the rows chosen in the grid.
+            System.Data.DataTable dt_chon = grid2.Fdt_CTRUC_BANG(gr_bp);
+            grid2.P_THEM_CHON(ref dt_chon, gr_bp);
             
             string chuoi_in = "";
             
             string ma_file = so_in.Value.ToString();
-            if (dt23.Rows.Count == 0)
+            if (dt_chon.Rows.Count == 0)
             {
                 MessageBox.Show("Chưa chọn bưu phẩm!");
                 return;
@@ -664,7 +664,7 @@ namespace QuameFen
                 // The time of day (HHmmss) names the folder and merged file for this run. At
                 // 14:05:09 the A4 merge is written to C:\PDF\bill_ghep140509.pdf. Two runs in the
                 // same second share a name.
-                string USB = System.DateTime.Now.ToString("HHmmss");
+                string thu_muc_con = System.DateTime.Now.ToString("HHmmss");
                 // The branch holding the special layouts. Offices not listed here, with no A5 flag
                 // and a type other than "giong", go to the paired-parcel printing at the end.
                 if (nsd.ma_dvi == "490" || nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "300"
@@ -676,13 +676,12 @@ namespace QuameFen
                     // rather than one lookup per parcel.
                     if ((nsd.ma_dvi == "615" || nsd.ma_dvi == "955") & b_kieu == "X")
                     {
-                        System.Data.DataTable dt_bp = dt23.Copy();
+                        System.Data.DataTable dt_bp = dt_chon.Copy();
                         bang.P_BO_COT(ref dt_bp, new string[] { "so_id" }, 1);
                         dt_bp.TableName = "bp";
                         string xml_bp = bang.bang_xml(dt_bp);
                         object[] p1 = new object[] { xml_bp };
-                        string p21 = "CPN_PHIEU_THU_DS";
-                        System.Data.DataTable dt_ds = dbsql.Fdt_LKE(p1, p21);
+                        System.Data.DataTable dt_ds = dbsql.Fdt_LKE(p1, "CPN_PHIEU_THU_DS");
                         dt_ds.TableName = "TSO";
 
                         string TEN_BC = "phieu_thu";
@@ -717,7 +716,7 @@ namespace QuameFen
                             if (nsd.ma_dvi == "200" || nsd.ma_dvi == "330" || nsd.ma_dvi == "743" || nsd.ma_dvi == "740" || nsd.ma_dvi == "930")
                                 lst.Add("C:\\PDF\\" + TEN_BC + "_ghep_" + sohieu + ".pdf");
                             else
-                                lst.Add("C:\\PDF\\" + USB + "\\" + TEN_BC + "_" + sohieu + ".pdf");
+                                lst.Add("C:\\PDF\\" + thu_muc_con + "\\" + TEN_BC + "_" + sohieu + ".pdf");
                             //IN
                             if (nsd.ma_dvi == "330" || nsd.ma_dvi == "200" || nsd.ma_dvi == "743" || nsd.ma_dvi == "740" || nsd.ma_dvi == "930")
                             {
@@ -725,7 +724,7 @@ namespace QuameFen
                             }
                             else
                             {
-                                BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + ".rpt", "1000", chuoi_in_thi, sohieu, ref report, USB);
+                                BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + ".rpt", "1000", chuoi_in_thi, sohieu, ref report, thu_muc_con);
                             }
                         }
                         progressBar1.Visible = false;
@@ -738,12 +737,12 @@ namespace QuameFen
                         string qrcode = "";
                         int row_soluong = 1;
                         viettel v_ims = new viettel();
-                        for (int i = 0; i < dt23.Rows.Count; i++)
+                        for (int i = 0; i < dt_chon.Rows.Count; i++)
                         {
                             try
                             {
 
-                                string so_id1 = dt23.Rows[i]["so_id"].ToString();
+                                string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
                                 object[] p3 = new object[] { so_id1 };
                                 dt = dbsql.Fdt_LKE(p3, "CPN_PHIEU_THU");
                                 dt.Columns.Add("qr_code");
@@ -922,12 +921,12 @@ namespace QuameFen
                     {
                         // One receipt per selected parcel. An error in any parcel is swallowed,
                         // and the loop continues with the next one.
-                        for (int i = 0; i < dt23.Rows.Count; i++)
+                        for (int i = 0; i < dt_chon.Rows.Count; i++)
                         {
                             try
                             {
-                                string so_id1 = dt23.Rows[i]["so_id"].ToString();
-                                string sohieu = dt23.Rows[i]["so_hieu"].ToString();
+                                string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
+                                string sohieu = dt_chon.Rows[i]["so_hieu"].ToString();
                                 object[] p1 = new object[] { so_id1 };
                                 string p21 = "CPN_PHIEU_THU";
 
@@ -1083,11 +1082,11 @@ namespace QuameFen
                 }
                 else
                 {
-                    for (int i = 0; i < dt23.Rows.Count; i++)
+                    for (int i = 0; i < dt_chon.Rows.Count; i++)
                     {
                         try
                         {
-                            string so_id1 = dt23.Rows[i]["so_id"].ToString();
+                            string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
                             object[] p1 = new object[] { so_id1 };
                             dt = dbsql.Fdt_LKE(p1, "CPN_PHIEU_THU");
                             string sohieu = dt.Rows[0]["so_hieu"].ToString();
@@ -1098,9 +1097,9 @@ namespace QuameFen
                                 dt.Rows[0]["barcode"] = barcode1;
                             }
                             // ghep 2 buu pham tren mot trang
-                            if (i + 1 < dt23.Rows.Count)
+                            if (i + 1 < dt_chon.Rows.Count)
                             {
-                                string so_id2 = dt23.Rows[i + 1]["so_id"].ToString();
+                                string so_id2 = dt_chon.Rows[i + 1]["so_id"].ToString();
                                 object[] p2 = new object[] { so_id2 };
                                 dt1 = dbsql.Fdt_LKE(p2, "CPN_PHIEU_THU");
                                 sohieu = dt1.Rows[0]["so_hieu"].ToString();
@@ -1121,7 +1120,7 @@ namespace QuameFen
                             }
                             else
                             {
-                                string so_id2 = dt23.Rows[i]["so_id"].ToString();
+                                string so_id2 = dt_chon.Rows[i]["so_id"].ToString();
                                 object[] p2 = new object[] { so_id2 };
                                 dt1 = dbsql.Fdt_LKE(p2, "CPN_PHIEU_THU");
                                 sohieu = dt1.Rows[0]["so_hieu"].ToString();
@@ -1172,7 +1171,7 @@ namespace QuameFen
                             // with "_ghep" in its name. Otherwise the file goes straight into
                             // C:\PDF.
                             if (kieu_xem == "pdf")
-                                lst.Add("C:\\PDF\\" + USB + "\\" + TEN_BC + "_ghep_" + sohieu + ".pdf");
+                                lst.Add("C:\\PDF\\" + thu_muc_con + "\\" + TEN_BC + "_ghep_" + sohieu + ".pdf");
                             else
                                 lst.Add("C:\\PDF\\" + TEN_BC + "_" + sohieu + ".pdf");
 
@@ -1183,7 +1182,7 @@ namespace QuameFen
                                     try
                                     {
                                         ReportDocument report = new ReportDocument();
-                                        BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + "_ghep.rpt", "1000", chuoi_in_thi, sohieu, ref report, USB);
+                                        BC_KT_PDF frm = new BC_KT_PDF(dataset_in, TEN_BC + "_ghep.rpt", "1000", chuoi_in_thi, sohieu, ref report, thu_muc_con);
                                     }
                                     catch (Exception)
                                     {
@@ -1222,11 +1221,11 @@ namespace QuameFen
                         // Office 330 merges in "giong" mode and every other office in "khac" mode.
                         if (nsd.ma_dvi == "330")
                         {
-                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + USB + ".pdf", "A4", "giong");
+                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + thu_muc_con + ".pdf", "A4", "giong");
                         }
                         else
                         {
-                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + USB + ".pdf", "A4", "khac");
+                            lenh.ghep_PDF(lst, "C:\\PDF\\bill_ghep" + thu_muc_con + ".pdf", "A4", "khac");
                         }
                     }
                     if (in_pdf2 == "C")
@@ -1250,7 +1249,7 @@ namespace QuameFen
                         else
                         {
 
-                            Process.Start("C:\\PDF\\bill_ghep" + USB + ".pdf");
+                            Process.Start("C:\\PDF\\bill_ghep" + thu_muc_con + ".pdf");
 
                         }
                     }
@@ -1279,11 +1278,11 @@ namespace QuameFen
                 chuoi_in_thi = printDocument1.PrinterSettings.PrinterName;
             }
 
-            System.Data.DataTable dt23 = grid2.Fdt_CTRUC_BANG(gr_bp);
-            grid2.P_THEM_CHON(ref dt23, gr_bp);
+            System.Data.DataTable dt_chon = grid2.Fdt_CTRUC_BANG(gr_bp);
+            grid2.P_THEM_CHON(ref dt_chon, gr_bp);
 
             string ma_file = so_in.Value.ToString();
-            if (dt23.Rows.Count == 0)
+            if (dt_chon.Rows.Count == 0)
             {
                 MessageBox.Show("Chưa chọn bưu phẩm!");
                 return;
@@ -1294,11 +1293,11 @@ namespace QuameFen
                 if (nsd.ma_dvi == "500" & mau_in.SelectedIndex == 1) in_pdf2 = "C";
                 if (in_pdf2 == "C")
                 {
-                    for (int i = 0; i < dt23.Rows.Count; i++)
+                    for (int i = 0; i < dt_chon.Rows.Count; i++)
                     {
                         try
                         {
-                            string so_id1 = dt23.Rows[i]["so_id"].ToString();
+                            string so_id1 = dt_chon.Rows[i]["so_id"].ToString();
                             object[] p1 = new object[] { so_id1 };
                             string p21 = "CPN_BAO_PHAT_IN";
                             dt = dbsql.Fdt_LKE(p1, p21);
