@@ -58,41 +58,41 @@ public partial class bke_di : fnhap
         if (b_so_cot == 2)
         {
             // Two-column layout: the first half of the records fills the left columns and the
-            // second half the right columns of the same row. With 7 records, bl_l is 3: rows pair
+            // second half the right columns of the same row. With 7 records, so_dong_nua is 3: rows pair
             // 1/4, 2/5 and 3/6, and record 7 gets a row of its own.
-            var be_bach = dt_ds.Rows.Count /2.0;
-            var bl_l = (int)Math.Floor(be_bach);
-            for (var bach = 0; bach < bl_l; bach++)
+            var nua = dt_ds.Rows.Count /2.0;
+            var so_dong_nua = (int)Math.Floor(nua);
+            for (var i = 0; i < so_dong_nua; i++)
             {
                 var dr = bangin.NewRow();
-                dr[0] = bach + 1;
-                dr[1] = dt_ds.Rows[bach][1].ToString();
-                dr[2] = dt_ds.Rows[bach][2].ToString();
-                dr[3] = dt_ds.Rows[bach][3].ToString();
-                dr[4] = dt_ds.Rows[bach][4].ToString();
-                dr[5] = dt_ds.Rows[bach][5].ToString();
-                dr[6] = dt_ds.Rows[bach]["ttdn"].ToString();
-                dr[7] = dt_ds.Rows[bach]["bill_dtac"].ToString();
+                dr[0] = i + 1;
+                dr[1] = dt_ds.Rows[i][1].ToString();
+                dr[2] = dt_ds.Rows[i][2].ToString();
+                dr[3] = dt_ds.Rows[i][3].ToString();
+                dr[4] = dt_ds.Rows[i][4].ToString();
+                dr[5] = dt_ds.Rows[i][5].ToString();
+                dr[6] = dt_ds.Rows[i]["ttdn"].ToString();
+                dr[7] = dt_ds.Rows[i]["bill_dtac"].ToString();
                 // dthu is an int column, so an empty or non-numeric value throws on assignment.
                 // The catch leaves the cell null and the row is still added.
                 try
                 {
-                    dr[8] = dt_ds.Rows[bach]["dthu"].ToString();
+                    dr[8] = dt_ds.Rows[i]["dthu"].ToString();
                 }
                 catch
                 {
                 }
-                dr[9] = bach+ bl_l + 1;
-                dr[10] = dt_ds.Rows[bach + bl_l][1].ToString();
-                dr[11] = dt_ds.Rows[bach + bl_l][2].ToString();
-                dr[12] = dt_ds.Rows[bach + bl_l][3].ToString();
-                dr[13] = dt_ds.Rows[bach + bl_l][4].ToString();
-                dr[14] = dt_ds.Rows[bach + bl_l][5].ToString();
-                dr[15] = dt_ds.Rows[bach + bl_l]["ttdn"].ToString();
-                dr[16] = dt_ds.Rows[bach + bl_l]["bill_dtac"].ToString();
+                dr[9] = i+ so_dong_nua + 1;
+                dr[10] = dt_ds.Rows[i + so_dong_nua][1].ToString();
+                dr[11] = dt_ds.Rows[i + so_dong_nua][2].ToString();
+                dr[12] = dt_ds.Rows[i + so_dong_nua][3].ToString();
+                dr[13] = dt_ds.Rows[i + so_dong_nua][4].ToString();
+                dr[14] = dt_ds.Rows[i + so_dong_nua][5].ToString();
+                dr[15] = dt_ds.Rows[i + so_dong_nua]["ttdn"].ToString();
+                dr[16] = dt_ds.Rows[i + so_dong_nua]["bill_dtac"].ToString();
                 try
                 {
-                    dr[17] = dt_ds.Rows[bach + bl_l]["dthu"].ToString();
+                    dr[17] = dt_ds.Rows[i + so_dong_nua]["dthu"].ToString();
                 }
                 catch
                 {
@@ -103,7 +103,7 @@ public partial class bke_di : fnhap
             // An odd count leaves one record over. It goes into the right half of an extra row
             // whose left half stays empty. With a single record the loop never runs and this row
             // carries it.
-            if (bl_l < Math.Ceiling(be_bach))
+            if (so_dong_nua < Math.Ceiling(nua))
             {
                 var dr = bangin.NewRow();
                 dr[9] = dt_ds.Rows.Count;

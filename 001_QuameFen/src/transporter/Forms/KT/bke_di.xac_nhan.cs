@@ -54,11 +54,11 @@ namespace transporter.Forms.KT
         void P_LKE_XN()
         {
             string b_ngay = chuyen.CNG_CSO(ngay_ht.Text);
-            int len = 0;
+            int i_loai_tp = 0;
             string loai_tp = "0";
             try
             {
-                len = this.loai_tp.SelectedIndex;
+                i_loai_tp = this.loai_tp.SelectedIndex;
             }
             catch
             {
@@ -66,15 +66,15 @@ namespace transporter.Forms.KT
 
             // Selected index 1 to 3 maps to "1" to "3". Any other index, including -1 when nothing
             // is selected or a failed read, maps to "0".
-            if (len == 1)
+            if (i_loai_tp == 1)
             {
                 loai_tp = "1";
             }
-            else if (len == 2)
+            else if (i_loai_tp == 2)
             {
                 loai_tp = "2";
             }
-            else if (len == 3)
+            else if (i_loai_tp == 3)
             {
                 loai_tp = "3";
             }
@@ -100,7 +100,7 @@ namespace transporter.Forms.KT
             gr_lke.DisplayLayout.Bands[0].Columns["kluong"].CellActivation = Activation.Disabled;
 
             b_so_id_ctu = b_so_id_ct;
-            object[] mxes = { b_so_id_ctu };
+            object[] b_tham_so = { b_so_id_ctu };
             string store_name = "CPN_CTU_DI_CUOC_PHAT_XN_CT";
 
             // Unit 210 has its own detail procedure, matching its own save procedure below.
@@ -109,19 +109,19 @@ namespace transporter.Forms.KT
                 store_name = "CPN_CTU_DI_CUOC_PHAT_XN_CT_210";
             }
 
-            DataTable dt111 = dbsql.Fdt_LKE(mxes, store_name);
-            bang.P_BO_COT(ref dt111, "ten_nnhan");
-            bang.bang_ultra(ref ultraDataSource1, dt111);
+            DataTable dt_ct = dbsql.Fdt_LKE(b_tham_so, store_name);
+            bang.P_BO_COT(ref dt_ct, "ten_nnhan");
+            bang.bang_ultra(ref ultraDataSource1, dt_ct);
 
             gr_lke.DataSource = ultraDataSource1;
             string b_tinh = gr_lke.Rows.Count > 0 ? gr_lke.Rows[0].Cells["tinh"].Text : "";
             // A two-character province switches the two fee columns to a format with two decimals.
             if (b_tinh.Length == 2)
             {
-                string s300 = "###.###.###";
-                s300 += ".##";
-                gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = s300;
-                gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Format = s300;
+                string dinh_dang = "###.###.###";
+                dinh_dang += ".##";
+                gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = dinh_dang;
+                gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Format = dinh_dang;
             }
 
             DataTable dt = grid2.Fdt_GRID_BANG(dr_tinh);
@@ -199,52 +199,52 @@ namespace transporter.Forms.KT
             // This runs before any column below is read by its lowercase name.
             bang.P_TENCOL_LOW(ref dt);
 
-            for (int len = 0; len < dt.Rows.Count; len++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 // Thousands separators are removed and blanks become "0" before saving. For
                 // example, "1,250,000" becomes "1250000".
-                dt.Rows[len]["cod"] = dt.Rows[len]["cod"].ToString().Replace(",", "");
-                if (dt.Rows[len]["cod"].ToString().Trim() == "")
-                    dt.Rows[len]["cod"] = "0";
-                dt.Rows[len]["ppnl"] = dt.Rows[len]["ppnl"].ToString().Replace(",", "");
-                if (dt.Rows[len]["ppnl"].ToString().Trim() == "")
-                    dt.Rows[len]["ppnl"] = "0";
-                dt.Rows[len]["tong"] = dt.Rows[len]["tong"].ToString().Replace(",", "");
-                if (dt.Rows[len]["tong"].ToString().Trim() == "")
-                    dt.Rows[len]["tong"] = "0";
+                dt.Rows[i]["cod"] = dt.Rows[i]["cod"].ToString().Replace(",", "");
+                if (dt.Rows[i]["cod"].ToString().Trim() == "")
+                    dt.Rows[i]["cod"] = "0";
+                dt.Rows[i]["ppnl"] = dt.Rows[i]["ppnl"].ToString().Replace(",", "");
+                if (dt.Rows[i]["ppnl"].ToString().Trim() == "")
+                    dt.Rows[i]["ppnl"] = "0";
+                dt.Rows[i]["tong"] = dt.Rows[i]["tong"].ToString().Replace(",", "");
+                if (dt.Rows[i]["tong"].ToString().Trim() == "")
+                    dt.Rows[i]["tong"] = "0";
             }
 
 
             dt.TableName = "bp";
 
-            for (int len = 0; len < dt.Rows.Count; len++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
-                if (dt.Rows[len]["cuoc_bs"].ToString() == "")
+                if (dt.Rows[i]["cuoc_bs"].ToString() == "")
                 {
-                    dt.Rows[len]["cuoc_bs"] = "0";
+                    dt.Rows[i]["cuoc_bs"] = "0";
                 }
 
-                if (dt.Rows[len]["cuoc_phat"].ToString() == "")
+                if (dt.Rows[i]["cuoc_phat"].ToString() == "")
                 {
-                    dt.Rows[len]["cuoc_phat"] = "0";
+                    dt.Rows[i]["cuoc_phat"] = "0";
                 }
 
-                if (dt.Rows[len]["huyen"].ToString() == "")
+                if (dt.Rows[i]["huyen"].ToString() == "")
                 {
-                    dt.Rows[len]["huyen"] = "0";
+                    dt.Rows[i]["huyen"] = "0";
                 }
                 try
                 {
                     // The weight is rounded to a whole number with Math.Round's default to-even
                     // rule, so 2.5 becomes 2 and 3.5 becomes 4. A value that cannot be parsed is
                     // left unchanged.
-                    dt.Rows[len]["kluong"] = int.Parse(Math.Round(double.Parse(dt.Rows[len]["kluong"].ToString()), 0).ToString());
+                    dt.Rows[i]["kluong"] = int.Parse(Math.Round(double.Parse(dt.Rows[i]["kluong"].ToString()), 0).ToString());
                 }
                 catch
                 {
                 }
                 // Rows are renumbered 1..n in grid order.
-                dt.Rows[len]["stt"] = (len + 1);
+                dt.Rows[i]["stt"] = (i + 1);
             }
 
             int d2_ngay_ht = chuyen.CNG_SO(ngay_ht.Text);
@@ -311,19 +311,19 @@ namespace transporter.Forms.KT
                 if (nsd.ma_dvi == "770" & b_ma_dtac == "247")
                 {
                     string b_token = "";
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         try
                         {
-                            string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
-                            string so_id = dt.Rows[len]["so_id"].ToString();
+                            string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
+                            string so_id = dt.Rows[i]["so_id"].ToString();
 
-                            String cod = dt.Rows[len]["cod"].ToString();
-                            String loai_bp_phat = dt.Rows[len]["loai_bp_phat"].ToString();
+                            String cod = dt.Rows[i]["cod"].ToString();
+                            String loai_bp_phat = dt.Rows[i]["loai_bp_phat"].ToString();
                             double kluong_phatt = 0;
                             try
                             {
-                                kluong_phatt = double.Parse(dt.Rows[len]["kluong_phat"].ToString());
+                                kluong_phatt = double.Parse(dt.Rows[i]["kluong_phat"].ToString());
                             }
                             catch
                             {
@@ -341,7 +341,7 @@ namespace transporter.Forms.KT
 
 
 
-                            String b_dchi = dt.Rows[len]["dchi"].ToString();
+                            String b_dchi = dt.Rows[i]["dchi"].ToString();
                             DataTable dt_ngphat = P_BILL_GOC(so_id);
                             string b_hcc_ngphat = dt_ngphat.Rows[0]["quan_huyen"].ToString();
                             string b_dchi_ngphat = "";
@@ -457,7 +457,7 @@ namespace transporter.Forms.KT
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show("Lỗi bill: " + dt.Rows[len]["so_hieu"].ToString() + " " + ex.Message);
+                            MessageBox.Show("Lỗi bill: " + dt.Rows[i]["so_hieu"].ToString() + " " + ex.Message);
                             return;
                         }
                     }
@@ -465,14 +465,14 @@ namespace transporter.Forms.KT
 
                 if (b_ma_dtac == "JT" & (nsd.ma_dvi == "291" || nsd.ma_dvi == "292" || nsd.ma_dvi == "293" || nsd.ma_dvi == "294"))
                 {
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
 
 
-                        string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
-                        string so_id = dt.Rows[len]["so_id"].ToString();
+                        string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
+                        string so_id = dt.Rows[i]["so_id"].ToString();
 
-                        String b_dchi = dt.Rows[len]["dchi"].ToString();
+                        String b_dchi = dt.Rows[i]["dchi"].ToString();
 
 
                         DataSet ds_bill_goc = P_BILL_GOC_01(so_id, "JT");
@@ -547,7 +547,7 @@ namespace transporter.Forms.KT
                         if (dt_kq.Columns.Count == 9)
                         {
                             string b_bill = dt_kq.Rows[0]["billcode"].ToString();
-                            dt.Rows[len]["bill_dtac"] = b_bill;
+                            dt.Rows[i]["bill_dtac"] = b_bill;
                         }
                         else
                         {
@@ -569,18 +569,18 @@ namespace transporter.Forms.KT
                 if (b_ma_dtac == "VIETTELPOST" || b_ma_dtac == "VTP")
                 {
 
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
 
-                        string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
-                        string so_id = dt.Rows[len]["so_id"].ToString();
+                        string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
+                        string so_id = dt.Rows[i]["so_id"].ToString();
 
-                        String cod = dt.Rows[len]["cod"].ToString();
-                        String b_dchi = dt.Rows[len]["dchi"].ToString();
+                        String cod = dt.Rows[i]["cod"].ToString();
+                        String b_dchi = dt.Rows[i]["dchi"].ToString();
                         double b_kluong_phat = 0;
                         try
                         {
-                            b_kluong_phat = double.Parse(dt.Rows[len]["kluong_phat"].ToString());
+                            b_kluong_phat = double.Parse(dt.Rows[i]["kluong_phat"].ToString());
                         }
                         catch
                         {
@@ -668,7 +668,7 @@ namespace transporter.Forms.KT
                         if (dt_kq.Columns.Count > 1)
                         {
                             string b_bill = dt_kq.Rows[0]["ORDER_NUMBER"].ToString();
-                            dt.Rows[len]["bill_dtac"] = b_bill;
+                            dt.Rows[i]["bill_dtac"] = b_bill;
                         }
                         else
                         {
@@ -693,10 +693,10 @@ namespace transporter.Forms.KT
                 //VNPOST
                 if (b_ma_dtac.Contains("VNP") & (nsd.ma_dvi == "970" || nsd.ma_dvi == "971" || nsd.ma_dvi == "972" || nsd.ma_dvi == "973"))
                 {
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
-                        string bill_dtac = dt.Rows[len]["bill_dtac"].ToString();
+                        string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
+                        string bill_dtac = dt.Rows[i]["bill_dtac"].ToString();
                         //kiểm tra xem có bill dtac hay chưa
                         if (bill_dtac.Length == 13)
                         {
@@ -705,9 +705,9 @@ namespace transporter.Forms.KT
 
 
 
-                        string so_id = dt.Rows[len]["so_id"].ToString();
+                        string so_id = dt.Rows[i]["so_id"].ToString();
 
-                        String b_dchi = dt.Rows[len]["dchi"].ToString();
+                        String b_dchi = dt.Rows[i]["dchi"].ToString();
                         b_dchi = b_dchi.Replace("\\u001d", "");
 
                         String ghi_chu = "K";
@@ -716,7 +716,7 @@ namespace transporter.Forms.KT
                         double b_kluong_phat = 0;
                         try
                         {
-                            b_kluong_phat = double.Parse(dt.Rows[len]["kluong_phat"].ToString());
+                            b_kluong_phat = double.Parse(dt.Rows[i]["kluong_phat"].ToString());
                         }
                         catch
                         {
@@ -865,16 +865,16 @@ namespace transporter.Forms.KT
                         if (dt_kq.Rows[0]["error"].ToString().Trim() == "")
                         {
                             string b_itemcode = dt_kq.Rows[0]["itemcode"].ToString();
-                            dt.Rows[len]["bill_dtac"] = b_itemcode;
+                            dt.Rows[i]["bill_dtac"] = b_itemcode;
                         }
                         else if (dt_kq.Rows[0]["message"].ToString().Contains("Mã đơn hàng gắn với customerCode đã tồn tại"))
                         {
                             DataTable dt_bill = P_VNPOST_HOI_DON(b_sign, sohieu_col);
 
                             string b_itemcode = dt_bill.Rows[0]["itemcode"].ToString();
-                            if (dt.Rows[len]["bill_dtac"].ToString().Length != 13)
+                            if (dt.Rows[i]["bill_dtac"].ToString().Length != 13)
                             {
-                                dt.Rows[len]["bill_dtac"] = b_itemcode;
+                                dt.Rows[i]["bill_dtac"] = b_itemcode;
                             }
 
                         }
@@ -895,10 +895,10 @@ namespace transporter.Forms.KT
                 // The save runs only after every partner call has finished, so the bill_dtac
                 // values written above go into the XML.
                 string b_bang = bang.bang_xml(dt);
-                // s709 is s701 plus the connection type and the phi_kn value. Only units 320, 590,
+                // b_tham_so_knoi is b_tham_so plus the connection type and the phi_kn value. Only units 320, 590,
                 // 750 and 751 pass the longer list.
-                object[] s701 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke };
-                object[] s709 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, Convert.ToString(phi_kn.Value) };
+                object[] b_tham_so = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke };
+                object[] b_tham_so_knoi = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, Convert.ToString(phi_kn.Value) };
 
                 string s_stores = "CPN_KT_XN_BP_CUOC_DI_1";
                 if (nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "743")
@@ -915,19 +915,19 @@ namespace transporter.Forms.KT
                 }
 
                 // This branch overrides the procedure name chosen above for 320 and 590. The
-                // 740-group and 210 procedures take the shorter s701 list.
+                // 740-group and 210 procedures take the shorter b_tham_so list.
                 if (nsd.ma_dvi == "320" || nsd.ma_dvi == "590")
                 {
                     s_stores = "CPN_KT_XN_BP_CUOC_DI_2";
-                    dbsql.P_GOIHAM(s709, s_stores);
+                    dbsql.P_GOIHAM(b_tham_so_knoi, s_stores);
                 }
                 else if (nsd.ma_dvi == "750" || nsd.ma_dvi == "751")
                 {
-                    dbsql.P_GOIHAM(s709, s_stores);
+                    dbsql.P_GOIHAM(b_tham_so_knoi, s_stores);
                 }
                 else
                 {
-                    dbsql.P_GOIHAM(s701, s_stores);
+                    dbsql.P_GOIHAM(b_tham_so, s_stores);
                 }
 
 

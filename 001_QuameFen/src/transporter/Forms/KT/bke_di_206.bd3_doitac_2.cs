@@ -74,10 +74,10 @@ namespace transporter.Forms.KT
             {
 
                 // Left column takes the first half of the rows and right column the rest. Example:
-                // 5 rows give b_hh 2. Rows 0 and 1 go left as 1 and 2, rows 2 and 3 go right as 3
+                // 5 rows give b_so_dong_nua 2. Rows 0 and 1 go left as 1 and 2, rows 2 and 3 go right as 3
                 // and 4, and row 4 gets its own line below as number 5.
-                int b_hh = (int)Math.Floor(b_dt.Rows.Count / 2.0);
-                for (int i = 0; i < b_hh; i++)
+                int b_so_dong_nua = (int)Math.Floor(b_dt.Rows.Count / 2.0);
+                for (int i = 0; i < b_so_dong_nua; i++)
                 {
                     DataRow r1 = dt_2.NewRow();
                     r1[0] = i + 1;
@@ -96,17 +96,17 @@ namespace transporter.Forms.KT
                     }
                     catch { }
                     //---------------------
-                    r1[9] = i + b_hh + 1;
-                    r1[10] = b_dt.Rows[i + b_hh][1].ToString();
-                    r1[11] = b_dt.Rows[i + b_hh][2].ToString();
-                    r1[12] = b_dt.Rows[i + b_hh][3].ToString();
-                    r1[13] = b_dt.Rows[i + b_hh][4].ToString();
-                    r1[14] = b_dt.Rows[i + b_hh][5].ToString();
-                    r1[15] = b_dt.Rows[i + b_hh]["ttdn"].ToString();
-                    r1[16] = b_dt.Rows[i + b_hh]["bill_dtac"].ToString();
+                    r1[9] = i + b_so_dong_nua + 1;
+                    r1[10] = b_dt.Rows[i + b_so_dong_nua][1].ToString();
+                    r1[11] = b_dt.Rows[i + b_so_dong_nua][2].ToString();
+                    r1[12] = b_dt.Rows[i + b_so_dong_nua][3].ToString();
+                    r1[13] = b_dt.Rows[i + b_so_dong_nua][4].ToString();
+                    r1[14] = b_dt.Rows[i + b_so_dong_nua][5].ToString();
+                    r1[15] = b_dt.Rows[i + b_so_dong_nua]["ttdn"].ToString();
+                    r1[16] = b_dt.Rows[i + b_so_dong_nua]["bill_dtac"].ToString();
                     try
                     {
-                        r1[17] = b_dt.Rows[i + b_hh]["dthu"].ToString();
+                        r1[17] = b_dt.Rows[i + b_so_dong_nua]["dthu"].ToString();
                     }
                     catch { }
                     dt_2.Rows.Add(r1);
@@ -114,7 +114,7 @@ namespace transporter.Forms.KT
                 }
                 // Only an odd row count reaches here. The extra line fills the right half and
                 // leaves the left half empty.
-                if (b_hh < Math.Ceiling(b_dt.Rows.Count / 2.0))
+                if (b_so_dong_nua < Math.Ceiling(b_dt.Rows.Count / 2.0))
                 {
                     DataRow r1 = dt_2.NewRow();
                     r1[9] = b_dt.Rows.Count;

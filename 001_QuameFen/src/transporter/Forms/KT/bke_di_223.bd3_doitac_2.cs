@@ -73,11 +73,11 @@ namespace transporter.Forms.KT
             {
                 // With two columns the list is split in half, not interleaved: the first
                 // floor(n/2) rows fill the left side and the next floor(n/2) fill the right side
-                // of the same output row. For 7 rows, b_lan is 3, so output rows pair source rows
+                // of the same output row. For 7 rows, so_dong_nua is 3, so output rows pair source rows
                 // 0/3, 1/4 and 2/5 with stt 1/4, 2/5 and 3/6.
-                double drow = dlke.Rows.Count / 2D;
-                int b_lan = (int)Math.Floor(drow);
-                for (int i = 0; i < b_lan; i++)
+                double nua = dlke.Rows.Count / 2D;
+                int so_dong_nua = (int)Math.Floor(nua);
+                for (int i = 0; i < so_dong_nua; i++)
                 {
                     DataRow dr = dtexcel.NewRow();
                     dr[0] = i + 1;
@@ -101,17 +101,17 @@ namespace transporter.Forms.KT
                     catch { }
                     // Indices 9 to 17 are the "_1" columns in the order they were added. Adding or
                     // moving a column above shifts every one of them.
-                    dr[9] = (i + b_lan + 1);
-                    dr[10] = dlke.Rows[i + b_lan][1].ToString();
-                    dr[11] = dlke.Rows[i + b_lan][2].ToString();
-                    dr[12] = dlke.Rows[i + b_lan][3].ToString();
-                    dr[13] = dlke.Rows[i + b_lan][4].ToString();
-                    dr[14] = dlke.Rows[i + b_lan][5].ToString();
-                    dr[15] = dlke.Rows[i + b_lan]["ttdn"].ToString();
-                    dr[16] = dlke.Rows[i + b_lan]["bill_dtac"].ToString();
+                    dr[9] = (i + so_dong_nua + 1);
+                    dr[10] = dlke.Rows[i + so_dong_nua][1].ToString();
+                    dr[11] = dlke.Rows[i + so_dong_nua][2].ToString();
+                    dr[12] = dlke.Rows[i + so_dong_nua][3].ToString();
+                    dr[13] = dlke.Rows[i + so_dong_nua][4].ToString();
+                    dr[14] = dlke.Rows[i + so_dong_nua][5].ToString();
+                    dr[15] = dlke.Rows[i + so_dong_nua]["ttdn"].ToString();
+                    dr[16] = dlke.Rows[i + so_dong_nua]["bill_dtac"].ToString();
                     try
                     {
-                        dr[17] = dlke.Rows[i + b_lan]["dthu"].ToString();
+                        dr[17] = dlke.Rows[i + so_dong_nua]["dthu"].ToString();
                     }
                     catch { }
                     dtexcel.Rows.Add(dr);
@@ -120,7 +120,7 @@ namespace transporter.Forms.KT
                 // An odd count leaves the last source row unpaired. It goes into an extra output
                 // row whose left half stays empty and whose right half holds it, with stt equal to
                 // the row count (7 in the example above).
-                if (b_lan < Math.Ceiling(drow))
+                if (so_dong_nua < Math.Ceiling(nua))
                 {
                     DataRow dr = dtexcel.NewRow();
                     dr[9] = dlke.Rows.Count;

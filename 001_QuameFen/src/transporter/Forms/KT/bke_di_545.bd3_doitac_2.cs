@@ -67,11 +67,11 @@ namespace transporter.Forms.KT
             if (b_so_cot == 2)
             {
                 // Two-column layout: the first half of the list fills the left side and the second
-                // half the right side of the same printed row. With 5 entries, mseg = 2 and the
+                // half the right side of the same printed row. With 5 entries, so_dong_nua = 2 and the
                 // pairs are (1,3) and (2,4).
-                double dseg = (double)dt_dr.Rows.Count / 2;
-                int mseg = (int)Math.Floor(dseg);
-                for (int i = 0; i < mseg; i++)
+                double nua = (double)dt_dr.Rows.Count / 2;
+                int so_dong_nua = (int)Math.Floor(nua);
+                for (int i = 0; i < so_dong_nua; i++)
                 {
                     DataRow r1 = dt_bc2bkdt.NewRow();
                     r1[0] = i + 1;
@@ -92,17 +92,17 @@ namespace transporter.Forms.KT
                     {
 
                     }
-                    r1[9] = i + mseg + 1;
-                    r1[10] = dt_dr.Rows[i + mseg][1].ToString();
-                    r1[11] = dt_dr.Rows[i + mseg][2].ToString();
-                    r1[12] = dt_dr.Rows[i + mseg][3].ToString();
-                    r1[13] = dt_dr.Rows[i + mseg][4].ToString();
-                    r1[14] = dt_dr.Rows[i + mseg][5].ToString();
-                    r1[15] = dt_dr.Rows[i + mseg]["ttdn"].ToString();
-                    r1[16] = dt_dr.Rows[i + mseg]["bill_dtac"].ToString();
+                    r1[9] = i + so_dong_nua + 1;
+                    r1[10] = dt_dr.Rows[i + so_dong_nua][1].ToString();
+                    r1[11] = dt_dr.Rows[i + so_dong_nua][2].ToString();
+                    r1[12] = dt_dr.Rows[i + so_dong_nua][3].ToString();
+                    r1[13] = dt_dr.Rows[i + so_dong_nua][4].ToString();
+                    r1[14] = dt_dr.Rows[i + so_dong_nua][5].ToString();
+                    r1[15] = dt_dr.Rows[i + so_dong_nua]["ttdn"].ToString();
+                    r1[16] = dt_dr.Rows[i + so_dong_nua]["bill_dtac"].ToString();
                     try
                     {
-                        r1[17] = dt_dr.Rows[i + mseg]["dthu"].ToString();
+                        r1[17] = dt_dr.Rows[i + so_dong_nua]["dthu"].ToString();
                     }
                     catch
                     {
@@ -114,7 +114,7 @@ namespace transporter.Forms.KT
                 // With an odd count, the last entry goes alone on the right side of an extra row,
                 // and its left side stays empty. With 5 entries, entry 5 is printed there with stt
                 // 5.
-                if (mseg < (Math.Ceiling(dseg)))
+                if (so_dong_nua < (Math.Ceiling(nua)))
                 {
                     DataRow r1 = dt_bc2bkdt.NewRow();
                     r1[9] = dt_dr.Rows.Count;

@@ -72,10 +72,10 @@ namespace transporter.Forms.KT
             #endregion
             #region [cap nhat do rong cot theo do phan giai]
 
-            int dophazn_x = Screen.PrimaryScreen.Bounds.Width;
+            int rong_man_hinh = Screen.PrimaryScreen.Bounds.Width;
             // These fixed widths run after the proportional scaling and replace it for these
             // columns. dchi is widened by 20 px relative to its width after scaling.
-            if (dophazn_x >= 1920)
+            if (rong_man_hinh >= 1920)
             {
                 // man hinh lon 
                 gr_lke.DisplayLayout.Bands[0].Columns["dien_thoai"].Width = 100;
@@ -84,7 +84,7 @@ namespace transporter.Forms.KT
 
             }
             // The match is exact, so widths such as 1440 or 1680 get neither adjustment.
-            if (dophazn_x == 1600)
+            if (rong_man_hinh == 1600)
             {
                 // man hinh nho
                 gr_lke.DisplayLayout.Bands[0].Columns["dien_thoai"].Width = 100;
@@ -92,7 +92,7 @@ namespace transporter.Forms.KT
                 gr_lke.DisplayLayout.Bands[0].Columns["dchi"].Width = gr_lke.DisplayLayout.Bands[0].Columns["dchi"].Width + 20;
 
             }
-            if (dophazn_x == 1280)
+            if (rong_man_hinh == 1280)
             {
                 // man hinh nho
                 gr_lke.Height = 600;
@@ -164,7 +164,7 @@ namespace transporter.Forms.KT
                 string ma_dvu_tt = "0";
                 se.b_dt_dv_gt = dbsql.Fdt_LKE(new object[] { ma_dvu_tt }, "BP_MA_TSC_XEM_CTIET");
             }
-            catch (Exception ex_3123)
+            catch (Exception)
             { }
             // Template rows use the codes "", "1", "2" and "3", in row order. Each branch block
             // below fills in names and adds rows as needed. For a branch not listed, dr_mau is not
@@ -401,28 +401,27 @@ namespace transporter.Forms.KT
                 chk_tn.Visible = true;
                 // Work on a copy so that removing rows and columns does not change the shared
                 // se.b_dt_ma_kh table.
-                var data222 = se.b_dt_ma_kh.Copy();
-                bang.P_BO_HANG(ref data222, "loai", "2");
-                bang.P_BO_HANG(ref data222, "loai", "3");
-                bang.P_BO_COT(ref data222, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai",
+                var dt_kh = se.b_dt_ma_kh.Copy();
+                bang.P_BO_HANG(ref dt_kh, "loai", "2");
+                bang.P_BO_HANG(ref dt_kh, "loai", "3");
+                bang.P_BO_COT(ref dt_kh, "ma_dvi", "dchi", "mst", "so_dt", "cmt", "ma_nh", "tk_nh", "ck", "ma_ct", "hoahong", "ten_npt", "bang_cuoc", "mabc", "giaonhan", "loai",
                                                    "nnhan_hcm", "dchi_hcm", "dthoai_hcm",
                                                    "nnhan_dng", "dchi_dng", "dthoai_dng", "lien_he", "kvuc", "ten_e", "ten_tat", "cong_no", "dchi_lh", "mat_khau", "di_dong", "dien_thoai", "email", "bhoat_dong");
-                var data223 = data222.Copy();
+                var dt_kh_hien = dt_kh.Copy();
                 if (lop_nsd.ma_dvi == "850" || lop_nsd.ma_dvi == "851")
                 {
-                    for (int j = 0; j < data223.Rows.Count; j++)
+                    for (int j = 0; j < dt_kh_hien.Rows.Count; j++)
                     {
                         // Only the display copy is changed: each code becomes "code--name", e.g.
                         // "KH01--ABC". This branch can only be reached when b_kieu_cty is "740",
                         // because 850 and 851 are not in the outer list.
-                        data223.Rows[j]["ma"] = data223.Rows[j]["ma"].ToString() + "--" + data223.Rows[j]["ten"].ToString();
+                        dt_kh_hien.Rows[j]["ma"] = dt_kh_hien.Rows[j]["ma"].ToString() + "--" + dt_kh_hien.Rows[j]["ten"].ToString();
                     }
 
                 }
-                dr_kh.DataSource = data223;
+                dr_kh.DataSource = dt_kh_hien;
                 gr_lke.DisplayLayout.Bands[0].Columns["ma_kh"].EditorComponent = dr_kh;
-                var data333 = dbsql.Fdt_LK_RD("CPN_NUOC_LKE_KTHAC_DI");
-                dr_den.DataSource = data333;
+                dr_den.DataSource = dbsql.Fdt_LK_RD("CPN_NUOC_LKE_KTHAC_DI");
                 #region [doi vi tri theo ma khach hang]
                 try
                 {
@@ -430,57 +429,57 @@ namespace transporter.Forms.KT
                     // the grid has no rows or lacks the column, the exception is swallowed and the
                     // control stays where it was. Separate try blocks keep one failure from
                     // skipping the rest.
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["bill_dtac"]).GetUIElement().Rect;
-                    bill_dtac.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["bill_dtac"]).GetUIElement().Rect;
+                    bill_dtac.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["cod"]).GetUIElement().Rect;
-                    cod.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["cod"]).GetUIElement().Rect;
+                    cod.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["kluong_phat"]).GetUIElement().Rect;
-                    kluong_phat.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["kluong_phat"]).GetUIElement().Rect;
+                    kluong_phat.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["loai_bp_phat"]).GetUIElement().Rect;
-                    loai_bp_phat.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["loai_bp_phat"]).GetUIElement().Rect;
+                    loai_bp_phat.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["dien_thoai"]).GetUIElement().Rect;
-                    dien_thoai.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["dien_thoai"]).GetUIElement().Rect;
+                    dien_thoai.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["ten"]).GetUIElement().Rect;
-                    ten.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["ten"]).GetUIElement().Rect;
+                    ten.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["dv_bs"]).GetUIElement().Rect;
-                    dv_bs.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["dv_bs"]).GetUIElement().Rect;
+                    dv_bs.Left = vung_o.Left;
 
                 }
                 catch { }
                 try
                 {
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["tinh"]).GetUIElement().Rect;
-                    tinh.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["tinh"]).GetUIElement().Rect;
+                    tinh.Left = vung_o.Left;
 
                 }
                 catch { }
@@ -488,12 +487,12 @@ namespace transporter.Forms.KT
                 {
                     // These three alignments share one try block, so a failure on "huyen" also
                     // leaves dchi and ghi_chu unmoved. chkhxa is aligned with the "huyen" column.
-                    Rectangle tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["huyen"]).GetUIElement().Rect;
-                    chkhxa.Left = tamtamve.Left;
-                    tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["dchi"]).GetUIElement().Rect;
-                    dchi.Left = tamtamve.Left;
-                    tamtamve = ((UltraGridCell)gr_lke.Rows[0].Cells["ghi_chu"]).GetUIElement().Rect;
-                    ghi_chu.Left = tamtamve.Left;
+                    Rectangle vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["huyen"]).GetUIElement().Rect;
+                    chkhxa.Left = vung_o.Left;
+                    vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["dchi"]).GetUIElement().Rect;
+                    dchi.Left = vung_o.Left;
+                    vung_o = ((UltraGridCell)gr_lke.Rows[0].Cells["ghi_chu"]).GetUIElement().Rect;
+                    ghi_chu.Left = vung_o.Left;
 
                 }
                 catch { }
@@ -522,8 +521,7 @@ namespace transporter.Forms.KT
             knoi.Visible = true;
             lbl_phi_kn.Visible = true;
             phi_kn.Visible = true;
-            var data777 = dbsql.Fdt_LKE("BP_MA_KNOI");
-            knoi.DataSource = data777;
+            knoi.DataSource = dbsql.Fdt_LKE("BP_MA_KNOI");
             knoi.DisplayMember = "ten";
             knoi.ValueMember = "ma";
             #endregion
@@ -555,13 +553,13 @@ namespace transporter.Forms.KT
             // The province dropdown works on a copy of se.b_dt_tinh. After ma_tinh is renamed to
             // ma, the province code is both displayed and returned as the value. DisplayMember and
             // ValueMember are set before DataSource.
-            var data999 = se.b_dt_tinh.Copy();
-            bang.P_BO_COT(ref data999, "ma", "kvuc");
-            bang.P_DOI_VTRI(ref data999, "ma_tinh", "ten");
-            bang.P_DOI_TENCOL(ref data999, "ma_tinh", "ma");
+            var dt_tinh = se.b_dt_tinh.Copy();
+            bang.P_BO_COT(ref dt_tinh, "ma", "kvuc");
+            bang.P_DOI_VTRI(ref dt_tinh, "ma_tinh", "ten");
+            bang.P_DOI_TENCOL(ref dt_tinh, "ma_tinh", "ma");
             this.dr_tinh_den.DisplayMember = "ma";
             dr_tinh_den.ValueMember = "ma";
-            this.dr_tinh_den.DataSource = data999;
+            this.dr_tinh_den.DataSource = dt_tinh;
             #endregion
         }
     }

@@ -266,31 +266,31 @@ namespace transporter.Forms.KT
                 if (dt1.Rows[j]["tong"].ToString().Trim() == "") dt1.Rows[j]["tong"] = "0";
             }
             dt1.TableName = "bp";
-            for (int qq = 0; qq < dt1.Rows.Count; qq++)
+            for (int i = 0; i < dt1.Rows.Count; i++)
             {
-                if (dt1.Rows[qq]["cuoc_bs"].ToString() == "")
+                if (dt1.Rows[i]["cuoc_bs"].ToString() == "")
                 {
-                    dt1.Rows[qq]["cuoc_bs"] = "0";
+                    dt1.Rows[i]["cuoc_bs"] = "0";
                 }
-                if (dt1.Rows[qq]["cuoc_phat"].ToString() == "")
+                if (dt1.Rows[i]["cuoc_phat"].ToString() == "")
                 {
-                    dt1.Rows[qq]["cuoc_phat"] = "0";
+                    dt1.Rows[i]["cuoc_phat"] = "0";
                 }
-                if (dt1.Rows[qq]["huyen"].ToString()=="")
+                if (dt1.Rows[i]["huyen"].ToString()=="")
                 {
-                    dt1.Rows[qq]["huyen"] = "0";
+                    dt1.Rows[i]["huyen"] = "0";
                 }
                 try
                 {
                     // Weight is rounded to a whole number with Math.Round's default to-even rule:
                     // "2.5" becomes 2 and "3.5" becomes 4. Parsing uses the current culture, and a
                     // value that fails to parse is left as it was.
-                    dt1.Rows[qq]["kluong"] = int.Parse(Math.Round(double.Parse(dt1.Rows[qq]["kluong"].ToString()), 0).ToString());
+                    dt1.Rows[i]["kluong"] = int.Parse(Math.Round(double.Parse(dt1.Rows[i]["kluong"].ToString()), 0).ToString());
                 }
                 catch { }
                 // stt is renumbered 1..n in the current grid order, overwriting whatever the grid
                 // held.
-                dt1.Rows[qq]["stt"] = (qq + 1);
+                dt1.Rows[i]["stt"] = (i + 1);
 
             }
             int b_ngay_tu = chuyen.CNG_SO(ngay_ht.Text);
@@ -344,7 +344,7 @@ namespace transporter.Forms.KT
                     {
                         try
                         {
-                            string dchi_hh = dt1.Rows[j]["so_hieu"].ToString();
+                            string b_so_hieu = dt1.Rows[j]["so_hieu"].ToString();
                             string ma_id = dt1.Rows[j]["so_id"].ToString();
                             string v_cod = dt1.Rows[j]["cod"].ToString();
                             string d_loai_bp_phat = dt1.Rows[j]["loai_bp_phat"].ToString();
@@ -362,7 +362,7 @@ namespace transporter.Forms.KT
                             }
                             else
                             {
-                                MessageBox.Show("Lỗi bill: " + dchi_hh + " tuyến 247 ko nhận cod");
+                                MessageBox.Show("Lỗi bill: " + b_so_hieu + " tuyến 247 ko nhận cod");
                                 return;
                             }
                             string c_dchi = dt1.Rows[j]["dchi"].ToString();
@@ -423,7 +423,7 @@ namespace transporter.Forms.KT
                             {
                                 token = P_247_LAY_TOKEN("<247_USERNAME>", "<247_PASSWORD>");
                             }
-                            string ret_dt = P_247_TAO_DON("4909", token, "6230", "0900000000", dt_hh, ten_hh, c_dchi, c_tinh, c_huyen, phuong_hh, "0900000000", "Hà nội", "Quận Thanh Xuân", "Phường Nhân Chính", "Số 1 Đường Mẫu, Thành phố Mẫu", "Số 1 Đường Mẫu, Thành phố Mẫu", v_kluong, "0", "0", "0", "1", ghi_chu, v_loai_bp, v_del_option, "0",dchi_hh, d_overweight.ToString(), s_dv);
+                            string ret_dt = P_247_TAO_DON("4909", token, "6230", "0900000000", dt_hh, ten_hh, c_dchi, c_tinh, c_huyen, phuong_hh, "0900000000", "Hà nội", "Quận Thanh Xuân", "Phường Nhân Chính", "Số 1 Đường Mẫu, Thành phố Mẫu", "Số 1 Đường Mẫu, Thành phố Mẫu", v_kluong, "0", "0", "0", "1", ghi_chu, v_loai_bp, v_del_option, "0",b_so_hieu, d_overweight.ToString(), s_dv);
                             // Besides ErrorCode "0", the "đã được khởi tạo" reply is also
                             // accepted. This lets a manifest be confirmed again after its orders
                             // were already created at the partner.
@@ -439,7 +439,7 @@ namespace transporter.Forms.KT
                                 }
                                 else
                                 {
-                                    MessageBox.Show("Lỗi bill: " + dchi_hh);
+                                    MessageBox.Show("Lỗi bill: " + b_so_hieu);
                                     return;
                                 }
 
@@ -447,9 +447,9 @@ namespace transporter.Forms.KT
 
                             
                         }
-                        catch (Exception wx)
+                        catch (Exception ex)
                         {
-                            MessageBox.Show("Lỗi bill: " + dt1.Rows[j]["so_hieu"].ToString() + " " + wx.Message);
+                            MessageBox.Show("Lỗi bill: " + dt1.Rows[j]["so_hieu"].ToString() + " " + ex.Message);
                             return;
                         }
                     }
@@ -459,7 +459,7 @@ namespace transporter.Forms.KT
                 {
                     for (int j = 0; j < dt1.Rows.Count; j++)
                     {
-                        string dchi_hh = dt1.Rows[j]["so_hieu"].ToString();
+                        string b_so_hieu = dt1.Rows[j]["so_hieu"].ToString();
                         string ma_id = dt1.Rows[j]["so_id"].ToString();
                         string v_cod = dt1.Rows[j]["cod"].ToString();
                         string c_dchi = dt1.Rows[j]["dchi"].ToString();
@@ -497,7 +497,7 @@ namespace transporter.Forms.KT
                         {
                             v_kluong = v_kh_phat / 1000;
                         }
-                        DataTable dt_kq = P_JVT_TAO_DON("<JVT_API_KEY>", "<JVT_CUSTOMER_CODE>", "<JVT_CUSTOMER_PASSWORD>", dchi_hh,
+                        DataTable dt_kq = P_JVT_TAO_DON("<JVT_API_KEY>", "<JVT_CUSTOMER_CODE>", "<JVT_CUSTOMER_PASSWORD>", b_so_hieu,
                              "6", ma_guiten, ma_guidt, ma_guidt,
                              "Hải Phòng", "Quận Hải An", "Phường Đông Hải 1", "Số 2 Đường Mẫu, Quận Mẫu",
                              ten_hh, dt_hh, dt_hh,
@@ -532,7 +532,7 @@ namespace transporter.Forms.KT
                             if (x_err == "B031-STOP") x_err = "Receiver’s address is locked";
                             if (x_err == "B031") x_err = "Receiver area receiver >area Not Exists";
                             if (x_err == "B051") x_err = "Sender’s address Errors，the customer is allowed to send packages within the address of provinces that belongs to the branch of the customer’s account only.";
-                            MessageBox.Show("Lỗi bill: " + dchi_hh + " " + dt_kq.Rows[0]["reason"].ToString() + " " + x_err);
+                            MessageBox.Show("Lỗi bill: " + b_so_hieu + " " + dt_kq.Rows[0]["reason"].ToString() + " " + x_err);
                             return;
                         }
                     }
@@ -541,7 +541,7 @@ namespace transporter.Forms.KT
                 {
                     for (int j = 0; j < dt1.Rows.Count; j++)
                     {
-                        string dchi_hh = dt1.Rows[j]["so_hieu"].ToString();
+                        string b_so_hieu = dt1.Rows[j]["so_hieu"].ToString();
                         string ma_id = dt1.Rows[j]["so_id"].ToString();
                         string v_cod = dt1.Rows[j]["cod"].ToString();
                         string c_dchi = dt1.Rows[j]["dchi"].ToString();
@@ -591,7 +591,7 @@ namespace transporter.Forms.KT
                             token = "<VIETTEL_API_TOKEN>";
                         }
                         
-                        DataTable dt_kq = P_VIETTEL_TAO_DON(token, dchi_hh, "0",
+                        DataTable dt_kq = P_VIETTEL_TAO_DON(token, b_so_hieu, "0",
                              ma_guiten, "Số 3 Đường Mẫu, Thành phố Mẫu ",
                              ma_guidt, "sender@mail.example","596",
                              "30", "1",
@@ -616,7 +616,7 @@ namespace transporter.Forms.KT
                             }
                             else
                             {
-                                MessageBox.Show("Lỗi huyện:" + c_huyen + " xã:" + phuong_hh + " bill:" + dchi_hh + " " + x_err);
+                                MessageBox.Show("Lỗi huyện:" + c_huyen + " xã:" + phuong_hh + " bill:" + b_so_hieu + " " + x_err);
                                 return;
                             }
                         }
@@ -625,12 +625,12 @@ namespace transporter.Forms.KT
                 }
                 // The XML is built after the partner calls so that bill_dtac values filled in
                 // above travel into the save.
-                string ex = bang.bang_xml(dt1);
-                ex = lxml.LamSachXML(ex);
-                object[] obj = new object[] { ex, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case };
-                // obj1 is built for every unit; a null phi_kn.Value is sent as an empty string.
+                string b_xml = bang.bang_xml(dt1);
+                b_xml = lxml.LamSachXML(b_xml);
+                object[] b_tham_so = new object[] { b_xml, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case };
+                // b_tham_so_knoi is built for every unit; a null phi_kn.Value is sent as an empty string.
                 // It adds b_so_knoi and phi_kn after a_case.
-                object[] obj1 = new object[] { ex, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case, b_so_knoi,Convert.ToString(phi_kn.Value) };
+                object[] b_tham_so_knoi = new object[] { b_xml, b_ngay_tu, check_cn01, b_so_id_ctu, ten_ctu.Text, chuyen.OBJ_S(tui_so.Value), gio.Text, b_phi_kn, a_case, b_so_knoi,Convert.ToString(phi_kn.Value) };
                 string ten_ham = "CPN_KT_XN_BP_CUOC_DI_1";
                 // Later matches overwrite earlier ones. For 320 and 590 the name is replaced by
                 // "_2" in the branch below.
@@ -653,15 +653,15 @@ namespace transporter.Forms.KT
                 if (ta.ma_dvi == "320" || ta.ma_dvi == "590")
                 {
                     ten_ham = "CPN_KT_XN_BP_CUOC_DI_2";
-                    dbsql.P_GOIHAM(obj1, ten_ham);
+                    dbsql.P_GOIHAM(b_tham_so_knoi, ten_ham);
                 }
                 else if (ta.ma_dvi == "750" || ta.ma_dvi == "751")
                 {
-                    dbsql.P_GOIHAM(obj1, ten_ham);
+                    dbsql.P_GOIHAM(b_tham_so_knoi, ten_ham);
                 }
                 else
                 {
-                    dbsql.P_GOIHAM(obj, ten_ham);
+                    dbsql.P_GOIHAM(b_tham_so, ten_ham);
                 }
               
                 // Tracking is posted only after the database save succeeds, and only for rows
@@ -687,14 +687,14 @@ namespace transporter.Forms.KT
 
                 P_MOI();
             }
-            catch (SqlException vt)
+            catch (SqlException ex)
             {
-                MessageBox.Show("loi: " + vt.Message);
+                MessageBox.Show("loi: " + ex.Message);
                 return;
             }
-            catch (Exception t)
+            catch (Exception ex)
             {
-                MessageBox.Show("loi: " + t.Message);
+                MessageBox.Show("loi: " + ex.Message);
                 return;
 
             }

@@ -73,11 +73,11 @@ namespace transporter.Forms.KT
             {
                 // In the two-column layout, the first floor(n/2) shipments fill the left half of
                 // the rows and the next floor(n/2) fill the right half. The numbers run down the
-                // left side, then down the right. With 7 shipments, b_s is 3 and rows pair 1–4,
+                // left side, then down the right. With 7 shipments, b_so_dong_nua is 3 and rows pair 1–4,
                 // 2–5 and 3–6.
-                double b_sg = (double)b_dt1.Rows.Count / 2;
-                int b_s = (int)Math.Floor(b_sg);
-                for (int b_vt = 0; b_vt < b_s; b_vt++)
+                double b_nua = (double)b_dt1.Rows.Count / 2;
+                int b_so_dong_nua = (int)Math.Floor(b_nua);
+                for (int b_vt = 0; b_vt < b_so_dong_nua; b_vt++)
                 {
                     DataRow b_dtr = b_dtMAU.NewRow();
                     b_dtr[0] = b_vt + 1;
@@ -95,16 +95,16 @@ namespace transporter.Forms.KT
                     // leaves the cell DBNull instead of stopping the whole print.
                     try {b_dtr[8] = b_dt1.Rows[b_vt]["dthu"].ToString(); } catch { }
         
-                    // Right-hand numbering continues after the left half, from b_s + 1 to 2·b_s.
-                    b_dtr[9] = b_vt + b_s + 1;
-                    b_dtr[10] = b_dt1.Rows[b_vt + b_s][1].ToString();
-                    b_dtr[11] = b_dt1.Rows[b_vt + b_s][2].ToString();
-                    b_dtr[12] = b_dt1.Rows[b_vt + b_s][3].ToString();
-                    b_dtr[13] = b_dt1.Rows[b_vt + b_s][4].ToString();
-                    b_dtr[14] = b_dt1.Rows[b_vt + b_s][5].ToString();
-                    b_dtr[15] = b_dt1.Rows[b_vt+b_s]["ttdn"].ToString();
-                    b_dtr[16] = b_dt1.Rows[b_vt + b_s]["bill_dtac"].ToString();
-                    try {b_dtr[17] = b_dt1.Rows[b_vt + b_s]["dthu"].ToString(); } catch { }
+                    // Right-hand numbering continues after the left half, from b_so_dong_nua + 1 to 2·b_so_dong_nua.
+                    b_dtr[9] = b_vt + b_so_dong_nua + 1;
+                    b_dtr[10] = b_dt1.Rows[b_vt + b_so_dong_nua][1].ToString();
+                    b_dtr[11] = b_dt1.Rows[b_vt + b_so_dong_nua][2].ToString();
+                    b_dtr[12] = b_dt1.Rows[b_vt + b_so_dong_nua][3].ToString();
+                    b_dtr[13] = b_dt1.Rows[b_vt + b_so_dong_nua][4].ToString();
+                    b_dtr[14] = b_dt1.Rows[b_vt + b_so_dong_nua][5].ToString();
+                    b_dtr[15] = b_dt1.Rows[b_vt+b_so_dong_nua]["ttdn"].ToString();
+                    b_dtr[16] = b_dt1.Rows[b_vt + b_so_dong_nua]["bill_dtac"].ToString();
+                    try {b_dtr[17] = b_dt1.Rows[b_vt + b_so_dong_nua]["dthu"].ToString(); } catch { }
 	              
                     b_dtMAU.Rows.Add(b_dtr);
                     b_dtMAU.AcceptChanges();
@@ -112,7 +112,7 @@ namespace transporter.Forms.KT
                 // An odd count leaves one shipment over. It gets a row of its own with only the
                 // right-hand columns filled, numbered n (7 in the example). With a single shipment
                 // the loop does nothing and this is the only row.
-                if (b_s < Math.Ceiling(b_sg))
+                if (b_so_dong_nua < Math.Ceiling(b_nua))
                 {
                     DataRow b_dtr = b_dtMAU.NewRow();
                     b_dtr[9] = b_dt1.Rows.Count;

@@ -17,16 +17,16 @@ namespace transporter.Forms.KT
         private void P_LKE_XN()
         {
             string b_ngay = chuyen.CNG_CSO(ngay_ht.Text);
-            int len = 0;
+            int i_loai_tp = 0;
             try
             {
-                len = this.loai_tp.SelectedIndex;
+                i_loai_tp = this.loai_tp.SelectedIndex;
             }
             catch
             {
             }
             // Selected index 1 to 3 gives "1" to "3"; anything else "0".
-            string loai_tp = (len >= 1 && len <= 3) ? len.ToString() : "0";
+            string loai_tp = (i_loai_tp >= 1 && i_loai_tp <= 3) ? i_loai_tp.ToString() : "0";
 
             DataTable dt = dbsql.Fdt_LKE(new object[] { b_ngay, loai_tp }, "CPN_BP_DI_XN_LKE_2_1");
             bang.bang_ultra_all(ref ultraDataSource3, dt, 0);
@@ -97,31 +97,31 @@ namespace transporter.Forms.KT
 
             DataTable dt = grid2.Fdt_GRID_BANG(gr_lke);
             bang.P_TENCOL_LOW(ref dt);
-            for (int len = 0; len < dt.Rows.Count; len++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
-                dt.Rows[len]["cod"] = dt.Rows[len]["cod"].ToString().Replace(",", "");
-                if (dt.Rows[len]["cod"].ToString().Trim() == "")
-                    dt.Rows[len]["cod"] = "0";
-                dt.Rows[len]["ppnl"] = dt.Rows[len]["ppnl"].ToString().Replace(",", "");
-                if (dt.Rows[len]["ppnl"].ToString().Trim() == "")
-                    dt.Rows[len]["ppnl"] = "0";
-                dt.Rows[len]["tong"] = dt.Rows[len]["tong"].ToString().Replace(",", "");
-                if (dt.Rows[len]["tong"].ToString().Trim() == "")
-                    dt.Rows[len]["tong"] = "0";
-                if (dt.Rows[len]["cuoc_bs"].ToString() == "")
-                    dt.Rows[len]["cuoc_bs"] = "0";
-                if (dt.Rows[len]["cuoc_phat"].ToString() == "")
-                    dt.Rows[len]["cuoc_phat"] = "0";
-                if (dt.Rows[len]["huyen"].ToString() == "")
-                    dt.Rows[len]["huyen"] = "0";
+                dt.Rows[i]["cod"] = dt.Rows[i]["cod"].ToString().Replace(",", "");
+                if (dt.Rows[i]["cod"].ToString().Trim() == "")
+                    dt.Rows[i]["cod"] = "0";
+                dt.Rows[i]["ppnl"] = dt.Rows[i]["ppnl"].ToString().Replace(",", "");
+                if (dt.Rows[i]["ppnl"].ToString().Trim() == "")
+                    dt.Rows[i]["ppnl"] = "0";
+                dt.Rows[i]["tong"] = dt.Rows[i]["tong"].ToString().Replace(",", "");
+                if (dt.Rows[i]["tong"].ToString().Trim() == "")
+                    dt.Rows[i]["tong"] = "0";
+                if (dt.Rows[i]["cuoc_bs"].ToString() == "")
+                    dt.Rows[i]["cuoc_bs"] = "0";
+                if (dt.Rows[i]["cuoc_phat"].ToString() == "")
+                    dt.Rows[i]["cuoc_phat"] = "0";
+                if (dt.Rows[i]["huyen"].ToString() == "")
+                    dt.Rows[i]["huyen"] = "0";
                 try
                 {
-                    dt.Rows[len]["kluong"] = int.Parse(Math.Round(double.Parse(dt.Rows[len]["kluong"].ToString()), 0).ToString());
+                    dt.Rows[i]["kluong"] = int.Parse(Math.Round(double.Parse(dt.Rows[i]["kluong"].ToString()), 0).ToString());
                 }
                 catch
                 {
                 }
-                dt.Rows[len]["stt"] = (len + 1);
+                dt.Rows[i]["stt"] = (i + 1);
             }
             dt.TableName = "bp";
 
@@ -169,27 +169,27 @@ namespace transporter.Forms.KT
                 if (nsd.ma_dvi == "770" & b_ma_dtac == "247")
                 {
                     string b_token = "";
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         try
                         {
-                            string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
-                            string loai_bp_phat = dt.Rows[len]["loai_bp_phat"].ToString();
+                            string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
+                            string loai_bp_phat = dt.Rows[i]["loai_bp_phat"].ToString();
                             double kluong_phatt = 0;
                             try
                             {
-                                kluong_phatt = double.Parse(dt.Rows[len]["kluong_phat"].ToString());
+                                kluong_phatt = double.Parse(dt.Rows[i]["kluong_phat"].ToString());
                             }
                             catch
                             {
                             }
-                            string cod = dt.Rows[len]["cod"].ToString();
+                            string cod = dt.Rows[i]["cod"].ToString();
                             if (cod != "0" && cod != "")
                             {
                                 MessageBox.Show("Lỗi bill: " + sohieu_col + " tuyến 247 ko nhận cod");
                                 return;
                             }
-                            DataTable dt_ngphat = P_BILL_GOC(dt.Rows[len]["so_id"].ToString());
+                            DataTable dt_ngphat = P_BILL_GOC(dt.Rows[i]["so_id"].ToString());
                             DataRow r = dt_ngphat.Rows[0];
                             string b_dt_ngphat = r["dt_nhan"].ToString();
                             if (b_dt_ngphat == "0") b_dt_ngphat = "";
@@ -222,7 +222,7 @@ namespace transporter.Forms.KT
                             if (b_token == "")
                                 b_token = P_247_LAY_TOKEN("<247_USERNAME>", "<247_PASSWORD>");
                             string result = P_247_TAO_DON("<247_ACCOUNT_ID>", b_token, "6230", "0900000000", b_dt_ngphat, r["ten_nhan"].ToString(),
-                                dt.Rows[len]["dchi"].ToString(), r["tinh"].ToString(), r["quan_huyen"].ToString(), "", "0900000000", "Hà nội", "Quận Thanh Xuân",
+                                dt.Rows[i]["dchi"].ToString(), r["tinh"].ToString(), r["quan_huyen"].ToString(), "", "0900000000", "Hà nội", "Quận Thanh Xuân",
                                 "Phường Nhân Chính", "Số 1 Đường Mẫu, Hà Nội", "Số 1 Đường Mẫu, Hà Nội", b_kluong, "0", "0", "0", "1", r["ghi_chu"].ToString(),
                                 b_loai_bp, loaihang, "0", sohieu_col, heso.ToString(), r["dv"].ToString());
                             if (result.Contains("ErrorCode\":\"0\"") || result.Contains("đã được khởi tạo"))
@@ -232,17 +232,17 @@ namespace transporter.Forms.KT
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show("Lỗi bill: " + dt.Rows[len]["so_hieu"].ToString() + " " + ex.Message);
+                            MessageBox.Show("Lỗi bill: " + dt.Rows[i]["so_hieu"].ToString() + " " + ex.Message);
                             return;
                         }
                     }
                 }
                 if (b_ma_dtac == "JT" & (nsd.ma_dvi == "291" || nsd.ma_dvi == "292" || nsd.ma_dvi == "293" || nsd.ma_dvi == "294"))
                 {
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
-                        DataSet ds_bill_goc = P_BILL_GOC_01(dt.Rows[len]["so_id"].ToString(), "JT");
+                        string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
+                        DataSet ds_bill_goc = P_BILL_GOC_01(dt.Rows[i]["so_id"].ToString(), "JT");
                         DataRow r = ds_bill_goc.Tables[0].Rows[0];
                         DataTable dt_sp = ds_bill_goc.Tables[1];
                         string giatri = r["kgia"].ToString();
@@ -262,10 +262,10 @@ namespace transporter.Forms.KT
                         DataTable dt_kq = P_JVT_TAO_DON("<JT_CLIENT_KEY>", "<JT_PRIVATE_KEY>", "<JT_CUSTOMER_CODE>", sohieu_col, "6",
                             r["ten_gui"].ToString(), r["dt_gui"].ToString(), r["tinh_gui"].ToString(), r["huyen_gui"].ToString(), r["xa_gui"].ToString(), r["dchi_gui"].ToString(),
                             r["ten_nhan"].ToString(), r["dt_nhan"].ToString(), r["tinh"].ToString(), r["quan_huyen"].ToString(), r["phuong_xa"].ToString(),
-                            dt.Rows[len]["dchi"].ToString(), giatri, b_kluong.ToString(), r["ghi_chu"].ToString(), itemslist, r["cod"].ToString());
+                            dt.Rows[i]["dchi"].ToString(), giatri, b_kluong.ToString(), r["ghi_chu"].ToString(), itemslist, r["cod"].ToString());
                         if (dt_kq.Columns.Count == 9)
                         {
-                            dt.Rows[len]["bill_dtac"] = dt_kq.Rows[0]["billcode"].ToString();
+                            dt.Rows[i]["bill_dtac"] = dt_kq.Rows[0]["billcode"].ToString();
                         }
                         else
                         {
@@ -279,18 +279,18 @@ namespace transporter.Forms.KT
                 }
                 if (b_ma_dtac == "VIETTELPOST" || b_ma_dtac == "VTP")
                 {
-                    for (int len = 0; len < dt.Rows.Count; len++)
+                    for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string sohieu_col = dt.Rows[len]["so_hieu"].ToString();
+                        string sohieu_col = dt.Rows[i]["so_hieu"].ToString();
                         double b_kluong_phat = 0;
                         try
                         {
-                            b_kluong_phat = double.Parse(dt.Rows[len]["kluong_phat"].ToString());
+                            b_kluong_phat = double.Parse(dt.Rows[i]["kluong_phat"].ToString());
                         }
                         catch
                         {
                         }
-                        DataSet ds_bill_goc = P_BILL_GOC_01(dt.Rows[len]["so_id"].ToString(), "VIETTEL");
+                        DataSet ds_bill_goc = P_BILL_GOC_01(dt.Rows[i]["so_id"].ToString(), "VIETTEL");
                         DataRow r = ds_bill_goc.Tables[0].Rows[0];
                         DataTable dt_sp = ds_bill_goc.Tables[1];
                         double b_kluong = 0;
@@ -307,12 +307,12 @@ namespace transporter.Forms.KT
                             b_kluong = b_kluong_phat;
                         DataTable dt_kq = P_VIETTEL_TAO_DON(r["token"].ToString(), sohieu_col, "0", r["ten_gui"].ToString(), r["dchi_gui"].ToString(), r["dt_gui"].ToString(),
                             r["email_gui"].ToString(), r["xa_gui"].ToString(), r["huyen_gui"].ToString(), r["tinh_gui"].ToString(), r["ten_nhan"].ToString(),
-                            dt.Rows[len]["dchi"].ToString(), r["dt_nhan"].ToString(), "", r["phuong_xa"].ToString(), r["quan_huyen"].ToString(), r["tinh"].ToString(),
+                            dt.Rows[i]["dchi"].ToString(), r["dt_nhan"].ToString(), "", r["phuong_xa"].ToString(), r["quan_huyen"].ToString(), r["tinh"].ToString(),
                             r["ghi_chu"].ToString(), "", r["so_kien"].ToString(), r["kgia"].ToString(), b_kluong.ToString(), "HH", "3", "VSL7", "", "",
-                            dt.Rows[len]["cod"].ToString(), itemslist);
+                            dt.Rows[i]["cod"].ToString(), itemslist);
                         if (dt_kq.Columns.Count > 1)
                         {
-                            dt.Rows[len]["bill_dtac"] = dt_kq.Rows[0]["ORDER_NUMBER"].ToString();
+                            dt.Rows[i]["bill_dtac"] = dt_kq.Rows[0]["ORDER_NUMBER"].ToString();
                         }
                         else
                         {
@@ -326,8 +326,8 @@ namespace transporter.Forms.KT
                 }
 
                 string b_bang = bang.bang_xml(dt);
-                object[] s701 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke };
-                object[] s709 = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, Convert.ToString(phi_kn.Value) };
+                object[] b_tham_so = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke };
+                object[] b_tham_so_knoi = { b_bang, d2_ngay_ht, b_ma_dtac, b_so_id_ctu, this.ten_ctu.Text, chuyen.OBJ_S(this.tui_so.Value), this.gio.Text, d2_ngay_dd, b_kluong_bke, knoi, Convert.ToString(phi_kn.Value) };
                 string s_stores = "CPN_KT_XN_BP_CUOC_DI_1";
                 if (nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "743")
                     s_stores = "CPN_KT_XN_BP_CUOC_DI_740";
@@ -336,9 +336,9 @@ namespace transporter.Forms.KT
                 if (nsd.ma_dvi == "750" || nsd.ma_dvi == "751")
                     s_stores = "CPN_KT_XN_BP_CUOC_DI_750_1";
                 if (nsd.ma_dvi == "320" || nsd.ma_dvi == "590")
-                    dbsql.P_GOIHAM(s709, "CPN_KT_XN_BP_CUOC_DI_2");
+                    dbsql.P_GOIHAM(b_tham_so_knoi, "CPN_KT_XN_BP_CUOC_DI_2");
                 else
-                    dbsql.P_GOIHAM(s_stores == "CPN_KT_XN_BP_CUOC_DI_750_1" ? s709 : s701, s_stores);
+                    dbsql.P_GOIHAM(s_stores == "CPN_KT_XN_BP_CUOC_DI_750_1" ? b_tham_so_knoi : b_tham_so, s_stores);
 
                 // Unit 650 logs the route of its SNAPPY parcels after the save.
                 if (nsd.ma_dvi == "650")
