@@ -51,8 +51,8 @@ namespace transporter.Forms.KT
                         // Unit 210 has its own procedure. Any template other than the first
                         // (dr_mau index not 0) switches to the _211 variant.
                         v_query = "CPN_DTAC_BK_CT_210";
-                        String v_level_id = dr_mau.SelectedIndex.ToString();
-                        if (v_level_id != "0") { v_query = "CPN_DTAC_BK_CT_211"; }
+                        String v_mau = dr_mau.SelectedIndex.ToString();
+                        if (v_mau != "0") { v_query = "CPN_DTAC_BK_CT_211"; }
                     }
                     dsin = Cthuvien.dbsql.Fds_LKE(p_bke, v_query);
                     dt = dsin.Tables[0];
@@ -599,9 +599,9 @@ namespace transporter.Forms.KT
             {
                 try
                 {
-                    string v_level_id = dr_mau.SelectedIndex.ToString();
-                    if (v_level_id != "0") {
-                        bc_name = bc_name + "_" + v_level_id; }
+                    string v_mau = dr_mau.SelectedIndex.ToString();
+                    if (v_mau != "0") {
+                        bc_name = bc_name + "_" + v_mau; }
                 }
                 catch { }
             }

@@ -46,8 +46,8 @@ namespace transporter.Forms.KT
                 if (r_data.ma_dvi == "210")
                 {
                     b_ten_sp = "CPN_DTAC_BK_CT_210";
-                    string br1 = dr_mau.SelectedIndex.ToString();
-                    if (br1 != "0")
+                    string mau = dr_mau.SelectedIndex.ToString();
+                    if (mau != "0")
                     {
                         b_ten_sp = "CPN_DTAC_BK_CT_211";
                     }
@@ -684,8 +684,8 @@ namespace transporter.Forms.KT
             string b_ten_files = "bd3_dtac";
             try
             {
-                DataTable dtl = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                b_ten_files = dtl.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                b_ten_files = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch
             {
@@ -698,10 +698,10 @@ namespace transporter.Forms.KT
             {
                 try
                 {
-                    string br1 = dr_mau.SelectedIndex.ToString();
-                    if (br1 != "0")
+                    string mau = dr_mau.SelectedIndex.ToString();
+                    if (mau != "0")
                     {
-                        b_ten_files = b_ten_files + "_" + br1;
+                        b_ten_files = b_ten_files + "_" + mau;
                     }
                 }
                 catch

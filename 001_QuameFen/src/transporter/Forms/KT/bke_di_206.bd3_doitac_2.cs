@@ -244,8 +244,8 @@ namespace transporter.Forms.KT
             {
                 // The report name comes from PBP_KIEU_BC. If the lookup fails or returns no row,
                 // the default name above is kept.
-                DataTable dt_kt = Cthuvien.dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                print_ = dt_kt.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = Cthuvien.dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                print_ = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
             if (nsd.ma_dvi == "780")
@@ -431,8 +431,8 @@ namespace transporter.Forms.KT
             string print_ = "BD3_DTAC_206";
             try
             {
-                DataTable dt_kt = Cthuvien.dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                print_ = dt_kt.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = Cthuvien.dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                print_ = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
             if (this.dr_mau.Visible)
@@ -891,12 +891,12 @@ namespace transporter.Forms.KT
         /// </summary>
         private void P_DI_CHUYEN(string b_cot)
         {
-            string ma_cotz = ((Infragistics.Shared.KeyedSubObjectBase)(this.gr_lke.ActiveCell.Column)).Key;
+            string b_cot_hien = this.gr_lke.ActiveCell.Column.Key;
 
             // The column still matches only when the step before did not move the active cell, so
             // focus leaves the grid for so_hieu. That is why each case moves the cell before
             // calling this.
-            if (b_cot == ma_cotz)
+            if (b_cot == b_cot_hien)
             {
                 so_hieu.Focus();
                 b_bstt = "K";

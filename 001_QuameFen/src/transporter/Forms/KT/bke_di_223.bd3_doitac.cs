@@ -401,8 +401,8 @@ namespace transporter.Forms.KT
             {
                 // The report name comes from a lookup keyed on BD3_DTAC. An empty result or a
                 // failed lookup leaves the default "bd3_dtac".
-                var tco = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                query_bc1 = tco.Rows[0]["ten_bc"].ToString();
+                var dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                query_bc1 = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
 

@@ -364,8 +364,8 @@ namespace transporter.Forms.KT
             string str1 = "bd3_dtac";
             try
             {
-                DataTable dataTable1 = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                str1 = dataTable1.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                str1 = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch
             {

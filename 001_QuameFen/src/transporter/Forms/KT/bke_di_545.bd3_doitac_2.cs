@@ -203,8 +203,8 @@ namespace transporter.Forms.KT
             string ten_in = "bd3_dtac";
             try
             {
-                DataTable dt_df545 = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                ten_in = dt_df545.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                ten_in = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
             if (a.ma_dvi == "780")
@@ -216,10 +216,10 @@ namespace transporter.Forms.KT
                 {
                     try
                     {
-                        string s = dr_mau.SelectedIndex.ToString();
-                        if (s != "0")
+                        string mau = dr_mau.SelectedIndex.ToString();
+                        if (mau != "0")
                         {
-                            ten_in = ten_in + "_" + s;
+                            ten_in = ten_in + "_" + mau;
                         }
                     }
                     catch { }
@@ -361,18 +361,18 @@ namespace transporter.Forms.KT
             string ten_in = "bd3_dtac";
             try
             {
-                DataTable dt_df545 = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                ten_in = dt_df545.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                ten_in = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
             if (dr_mau.Visible == true)
             {
                 try
                 {
-                    string s = dr_mau.SelectedIndex.ToString();
-                    if (s != "0")
+                    string mau = dr_mau.SelectedIndex.ToString();
+                    if (mau != "0")
                     {
-                        ten_in = ten_in + "_" + s;
+                        ten_in = ten_in + "_" + mau;
                     }
                 }
                 catch { }

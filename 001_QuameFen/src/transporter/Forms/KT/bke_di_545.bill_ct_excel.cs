@@ -18,7 +18,7 @@ namespace transporter.Forms.KT
       se.se_nsd nsdKtra = se.Fse_KTRA();
       string Ma_so = this.so_hieu.Text.ToUpper();
       int ngay_so = chuyen.CNG_SO(this.ngay_ht.Text);
-      int row = grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", (object) Ma_so);
+      int row = grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", Ma_so);
       if (row >= 0)
       {
         this.gr_lke.Rows[row].Cells["so_hieu"].Activate();
@@ -44,7 +44,7 @@ namespace transporter.Forms.KT
         if (dt_ctu.Rows.Count > 0)
         {
           string so_id = dt_ctu.Rows[0]["so_id"].ToString();
-          object[] parameters = new object[7]{ (object) so_id, this.ma_dtac.Value, (object) chuyen.CNG_CSO(this.ngay_ht.Text), (object) 0, (object) "", (object) "", (object) "" };
+          object[] parameters = new object[7]{ so_id, this.ma_dtac.Value, chuyen.CNG_CSO(this.ngay_ht.Text), 0, "", "", "" };
           if (!this.chk_lactuyen.Checked)
           {
             try
@@ -57,7 +57,7 @@ namespace transporter.Forms.KT
             }
             if (dt_cuoc.Rows.Count > 0)
             {
-              int index = bang.Fi_TIM_ROW(this.b_dt_excel, "so_hieu", (object) this.so_hieu.Text.ToUpper());
+              int index = bang.Fi_TIM_ROW(this.b_dt_excel, "so_hieu", this.so_hieu.Text.ToUpper());
               if (this.b_dt_excel.Rows[index]["kluong"].ToString() != "0")
                 dt_cuoc.Rows[0]["kluong_phat"] = this.b_dt_excel.Rows[index]["kluong"];
               int so_cod = this.b_dt_excel.Rows[index]["cod"].ToString() == "0" ? int.Parse(dt_cuoc.Rows[0]["cod"].ToString().Trim()) : int.Parse(this.b_dt_excel.Rows[index]["cod"].ToString().Replace(",", "").Trim());
@@ -66,25 +66,25 @@ namespace transporter.Forms.KT
               if (ma_huyen == "")
                 ma_huyen = "0";
               if (this.b_dt_excel.Rows[index]["dt_nn"].ToString() != "")
-                dt_cuoc.Rows[0]["dien_thoai"] = (object) this.b_dt_excel.Rows[index]["dt_nn"].ToString().Trim();
+                dt_cuoc.Rows[0]["dien_thoai"] = this.b_dt_excel.Rows[index]["dt_nn"].ToString().Trim();
               if (this.b_dt_excel.Rows[index]["ten_nn"].ToString() != "")
-                dt_cuoc.Rows[0]["ten"] = (object) this.b_dt_excel.Rows[index]["ten_nn"].ToString().Trim();
+                dt_cuoc.Rows[0]["ten"] = this.b_dt_excel.Rows[index]["ten_nn"].ToString().Trim();
               if (dt_cuoc.Rows[0]["cod"].ToString().Trim() != "" && dt_cuoc.Rows[0]["cod"].ToString().Trim() != "0")
               {
                 int cuoc_cod = this.P_HOI_CUOC_COD(so_cod, ma_tinh, ma_huyen);
-                dt_cuoc.Rows[0]["cuoc_bs"] = (object) cuoc_cod.ToString();
+                dt_cuoc.Rows[0]["cuoc_bs"] = cuoc_cod.ToString();
               }
               if (this.chk_vat.Checked && dt_cuoc.Rows[0]["vat"].ToString().Trim() == "0.0000")
               {
                 if (dt_cuoc.Rows[0]["ma_nt"].ToString() == "VND")
                 {
-                  dt_cuoc.Rows[0]["vat"] = (object) Math.Round(double.Parse(dt_cuoc.Rows[0]["tong"].ToString()) * 0.1, 0);
-                  dt_cuoc.Rows[0]["tong"] = (object) (Math.Round(double.Parse(dt_cuoc.Rows[0]["tong"].ToString()), 0) + double.Parse(dt_cuoc.Rows[0]["vat"].ToString()));
+                  dt_cuoc.Rows[0]["vat"] = Math.Round(double.Parse(dt_cuoc.Rows[0]["tong"].ToString()) * 0.1, 0);
+                  dt_cuoc.Rows[0]["tong"] = (Math.Round(double.Parse(dt_cuoc.Rows[0]["tong"].ToString()), 0) + double.Parse(dt_cuoc.Rows[0]["vat"].ToString()));
                 }
                 else
                 {
-                  dt_cuoc.Rows[0]["vat"] = (object) (double.Parse(dt_cuoc.Rows[0]["tong"].ToString()) * 0.1);
-                  dt_cuoc.Rows[0]["tong"] = (object) (double.Parse(dt_cuoc.Rows[0]["tong"].ToString()) + double.Parse(dt_cuoc.Rows[0]["vat"].ToString()));
+                  dt_cuoc.Rows[0]["vat"] = (double.Parse(dt_cuoc.Rows[0]["tong"].ToString()) * 0.1);
+                  dt_cuoc.Rows[0]["tong"] = (double.Parse(dt_cuoc.Rows[0]["tong"].ToString()) + double.Parse(dt_cuoc.Rows[0]["vat"].ToString()));
                   string format = "###.###.###";
                   string mask = format + ".##";
                   this.gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = mask;
@@ -94,9 +94,9 @@ namespace transporter.Forms.KT
               }
               int so_dong = this.gr_lke.Rows.Count;
               int stt = so_dong >= 1 ? so_dong + 1 : 1;
-              dt_cuoc.Rows[0]["stt"] = (object) stt;
+              dt_cuoc.Rows[0]["stt"] = stt;
               bang.bang_ultra(ref this.ultraDataSource1, dt_cuoc, this.gr_lke);
-              this.gr_lke.DataSource = (object) this.ultraDataSource1;
+              this.gr_lke.DataSource = this.ultraDataSource1;
             }
             else
             {
@@ -111,16 +111,16 @@ namespace transporter.Forms.KT
                   switch (dt_tim.Rows[0]["nhom"].ToString())
                   {
                     case "1":
-                      this.loai_tp.Value = (object) "0";
+                      this.loai_tp.Value = "0";
                       break;
                     case "2":
-                      this.loai_tp.Value = (object) "1";
+                      this.loai_tp.Value = "1";
                       break;
                     case "3":
-                      this.loai_tp.Value = (object) "2";
+                      this.loai_tp.Value = "2";
                       break;
                     default:
-                      this.loai_tp.Value = (object) 3;
+                      this.loai_tp.Value = 3;
                       break;
                   }
                   this.P_TUYEN_PHAT();
@@ -144,7 +144,7 @@ namespace transporter.Forms.KT
             if (this.gr_lke.DisplayLayout.Bands[0].Columns[index].CellActivation == Activation.AllowEdit)
             {
               string key = this.gr_lke.DisplayLayout.Bands[0].Columns[index].Key;
-              int row1 = grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", (object) this.so_hieu.Text.ToUpper());
+              int row1 = grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", this.so_hieu.Text.ToUpper());
               this.gr_lke.Rows[row1].Cells[key].Activate();
               this.gr_lke.PerformAction(UltraGridAction.EnterEditMode);
               this.b_bstt = !(nsdKtra.ma_dvi == "170") ? "C" : "K";
@@ -167,21 +167,21 @@ namespace transporter.Forms.KT
           }
           bang.P_THEM_COL(ref dt_cuoc, new string[28]{ "stt", "ma_dvi", "so_id", "ngay_ht", "so_hieu", "bill_dtac", "ma_kh", "ten_kh", "cod", "kluong", "kluong_phat", "loai_bp", "loai_bp_phat", "vung_sau", "dv_bs", "dien_thoai", "ten", "tinh", "huyen", "ma_nt", "cuoc_phat", "cuoc_bs", "ppnl", "vat", "tong", "dchi", "ghi_chu", "xac_nhan" });
           dt_cuoc.Rows.Add();
-          int row1 = bang.Fi_TIM_ROW(this.b_dt_excel, "so_hieu", (object) this.so_hieu.Text.ToUpper());
-          dt_cuoc.Rows[0]["ma_dvi"] = (object) nsdKtra.ma_dvi;
-          dt_cuoc.Rows[0]["so_id"] = (object) "0";
+          int row1 = bang.Fi_TIM_ROW(this.b_dt_excel, "so_hieu", this.so_hieu.Text.ToUpper());
+          dt_cuoc.Rows[0]["ma_dvi"] = nsdKtra.ma_dvi;
+          dt_cuoc.Rows[0]["so_id"] = "0";
           dt_cuoc.Rows[0]["ngay_ht"] = this.b_dt_excel.Rows[row1]["ngay_ht"];
-          dt_cuoc.Rows[0]["so_hieu"] = (object) this.so_hieu.Text.ToUpper();
+          dt_cuoc.Rows[0]["so_hieu"] = this.so_hieu.Text.ToUpper();
           try
           {
-            dt_cuoc.Rows[0]["kluong"] = (object) this.b_dt_excel.Rows[row1]["kluong"].ToString().Replace(",", "");
+            dt_cuoc.Rows[0]["kluong"] = this.b_dt_excel.Rows[row1]["kluong"].ToString().Replace(",", "");
           }
           catch
           {
           }
           try
           {
-            dt_cuoc.Rows[0]["kluong_phat"] = (object) this.b_dt_excel.Rows[row1]["kluong"].ToString().Replace(",", "");
+            dt_cuoc.Rows[0]["kluong_phat"] = this.b_dt_excel.Rows[row1]["kluong"].ToString().Replace(",", "");
           }
           catch
           {
@@ -195,7 +195,7 @@ namespace transporter.Forms.KT
           }
           try
           {
-            dt_cuoc.Rows[0]["cod"] = (object) this.b_dt_excel.Rows[row1]["cod"].ToString().Replace(",", "");
+            dt_cuoc.Rows[0]["cod"] = this.b_dt_excel.Rows[row1]["cod"].ToString().Replace(",", "");
           }
           catch
           {
@@ -271,7 +271,7 @@ namespace transporter.Forms.KT
           }
           try
           {
-            dt_cuoc.Rows[0]["xac_nhan"] = (object) "X";
+            dt_cuoc.Rows[0]["xac_nhan"] = "X";
           }
           catch
           {
@@ -293,10 +293,10 @@ namespace transporter.Forms.KT
           dt_cuoc.AcceptChanges();
           int so_dong = this.gr_lke.Rows.Count;
           int stt = so_dong >= 1 ? so_dong + 1 : 1;
-          dt_cuoc.Rows[0]["stt"] = (object) stt;
+          dt_cuoc.Rows[0]["stt"] = stt;
           bang.bang_ultra(ref this.ultraDataSource1, dt_cuoc, this.gr_lke);
-          this.gr_lke.DataSource = (object) this.ultraDataSource1;
-          int row2 = grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", (object) this.so_hieu.Text.ToUpper());
+          this.gr_lke.DataSource = this.ultraDataSource1;
+          int row2 = grid2.Fi_TIM_ROW(this.gr_lke, "so_hieu", this.so_hieu.Text.ToUpper());
           UltraGridColumnsCollection columns = this.gr_lke.DisplayLayout.Bands[0].Columns;
           for (int index = 5; index < columns.Count; ++index)
           {
@@ -486,8 +486,8 @@ namespace transporter.Forms.KT
         case "dchi":
           try
           {
-            DataTable dataTable = dbsql.Fdt_LKE((object) str, "CPN_DCHI_KH_LKE");
-            this.dr_dchi_ct.DataSource = (object) dataTable;
+            DataTable dataTable = dbsql.Fdt_LKE(str, "CPN_DCHI_KH_LKE");
+            this.dr_dchi_ct.DataSource = dataTable;
             break;
           }
           catch (Exception ex)
@@ -521,9 +521,9 @@ namespace transporter.Forms.KT
       string str = this.gr_lke.ActiveRow.Cells["ma_kh"].Text;
       if (str.IndexOf("--") == -1)
         return;
-      string p1 = str.Substring(0, str.IndexOf("--"));
-      this.gr_lke.ActiveRow.Cells["ma_kh"].Value = (object) p1;
-      this.b_ma_kh_spx = p1;
+      string b_ma_kh = str.Substring(0, str.IndexOf("--"));
+      this.gr_lke.ActiveRow.Cells["ma_kh"].Value = b_ma_kh;
+      this.b_ma_kh_spx = b_ma_kh;
     }
 
     private void gr_lke_BeforeRowDeactivate(object sender, CancelEventArgs e)
@@ -531,9 +531,9 @@ namespace transporter.Forms.KT
       string str = this.gr_lke.ActiveRow.Cells["ma_kh"].Text;
       if (str.IndexOf("--") == -1)
         return;
-      string p1 = str.Substring(0, str.IndexOf("--"));
-      this.gr_lke.ActiveRow.Cells["ma_kh"].Value = (object) p1;
-      this.b_ma_kh_spx = p1;
+      string b_ma_kh = str.Substring(0, str.IndexOf("--"));
+      this.gr_lke.ActiveRow.Cells["ma_kh"].Value = b_ma_kh;
+      this.b_ma_kh_spx = b_ma_kh;
     }
 
     private void gr_lke_Leave(object sender, EventArgs e)
@@ -541,8 +541,8 @@ namespace transporter.Forms.KT
       se.se_nsd se_nsd = se.Fse_KTRA();
       if ((se_nsd.ma_dvi == "850" || se_nsd.ma_dvi == "851") && this.b_act_dong > -1)
       {
-        string p1 = this.gr_lke.Rows[this.b_act_dong].Cells["ma_kh"].Value.ToString();
-        this.gr_lke.Rows[this.b_act_dong].Cells["ma_kh"].Value = (object) p1;
+        string b_ma_kh = this.gr_lke.Rows[this.b_act_dong].Cells["ma_kh"].Value.ToString();
+        this.gr_lke.Rows[this.b_act_dong].Cells["ma_kh"].Value = b_ma_kh;
         this.b_act_dong = -1;
         this.b_ma_kh_spx = "";
       }
@@ -610,11 +610,11 @@ namespace transporter.Forms.KT
         for (int index = 0; index < dataTable.Rows.Count; ++index)
         {
           if (dataTable.Rows[index]["cuoc"].ToString().Trim() == "")
-            dataTable.Rows[index]["cuoc"] = (object) "0";
-          dataTable.Rows[index]["cuoc"] = (object) dataTable.Rows[index]["cuoc"].ToString().Trim().Replace(",", "").Replace(".", "");
+            dataTable.Rows[index]["cuoc"] = "0";
+          dataTable.Rows[index]["cuoc"] = dataTable.Rows[index]["cuoc"].ToString().Trim().Replace(",", "").Replace(".", "");
           try
           {
-            dataTable.Rows[index]["cuoc"] = (object) int.Parse(dataTable.Rows[index]["cuoc"].ToString());
+            dataTable.Rows[index]["cuoc"] = int.Parse(dataTable.Rows[index]["cuoc"].ToString());
           }
           catch
           {
@@ -622,8 +622,8 @@ namespace transporter.Forms.KT
             return;
           }
         }
-        string p2 = bang.bang_xml(dataTable);
-        dbsql.P_GOIHAM((object) p2, "CPN_BILL_DTAC_NH_EXCEL");
+        string b_xml = bang.bang_xml(dataTable);
+        dbsql.P_GOIHAM(b_xml, "CPN_BILL_DTAC_NH_EXCEL");
         MessageBox.Show("Cap nhat bill doi tac thanh cong");
       }
       catch (Exception ex)
@@ -661,7 +661,7 @@ namespace transporter.Forms.KT
           Microsoft.Office.Interop.Excel.Application instance = (Microsoft.Office.Interop.Excel.Application) Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
           Microsoft.Office.Interop.Excel._Workbook workbook = instance.Workbooks.Open(str, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
           instance.Visible = true;
-          instance.ActiveWindow.Zoom = (object) 100;
+          instance.ActiveWindow.Zoom = 100;
           instance.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
           instance.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
         }
@@ -698,13 +698,13 @@ namespace transporter.Forms.KT
                 this.gr_lke.ActiveRow.Delete();
                 return;
               }
-              object[] parameters = new object[3]{ (object) str, (object) this.b_so_id_ctu, (object) key };
+              object[] parameters = new object[3]{ str, this.b_so_id_ctu, key };
               try
               {
                 dbsql.P_GOIHAM(parameters, "CPN_BILL_DI_XOA");
                 try
                 {
-                  bang.P_BO_HANG(ref dataTable2, "so_id", (object) str);
+                  bang.P_BO_HANG(ref dataTable2, "so_id", str);
                 }
                 catch
                 {
@@ -727,7 +727,7 @@ namespace transporter.Forms.KT
           }
         }
         bang.bang_ultra(ref this.ultraDataSource1, dataTable2);
-        this.gr_lke.DataSource = (object) this.ultraDataSource1;
+        this.gr_lke.DataSource = this.ultraDataSource1;
         MessageBox.Show("Xóa bưu phẩm thành công");
       }
       catch (Exception ex)

@@ -197,11 +197,11 @@ namespace transporter.Forms.KT
                     // unit, and a 320 lookup with no rows, uses HNI.
                     if (se1.ma_dvi == "320")
                     {
-                        object[] args12 = { gr_lke.ActiveRow.Cells["so_id"].Text };
-                        DataTable dt12 = Cthuvien.dbsql.Fdt_LKE(args12, "CPN_BILL_DI_MADVI_HTAI");
-                        if (dt12.Rows.Count > 0)
+                        object[] b_tham_so = { gr_lke.ActiveRow.Cells["so_id"].Text };
+                        DataTable dt_dvi_htai = Cthuvien.dbsql.Fdt_LKE(b_tham_so, "CPN_BILL_DI_MADVI_HTAI");
+                        if (dt_dvi_htai.Rows.Count > 0)
                         {
-                            sma_dvi_htai = dt12.Rows[0]["ma_dvi_htai"].ToString();
+                            sma_dvi_htai = dt_dvi_htai.Rows[0]["ma_dvi_htai"].ToString();
                         }
                         else
                         {
@@ -249,9 +249,9 @@ namespace transporter.Forms.KT
                             }
                         }
                     }
-                    catch (Exception wx)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show(wx.Message);
+                        MessageBox.Show(ex.Message);
                         return;
                     }
                 }
@@ -260,7 +260,7 @@ namespace transporter.Forms.KT
                     b_f = 0;
                 }
             }
-            catch (Exception wx)
+            catch (Exception)
             {
                 gr_lke.ActiveRow.Cells["cuoc_bs"].Value = 0;
             }
@@ -576,11 +576,10 @@ namespace transporter.Forms.KT
                 {
                     b_vat = 0;
                 }
-                double b_xxx = b_tong + b_vat;
                 gr_lke.ActiveRow.Cells["tong"].Value = b_tong + b_vat;
                 gr_lke.ActiveRow.Cells["vat"].Value = b_vat;
             }
-            catch (Exception wx)
+            catch (Exception)
             {
                 gr_lke.ActiveRow.Cells["tong"].Value = "0";
             }

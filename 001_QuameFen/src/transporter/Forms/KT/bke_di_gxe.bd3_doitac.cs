@@ -764,17 +764,17 @@ namespace transporter.Forms.KT
             try {
                 // The template base name comes from the PBP_KIEU_BC lookup. If the lookup fails or
                 // returns no rows, the empty catch keeps bd3_dtac.
-                DataTable l_dt212 = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                l_bke_mau1 = l_dt212.Rows[0]["ten_bc"].ToString();
+                DataTable l_dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                l_bke_mau1 = l_dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             } catch { }
             if (dr_mau.Visible) {
                 try {
-                    string l_chk3 = dr_mau.SelectedIndex.ToString();
+                    string l_mau = dr_mau.SelectedIndex.ToString();
                     // Index 0 keeps the base name, and any other index is appended to it. Example:
                     // base bd3_dtac with index 2 gives bd3_dtac_2.xml or bd3_dtac_2.rpt, so each
                     // variant needs its own file under that name.
-                    if (l_chk3 != "0") {
-                        l_bke_mau1 = l_bke_mau1 + "_" + l_chk3;
+                    if (l_mau != "0") {
+                        l_bke_mau1 = l_bke_mau1 + "_" + l_mau;
                     }
 
                 } catch {

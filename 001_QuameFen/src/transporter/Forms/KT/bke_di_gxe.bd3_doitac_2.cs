@@ -22,7 +22,7 @@ namespace transporter.Forms.KT
         /// </summary>
         private void bd3_doitac_2(String b_kieu_in, int b_so_cot, String b_so_bke)
         {
-            se.se_nsd b_dt = se.Fse_KTRA();
+            se.se_nsd b_nsd = se.Fse_KTRA();
 
             DataSet b_dts_MAU = new DataSet();
             DataSet b_dts_1 = new DataSet();
@@ -143,33 +143,33 @@ namespace transporter.Forms.KT
             // These units, or company type 740, get the extra header columns so_bke, tong_kl,
             // tong_sl, dtac and cod. The indexed writes below rely on this order: 5 is so_bke, 6
             // tong_kl, 7 tong_sl, 8 dtac, and barcode then sits at 10.
-            if (b_dt.ma_dvi== "530" || b_dt.ma_dvi == "531" || b_dt.ma_dvi == "532"
-                || b_dt.ma_dvi == "116"
-                || b_dt.ma_dvi == "740" || b_dt.ma_dvi == "741" || b_dt.ma_dvi == "743"
-                || b_dt.ma_dvi == "170" || b_dt.ma_dvi == "171"
-                || b_dt.ma_dvi == "180" || b_dt.ma_dvi == "181" || b_dt.ma_dvi == "182"|| b_dt.ma_dvi == "183" || b_dt.ma_dvi == "184"
-                || b_dt.ma_dvi == "260"
-                || b_dt.ma_dvi == "430"
-                || b_dt.ma_dvi == "280" 
-                || b_dt.ma_dvi == "510" 
-                || b_dt.ma_dvi == "660" 
-                || b_dt.ma_dvi == "210" 
-                || b_dt.ma_dvi == "900" || b_dt.ma_dvi == "910" || b_dt.ma_dvi == "920" 
-                || b_dt.ma_dvi == "890" 
-                || b_dt.ma_dvi == "350" || b_dt.ma_dvi == "351" 
-                || b_dt.ma_dvi == "190" 
-                || b_dt.ma_dvi == "930" 
-                || b_dt.ma_dvi == "130"
-                || b_dt.ma_dvi == "950"
-                || b_dt.ma_dvi == "490"
-                || b_dt.ma_dvi == "640" || b_dt.ma_dvi == "641" || b_dt.ma_dvi == "642"
-                || b_dt.ma_dvi == "650" || b_dt.ma_dvi == "651"
-                || b_dt.ma_dvi == "520"
-                || b_dt.ma_dvi == "160"
-                || b_dt.ma_dvi == "170"
-                || b_dt.ma_dvi == "120"
-                || b_dt.ma_dvi == "710"
-                || b_dt.ma_dvi == "550"
+            if (b_nsd.ma_dvi== "530" || b_nsd.ma_dvi == "531" || b_nsd.ma_dvi == "532"
+                || b_nsd.ma_dvi == "116"
+                || b_nsd.ma_dvi == "740" || b_nsd.ma_dvi == "741" || b_nsd.ma_dvi == "743"
+                || b_nsd.ma_dvi == "170" || b_nsd.ma_dvi == "171"
+                || b_nsd.ma_dvi == "180" || b_nsd.ma_dvi == "181" || b_nsd.ma_dvi == "182"|| b_nsd.ma_dvi == "183" || b_nsd.ma_dvi == "184"
+                || b_nsd.ma_dvi == "260"
+                || b_nsd.ma_dvi == "430"
+                || b_nsd.ma_dvi == "280" 
+                || b_nsd.ma_dvi == "510" 
+                || b_nsd.ma_dvi == "660" 
+                || b_nsd.ma_dvi == "210" 
+                || b_nsd.ma_dvi == "900" || b_nsd.ma_dvi == "910" || b_nsd.ma_dvi == "920" 
+                || b_nsd.ma_dvi == "890" 
+                || b_nsd.ma_dvi == "350" || b_nsd.ma_dvi == "351" 
+                || b_nsd.ma_dvi == "190" 
+                || b_nsd.ma_dvi == "930" 
+                || b_nsd.ma_dvi == "130"
+                || b_nsd.ma_dvi == "950"
+                || b_nsd.ma_dvi == "490"
+                || b_nsd.ma_dvi == "640" || b_nsd.ma_dvi == "641" || b_nsd.ma_dvi == "642"
+                || b_nsd.ma_dvi == "650" || b_nsd.ma_dvi == "651"
+                || b_nsd.ma_dvi == "520"
+                || b_nsd.ma_dvi == "160"
+                || b_nsd.ma_dvi == "170"
+                || b_nsd.ma_dvi == "120"
+                || b_nsd.ma_dvi == "710"
+                || b_nsd.ma_dvi == "550"
                 || b_kieu_cty == "740")
             {
                 b_dt_CH.Columns.Add("so_bke", typeof(String));
@@ -185,7 +185,7 @@ namespace transporter.Forms.KT
             b_dt_CH.Rows[0][0] = b_dt4.Rows[0][0].ToString();
             b_dt_CH.Rows[0][1] = b_dt1.Rows.Count;
             b_dt_CH.Rows[0][2] = ngay_ht.Text;
-            b_dt_CH.Rows[0][3] = b_dt.ten_dvi;
+            b_dt_CH.Rows[0][3] = b_nsd.ten_dvi;
             b_dt_CH.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
 
             b_dt_CH.Rows[0][5] =so_id_ctu.Text;
@@ -194,8 +194,8 @@ namespace transporter.Forms.KT
             b_dt_ttin = b_dts_1.Tables[1].Copy();
             try
             {
-                if (b_dt.ma_dvi == "740" || b_dt.ma_dvi == "741" || b_dt.ma_dvi == "743"
-                    || b_dt.ma_dvi == "745"
+                if (b_nsd.ma_dvi == "740" || b_nsd.ma_dvi == "741" || b_nsd.ma_dvi == "743"
+                    || b_nsd.ma_dvi == "745"
                     || b_kieu_cty == "740")
                 {
                     // For the 740 group, the total weight comes from kluong_bke in the second
@@ -216,29 +216,29 @@ namespace transporter.Forms.KT
             String b_tenbc = "bd3_dtac";
             try
             {
-                DataTable b_dt1_1 = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                b_tenbc = b_dt1_1.Rows[0]["ten_bc"].ToString();
+                DataTable b_dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                b_tenbc = b_dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
 
             // Only unit 780 picks a template variant here. A non-zero dropdown index is appended,
             // so index 2 turns "bd3_dtac" into "bd3_dtac_2".
-            if (b_dt.ma_dvi == "780")
+            if (b_nsd.ma_dvi == "780")
             {
                 if (dr_mau.Visible)
                 {
                     try
                     {
-                        String b_dr = dr_mau.SelectedIndex.ToString();
-                        if (b_dr != "0")
+                        String b_mau = dr_mau.SelectedIndex.ToString();
+                        if (b_mau != "0")
                         {
-                            b_tenbc = b_tenbc + "_" + b_dr;
+                            b_tenbc = b_tenbc + "_" + b_mau;
                         }
                     }
                     catch { }
                 }
             }
-            String b_dt15 = "";
+            String b_ten_file = "";
             // "E" exports to Excel, "I" prints, and any other value opens the Crystal report
             // viewer.
             if (b_kieu_in == "E")
@@ -251,11 +251,11 @@ namespace transporter.Forms.KT
                     float b_do_cao = 0;
                     try
                     {
-                        b_do_rong = float.Parse(b_dt.ten_db);
-                        b_do_cao = float.Parse(b_dt.ten_dbo);
+                        b_do_rong = float.Parse(b_nsd.ten_db);
+                        b_do_cao = float.Parse(b_nsd.ten_dbo);
                     }
                     catch { }
-                    c_excelmau.InputExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_dt15, b_dt.ten_sv, b_do_rong, b_do_cao, 0, 0);
+                    c_excelmau.InputExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_ten_file, b_nsd.ten_sv, b_do_rong, b_do_cao, 0, 0);
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
@@ -267,11 +267,11 @@ namespace transporter.Forms.KT
                     float b_do_cao = 0;
                     try
                     {
-                        b_do_rong = float.Parse(b_dt.ten_db);
-                        b_do_cao = float.Parse(b_dt.ten_dbo);
+                        b_do_rong = float.Parse(b_nsd.ten_db);
+                        b_do_cao = float.Parse(b_nsd.ten_dbo);
                     }
                     catch { }
-                    c_excelmau.PrintExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_dt15, b_dt.ten_sv, b_do_rong, b_do_cao, 0, 0);
+                    c_excelmau.PrintExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_ten_file, b_nsd.ten_sv, b_do_rong, b_do_cao, 0, 0);
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
@@ -287,7 +287,7 @@ namespace transporter.Forms.KT
         /// </summary>
         private void bd3_doitac01(String b_kieu_in, int b_so_cot, String b_so_bke)
         {
-            se.se_nsd b_dt = se.Fse_KTRA();
+            se.se_nsd b_nsd = se.Fse_KTRA();
 
             DataSet b_dts_MAU = new DataSet();
             DataSet b_dts_1 = new DataSet();
@@ -298,11 +298,11 @@ namespace transporter.Forms.KT
                 String b_ttab = "CPN_DTAC_BK_CT";
                 // Unit 210 has its own detail procedures, switching to _211 when the dropdown
                 // index is not 0. The dropdown is read here whether or not it is shown.
-                if (b_dt.ma_dvi == "210")
+                if (b_nsd.ma_dvi == "210")
                 {
                     b_ttab = "CPN_DTAC_BK_CT_210";
-                    String b_dr15 = dr_mau.SelectedIndex.ToString();
-                    if (b_dr15 != "0")
+                    String b_mau = dr_mau.SelectedIndex.ToString();
+                    if (b_mau != "0")
                     {
                         b_ttab = "CPN_DTAC_BK_CT_211";
                     }
@@ -342,7 +342,7 @@ namespace transporter.Forms.KT
             b_dt_CH.Rows[0][0] = b_ma_dtac;
             b_dt_CH.Rows[0][1] = b_dt1.Rows.Count;
             // Unit 156 prints the time next to the date.
-            if (b_dt.ma_dvi == "156")
+            if (b_nsd.ma_dvi == "156")
             {
                 b_dt_CH.Rows[0][2] = ngay_ht.Text +"  "+ gio.Text;
             }
@@ -350,7 +350,7 @@ namespace transporter.Forms.KT
             {
                 b_dt_CH.Rows[0][2] = ngay_ht.Text;
             }
-            b_dt_CH.Rows[0][3] = b_dt.ten_dvi;
+            b_dt_CH.Rows[0][3] = b_nsd.ten_dvi;
             b_dt_CH.Rows[0][4] ="BẢN KÊ ĐỐI TÁC";
             b_dt_CH.Rows[0][5] = ma_dtac.Value.ToString();
 
@@ -371,8 +371,8 @@ namespace transporter.Forms.KT
             String b_tenbc = "bd3_dtac";
             try
             {
-                DataTable b_dt1_1 = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                b_tenbc = b_dt1_1.Rows[0]["ten_bc"].ToString();
+                DataTable b_dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                b_tenbc = b_dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch { }
             // Here every unit gets the variant suffix whenever the dropdown is shown.
@@ -380,15 +380,15 @@ namespace transporter.Forms.KT
             {
                 try
                 {
-                    String b_dr = dr_mau.SelectedIndex.ToString();
-                    if (b_dr != "0")
+                    String b_mau = dr_mau.SelectedIndex.ToString();
+                    if (b_mau != "0")
                     {
-                        b_tenbc = b_tenbc + "_" + b_dr;
+                        b_tenbc = b_tenbc + "_" + b_mau;
                     }
                 }
                 catch { }
             }
-            String b_dt15 = "";
+            String b_ten_file = "";
             if (b_kieu_in == "E")
             {
                 try
@@ -397,11 +397,11 @@ namespace transporter.Forms.KT
                     float b_do_cao = 0;
                     try
                     {
-                        b_do_rong = float.Parse(b_dt.ten_db);
-                        b_do_cao = float.Parse(b_dt.ten_dbo);
+                        b_do_rong = float.Parse(b_nsd.ten_db);
+                        b_do_cao = float.Parse(b_nsd.ten_dbo);
                     }
                     catch { }
-                    c_excelmau.InputExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_dt15, b_dt.ten_sv, b_do_rong, b_do_cao, 0, 0);
+                    c_excelmau.InputExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_ten_file, b_nsd.ten_sv, b_do_rong, b_do_cao, 0, 0);
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
@@ -413,11 +413,11 @@ namespace transporter.Forms.KT
                     float b_do_cao = 0;
                     try
                     {
-                        b_do_rong = float.Parse(b_dt.ten_db);
-                        b_do_cao = float.Parse(b_dt.ten_dbo);
+                        b_do_rong = float.Parse(b_nsd.ten_db);
+                        b_do_cao = float.Parse(b_nsd.ten_dbo);
                     }
                     catch { }
-                    c_excelmau.PrintExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_dt15, b_dt.ten_sv, b_do_rong, b_do_cao, 0, 0);
+                    c_excelmau.PrintExcel(b_dts_MAU, b_tenbc + ".xml", "output/", ref b_ten_file, b_nsd.ten_sv, b_do_rong, b_do_cao, 0, 0);
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); }
             }
@@ -433,7 +433,7 @@ namespace transporter.Forms.KT
         /// </summary>
         private void gr_lke_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            se.se_nsd b_dt = se.Fse_KTRA();
+            se.se_nsd b_nsd = se.Fse_KTRA();
 
             b_act_dong = -1;
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Return)
@@ -658,15 +658,15 @@ namespace transporter.Forms.KT
                         if (gr_lke.ActiveRow.Cells["cod"].Text.ToString().Trim() != "0" && gr_lke.ActiveRow.Cells["cod"].Text.ToString() != "")
                         {
                             String b_cod;
-                            if (b_dt.ma_dvi == "740" || b_dt.ma_dvi == "741" || b_dt.ma_dvi == "743" || b_dt.ma_dvi == "745" || b_dt.ma_dvi == "746"
-                                || b_dt.ma_dvi == "730"
-                                || b_dt.ma_dvi == "170" || b_dt.ma_dvi == "171"
-                                || b_dt.ma_dvi == "172")
+                            if (b_nsd.ma_dvi == "740" || b_nsd.ma_dvi == "741" || b_nsd.ma_dvi == "743" || b_nsd.ma_dvi == "745" || b_nsd.ma_dvi == "746"
+                                || b_nsd.ma_dvi == "730"
+                                || b_nsd.ma_dvi == "170" || b_nsd.ma_dvi == "171"
+                                || b_nsd.ma_dvi == "172")
                             {
                                 // These units get the full formatted amount, as " Thu <amount>; ".
                                 b_cod = " Thu " + chuyen.CH_CSO(gr_lke.ActiveRow.Cells["cod"].Text.ToString().Replace(",", ""), -1) + "; ";
                             }
-                            else if (b_dt.ma_dvi == "750" || b_dt.ma_dvi == "751" || b_dt.ma_dvi == "166")
+                            else if (b_nsd.ma_dvi == "750" || b_nsd.ma_dvi == "751" || b_nsd.ma_dvi == "166")
                             {
                                 b_cod = "";
                             }
@@ -748,17 +748,17 @@ namespace transporter.Forms.KT
 
                         // If cuoc_phat is blank or zero, the ratio stays 0. The whole net amount
                         // then goes to cuoc_phat and ppnl becomes 0.
-                        double b_CCC = 0;
+                        double b_ty_le = 0;
                         if (b_cuoc1 > 0)
                         {
-                            b_CCC = b_ppnl / b_cuoc1;
+                            b_ty_le = b_ppnl / b_cuoc1;
                         }
                         // Splits the net amount between cuoc_phat and ppnl in the same ratio they
                         // had before, and ppnl takes the remainder. Example with VAT on: cuoc_phat
                         // 100,000, ppnl 20,000, cuoc_bs 10,000 and an entered total of 143,000
                         // give vat 13,000, ratio 0.2, cuoc_phat 100,000 and ppnl 20,000. These
                         // results are not rounded.
-                        b_cuoc1 = ((b_tong - b_vat) - b_cuoc_bs) / (1 + b_CCC);
+                        b_cuoc1 = ((b_tong - b_vat) - b_cuoc_bs) / (1 + b_ty_le);
 
                         b_ppnl = (b_tong - b_vat) - b_cuoc1 - b_cuoc_bs;
 

@@ -380,13 +380,13 @@ namespace transporter.Forms.KT
                 // The stored amount is rewritten as words in đồng before printing.
                 df_bill.Rows[0]["tien_chu"] = chuyen.Fs_SO_CHU("VND", df_bill.Rows[0]["tien_chu"].ToString(), "đồng");
             }
-            int bbb = 0;
-            string ddd = "0";
-            try { bbb=int.Parse(mau_in.Value.ToString() ); } catch {}
+            int i_mau = 0;
+            string code_128 = "0";
+            try { i_mau=int.Parse(mau_in.Value.ToString() ); } catch {}
             // A code_128 value of "1" in the template row turns on the barcode for any unit.
-            try { ddd = b_dt_in_bill.Rows[bbb]["code_128"].ToString(); } catch { }
+            try { code_128 = b_dt_in_bill.Rows[i_mau]["code_128"].ToString(); } catch { }
             string so_hieu = df_bill.Rows[0]["so_hieu"].ToString();
-            if ((se_kt.ma_dvi == "948" || se_kt.ma_dvi == "115" ||se_kt.ma_dvi == "205" ) ||ddd=="1")
+            if ((se_kt.ma_dvi == "948" || se_kt.ma_dvi == "115" ||se_kt.ma_dvi == "205" ) ||code_128=="1")
             {                
                 string barcode = "";
                                 barcode= GetCode128B(so_hieu);
@@ -424,11 +424,11 @@ namespace transporter.Forms.KT
             catch { }
             if (mau_in.Visible == true)
             {
-                string a2 = mau_in.SelectedIndex.ToString();
+                string mau = mau_in.SelectedIndex.ToString();
                 // Template index 0 keeps the base name; index 2 gives "<name>_2".
-                if (a2 != "0")
+                if (mau != "0")
                 {
-                    ten_bc = ten_bc + "_" + a2;
+                    ten_bc = ten_bc + "_" + mau;
                 }
             }
             // Fixed unit names must stay after the lookup and the suffix, because they override
@@ -512,10 +512,10 @@ namespace transporter.Forms.KT
             catch { }
             if (mau_in.Visible == true)
             {
-                string a2 = mau_in.SelectedIndex.ToString();
-                if (a2 != "0")
+                string mau = mau_in.SelectedIndex.ToString();
+                if (mau != "0")
                 {
-                    ten_bc = ten_bc + "_" + a2;
+                    ten_bc = ten_bc + "_" + mau;
                 }
             }
             if ((se_kt.ma_dvi == "250" || se_kt.ma_dvi == "251" || se_kt.ma_dvi == "252" || se_kt.ma_dvi == "253" || se_kt.ma_dvi == "254") || se_kt.ma_dvi == "255")
@@ -849,10 +849,10 @@ namespace transporter.Forms.KT
 								catch { }
 								if (mau_in.Visible == true)
 								{
-									string a2 = mau_in.SelectedIndex.ToString();
-									if (a2 != "0")
+									string mau = mau_in.SelectedIndex.ToString();
+									if (mau != "0")
 									{
-										ten_bc_in = ten_bc_in + "_" + a2;
+										ten_bc_in = ten_bc_in + "_" + mau;
 									}
 								}
 								for (int j = 0; j < df_kien.Rows.Count; j++)
@@ -956,10 +956,10 @@ namespace transporter.Forms.KT
 									|| se_kt.ma_dvi == "141" || se_kt.ma_dvi == "142" || se_kt.ma_dvi == "480" || se_kt.ma_dvi == "820" || se_kt.ma_dvi == "150"
 									|| se_kt.ma_dvi == "560") || se_kt.ma_dvi == "780")
 								{
-									string a2 = mau_in.SelectedIndex.ToString();
-									if (a2 != "0")
+									string mau = mau_in.SelectedIndex.ToString();
+									if (mau != "0")
 									{
-										ten_bc_in = ten_bc_in + "_" + a2;
+										ten_bc_in = ten_bc_in + "_" + mau;
 									}
 								}
 								DataTable df_in = new DataTable();
@@ -967,10 +967,10 @@ namespace transporter.Forms.KT
 								df_in = dbsql.Fdt_LKE(p1, "CPN_LOAI_TIEU_DE");
 								if (df_in.Rows.Count > 1)
 								{
-									string a2 = mau_in.SelectedIndex.ToString();
-									if (a2 != "0")
+									string mau = mau_in.SelectedIndex.ToString();
+									if (mau != "0")
 									{
-										ten_bc_in = ten_bc_in + "_" + a2;
+										ten_bc_in = ten_bc_in + "_" + mau;
 									}
 								}
 								// Fixed names for these units are applied last, so they override
@@ -1198,10 +1198,10 @@ namespace transporter.Forms.KT
 							df_in = dbsql.Fdt_LKE(p1, "CPN_LOAI_TIEU_DE");
 							if (df_in.Rows.Count > 1)
 							{
-								string a2 = mau_in.SelectedIndex.ToString();
-								if (a2 != "0")
+								string mau = mau_in.SelectedIndex.ToString();
+								if (mau != "0")
 								{
-									ten_bc_in = ten_bc_in + "_" + a2;
+									ten_bc_in = ten_bc_in + "_" + mau;
 								}
 							}
 							if (kieu_xem == "pdf"){
@@ -1377,10 +1377,10 @@ namespace transporter.Forms.KT
 								catch { }
 								// The template suffix is added even when mau_in is hidden, so
 								// index 4 gives "<name>_4".
-								string a2 = mau_in.SelectedIndex.ToString();
-								if (a2 != "0")
+								string mau = mau_in.SelectedIndex.ToString();
+								if (mau != "0")
 								{
-									ten_bc_in = ten_bc_in + "_" + a2;
+									ten_bc_in = ten_bc_in + "_" + mau;
 								}
 								if (b_kieu == "xem")
 								{
