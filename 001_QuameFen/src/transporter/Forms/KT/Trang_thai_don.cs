@@ -75,20 +75,20 @@ namespace transporter.Forms.KT
             ultraDataSource18.Rows.Clear();
             gr_tt_bill_163.DataSource = ultraDataSource18;
             gr_tt_bill_163.Visible = true;
-            int he = Screen.PrimaryScreen.Bounds.Height;
+            int cao = Screen.PrimaryScreen.Bounds.Height;
             int c_he = this.Height;
-            he = Screen.PrimaryScreen.Bounds.Height;
+            cao = Screen.PrimaryScreen.Bounds.Height;
             c_he = this.Height;
             int rong = Screen.PrimaryScreen.Bounds.Width;
             int c_rong = this.Width;
             gr_tt_bill_163.Width = rong - 40;
-            gr_tt_bill_163.Height += he - c_he - 180;
+            gr_tt_bill_163.Height += cao - c_he - 180;
             // Each branch sets the form height to screen height minus a margin. For example, a
             // 1080-pixel screen gives 1080 - 95 = 985.
-            if (he < 800)
-                this.Height = this.Height + (he - c_he - 105);
+            if (cao < 800)
+                this.Height = this.Height + (cao - c_he - 105);
             else
-                this.Height = this.Height + (he - c_he - 95);
+                this.Height = this.Height + (cao - c_he - 95);
             // Each band sets the form width to screen width minus its margin. For example, 1920
             // wide gives 1915.
             if (rong >= 1920)
@@ -124,10 +124,10 @@ namespace transporter.Forms.KT
                 dt.TableName = "bp";
                 string bp = bang.bang_xml(dt);
                 // tt is the picked item's DataValue, "0" through "4".
-                object[] parb = new object[] { bp, tt };
+                object[] b_tham_so = new object[] { bp, tt };
                 try
                 {
-                    DataTable p = dbsql.Fdt_LKE(parb, "CPN_TRANG_THAI_BILL_NH");
+                    DataTable p = dbsql.Fdt_LKE(b_tham_so, "CPN_TRANG_THAI_BILL_NH");
                     // Only a first cell of "1" shows the confirmation. Any other result shows
                     // nothing.
                     if (p.Rows[0][0].ToString() == "1")

@@ -432,13 +432,13 @@ namespace transporter.Forms.KT
                         P_MOI();
                         MessageBox.Show("Delete successful");
                     }
-                    catch (SqlException Odbc)
+                    catch (SqlException ex)
                     {
-                        MessageBox.Show("loi: " + Odbc.Message);
+                        MessageBox.Show("loi: " + ex.Message);
                     }
-                    catch (Exception exe)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show("loi: " + exe.Message);
+                        MessageBox.Show("loi: " + ex.Message);
                     }
                 }
             }
@@ -457,13 +457,13 @@ namespace transporter.Forms.KT
                         P_LKE_XN();
                         P_MOI();
                     }
-                    catch (SqlException Odbc)
+                    catch (SqlException ex)
                     {
-                        MessageBox.Show("loi: " + Odbc.Message);
+                        MessageBox.Show("loi: " + ex.Message);
                     }
-                    catch (Exception exe)
+                    catch (Exception ex)
                     {
-                        MessageBox.Show("loi: " + exe.Message);
+                        MessageBox.Show("loi: " + ex.Message);
                     }
                 }
             }

@@ -389,7 +389,7 @@ namespace transporter.Forms.KT
 
                             // A weight over 2.5 after scaling switches loaihang to "HH" and heso
                             // to 1000. For example, 3000 becomes 3, which takes the "HH" values.
-                            if (b_kluong > (double)2.5)
+                            if (b_kluong > 2.5)
                             {
                                 loaihang = "HH";
                                 heso = 1000;

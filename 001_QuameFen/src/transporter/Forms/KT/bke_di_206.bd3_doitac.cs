@@ -63,10 +63,10 @@ namespace transporter.Forms.KT
                     return;
                 }
             }
-            catch (Exception tt)
+            catch (Exception ex)
             {
                 // Any failure of the load is shown as a message and the method stops.
-                MessageBox.Show("Lỗi: " + tt.Message);
+                MessageBox.Show("Lỗi: " + ex.Message);
                 return;
             }
             // stt through ghi_chu always hold indexes 0–5, and the loop writes them by position.
@@ -734,9 +734,9 @@ namespace transporter.Forms.KT
 
                     c_excelmau.InputExcel(d, b_ten_files + ".xml", "output/", ref b_str, r_data.ten_sv, l_k, l_ko, 0, 0);
                 }
-                catch (Exception f)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(f.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
             else if (b_kieu_in == "I")
@@ -756,9 +756,9 @@ namespace transporter.Forms.KT
 
                     c_excelmau.PrintExcel(d, b_ten_files + ".xml", "output/", ref b_str, r_data.ten_sv, l_k, l_ko, 0, 0);
                 }
-                catch (Exception f)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(f.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
             else

@@ -714,13 +714,13 @@ namespace transporter.Forms.KT
                                 string ghi_chu = dtb.Rows[0]["ghi_chu"].ToString();
                                 string dt_gui = dtb.Rows[0]["dt_gui"].ToString();
                                 string ten_gui = dtb.Rows[0]["ten_gui"].ToString();
-                                string tg = dtb.Rows[0]["tinh_gui"].ToString();
-                                string tgnv = dtb.Rows[0]["ma_tinh_gui"].ToString();
-                                string hg = dtb.Rows[0]["huyen_gui"].ToString();
-                                string hgnv = dtb.Rows[0]["ma_huyen_gui"].ToString();
-                                string xg = dtb.Rows[0]["xa_gui"].ToString();
-                                string xgnv = dtb.Rows[0]["ma_xa_gui"].ToString();
-                                string dcg = dtb.Rows[0]["dchi_gui"].ToString();
+                                string tinh_gui = dtb.Rows[0]["tinh_gui"].ToString();
+                                string ma_tinh_gui = dtb.Rows[0]["ma_tinh_gui"].ToString();
+                                string huyen_gui = dtb.Rows[0]["huyen_gui"].ToString();
+                                string ma_huyen_gui = dtb.Rows[0]["ma_huyen_gui"].ToString();
+                                string xa_gui = dtb.Rows[0]["xa_gui"].ToString();
+                                string ma_xa_gui = dtb.Rows[0]["ma_xa_gui"].ToString();
+                                string dchi_gui = dtb.Rows[0]["dchi_gui"].ToString();
 
 
                                 string ngay_tao = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
@@ -797,7 +797,7 @@ namespace transporter.Forms.KT
                                 if (_user.ma_dvi == "208") collect = "30";
                                 // The receiver phone has dots, spaces, '?' and apostrophes
                                 // removed, for example "090.123 4567" becomes "0901234567".
-                                DataTable dtb_tao_don = P_VNPOST_TAO_DON(token, partner_id, partner_code, ten_gui, dt_gui, dcg, tgnv, tg, hgnv, hg, xgnv, xg, ten_nhan, dchi, ma_tinh_nhan, tinh, ma_huyen_nhan, huyen, ma_xa_nhan, xa, dt_nhan.Replace(".", "").Replace(" ", "").Replace("?", "").Replace("'", ""), ghi_chu, kluong.ToString(), "1", cod, kgia, bill, ghi_chu);
+                                DataTable dtb_tao_don = P_VNPOST_TAO_DON(token, partner_id, partner_code, ten_gui, dt_gui, dchi_gui, ma_tinh_gui, tinh_gui, ma_huyen_gui, huyen_gui, ma_xa_gui, xa_gui, ten_nhan, dchi, ma_tinh_nhan, tinh, ma_huyen_nhan, huyen, ma_xa_nhan, xa, dt_nhan.Replace(".", "").Replace(" ", "").Replace("?", "").Replace("'", ""), ghi_chu, kluong.ToString(), "1", cod, kgia, bill, ghi_chu);
                                 if (dtb_tao_don.Rows[0]["error"].ToString().Trim() == "")
                                 {
                                     string itemcode = dtb_tao_don.Rows[0]["itemcode"].ToString();
@@ -1029,7 +1029,7 @@ namespace transporter.Forms.KT
                 string xuat_tra = txtso_id_ctu.Text;
                 // These values are positional arguments of CPN_KT_XN_BP_CUOC_DI_207_1, so their
                 // order and count must match that procedure's parameter list.
-                object[] oj =
+                object[] b_tham_so =
                 {
                  bang_xml,
                  ngay_nhan,
@@ -1047,7 +1047,7 @@ namespace transporter.Forms.KT
                 if (dtb_khac_hang.Rows.Count > 0)
                 {
                     string ten_goi_ham = "CPN_KT_XN_BP_CUOC_DI_207_1";
-                    dbsql.P_GOIHAM(oj, ten_goi_ham);
+                    dbsql.P_GOIHAM(b_tham_so, ten_goi_ham);
                     P_LKE_XN();
                     ultraDataSource1.Rows.Clear();
                     // The session piece list is cleared after a save so the next manifest starts

@@ -176,11 +176,11 @@ namespace transporter.Forms.KT
 		private void BILL_CT()
 		{
 			se.se_nsd nsd = se.Fse_KTRA();
-			string bildau=so_hieu.Text.ToUpper();
+			string b_so_hieu=so_hieu.Text.ToUpper();
 			int cngng=chuyen.CNG_SO(ngay_ht.Text);
 			
 			// A waybill already in the grid is only selected, with no database call.
-			int hangtim=grid2.Fi_TIM_ROW(gr_lke,"so_hieu",bildau);
+			int hangtim=grid2.Fi_TIM_ROW(gr_lke,"so_hieu",b_so_hieu);
 			if (hangtim>=0)
 			{
 				gr_lke.Rows[hangtim].Cells["so_hieu"].Activate();
@@ -191,7 +191,7 @@ namespace transporter.Forms.KT
 				// instead of throwing.
 				DataTable dtte=new DataTable();
 				DataSet ds=new DataSet();
-				object[] mang={bildau};
+				object[] mang={b_so_hieu};
 				DataTable dt=dbsql.Fdt_LKE(mang,"CPN_SO_HIEU_CTU");
 				if (dt.Rows.Count>0)
 				{

@@ -344,15 +344,15 @@ namespace transporter.Forms.KT
                 MessageBox.Show("Xác nhận số liệu đi thành công");
                 P_MOI();
             }
-            catch (SqlException lg_sql)
+            catch (SqlException ex)
             {
 
-                MessageBox.Show("loi: " + lg_sql.Message);
+                MessageBox.Show("loi: " + ex.Message);
                 return;
             }
-            catch (Exception lg_lg)
+            catch (Exception ex)
             {
-                MessageBox.Show("loi: " + lg_lg.Message);
+                MessageBox.Show("loi: " + ex.Message);
                 return;
             }
         }

@@ -145,13 +145,13 @@ namespace transporter.Forms.KT
                         P_MOI();
                         System.Windows.Forms.MessageBox.Show("Delete successful");
                     }
-                    catch (SqlException em)
+                    catch (SqlException ex)
                     {
-                        System.Windows.Forms.MessageBox.Show("loi: " + em.Message);
+                        System.Windows.Forms.MessageBox.Show("loi: " + ex.Message);
                     }
-                    catch (Exception em)
+                    catch (Exception ex)
                     {
-                        System.Windows.Forms.MessageBox.Show("loi: " + em.Message);
+                        System.Windows.Forms.MessageBox.Show("loi: " + ex.Message);
                     }
                 }
             }
@@ -169,13 +169,13 @@ namespace transporter.Forms.KT
                         P_LKE_XN();
                         P_MOI();
                     }
-                    catch (SqlException em)
+                    catch (SqlException ex)
                     {
-                        System.Windows.Forms.MessageBox.Show("loi: " + em.Message);
+                        System.Windows.Forms.MessageBox.Show("loi: " + ex.Message);
                     }
-                    catch (Exception em)
+                    catch (Exception ex)
                     {
-                        System.Windows.Forms.MessageBox.Show("loi: " + em.Message);
+                        System.Windows.Forms.MessageBox.Show("loi: " + ex.Message);
                     }
                 }
             }
@@ -401,9 +401,9 @@ namespace transporter.Forms.KT
                     {
                         dt = dbsql.Fdt_LKE(parameter3, "CPN_BILL_DI_CUOC_CT");
                     }
-                    catch (SqlException em)
+                    catch (SqlException ex)
                     {
-                        System.Windows.Forms.MessageBox.Show(em.Message);
+                        System.Windows.Forms.MessageBox.Show(ex.Message);
                     }
                     if (dt.Rows.Count > 0)
                     {
@@ -516,9 +516,9 @@ namespace transporter.Forms.KT
                             string doitac = dt.Rows[0]["ma_dtac"].ToString();
                             System.Windows.Forms.MessageBox.Show("Loi: Bill " + so_hieu1 + " đã khai thác: Ctừ-" + ctu + " Ngày-" + ngay + " đi-" + doitac);
                         }
-                        catch (Exception ek)
+                        catch (Exception ex)
                         {
-                            System.Windows.Forms.MessageBox.Show("Loi: Bill " + so_hieu1 + " " + ek.Message);
+                            System.Windows.Forms.MessageBox.Show("Loi: Bill " + so_hieu1 + " " + ex.Message);
                         }
                         return;
                     }
@@ -643,7 +643,7 @@ namespace transporter.Forms.KT
                             }
                         }
                     }
-                    catch (Exception em)
+                    catch (Exception ex)
                     {
 
                     }

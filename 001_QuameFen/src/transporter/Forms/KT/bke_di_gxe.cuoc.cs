@@ -282,11 +282,11 @@ namespace transporter.Forms.KT
                     // exception keeps the typed text.
                     ten_tinh = dr_den.SelectedRow.Cells["ma"].Text;
                 }
-                catch (Exception em)
+                catch (Exception)
                 {
                 }
                  
-                for (int i = 0; i < (int)dr_den.Rows.Count; i++)
+                for (int i = 0; i < dr_den.Rows.Count; i++)
                  {
                     if (dr_den.Rows[i].Cells["ma"].Value.ToString() == ten_tinh)
                     {
@@ -595,7 +595,7 @@ namespace transporter.Forms.KT
                     ten_ctu.Text = ma_dtac.SelectedRow.Cells["ten"].Text.ToUpper();
                 }
             }
-            catch (Exception oku)
+            catch (Exception)
             {
             }
 

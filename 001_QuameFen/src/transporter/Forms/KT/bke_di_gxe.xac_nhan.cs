@@ -214,7 +214,7 @@ namespace transporter.Forms.KT
                                 loaihang = "HH";
                                 heso = 1000;
                             }
-                            if (b_kluong > (double)2.5)
+                            if (b_kluong > 2.5)
                             {
                                 loaihang = "HH";
                                 heso = 1000;
