@@ -369,10 +369,10 @@ namespace transporter.Forms.KT
                 // decimals. The empty catch covers the case where there is no active row.
                 if (tinhs.Length == 2)
                 {
-                    string mask12 = "###.###.###";
-                    mask12 += ".##";
-                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = mask12;
-                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Format = mask12;
+                    string dinh_dang = "###.###.###";
+                    dinh_dang += ".##";
+                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = dinh_dang;
+                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Format = dinh_dang;
                 }
             }
             catch { }
@@ -434,11 +434,11 @@ namespace transporter.Forms.KT
                                     // tong 13.574.
                                     dt1.Rows[0]["vat"] = double.Parse(dt1.Rows[0]["tong"].ToString()) * 0.1;
                                     dt1.Rows[0]["tong"] = double.Parse(dt1.Rows[0]["tong"].ToString()) + double.Parse(dt1.Rows[0]["vat"].ToString());
-                                    string mask12 = "###.###.###";
-                                    mask12 += ".##";
-                                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = mask12;
-                                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Format = mask12;
-                                    gr_lke.DisplayLayout.Bands[0].Columns["vat"].Format = mask12;
+                                    string dinh_dang = "###.###.###";
+                                    dinh_dang += ".##";
+                                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_phat"].Format = dinh_dang;
+                                    gr_lke.DisplayLayout.Bands[0].Columns["cuoc_bs"].Format = dinh_dang;
+                                    gr_lke.DisplayLayout.Bands[0].Columns["vat"].Format = dinh_dang;
 
 
                                 }

@@ -86,7 +86,6 @@ namespace transporter.Forms.KT
             DataTable dt10 = new DataTable();
 
 
-            List<string> zz = new List<string>();
             string machinename = "";
             printDialog1.Document = printDocument1;
             DialogResult result = printDialog1.ShowDialog();
