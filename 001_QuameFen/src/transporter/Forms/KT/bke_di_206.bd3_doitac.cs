@@ -46,8 +46,8 @@ namespace transporter.Forms.KT
                 if (r_data.ma_dvi == "210")
                 {
                     b_ten_sp = "CPN_DTAC_BK_CT_210";
-                    string br1 = dr_mau.SelectedIndex.ToString();
-                    if (br1 != "0")
+                    string mau = dr_mau.SelectedIndex.ToString();
+                    if (mau != "0")
                     {
                         b_ten_sp = "CPN_DTAC_BK_CT_211";
                     }
@@ -63,10 +63,10 @@ namespace transporter.Forms.KT
                     return;
                 }
             }
-            catch (Exception tt)
+            catch (Exception ex)
             {
                 // Any failure of the load is shown as a message and the method stops.
-                MessageBox.Show("Lỗi: " + tt.Message);
+                MessageBox.Show("Lỗi: " + ex.Message);
                 return;
             }
             // stt through ghi_chu always hold indexes 0–5, and the loop writes them by position.
@@ -684,8 +684,8 @@ namespace transporter.Forms.KT
             string b_ten_files = "bd3_dtac";
             try
             {
-                DataTable dtl = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
-                b_ten_files = dtl.Rows[0]["ten_bc"].ToString();
+                DataTable dt_kieu_bc = dbsql.Fdt_LKE("BD3_DTAC", "PBP_KIEU_BC");
+                b_ten_files = dt_kieu_bc.Rows[0]["ten_bc"].ToString();
             }
             catch
             {
@@ -698,10 +698,10 @@ namespace transporter.Forms.KT
             {
                 try
                 {
-                    string br1 = dr_mau.SelectedIndex.ToString();
-                    if (br1 != "0")
+                    string mau = dr_mau.SelectedIndex.ToString();
+                    if (mau != "0")
                     {
-                        b_ten_files = b_ten_files + "_" + br1;
+                        b_ten_files = b_ten_files + "_" + mau;
                     }
                 }
                 catch
@@ -734,9 +734,9 @@ namespace transporter.Forms.KT
 
                     c_excelmau.InputExcel(d, b_ten_files + ".xml", "output/", ref b_str, r_data.ten_sv, l_k, l_ko, 0, 0);
                 }
-                catch (Exception f)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(f.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
             else if (b_kieu_in == "I")
@@ -756,9 +756,9 @@ namespace transporter.Forms.KT
 
                     c_excelmau.PrintExcel(d, b_ten_files + ".xml", "output/", ref b_str, r_data.ten_sv, l_k, l_ko, 0, 0);
                 }
-                catch (Exception f)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(f.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
             else
