@@ -66,7 +66,7 @@ namespace QuameFen.Tests
         public void Report_28_asks_for_the_day_typed()
         {
             Customers();
-            // As the menu item opens it (fMain.3.cs, bC28ToolStripMenuItem_Click).
+            // As the menu item opens it (fMain.giao_dich.cs, bC28ToolStripMenuItem_Click).
             using (var f = new QuameFen.Forms.xem_bao_cao())
             {
                 f.lable1 = "Xem báo cáo BC 28";
@@ -88,7 +88,7 @@ namespace QuameFen.Tests
         public void Customer_manifest_opens_its_template_named_in_another_letter_case()
         {
             Customers();
-            // As the menu item opens it (fMain.3.cs, bảnKêCpnToolStripMenuItem_Click): the code asks for BD3_KH.rpt, BC holds bd3_kh.rpt.
+            // As the menu item opens it (fMain.giao_dich.cs, bảnKêCpnToolStripMenuItem_Click): the code asks for BD3_KH.rpt, BC holds bd3_kh.rpt.
             using (var f = new QuameFen.Forms.xem_bao_cao())
             {
                 f.lable1 = "Bản kê khách hàng";
@@ -109,7 +109,7 @@ namespace QuameFen.Tests
             }
         }
 
-        // ---- xem_bao_cao_khai_thac: operations reports (fMain.7.cs "Bill chưa hoàn thành")
+        // ---- xem_bao_cao_khai_thac: operations reports (fMain.nhap_kho.cs "Bill chưa hoàn thành")
 
         [Fact]
         public void Unfinished_bills_report_sends_the_two_days_and_the_customer()
