@@ -357,14 +357,14 @@ namespace QuameFen.Forms.GD
         /// </summary>
         private void gr_bstt_KeyDown(object sender, KeyEventArgs e)
         {
-            string kkey = "";
+            string ten_cot = "";
             try
             {
-                kkey = gr_bstt.ActiveCell.Column.Key;
+                ten_cot = gr_bstt.ActiveCell.Column.Key;
                 if (e.KeyCode == Keys.Return)
                 {
                     b_enter = true;
-                    if (kkey == "noi_dung")
+                    if (ten_cot == "noi_dung")
                     {
                         // Enter in the content column moves to a new line instead of the next
                         // cell.
@@ -392,9 +392,9 @@ namespace QuameFen.Forms.GD
 
                     // Up and Down leave the kieu column to the grid, so its dropdown can handle
                     // them.
-                    if (kkey != "kieu")
+                    if (ten_cot != "kieu")
                     {
-                        gr_bstt.Rows[indexActiveCell].Cells[kkey].Activate();
+                        gr_bstt.Rows[indexActiveCell].Cells[ten_cot].Activate();
                         gr_bstt.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                     }
 
@@ -408,7 +408,7 @@ namespace QuameFen.Forms.GD
                     }
                     else
                     {
-                        if (kkey == "kluong_qd")
+                        if (ten_cot == "kluong_qd")
                         {
                             gr_bstt.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
                         }
@@ -429,7 +429,7 @@ namespace QuameFen.Forms.GD
         private void next_cell(Infragistics.Win.UltraWinGrid.UltraGrid gr, int b_so_cot)
         {
 
-            string kkey = gr.ActiveCell.Column.Key;
+            string ten_cot = gr.ActiveCell.Column.Key;
             int indexActiveCell = gr.ActiveCell.Column.Index;
             int kt = 0;
             for (int i = indexActiveCell + 1; i < b_so_cot; i++)
@@ -469,9 +469,9 @@ namespace QuameFen.Forms.GD
                 // The new grid row is assumed to land at activecell + 1, which holds because this
                 // branch runs only when the active row has no next sibling.
                 ultraDataSource3.Rows.Add();
-                for (int i11 = 2; i11 <= 3; i11++)
+                for (int i_cot = 2; i_cot <= 3; i_cot++)
                 {
-                    gr.Rows[activecell + 1].Cells[i11].Value = gr.Rows[activecell].Cells[i11].Value;
+                    gr.Rows[activecell + 1].Cells[i_cot].Value = gr.Rows[activecell].Cells[i_cot].Value;
                 }
                 gr.Rows[activecell + 1].Cells["so_id"].Value = gr.Rows[activecell].Cells["so_id"].Value;
                 gr.Rows[activecell + 1].Cells["stt"].Value = (activecell + 1);
@@ -514,7 +514,7 @@ namespace QuameFen.Forms.GD
                         excel.ActiveWindow.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized;
                         excel.WindowState = Microsoft.Office.Interop.Excel.XlWindowState.xlMaximized; //'Maximize window
                     }
-                    catch (Exception exa)
+                    catch (Exception)
                     {
 
                         throw;
@@ -587,12 +587,12 @@ namespace QuameFen.Forms.GD
                     for (int incolum = 0; incolum < ldt_datas3.Columns.Count; incolum++)
                     {
                         ldt_datas3.Columns[incolum].DataType = typeof(string);
-                        string kkk = ldt_datas3.Columns[incolum].ColumnName;
-                        bang.P_DOI_TENCOL(ref ldt_datas3, kkk, ldt_datas3.Columns[incolum].ColumnName.ToString().Trim());
+                        string ten_cot = ldt_datas3.Columns[incolum].ColumnName;
+                        bang.P_DOI_TENCOL(ref ldt_datas3, ten_cot, ldt_datas3.Columns[incolum].ColumnName.ToString().Trim());
                     }
-                    foreach (DataRow dddddff in ldt.Rows)
+                    foreach (DataRow dong_excel in ldt.Rows)
                     {
-                        ldt_datas3.ImportRow(dddddff);
+                        ldt_datas3.ImportRow(dong_excel);
                     }
 
 
@@ -648,9 +648,9 @@ namespace QuameFen.Forms.GD
                         MessageBox.Show("Nhập khiếu nại thành công");
                         P_LKE();
                     }
-                    catch (System.Data.SqlClient.SqlException ex99)
+                    catch (System.Data.SqlClient.SqlException ex)
                     {
-                        MessageBox.Show(ex99.Message);
+                        MessageBox.Show(ex.Message);
                     }
 
                 }

@@ -888,7 +888,7 @@ namespace QuameFen.Forms.GD
                             {
                                 // ParseExact with "dd/MM/yyyy" is strict, so a day or month
                                 // without a leading zero, or a two-digit year, is refused.
-                                String lol = DateTime.ParseExact(dateString, "dd/MM/yyyy", provider).ToString("dd/MM/yyyy");
+                                DateTime.ParseExact(dateString, "dd/MM/yyyy", provider);
                             }
                             catch (Exception)
                             {
@@ -1138,7 +1138,7 @@ namespace QuameFen.Forms.GD
                                 {
                                     string dateString = dt_new.Rows[k]["ngay_nhan"].ToString().Trim();
                                     CultureInfo provider = new CultureInfo("fr-FR");
-                                    String lol = DateTime.ParseExact(dateString, "dd/MM/yyyy", provider).ToString("dd/MM/yyyy");
+                                    DateTime.ParseExact(dateString, "dd/MM/yyyy", provider);
                                 }
                                 catch
                                 {
@@ -1286,17 +1286,17 @@ namespace QuameFen.Forms.GD
                 rowA++;
                 excel.Cells[1, rowA] = col.ColumnName;
             }
-            int rD = 0;
+            int i_dong = 0;
             //Copy từng row trong data table vào bảng excel bên trên
             foreach (DataRow row in dt.Rows)
             {
                 count++;
-                rD++;
+                i_dong++;
                 rowA = 0;
                 foreach (DataColumn Column in dt.Columns)
                 {
                     rowA++;
-                    excel.Cells[rD + 1, rowA] = row[Column.ColumnName];
+                    excel.Cells[i_dong + 1, rowA] = row[Column.ColumnName];
                 }
                 Double persent = ((count * 100) / dt_count);
                 persentIncre = Math.Floor(persent);

@@ -845,25 +845,25 @@ namespace QuameFen.Forms.GD
                     // 6, 4 becomes 8 and 5 stays 5. Other codes leave trang_thai and mo_ta empty.
                     if (ltk.ma_dvi == "650")
                     {
-                        for (int xzx = 0; xzx < dtTest.Rows.Count; xzx++)
+                        for (int i_bill = 0; i_bill < dtTest.Rows.Count; i_bill++)
                         {
-                            if (dtTest.Rows[xzx]["ten_kh"].ToString().ToUpper() == "SNAPPY")
+                            if (dtTest.Rows[i_bill]["ten_kh"].ToString().ToUpper() == "SNAPPY")
                             {
-                                string so_bill_ = dtTest.Rows[xzx]["so_hieu"].ToString();
+                                string so_bill_ = dtTest.Rows[i_bill]["so_hieu"].ToString();
                                 string trang_thai = "";
                                 string mo_ta = "";
-                                string so_id_ = dtTest.Rows[xzx]["so_id"].ToString();
-                                if (dtTest.Rows[xzx]["trang_thai"].ToString() == "3")
+                                string so_id_ = dtTest.Rows[i_bill]["so_id"].ToString();
+                                if (dtTest.Rows[i_bill]["trang_thai"].ToString() == "3")
                                 {
                                     trang_thai = "6";
                                     mo_ta = "Phát thành công";
                                 }
-                                if (dtTest.Rows[xzx]["trang_thai"].ToString() == "4")
+                                if (dtTest.Rows[i_bill]["trang_thai"].ToString() == "4")
                                 {
                                     trang_thai = "8";
                                     mo_ta = "Hoàn khách hàng";
                                 }
-                                if (dtTest.Rows[xzx]["trang_thai"].ToString() == "5")
+                                if (dtTest.Rows[i_bill]["trang_thai"].ToString() == "5")
                                 {
                                     trang_thai = "5";
                                     mo_ta = "Bổ sung thông tin";
@@ -1160,28 +1160,28 @@ namespace QuameFen.Forms.GD
                         dbsql.P_GOIHAM(d_gt, "CPN_BAO_PHAT_NH_EXCEL");
                         if (ltk.ma_dvi == "650")
                         {
-                            for (int xzx = 0; xzx < tb_excel.Rows.Count; xzx++)
+                            for (int i_bill = 0; i_bill < tb_excel.Rows.Count; i_bill++)
                             {
                                 // Unit 650 looks up the customer per bill because the import file
                                 // carries no customer column. An empty lookup skips the row.
-                                DataTable dt_ma_kh = P_HOI_MA_KH(tb_excel.Rows[xzx]["so_bill"].ToString());
+                                DataTable dt_ma_kh = P_HOI_MA_KH(tb_excel.Rows[i_bill]["so_bill"].ToString());
                                 if (dt_ma_kh.Rows.Count > 0 && dt_ma_kh.Rows[0]["ma_kh"].ToString().ToUpper() == "SNAPPY")
                                 {
-                                    string so_bill_ = tb_excel.Rows[xzx]["so_bill"].ToString();
+                                    string so_bill_ = tb_excel.Rows[i_bill]["so_bill"].ToString();
                                     string trang_thai = "";
                                     string mo_ta = "";
                                     string so_id_ = dt_ma_kh.Rows[0]["so_id"].ToString();
-                                    if (tb_excel.Rows[xzx]["trang_thai"].ToString() == "3")
+                                    if (tb_excel.Rows[i_bill]["trang_thai"].ToString() == "3")
                                     {
                                         trang_thai = "6";
                                         mo_ta = "Phát thành công";
                                     }
-                                    if (tb_excel.Rows[xzx]["trang_thai"].ToString() == "4")
+                                    if (tb_excel.Rows[i_bill]["trang_thai"].ToString() == "4")
                                     {
                                         trang_thai = "8";
                                         mo_ta = "Hoàn khách hàng";
                                     }
-                                    if (tb_excel.Rows[xzx]["trang_thai"].ToString() == "5")
+                                    if (tb_excel.Rows[i_bill]["trang_thai"].ToString() == "5")
                                     {
                                         trang_thai = "5";
                                         mo_ta = "Bổ sung thông tin";

@@ -815,7 +815,7 @@ ORDER BY ngay, ten_hang
                             mang.Rows[i]["ngay_nhan"] = z_ngay;
 
                         }
-                        catch (Exception g)
+                        catch (Exception ex_so)
                         {
                           
                             // For text dates, the weekday prefix is stripped first. Then "MMMM d,
@@ -846,10 +846,10 @@ ORDER BY ngay, ten_hang
                                         string dateTime = DateTime.Parse(dateString).ToString("dd/MM/yyyy");
                                         mang.Rows[i]["ngay_nhan"] = dateTime;
                                     }
-                                    catch (Exception te)
+                                    catch (Exception ex_chu)
                                     {
 
-                                        MessageBox.Show(g.Message + '-' + te.Message + ' ' + z_ngay); return;
+                                        MessageBox.Show(ex_so.Message + '-' + ex_chu.Message + ' ' + z_ngay); return;
                                     }
                                 }
                             }
@@ -921,9 +921,9 @@ ORDER BY ngay, ten_hang
                             dbsql.P_GOIHAM(b_xml, "CPN_BAO_PHAT_NH_EXCEL_1");
                             MessageBox.Show("Cap nhat bao phat thanh cong");
                         }
-                        catch (SqlException x11)
+                        catch (SqlException ex)
                         {
-                            MessageBox.Show(x11.Message);
+                            MessageBox.Show(ex.Message);
                         }
                     }
                     else
@@ -986,9 +986,9 @@ ORDER BY ngay, ten_hang
                     }
 
                 }
-                catch (Exception ok)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(ok.Message); ;
+                    MessageBox.Show(ex.Message); ;
                 }
             }
                     
@@ -1101,41 +1101,40 @@ ORDER BY ngay, ten_hang
                     adap = new OleDbDataAdapter("select * from  [Sheet1$]", cnn);
 
                     adap.Fill(dt);
-                    DataTable dtf1f2;
+                    DataTable dt_ctiet;
                     if (b_nsd.ma_dvi == "200")
                     {
                         bang.P_BO_COT(ref dt, "stt,so_bill", 1);
                         // TableName sets the element name used in the generated XML.
                         dt.TableName = "bp";
                         string xml1 = bang.bang_xml(dt);
-                        dtf1f2 = dbsql.Fdt_LKE(xml1, "CPN_BAO_PHAT_EXCEL_CTIET_200");
+                        dt_ctiet = dbsql.Fdt_LKE(xml1, "CPN_BAO_PHAT_EXCEL_CTIET_200");
                         DataTable dta = new DataTable();
                         DataSet ds = new DataSet();
-                        dta = dtf1f2.Copy();
+                        dta = dt_ctiet.Copy();
                         dta.TableName = "BK";
                         ds.Tables.Add(dta);
 
 
-                        string xom = "tim_kiem_excel";
+                        string ten_mau = "tim_kiem_excel";
                         string p_xuat_duong_dan = "";
                         try
                         {
-                            float ax1 = 0;
-                            float ax2 = 0;
-                            float ax3 = 0;
-                            float ax4 = 0;
+                            float ten_db_input = 0;
+                            float ten_dbo_input = 0;
+                            float ip_input = 0;
                             try
                             {
-                                ax1 = float.Parse(b_nsd.ten_db);
-                                ax2 = float.Parse(b_nsd.ten_dbo);
-                                ax3 = float.Parse(b_nsd.ip);
+                                ten_db_input = float.Parse(b_nsd.ten_db);
+                                ten_dbo_input = float.Parse(b_nsd.ten_dbo);
+                                ip_input = float.Parse(b_nsd.ip);
 
                             }
                             catch { }
                             try
                             {
 
-                                c_excelmau.InputExcel(ds, xom + ".xml", "output/", ref p_xuat_duong_dan, b_nsd.ten_sv, ax1, ax2, ax3, ax4);
+                                c_excelmau.InputExcel(ds, ten_mau + ".xml", "output/", ref p_xuat_duong_dan, b_nsd.ten_sv, ten_db_input, ten_dbo_input, ip_input, 0);
                             }
                             catch (Exception ex)
                             {
@@ -1153,8 +1152,8 @@ ORDER BY ngay, ten_hang
                         bang.P_DON(ref dt, "so_bill");
                         dt.TableName = "bp";
                         string xml1 = bang.bang_xml(dt);
-                        dtf1f2 = dbsql.Fdt_LKE(xml1, "CPN_BAO_PHAT_EXCEL_CTIET");
-                        Excel_FromDataTable(dtf1f2);
+                        dt_ctiet = dbsql.Fdt_LKE(xml1, "CPN_BAO_PHAT_EXCEL_CTIET");
+                        Excel_FromDataTable(dt_ctiet);
                     }
                     // This is reached even when the report step in the "200" branch caught and
                     // showed an error.
@@ -1192,17 +1191,17 @@ ORDER BY ngay, ten_hang
                 xlApp.Cells.NumberFormat = "@";
                 xlApp.Cells[1, i] = col.ColumnName.ToString();
             }
-            int ss = 0;
+            int i_dong = 0;
             foreach (DataRow row in dt.Rows)
             {
                 j1++;
-                ss++;
+                i_dong++;
                 i = 0;
                 foreach (DataColumn col in dt.Columns)
                 {
                     i++;
                     xlApp.Cells.NumberFormat = "@";
-                    xlApp.Cells[ss + 1, i] = row[col.ColumnName.ToString().Trim()];
+                    xlApp.Cells[i_dong + 1, i] = row[col.ColumnName.ToString().Trim()];
                 }
                 double t = j1 * 100 / k;
                 i1 = Math.Floor(t);

@@ -102,12 +102,12 @@ namespace QuameFen.Forms.GD
         private void P_cuoc_chinh()
         {
             string b_dv_ban = "1"; b_ma_dtac = "";
-            float b_lg1 = 0;
+            float b_kluong = 0;
             try
             {
                 // Uses the per-line weight with commas stripped, or 0 if it can't be parsed. The
                 // count is sent separately.
-                b_lg1 = float.Parse(gr_sk.ActiveRow.Cells["kluong"].Text.Trim().ToString().Replace(",", ""));
+                b_kluong = float.Parse(gr_sk.ActiveRow.Cells["kluong"].Text.Trim().ToString().Replace(",", ""));
             }
             catch { }
             // An empty district is sent as "0", and the field keeps that value afterwards.
@@ -122,11 +122,11 @@ namespace QuameFen.Forms.GD
             }
             catch { }
             // The argument order must match what CPN_GTRI_CUOC_CHINH_SK expects.
-            object[] b_sss = { b_dv_ban, b_ma_kh, b_ma_dtac, b_l_bp, b_lg1, b_tinh, b_huyen, "0", b_kvuc, b_ngay_goi, b_so_luong };
+            object[] b_tham_so = { b_dv_ban, b_ma_kh, b_ma_dtac, b_l_bp, b_kluong, b_tinh, b_huyen, "0", b_kvuc, b_ngay_goi, b_so_luong };
             DataTable dt = new DataTable();
             try
             {
-                dt = dbsql.Fdt_LKE(b_sss, "CPN_GTRI_CUOC_CHINH_SK");
+                dt = dbsql.Fdt_LKE(b_tham_so, "CPN_GTRI_CUOC_CHINH_SK");
 
                 try
                 {

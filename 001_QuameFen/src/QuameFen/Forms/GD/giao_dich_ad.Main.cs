@@ -1484,8 +1484,8 @@ namespace QuameFen.Forms.GD
                     {
                         try
                         {
-                            object[] oosk = { id2 };
-                            dt_idc = db.Fdt_LKE(oosk, "CPN_SK_XEM");
+                            object[] tham_so_sk = { id2 };
+                            dt_idc = db.Fdt_LKE(tham_so_sk, "CPN_SK_XEM");
                         }
                         catch { }
                     }
@@ -1539,13 +1539,13 @@ namespace QuameFen.Forms.GD
             string loai_bp = gr_lke.ActiveRow.Cells["loai_bp"].Text;
             try
             {
-                object[] oo12 = { b_ma_kh, loai_bp, m_tinh };
+                object[] tham_so_qh = { b_ma_kh, loai_bp, m_tinh };
                 // When the customer's tariff is priced by district within the province, the
                 // district text replaces the province as the destination key.
-                DataTable dt12 = db.Fdt_LKE(oo12, "cpn_ktra_cuoc_quan_huyen_theo_tinh");
-                if (dt12.Rows.Count > 0)
+                DataTable dt_ktra_qh = db.Fdt_LKE(tham_so_qh, "cpn_ktra_cuoc_quan_huyen_theo_tinh");
+                if (dt_ktra_qh.Rows.Count > 0)
                 {
-                    if (dt12.Rows[0][0].ToString() == "C")
+                    if (dt_ktra_qh.Rows[0][0].ToString() == "C")
                     {
 
                         m_tinh = gr_lke.ActiveRow.Cells["quan_huyen"].Text;

@@ -240,8 +240,8 @@ namespace QuameFen.Forms.GD
         /// </summary>
         private void get_bill()
         {
-            string tran350 = so_hieu.Text;
-            object[] obj = { tran350 };
+            string b_so_hieu = so_hieu.Text;
+            object[] obj = { b_so_hieu };
             try
             {
                 DataTable dt_bc = dbsql.Fdt_LKE(obj, "CPN_KTRA_BP_HK");

@@ -128,20 +128,20 @@ namespace QuameFen.Forms.GD
                 so_kien.TableName = "so_kien";
                 string so_kien1 = bang.bang_xml(so_kien);
 
-                string ddlgiaonhan2222="";
-                try { ddlgiaonhan2222 = ddllai_xe_lay.Text.ToString(); } catch { }
+                string lai_xe_lay="";
+                try { lai_xe_lay = ddllai_xe_lay.Text.ToString(); } catch { }
 
                     // In ChuyenDoi, "#" formatting turns 0 into an empty string, so zero takes
                     // this branch and reads "không". Fractions are rounded away before any digit
                     // is read.
-                    string ddlgiaonhan3333 = "";
-                try { ddlgiaonhan3333 = ddlbienxe_lay.Text.ToString(); } catch { }
+                    string bien_xe_lay = "";
+                try { bien_xe_lay = ddlbienxe_lay.Text.ToString(); } catch { }
 
-                    string ddlgiaonhan4444 = "";
-                try { ddlgiaonhan4444 = ddllai_xe_phat.Text.ToString(); }  catch { }
+                    string lai_xe_phat = "";
+                try { lai_xe_phat = ddllai_xe_phat.Text.ToString(); }  catch { }
 
-                string ddlgiaonhan5555 = "";
-                try { ddlgiaonhan5555 = ddlbienxe_phat.Text.ToString(); } catch { }
+                string bien_xe_phat = "";
+                try { bien_xe_phat = ddlbienxe_phat.Text.ToString(); } catch { }
 
                 string ngaydi= ngay_di.Text;
 
@@ -157,15 +157,15 @@ namespace QuameFen.Forms.GD
 
                 // The values carry no names, so their order must match what the procedure expects.
                 // "N" marks a save, and cuoc fills two slots.
-                object[] lhs = new object[] { ("N"), soid.Text, so_hieu.Text, tuyen,
+                object[] b_tham_so = new object[] { ("N"), soid.Text, so_hieu.Text, tuyen,
                             chuyen.CNG_SO(ngay_adung.Text), ma_kh.Text.Trim(), kh_gui.Text,
                             dc_gui.Text, dthoai_gui.Text, kh_nhan.Text, dc_nhan.Text,
                             dt_nhan.Text, sokien.Value, kluong.Value, ddl_noiphat.Value,ddl_noiphat.Text, dv1, gn,
                             pthuc.SelectedValue.ToString(), "VND", ttoan, cuoc, cuoc,
                             dth,ggia,dai.Value, rong.Value,cao.Value, chuyen.OBJ_N(kluong_qd.Value),nd.Text,
                             txtgiobay.Text.ToString(),nv_gn.Text,chuyen.OBJ_N(dvu_db.Value),
-                            chuyen.OBJ_N(cuoc_chinh.Value),ttrang_thai,vat_,chuyen.OBJ_N(m3.Value),chuyen.OBJ_N(don_gia.Value),dvi_tinh.Value.ToString(),so_kien1,ddlgiaonhan3333,ddlgiaonhan2222,ddlgiaonhan5555,ddlgiaonhan4444,txtso_khoang.Text,ngaydi,cod,ma_kh_nhan,txtchuyenbay.Text,dvi_tao};
-                dbsql.P_GOIHAM(lhs, "CPN_BP_HK_NH_119_1");
+                            chuyen.OBJ_N(cuoc_chinh.Value),ttrang_thai,vat_,chuyen.OBJ_N(m3.Value),chuyen.OBJ_N(don_gia.Value),dvi_tinh.Value.ToString(),so_kien1,bien_xe_lay,lai_xe_lay,bien_xe_phat,lai_xe_phat,txtso_khoang.Text,ngaydi,cod,ma_kh_nhan,txtchuyenbay.Text,dvi_tao};
+                dbsql.P_GOIHAM(b_tham_so, "CPN_BP_HK_NH_119_1");
                 MessageBox.Show("Lưu số liệu thành công!");
                 Get_Data();
             }
@@ -354,9 +354,9 @@ namespace QuameFen.Forms.GD
             {
                 // "X" marks a cancel. This call uses a different procedure and a shorter argument
                 // list than a save.
-                object[] lhs = new object[] { ("X"), soid.Text, so_hieu.Text, "", chuyen.CNG_SO(ngay_adung.Text), ma_kh.Text, kh_gui.Text, dc_gui.Text, dthoai_gui.Text, kh_nhan.Text, dc_nhan.Text, dt_nhan.Text, sokien.Value, kluong.Value.ToString(), ddl_noiphat.Value.ToString(), ddl_noiphat.Text.ToString(), "0", "0", pt_tt.Text, "VND", "0", "0", "0", cuoc_chinh.Value.ToString().Replace(",", ""), "0", dai.Value, rong.Value, cao.Value, kluong_qd.Value, nd.Text, "1", "", 0, 0, ttrang_thai };
+                object[] b_tham_so = new object[] { ("X"), soid.Text, so_hieu.Text, "", chuyen.CNG_SO(ngay_adung.Text), ma_kh.Text, kh_gui.Text, dc_gui.Text, dthoai_gui.Text, kh_nhan.Text, dc_nhan.Text, dt_nhan.Text, sokien.Value, kluong.Value.ToString(), ddl_noiphat.Value.ToString(), ddl_noiphat.Text.ToString(), "0", "0", pt_tt.Text, "VND", "0", "0", "0", cuoc_chinh.Value.ToString().Replace(",", ""), "0", dai.Value, rong.Value, cao.Value, kluong_qd.Value, nd.Text, "1", "", 0, 0, ttrang_thai };
 
-                dbsql.P_GOIHAM(lhs, "CPN_BP_HK_NH_1");
+                dbsql.P_GOIHAM(b_tham_so, "CPN_BP_HK_NH_1");
                 MessageBox.Show("Hủy số liệu thành công!");
                 Get_Data();
                 P_MOI();
@@ -385,12 +385,12 @@ namespace QuameFen.Forms.GD
             int chon_ = 1;
             // "N" lists with 0; every other value lists with 1.
             if (chon.Text == "N") chon_ = 0;
-            object[] lhs = new object[] { ngay.ToString(), "", 0, chon_ };
+            object[] b_tham_so = new object[] { ngay.ToString(), "", 0, chon_ };
 
             try
             {
 
-                DataTable dt = dbsql.Fdt_LKE(lhs, "CPN_BP_HK_XEM_119_1");
+                DataTable dt = dbsql.Fdt_LKE(b_tham_so, "CPN_BP_HK_XEM_119_1");
                 bang.bang_ultra(ref ultraDataSource1, dt);
                 gr_lke.DataSource = ultraDataSource1;
                 for (int i = 0; i < gr_lke.Rows.Count; i++)

@@ -361,9 +361,9 @@ namespace QuameFen.Forms.GD
         /// </summary>
         private void TONG_DONGIA()
         {
-            double k2 = chuyen.OBJ_N(kluong_qd.Value);
-            double g1 = chuyen.OBJ_N(don_gia.Value);
-            double _total = k2 * g1;
+            double kl_qd = chuyen.OBJ_N(kluong_qd.Value);
+            double dgia = chuyen.OBJ_N(don_gia.Value);
+            double _total = kl_qd * dgia;
             double tongc = _total + chuyen.OBJ_N(dvu_db.Value);
             b_tong_cuoc = tongc;
             double t2 = (Math.Round((double)tongc / 1000, MidpointRounding.AwayFromZero)) * 1000;

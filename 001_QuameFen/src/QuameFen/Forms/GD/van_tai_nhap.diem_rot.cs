@@ -58,8 +58,8 @@ namespace QuameFen.Forms.GD
                 {
                     string t1 = diem_rot.ActiveRow.Cells["ten"].Value.ToString();
                     int ii = bang.Fi_TIM_ROW(se.b_dt_diem_rot, "ten", t1);
-                    string g1 = se.b_dt_diem_rot.Rows[ii]["tinh"].ToString();
-                    diem_rot.ActiveRow.Cells["tinh"].Value = g1;
+                    string ten_tinh = se.b_dt_diem_rot.Rows[ii]["tinh"].ToString();
+                    diem_rot.ActiveRow.Cells["tinh"].Value = ten_tinh;
                 }
                 catch
                 {

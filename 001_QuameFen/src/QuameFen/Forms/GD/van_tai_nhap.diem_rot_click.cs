@@ -49,7 +49,7 @@ namespace QuameFen.Forms.GD
             b_tongcuoc_drot = 0;
             b_pphi_drot = 0;
             txtsokien_rot.Value = "0";
-            string somn = soid.Text.ToString();
+            string b_soid = soid.Text.ToString();
             string macn = "";
             float b_cuocchinh = 0, b_cuocbsung = 0, b_pphi = 0, b_tongcuoc = 0, tong_dhang = 0;
             DataTable dt_grid = new DataTable();
@@ -80,7 +80,7 @@ namespace QuameFen.Forms.GD
                             // "0" in soid is taken as an order with no id yet. With a nonzero id
                             // the row is repriced whatever the row count. Without one, a
                             // single-row grid skips the mark check and is priced directly.
-                            if (somn != "0")
+                            if (b_soid != "0")
                             {
                                 if (dt_grid.Rows[cb]["xa_nhat"].ToString() == "X")
                                 {
@@ -930,9 +930,9 @@ namespace QuameFen.Forms.GD
                 {
                 }
             }
-            catch (Exception aa)
+            catch (Exception ex)
             {
-                MessageBox.Show(aa.Message);
+                MessageBox.Show(ex.Message);
 
             }
 

@@ -152,10 +152,10 @@ namespace QuameFen.Forms.GD
             {
                 a_rt.Rows[i]["stt"] = i + 1;
             }
-            int uu = 0;
+            int kluong_so = 0;
             try
             {
-                uu = chuyen.OBJ_I(double.Parse(kluong.Value.ToString()));
+                kluong_so = chuyen.OBJ_I(double.Parse(kluong.Value.ToString()));
                 string ma_xe_p = "0";
                 try
                 {
@@ -186,7 +186,7 @@ namespace QuameFen.Forms.GD
                         // VTAI_GTRI_CUOC_DV_1. Row 0, column 0 is the unit drop charge and
                         // "cuoc_dtac" is the partner's unit rate.
                         object[] p_v = new object[]{2, ma_kh.Text,
-                            ma_dtac_str,"DIEMROT", uu, noiphat,
+                            ma_dtac_str,"DIEMROT", kluong_so, noiphat,
                              "0", cuoc_nt, "0", cuoc_chinh.Value.ToString(),tinh,ma_xe_p,hang,mau_inH};
                         try
                         {

@@ -554,12 +554,12 @@ namespace QuameFen.Forms.GD
                         // chuyen.OBJ_I, and the vehicle type as "0" when loai_xe has no value.
                         dataTable = dbsql.Fdt_LKE(new object[] { 2, this.ma_kh.Text, str6, "BOCXEP", num2.ToString(), str2, 0, 0, "0", this.cuoc_chinh.Value.ToString(), str, str1, str4, str8 }, "VTAI_GTRI_CUOC_DV_1");
                     }
-                    catch (SqlException exs)
+                    catch (SqlException ex)
                     {
                         // A database error sets b_thoat, hides p_ktra and returns before cuoc_bx
                         // is written or P_PHI runs. Any other failure only shows a message and
                         // still writes the current b_boc_xep values.
-                        MessageBox.Show("loi: " + exs.Message);
+                        MessageBox.Show("loi: " + ex.Message);
                         this.b_thoat = "C";
                         this.p_ktra.Visible = false;
                         return;

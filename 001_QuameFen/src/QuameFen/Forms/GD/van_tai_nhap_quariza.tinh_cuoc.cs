@@ -281,9 +281,9 @@ namespace QuameFen.Forms.GD
                                         {
                                             dtbl = dbsql.Fdt_LKE(chuoi, "VTAI_GTRI_CUOC_SO_KM");
                                         }
-                                        catch (SqlException ez)
+                                        catch (SqlException ex)
                                         {
-                                            MessageBox.Show("loi: " + ez.Message);
+                                            MessageBox.Show("loi: " + ex.Message);
                                             this.b_thoat="C";
                                             this.p_ktra.Visible = false;
                                             return "K";
@@ -297,9 +297,9 @@ namespace QuameFen.Forms.GD
                                                 {
                                                     dtbl = dbsql.Fdt_LKE(b_gtri_phat, "VTAI_GTRI_CUOC_CHINH");
                                                 }
-                                                catch (SqlException ez)
+                                                catch (SqlException ex)
                                                 {
-                                                    MessageBox.Show("loi: " + ez.Message);
+                                                    MessageBox.Show("loi: " + ex.Message);
                                                     this.b_thoat = "C";
                                                     this.p_ktra.Visible = false;
                                                     return "K";
@@ -312,9 +312,9 @@ namespace QuameFen.Forms.GD
                                             {
                                                 dtbl = dbsql.Fdt_LKE(b_gtri_phat, "VTAI_GTRI_CUOC_CHINH");
                                             }
-                                            catch (SqlException ez)
+                                            catch (SqlException ex)
                                             {
-                                                MessageBox.Show("loi: " + ez.Message);
+                                                MessageBox.Show("loi: " + ex.Message);
                                                 this.b_thoat = "C";
                                                 this.p_ktra.Visible = false;
                                                 return "K";
@@ -334,9 +334,9 @@ namespace QuameFen.Forms.GD
                                         {
                                             dtbl = dbsql.Fdt_LKE(b_gtri_phat, "VTAI_GTRI_CUOC_CHINH_230_1");
                                         }
-                                        catch (SqlException ez)
+                                        catch (SqlException ex)
                                         {
-                                            MessageBox.Show("loi: " + ez.Message);
+                                            MessageBox.Show("loi: " + ex.Message);
                                             this.b_thoat = "C";
                                             this.p_ktra.Visible = false;
                                             return "K";
@@ -363,7 +363,7 @@ namespace QuameFen.Forms.GD
                                         dt_cuoc_dtac = dbsql.Fdt_LKE(b_gtri_thau, "VTAI_GTRI_CUOC_DTAC");
                                         cuoc_lx.Value = dt_cuoc_dtac.Rows[0][0].ToString();
                                     }
-                                    catch (Exception ed)
+                                    catch (Exception ex)
                                     {
                                         cuoc_lx.Value = 0;
                                     }
@@ -456,7 +456,7 @@ namespace QuameFen.Forms.GD
                                             hcm2 = chuyen.OBJ_I(dt_thems_xe_hcm.Rows[0][1].ToString());
 
                                         }
-                                        catch (Exception ek)
+                                        catch (Exception ex)
                                         {
                                             hcm1 = 0;
                                             hcm2 = 0;

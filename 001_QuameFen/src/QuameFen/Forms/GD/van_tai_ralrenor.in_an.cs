@@ -668,9 +668,9 @@ namespace QuameFen.Forms.GD
             {
                 dt = (DataTable)dbsql.Fdt_LKE(p_STR, _sql);
             }
-            catch (Exception eg)
+            catch (Exception ex)
             {
-                MessageBox.Show("Lỗi: " + eg.Message);
+                MessageBox.Show("Lỗi: " + ex.Message);
                 return;
             }
 
@@ -694,11 +694,11 @@ namespace QuameFen.Forms.GD
                 try
                 {
                     //hàm đẩy ra excel
-                    float consa = 0;
-                    // Both values are parsed in one try. If ten_dbo fails, consa keeps its parsed
-                    // value and consa1 stays 0.
-                    float consa1 = 0; try { consa = float.Parse(nse.ten_db); consa1 = float.Parse(nse.ten_dbo); } catch { }
-                    c_excelmau.InputExcel(s, sBC + ".xml", "output/", ref output, nse.ten_sv, consa, consa1);
+                    float ten_db_input = 0;
+                    // Both values are parsed in one try. If ten_dbo fails, ten_db_input keeps its parsed
+                    // value and ten_dbo_input stays 0.
+                    float ten_dbo_input = 0; try { ten_db_input = float.Parse(nse.ten_db); ten_dbo_input = float.Parse(nse.ten_dbo); } catch { }
+                    c_excelmau.InputExcel(s, sBC + ".xml", "output/", ref output, nse.ten_sv, ten_db_input, ten_dbo_input);
                 }
                 catch (Exception e1)
                 {

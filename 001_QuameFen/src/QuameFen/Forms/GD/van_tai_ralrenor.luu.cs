@@ -99,11 +99,11 @@ namespace QuameFen.Forms.GD
             int giamgia0 = chuyen.OBJ_I(giamgia.Value);
             int tien_tt0 = chuyen.OBJ_I(tien_tt.Value);
             int dthu0 = chuyen.OBJ_I(dthu.Value);
-            int vu_de = 0;
+            int so_kien_so = 0;
             // A blank parcel count stays 0; a non-numeric one throws here, before the surrounding
             // try, so it is not caught by this method.
             if (sokien.Value.ToString() != "")
-                vu_de = Int32.Parse(sokien.Value.ToString());
+                so_kien_so = Int32.Parse(sokien.Value.ToString());
             // The unpaid freight is revenue minus discount and is sent twice in the parameter
             // array below.
             int no_cuoc = (chuyen.OBJ_I(dthu.Value) - chuyen.OBJ_I(giamgia.Value));
@@ -202,7 +202,7 @@ namespace QuameFen.Forms.GD
                 {
                 }
                 string ngaydi = ngay_di.Text;
-                float sguato = chuyen.OBJ_I(txtcod.Value);
+                float tien_cod = chuyen.OBJ_I(txtcod.Value);
                 string kh_nhanid = "";
                 try
                 {
@@ -221,7 +221,7 @@ namespace QuameFen.Forms.GD
                 // procedure's parameters, so adding or reordering fields must be done on both
                 // sides.
                 object[] obj = new object[]
-           {  "N", soid.Text ,so_hieu.Text,mahang,chuyen.CNG_SO(ngay_adung.Text),ma_kh.Text.Trim(),kh_gui.Text,dc_gui.Text,dthoai_gui.Text,kh_nhan.Text,dc_nhan.Text,dt_nhan.Text,sokien.Value   ,kluong.Value    , ddl_noiphat.Value,ddl_noiphat.Text   , dichvu, giaonhan, pthuc.SelectedValue.ToString(), "VND",tien_tt0 , no_cuoc , no_cuoc , dthu0 , giamgia0 ,dai.Value  , rong.Value  , cao.Value  , chuyen.OBJ_N(kluong_qd.Value)   , nd.Text , txtgiobay.Text.ToString() ,nv_gn.Text, chuyen.OBJ_N(dvu_db.Value)  , chuyen.OBJ_N(cuoc_chinh.Value) ,trongluongbill ,thue02,chuyen.OBJ_N(m3.Value),chuyen.OBJ_N(don_gia.Value) , dvi_tinh.Value.ToString()  ,xml_sokien,kg_hang,coHang,dien_thoai,nguoi_giao,txtso_khoang.Text,ngaydi,sguato,kh_nhanid,txtchuyenbay.Text,noi_nhan};
+           {  "N", soid.Text ,so_hieu.Text,mahang,chuyen.CNG_SO(ngay_adung.Text),ma_kh.Text.Trim(),kh_gui.Text,dc_gui.Text,dthoai_gui.Text,kh_nhan.Text,dc_nhan.Text,dt_nhan.Text,sokien.Value   ,kluong.Value    , ddl_noiphat.Value,ddl_noiphat.Text   , dichvu, giaonhan, pthuc.SelectedValue.ToString(), "VND",tien_tt0 , no_cuoc , no_cuoc , dthu0 , giamgia0 ,dai.Value  , rong.Value  , cao.Value  , chuyen.OBJ_N(kluong_qd.Value)   , nd.Text , txtgiobay.Text.ToString() ,nv_gn.Text, chuyen.OBJ_N(dvu_db.Value)  , chuyen.OBJ_N(cuoc_chinh.Value) ,trongluongbill ,thue02,chuyen.OBJ_N(m3.Value),chuyen.OBJ_N(don_gia.Value) , dvi_tinh.Value.ToString()  ,xml_sokien,kg_hang,coHang,dien_thoai,nguoi_giao,txtso_khoang.Text,ngaydi,tien_cod,kh_nhanid,txtchuyenbay.Text,noi_nhan};
 
                 dbsql.P_GOIHAM(obj, "CPN_BP_HK_NH_119_1");
 
@@ -232,9 +232,9 @@ namespace QuameFen.Forms.GD
                 Get_Data();
 
             }
-            catch (Exception v)
+            catch (Exception ex)
             {
-                MessageBox.Show(v.Message);
+                MessageBox.Show(ex.Message);
                 return;
             }
             P_MOI();
@@ -440,9 +440,9 @@ namespace QuameFen.Forms.GD
                     Get_Data();
                     P_MOI();
                 }
-                catch (Exception v)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(v.Message);
+                    MessageBox.Show(ex.Message);
                     return;
                 }
 
@@ -462,10 +462,10 @@ namespace QuameFen.Forms.GD
 
             se.se_nsd a = Cthuvien.se.Fse_KTRA();
 
-            int thok = 1;
+            int b_loc = 1;
             // Option "N" requests the list with filter 0; anything else uses 1.
-            if (chon.Text == "N") thok = 0;
-            object[] obj = new object[] { ngay01.ToString(), "", 0, thok };
+            if (chon.Text == "N") b_loc = 0;
+            object[] obj = new object[] { ngay01.ToString(), "", 0, b_loc };
 
             try
             {
@@ -483,8 +483,8 @@ namespace QuameFen.Forms.GD
                     }
                 }
             }
-            catch (Exception v)
-            { MessageBox.Show(v.Message); return; }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); return; }
         }
 
         private void TINH_KLUONG_QD()
