@@ -688,7 +688,7 @@ namespace QuameFen.Forms.GD
             if (this.b_so_id_sdbs!="0") b_sua = "1";
             // The order of these values must match the parameters of the stored procedure called
             // below.
-            Object[] b_ok1 = new object[]
+            Object[] b_tham_so_luu = new object[]
             {b_xml_bp,b_xml_kgia,b_xml_sk,b_ngay_ht,this.ten_ctu.Text,this.b_so_id_ctu,b_so_tui,b_ma_nt,b_d_t,b_sua,b_knoi,this.gio_nh.Text};
             try
             {
@@ -696,11 +696,11 @@ namespace QuameFen.Forms.GD
                 // CPN_GD_BP_LUU_MELNODEX_sk.
                 if (b_nsd.ma_dvi == "163" || b_nsd.ma_dvi == "164" || b_nsd.ma_dvi == "165" || b_nsd.ma_dvi == "167" || b_nsd.ma_dvi == "207" || b_nsd.ma_dvi == "208" || b_nsd.ma_dvi == "209" || b_nsd.ma_dvi == "211" || b_nsd.ma_dvi == "212")
                 {
-                    Cthuvien.dbsql.P_GOIHAM(b_ok1, "CPN_GD_BP_LUU_207");
+                    Cthuvien.dbsql.P_GOIHAM(b_tham_so_luu, "CPN_GD_BP_LUU_207");
                 }
                 else
                 {
-                    Cthuvien.dbsql.P_GOIHAM(b_ok1, "CPN_GD_BP_LUU_MELNODEX_sk");
+                    Cthuvien.dbsql.P_GOIHAM(b_tham_so_luu, "CPN_GD_BP_LUU_MELNODEX_sk");
                 }
                 // The grid, piece counts and document id are reset only after a successful save,
                 // so a failed save keeps the entered data for another try.
