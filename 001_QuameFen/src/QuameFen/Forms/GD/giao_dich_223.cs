@@ -1755,7 +1755,7 @@ namespace QuameFen.Forms.GD
             if (this.b_so_id_sdbs!="0") b_sua = "1";
             // The order of these values must match the parameters of the stored procedure called
             // below.
-            Object[] b_ok1 = new object[]
+            Object[] b_tham_so_luu = new object[]
             {b_xml_bp,b_xml_kgia,b_xml_sk,b_ngay_ht,this.ten_ctu.Text,this.b_so_id_ctu,b_so_tui,b_ma_nt,b_d_t,b_sua,b_knoi,this.gio_nh.Text};
             try
             {
@@ -1763,11 +1763,11 @@ namespace QuameFen.Forms.GD
                 // CPN_GD_BP_LUU_MELNODEX_sk.
                 if (b_nsd.ma_dvi == "163" || b_nsd.ma_dvi == "164" || b_nsd.ma_dvi == "165" || b_nsd.ma_dvi == "167" || b_nsd.ma_dvi == "207" || b_nsd.ma_dvi == "208" || b_nsd.ma_dvi == "209" || b_nsd.ma_dvi == "211" || b_nsd.ma_dvi == "212")
                 {
-                    Cthuvien.dbsql.P_GOIHAM(b_ok1, "CPN_GD_BP_LUU_207");
+                    Cthuvien.dbsql.P_GOIHAM(b_tham_so_luu, "CPN_GD_BP_LUU_207");
                 }
                 else
                 {
-                    Cthuvien.dbsql.P_GOIHAM(b_ok1, "CPN_GD_BP_LUU_MELNODEX_sk");
+                    Cthuvien.dbsql.P_GOIHAM(b_tham_so_luu, "CPN_GD_BP_LUU_MELNODEX_sk");
                 }
                 // The grid, piece counts and document id are reset only after a successful save,
                 // so a failed save keeps the entered data for another try.
@@ -2190,8 +2190,8 @@ namespace QuameFen.Forms.GD
                     {
                         try
                         {
-                            object[] oosk = { id2 };
-                            dt_idc = db.Fdt_LKE(oosk, "CPN_SK_XEM");
+                            object[] tham_so_sk = { id2 };
+                            dt_idc = db.Fdt_LKE(tham_so_sk, "CPN_SK_XEM");
                         }
                         catch { }
                     }
@@ -2245,13 +2245,13 @@ namespace QuameFen.Forms.GD
             string loai_bp = gr_lke.ActiveRow.Cells["loai_bp"].Text;
             try
             {
-                object[] oo12 = { b_ma_kh, loai_bp, m_tinh };
+                object[] tham_so_qh = { b_ma_kh, loai_bp, m_tinh };
                 // When the customer's tariff is priced by district within the province, the
                 // district text replaces the province as the destination key.
-                DataTable dt12 = db.Fdt_LKE(oo12, "cpn_ktra_cuoc_quan_huyen_theo_tinh");
-                if (dt12.Rows.Count > 0)
+                DataTable dt_ktra_qh = db.Fdt_LKE(tham_so_qh, "cpn_ktra_cuoc_quan_huyen_theo_tinh");
+                if (dt_ktra_qh.Rows.Count > 0)
                 {
-                    if (dt12.Rows[0][0].ToString() == "C")
+                    if (dt_ktra_qh.Rows[0][0].ToString() == "C")
                     {
 
                         m_tinh = gr_lke.ActiveRow.Cells["quan_huyen"].Text;
