@@ -2,7 +2,7 @@
 // construct them (new OleDbConnection(), its ConnectionString naming the Jet 4.0 or ACE 12.0 provider and the
 // workbook, new OleDbDataAdapter("select * from [Sheet1$]", connection), Fill(table), Close, Dispose): Mono's
 // own classes throw "OleDb is not implemented." and their finaliser later ends the program.
-// How it is joined: this file is not built into the JetOleDb project; 001_QuameFen/QuameFen.csproj compiles it
+// How it is joined: this file is not built into the JetOleDb project; QuameFen/QuameFen.csproj compiles it
 // into the program (<Compile Include="..\stubs\JetOleDb\OleDb.cs" Link=…>). A type of the program's own build is
 // taken before the framework's type of the same name (warning CS0436), so the program's lines bind to these.
 // The reading is JetExcel.cs's (one sheet, the first row as column names unless HDR=NO, cells as text); a
