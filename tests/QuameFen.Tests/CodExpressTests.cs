@@ -165,6 +165,45 @@ namespace QuameFen.Tests
             }
         }
 
+        /// <summary>Phiếu chi opened (its Load lists the units, categories and vouchers and puts in the month row), the required boxes filled.</summary>
+        static COD.Forms.KH.phieu_chi_cnkh Opened()
+        {
+            var f = new COD.Forms.KH.phieu_chi_cnkh();
+            StandIn.Answering("CPN_DVI_LKE", "ma\tten\n100\tHà Nội\n", () => StandIn.Answering("CPN_PLOAI_THU_CHI_LKE",
+                "ma_nhom\tten\tloai\nCHIKHAC\tChi khác\tC\n", () => StandIn.Answering("CPN_COD_CN_TU_TBO_LKE",
+                "so_id\tngay_ht\ttien:decimal\n", () => Messages(() => f.Show()))));
+            F<Cthuvien.ngay>(f, "ngay_ht").Text = DateTime.Now.ToString("dd/MM/yyyy");
+            Pick(F<object>(f, "ma_cn_thu"), "KH01");
+            Pick(F<object>(f, "phan_loai"), "CHIKHAC");
+            Pick(F<object>(f, "ma_cbo"), "NV01");
+            F<Cthuvien.so>(f, "tien_thu").Value = 150000;
+            return f;
+        }
+
+        [Fact]
+        public void A_new_voucher_is_saved_for_the_current_month()
+        {
+            using (var f = Opened())
+            {
+                Pick(F<object>(f, "nguoi_lp"), "NV01");
+                Messages(() => Click(f, "btnNhap_Click"));
+                string c = sql.Take().FirstOrDefault(l => l.Contains("CPN_KH_COD_CN_NH"));
+                Assert.NotNull(c);
+                Assert.Contains("<thang>" + DateTime.Now.ToString("yyyyMM") + "00</thang>", c);
+            }
+        }
+
+        [Fact]
+        public void A_voucher_is_saved_with_no_preparer_picked()
+        {
+            using (var f = Opened())
+            {
+                var msg = Messages(() => Click(f, "btnNhap_Click"));
+                Assert.Contains(sql.Take(), l => l.Contains("CPN_KH_COD_CN_NH"));
+                Assert.Contains("Nhập chứng từ chi tiền thành công!", msg);
+            }
+        }
+
         // ---- xac_nhan_ttoan: payment confirmation ----
 
         [Fact]

@@ -194,7 +194,7 @@ namespace COD.Forms.KH
                 b_ht_thanh_toan = "CK";
             }
             string b_tham_chieu = tham_chieu.Text;
-            string b_nguoi_lp = nguoi_lp.Value.ToString();
+            string b_nguoi_lp = Convert.ToString(nguoi_lp.Value);
             string b_dchi = dchi_thu.Text;
             b_dt_thang.TableName = "thang_tt";
             string b_xml_thang = Cthuvien.bang.bang_xml(b_dt_thang);
@@ -293,9 +293,9 @@ namespace COD.Forms.KH
             VLTABLE.Columns.Add("tien", typeof(int));
             VLTABLE.Columns.Add("chon", typeof(bool));
             VLTABLE.Rows.Add();
-            // The month grid starts with one selected row for the current month, e.g. March 2024
-            // gives "20240300".
-            VLTABLE.Rows[0]["thang"] = DateTime.Now.ToString("yyyyMM")+"00";
+            // The month grid starts with one selected row for the current month, in "MM/yyyy"
+            // form, which the save turns into yyyyMM00 (e.g. "03/2024" gives "20240300").
+            VLTABLE.Rows[0]["thang"] = DateTime.Now.ToString("MM/yyyy");
             VLTABLE.Rows[0]["ps"] = "0";
             VLTABLE.Rows[0]["tien"] = "0";
             VLTABLE.Rows[0]["chon"] = true;
@@ -687,7 +687,7 @@ namespace COD.Forms.KH
             VLTABLE.Columns.Add("tien", typeof(int));
             VLTABLE.Columns.Add("chon", typeof(bool));
             VLTABLE.Rows.Add();
-            VLTABLE.Rows[0]["thang"] = DateTime.Now.ToString("yyyyMM") + "00";
+            VLTABLE.Rows[0]["thang"] = DateTime.Now.ToString("MM/yyyy");
             VLTABLE.Rows[0]["ps"] = "0";
             VLTABLE.Rows[0]["tien"] = "0";
             VLTABLE.Rows[0]["chon"] = true;
