@@ -530,5 +530,30 @@ namespace QuameFen.Tests
                 Assert.Contains("Vị trí: Lê Hồng Phong, Ngô Quyền, Hải Phòng", dau[1].ToolTipText);
             }
         }
+
+        [Fact]
+        public void The_vehicle_map_opens_empty_when_the_gps_call_fails()
+        {
+            // The screen's realtime address, read from its appSettings entry, at a port where nothing listens.
+            var dv = typeof(Express.Forms.Map.FrmGgMapEup).GetField("urlRealTimeAll", BindingFlags.NonPublic | BindingFlags.Static);
+            var url = dv.GetValue(null);
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0); l.Start();
+            dv.SetValue(null, "http://" + l.LocalEndpoint + "/eup/realtimeAll"); l.Stop();
+            // What the screen's Load leaves unhandled goes to the program's error dialog.
+            var loi = new List<Exception>();
+            ThreadExceptionEventHandler h = (s, e) => loi.Add(e.Exception);
+            Application.ThreadException += h;
+            try
+            {
+                using (var f = new Express.Forms.Map.FrmGgMapEup())
+                {
+                    Messages(() => f.Show());
+                    Assert.Empty(loi);
+                    Assert.Empty(F<List<ListViewItem>>(f, "originalItems"));
+                    Assert.Empty(F<GMap.NET.WindowsForms.GMapControl>(f, "gMapControl1").Overlays);
+                }
+            }
+            finally { dv.SetValue(null, url); Application.ThreadException -= h; }
+        }
     }
 }

@@ -70,6 +70,7 @@ using GMap.NET.WindowsForms.ToolTips;
             Cthuvien.se.se_nsd nsd_lv = Cthuvien.se.Fse_KTRA();
             Customer info = new Customer();
             List<VehicleInfoEup> lstRealtime = GetVehicleInfoRealTime(info);
+            lstRealtime = lstRealtime ?? new List<VehicleInfoEup>();
             var bienSoList = lstRealtime.Select(x => x.VehicleNo).ToList();
             var dictLoaiXe = GetVehicleTrongTai(bienSoList, nsd_lv.ma_dvi);
 
