@@ -378,6 +378,33 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_bag_is_added_to_a_second_package_that_has_none()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
+                f.GetType().GetField("b_so_id_ctu", All).SetValue(f, "12");
+                F<TextBox>(f, "txtma_chuyen").Text = "CH01";
+                var goi = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                goi.DataSource = Table("ma_goi,dai,rong,cao,cbm,so_luong", new object[] { "G1", 1, 1, 1, 0, 1 }, new object[] { "G2", 1, 1, 1, 0, 1 });
+                const string tui = "so_id\tma_tui\tso_hieu\tso_kien\tdai\trong\tcao\tcbm\tso_id_tui\tchon\n";
+                // A package's bags (list, then rows): none yet; a saved bag read back: its row.
+                StandIn.Answering("CPN_DP_LKE_TUI_BY_GOI", "ma_goi\tma_tui\n\n" + tui, () => StandIn.Answering("CPN_DP_TUI_ID", tui + "0\tT1\t\t1\t0\t0\t0\t0\t0\tX\n", () =>
+                {
+                    foreach (var (dong, ma_tui) in new[] { (0, "T1"), (1, "T2") })
+                    {
+                        goi.Rows[dong].Cells["ma_goi"].Activate();
+                        Messages(() => Call(f, "gr_lke_ClickCell", f, null));
+                        F<TextBox>(f, "txtma_tui").Text = ma_tui;
+                        Messages(() => Click(f, "btnluu_tui_Click"));
+                    }
+                }));
+                string c = sql.Take().LastOrDefault(l => l.Contains("CPN_KT_DP_TUI_NH"));
+                Assert.Contains("@p2=N'G2'", c);
+                Assert.Contains("<ma_tui>T2</ma_tui>", c);
+            }
+        }
+
+        [Fact]
         public void A_trip_is_confirmed_only_with_its_packages()
         {
             using (var f = new LOG.Forms.KT.dieu_phoi_223())

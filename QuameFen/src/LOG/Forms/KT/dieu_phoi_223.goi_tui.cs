@@ -423,7 +423,7 @@ namespace LOG.Forms.KT
                 // In update mode, the grid is cleared only when it holds a different bag than
                 // txtma_tui. This clearing happens before the checks below, so a failed check
                 // still leaves the grid empty.
-                if (dt_tui.Rows[0]["ma_tui"].ToString() != txtma_tui.Text.ToString())
+                if (dt_tui.Rows.Count > 0 && dt_tui.Rows[0]["ma_tui"].ToString() != txtma_tui.Text.ToString())
                 {
                     ultraDataSource4.Rows.Clear();
                     gr_tui.DataSource = ultraDataSource4;
