@@ -165,6 +165,45 @@ namespace QuameFen.Tests
             }
         }
 
+        /// <summary>Phiếu chi opened (its Load lists the units, categories and vouchers and puts in the month row), the required boxes filled.</summary>
+        static COD.Forms.KH.phieu_chi_cnkh Opened()
+        {
+            var f = new COD.Forms.KH.phieu_chi_cnkh();
+            StandIn.Answering("CPN_DVI_LKE", "ma\tten\n100\tHà Nội\n", () => StandIn.Answering("CPN_PLOAI_THU_CHI_LKE",
+                "ma_nhom\tten\tloai\nCHIKHAC\tChi khác\tC\n", () => StandIn.Answering("CPN_COD_CN_TU_TBO_LKE",
+                "so_id\tngay_ht\ttien:decimal\n", () => Messages(() => f.Show()))));
+            F<Cthuvien.ngay>(f, "ngay_ht").Text = DateTime.Now.ToString("dd/MM/yyyy");
+            Pick(F<object>(f, "ma_cn_thu"), "KH01");
+            Pick(F<object>(f, "phan_loai"), "CHIKHAC");
+            Pick(F<object>(f, "ma_cbo"), "NV01");
+            F<Cthuvien.so>(f, "tien_thu").Value = 150000;
+            return f;
+        }
+
+        [Fact]
+        public void A_new_voucher_is_saved_for_the_current_month()
+        {
+            using (var f = Opened())
+            {
+                Pick(F<object>(f, "nguoi_lp"), "NV01");
+                Messages(() => Click(f, "btnNhap_Click"));
+                string c = sql.Take().FirstOrDefault(l => l.Contains("CPN_KH_COD_CN_NH"));
+                Assert.NotNull(c);
+                Assert.Contains("<thang>" + DateTime.Now.ToString("yyyyMM") + "00</thang>", c);
+            }
+        }
+
+        [Fact]
+        public void A_voucher_is_saved_with_no_preparer_picked()
+        {
+            using (var f = Opened())
+            {
+                var msg = Messages(() => Click(f, "btnNhap_Click"));
+                Assert.Contains(sql.Take(), l => l.Contains("CPN_KH_COD_CN_NH"));
+                Assert.Contains("Nhập chứng từ chi tiền thành công!", msg);
+            }
+        }
+
         // ---- xac_nhan_ttoan: payment confirmation ----
 
         [Fact]
@@ -339,6 +378,33 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_bag_is_added_to_a_second_package_that_has_none()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
+                f.GetType().GetField("b_so_id_ctu", All).SetValue(f, "12");
+                F<TextBox>(f, "txtma_chuyen").Text = "CH01";
+                var goi = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                goi.DataSource = Table("ma_goi,dai,rong,cao,cbm,so_luong", new object[] { "G1", 1, 1, 1, 0, 1 }, new object[] { "G2", 1, 1, 1, 0, 1 });
+                const string tui = "so_id\tma_tui\tso_hieu\tso_kien\tdai\trong\tcao\tcbm\tso_id_tui\tchon\n";
+                // A package's bags (list, then rows): none yet; a saved bag read back: its row.
+                StandIn.Answering("CPN_DP_LKE_TUI_BY_GOI", "ma_goi\tma_tui\n\n" + tui, () => StandIn.Answering("CPN_DP_TUI_ID", tui + "0\tT1\t\t1\t0\t0\t0\t0\t0\tX\n", () =>
+                {
+                    foreach (var (dong, ma_tui) in new[] { (0, "T1"), (1, "T2") })
+                    {
+                        goi.Rows[dong].Cells["ma_goi"].Activate();
+                        Messages(() => Call(f, "gr_lke_ClickCell", f, null));
+                        F<TextBox>(f, "txtma_tui").Text = ma_tui;
+                        Messages(() => Click(f, "btnluu_tui_Click"));
+                    }
+                }));
+                string c = sql.Take().LastOrDefault(l => l.Contains("CPN_KT_DP_TUI_NH"));
+                Assert.Contains("@p2=N'G2'", c);
+                Assert.Contains("<ma_tui>T2</ma_tui>", c);
+            }
+        }
+
+        [Fact]
         public void A_trip_is_confirmed_only_with_its_packages()
         {
             using (var f = new LOG.Forms.KT.dieu_phoi_223())
@@ -490,6 +556,31 @@ namespace QuameFen.Tests
                 Assert.Equal(2, dau.Count);
                 Assert.Contains("Vị trí: Lê Hồng Phong, Ngô Quyền, Hải Phòng", dau[1].ToolTipText);
             }
+        }
+
+        [Fact]
+        public void The_vehicle_map_opens_empty_when_the_gps_call_fails()
+        {
+            // The screen's realtime address, read from its appSettings entry, at a port where nothing listens.
+            var dv = typeof(Express.Forms.Map.FrmGgMapEup).GetField("urlRealTimeAll", BindingFlags.NonPublic | BindingFlags.Static);
+            var url = dv.GetValue(null);
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0); l.Start();
+            dv.SetValue(null, "http://" + l.LocalEndpoint + "/eup/realtimeAll"); l.Stop();
+            // What the screen's Load leaves unhandled goes to the program's error dialog.
+            var loi = new List<Exception>();
+            ThreadExceptionEventHandler h = (s, e) => loi.Add(e.Exception);
+            Application.ThreadException += h;
+            try
+            {
+                using (var f = new Express.Forms.Map.FrmGgMapEup())
+                {
+                    Messages(() => f.Show());
+                    Assert.Empty(loi);
+                    Assert.Empty(F<List<ListViewItem>>(f, "originalItems"));
+                    Assert.Empty(F<GMap.NET.WindowsForms.GMapControl>(f, "gMapControl1").Overlays);
+                }
+            }
+            finally { dv.SetValue(null, url); Application.ThreadException -= h; }
         }
     }
 }
