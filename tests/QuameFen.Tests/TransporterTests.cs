@@ -414,17 +414,19 @@ namespace QuameFen.Tests
         // ---- bke_di: manifests handed to a partner courier, whose orders are made at its service (the web stand-in)
 
         /// <summary>
-        /// Confirms, as unit dvi, a manifest of one parcel to partner dtac: the database answers the
-        /// partner list, the manifest's parcel and that parcel's bill (procedure bill_proc, a header line
-        /// and a row); returns the messages shown.
+        /// Confirms, as unit dvi, a manifest of one parcel to partner dtac (or one parcel for each
+        /// receiver address given, EB{dvi}, EB{dvi}_1, …): the database answers the partner list, the
+        /// manifest's parcels and their bill (procedure bill_proc, a header line and a row); returns
+        /// the messages shown.
         /// </summary>
-        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill, string ma_kh = "KH01")
+        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill, string ma_kh = "KH01", params string[] dchi)
         {
             var files = new Dictionary<string, string>
             {
                 ["BP_MA_BCUOC_DT"] = "ma\tten\n" + dtac + "\t" + dtac + "\n",
                 ["CPN_CTU_DI_CUOC_PHAT_XN_CT"] = "so_id\tso_hieu\tma_kh\ttinh\thuyen\tdchi\tkluong\tcod\tppnl\ttong\tcuoc_phat\tcuoc_bs\tkluong_phat\tloai_bp_phat\tbill_dtac\txac_nhan\tstt\n"
-                    + "7\tEB" + dvi + "\t" + ma_kh + "\tHN\tĐống Đa\t12 Láng Hạ\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n",
+                    + string.Concat((dchi.Length == 0 ? new[] { "12 Láng Hạ" } : dchi).Select((d, i) =>
+                        (7 + i) + "\tEB" + dvi + (i == 0 ? "" : "_" + i) + "\t" + ma_kh + "\tHN\tĐống Đa\t" + d + "\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n")),
                 [bill_proc] = bill + "\n\nten_hang\tso_luong\nTài liệu\t1\n",
             };
             foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
@@ -493,17 +495,29 @@ namespace QuameFen.Tests
             Shown(msg, "Xác nhận số liệu đi thành công");
         }
 
+        const string VnpostBill = "tinh\tma_tinh_nhan\tquan_huyen\tma_huyen_nhan\tphuong_xa\tma_xa_nhan\tcod\tten_nhan\tdt_nhan\tghi_chu\tdt_gui\tten_gui\ttinh_gui\tma_tinh_gui\thuyen_gui\tma_huyen_gui\txa_gui\tma_xa_gui\tdchi_gui\tkgia\tkluong\n"
+            + "Hà Nội\t10\tĐống Đa\t1007\tLáng Hạ\t100710\t0\tNguyễn Văn B\t0907654321\tHồ sơ\t0241234567\tCPN\tHà Nội\t10\tCầu Giấy\t1005\tDịch Vọng\t100503\t5 Xuân Thủy\t0\t800";
+
         [Fact]
         public void A_vnpost_manifest_creates_the_order_at_vnpost_and_saves_its_item_code()
         {
             WebStandIn.Use();
             int web = WebStandIn.Mark();
-            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX",
-                "tinh\tma_tinh_nhan\tquan_huyen\tma_huyen_nhan\tphuong_xa\tma_xa_nhan\tcod\tten_nhan\tdt_nhan\tghi_chu\tdt_gui\tten_gui\ttinh_gui\tma_tinh_gui\thuyen_gui\tma_huyen_gui\txa_gui\tma_xa_gui\tdchi_gui\tkgia\tkluong\n"
-                + "Hà Nội\t10\tĐống Đa\t1007\tLáng Hạ\t100710\t0\tNguyễn Văn B\t0907654321\tHồ sơ\t0241234567\tCPN\tHà Nội\t10\tCầu Giấy\t1005\tDịch Vọng\t100503\t5 Xuân Thủy\t0\t800");
+            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX", VnpostBill);
             Assert.Single(WebStandIn.Since(web, "/vnpost/vnpost_tao_don"));
             Assert.Matches("<bill_dtac>EV[0-9]{9}VN</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_1")); // the item code VNPost gave
             Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
+        [Fact]
+        public void A_vnpost_manifest_saves_and_then_lists_the_parcel_vnpost_refused()
+        {
+            WebStandIn.Use();
+            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX", VnpostBill, "KH01", "12 Láng Hạ", "34 Láng Hạ", ""); // the third has no receiver address
+            Assert.NotNull(Sent("CPN_KT_XN_BP_CUOC_DI_1"));
+            Assert.Equal(2, msg.Count);
+            Assert.Contains("Xác nhận số liệu đi thành công", msg[0]);
+            Assert.Contains("Bill lỗi: EB970_2-Thiếu số điện thoại hoặc địa chỉ người nhận", msg[1]);
         }
 
         // ---- bke_kh_temp_206: customers' own bills

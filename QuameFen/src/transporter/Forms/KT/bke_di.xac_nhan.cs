@@ -303,7 +303,7 @@ namespace transporter.Forms.KT
             try
             {
                 // This table has the columns of dt plus "loi", and it collects per-parcel VNPOST
-                // errors.
+                // errors, listed after the save.
                 DataTable dt_loi = dt.Clone();
                 dt_loi.Columns.Add("loi", typeof(string));
                 #region//247
@@ -738,7 +738,7 @@ namespace transporter.Forms.KT
                         String ma_xa_gui = dt_ngphat.Rows[0]["ma_xa_nhan"].ToString();
                         // A missing ward code is recorded in dt_loi and the row is skipped. Unlike
                         // the other partners, VNPOST errors do not stop the loop or the save
-                        // below.
+                        // below; they are listed after it.
                         if (ma_xa_gui == "")
                         {
                             ghi_chu = "C";
@@ -958,6 +958,16 @@ namespace transporter.Forms.KT
                 P_LKE_XN();
                 ultraDataSource1.Rows.Clear();
                 MessageBox.Show("Xác nhận số liệu đi thành công");
+                if (dt_loi.Rows.Count > 0)
+                {
+                    string chuoi_loi = "";
+                    for (int i = 0; i < dt_loi.Rows.Count; i++)
+                    {
+                        chuoi_loi += dt_loi.Rows[i]["so_hieu"].ToString();
+                        chuoi_loi += "-" + dt_loi.Rows[i]["loi"].ToString();
+                    }
+                    MessageBox.Show("Bill lỗi: " + chuoi_loi);
+                }
 
                 P_MOI();
             }
