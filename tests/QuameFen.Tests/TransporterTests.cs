@@ -520,6 +520,33 @@ namespace QuameFen.Tests
             Assert.Contains("Bill lỗi: EB970_2-Thiếu số điện thoại hoặc địa chỉ người nhận", msg[1]);
         }
 
+        [Fact]
+        public void A_247_manifest_of_unit_211_whose_token_call_is_refused_lists_each_bill_after_the_save()
+        {
+            WebStandIn.Use();
+            Cthuvien.se.Fse_KTRA().ma_dvi = "211";
+            using (var f = new transporter.Forms.KT.bke_di_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "ten_ctu").Text = "BK 247";
+                Pick(F<Control>(f, "ma_dtac"), "247DPLBD");
+                var uds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1"); // the scanned bills, as the scan binds them
+                Cthuvien.bang.bang_ultra(ref uds, Table("so_hieu,so_id,ma_kh,tinh,huyen,dchi,kluong,cod,ppnl,tong,cuoc_phat,cuoc_bs,dv_bs,ghi_chu,kluong_phat,loai_bp_phat,bill_dtac,stt",
+                    new object[] { "EB211", "7", "KH01", "HN", "Đống Đa", "12 Láng Hạ", "1.2", "0", "", "", "", "", "", "", "", "", "", "" },
+                    new object[] { "EB211_1", "8", "KH01", "HN", "Đống Đa", "34 Láng Hạ", "1.2", "0", "", "", "", "", "", "", "", "", "", "" }));
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = uds;
+                List<string> msg = null;
+                StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\n247DPLBD\t247 Bình Dương\n", () =>
+                    StandIn.Answering("CPN_DT_BP_247", "cod\tquan_huyen\tphuong_xa\tten_nhan\tdt_nhan\tghi_chu\tloai_bp\tdv\ttinh\tkgia\tkluong\n"
+                        + "0\tĐống Đa\tLáng Hạ\tNguyễn Văn A\t0901234567\tTài liệu\t1\tCPN\tHà Nội\t0\t1.2\n",
+                        () => msg = Messages(() => Click(f, "btn_xn_Click")))); // the web stand-in knows no such 247 account
+                Assert.NotNull(Sent("CPN_KT_XN_BP_CUOC_DI_207_1"));
+                Assert.Equal(2, msg.Count);
+                Assert.Contains("Xác nhận số liệu đi thành công", msg[0]);
+                Assert.Matches("Bill lỗi: EB211-.+EB211_1-", msg[1]);
+            }
+        }
+
         // ---- bke_kh_temp_206: customers' own bills
 
         [Fact]

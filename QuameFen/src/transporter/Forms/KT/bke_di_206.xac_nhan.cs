@@ -838,8 +838,8 @@ namespace transporter.Forms.KT
                     int dong = 0;
                     while (dong < dtb_khac_hang.Rows.Count)
                     {
-                        // Any exception inside a row is swallowed, so that row gets no partner
-                        // code and no entry in the failure list, and the loop moves on to the next
+                        // An exception inside a row (a failed token or order call) puts the bill
+                        // and its message in the failure list, and the loop moves on to the next
                         // row. The return on a COD mismatch still leaves the whole method.
                         try
                         {
@@ -891,7 +891,7 @@ namespace transporter.Forms.KT
                             string tinh = dtb.Rows[0]["tinh"].ToString();
                             double kluong = 0;
                             // This parse is outside any inner try. A non-numeric kgia throws to
-                            // the per-row catch, and the row is skipped silently.
+                            // the per-row catch, and the row goes to the failure list.
                             double kgia = double.Parse(dtb.Rows[0]["kgia"].ToString());
                             try
                             {
@@ -980,8 +980,13 @@ namespace transporter.Forms.KT
                                 dt.Rows[dt_row]["loi"] = ketqua;
                             }
                         }
-                        catch (Exception)
-                        { }
+                        catch (Exception ex)
+                        {
+                            dt.Rows.Add();
+                            int dt_row = dt.Rows.Count - 1;
+                            dt.Rows[dt_row]["so_hieu"] = dtb_khac_hang.Rows[dong]["so_hieu"].ToString();
+                            dt.Rows[dt_row]["loi"] = ex.Message;
+                        }
                         dong += 1;
                     }
                 }
