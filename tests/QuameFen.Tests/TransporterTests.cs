@@ -775,6 +775,25 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Printing_the_ticked_receipts_without_a_template_list_prints_the_base_receipt()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "291";
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                Messages(() => f.Show()); // CPN_LOAI_TIEU_DE_KTHAC answers no row, so there is no template to pick
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                    Table("so_hieu,so_id,xac_nhan", new object[] { "G001", "61", "X" }, new object[] { "G002", "62", "X" });
+                Cthuvien.se.b_bc_goc_url = "";
+                List<string> msg = null;
+                StandIn.Answering("CPN_PHIEU_THU_206_1", "so_hieu\tbill_dtac\tbill_kh\tbarcode\tbarcode_dtac\tbarcode_kh\tqr_code\nG001\t\t\t\t\t\t\n",
+                    () => msg = Dialogs.Printing(() => Click(f, "btn_in_nhieu_Click")));
+                Assert.Empty(msg);
+                Assert.Equal(2, StandIn.Calls(mark).Count(l => l.Contains("CPN_PHIEU_THU_206_1"))); // each ticked bill's receipt
+                Assert.EndsWith("phieu_thu_207.rpt", Cthuvien.se.b_bc_goc_url);
+            }
+        }
+
+        [Fact]
         public void Outgoing_confirm_to_247_refuses_a_bill_with_cod()
         {
             var msg = ConfirmOutgoing("770", "247", "50000");

@@ -178,7 +178,9 @@ namespace transporter.Forms.KT
             string b_bill_a4 = "K";
             string b_bill_ghep = "K";
             string b_bill_bphat = "K";
-            string b_mau_in = mau_in.Value.ToString();
+            // With no template picked (Load fills mau_in only for two or more), "0", the base report.
+            string b_mau_in = Convert.ToString(mau_in.Value);
+            if (b_mau_in == "") b_mau_in = "0";
             if (b_kieu == "X")
             {
                 b_bill_a4 = "C";
