@@ -414,17 +414,19 @@ namespace QuameFen.Tests
         // ---- bke_di: manifests handed to a partner courier, whose orders are made at its service (the web stand-in)
 
         /// <summary>
-        /// Confirms, as unit dvi, a manifest of one parcel to partner dtac: the database answers the
-        /// partner list, the manifest's parcel and that parcel's bill (procedure bill_proc, a header line
-        /// and a row); returns the messages shown.
+        /// Confirms, as unit dvi, a manifest of one parcel to partner dtac (or one parcel for each
+        /// receiver address given, EB{dvi}, EB{dvi}_1, …): the database answers the partner list, the
+        /// manifest's parcels and their bill (procedure bill_proc, a header line and a row); returns
+        /// the messages shown.
         /// </summary>
-        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill, string ma_kh = "KH01")
+        static List<string> ConfirmToPartner(string dvi, string dtac, string bill_proc, string bill, string ma_kh = "KH01", params string[] dchi)
         {
             var files = new Dictionary<string, string>
             {
                 ["BP_MA_BCUOC_DT"] = "ma\tten\n" + dtac + "\t" + dtac + "\n",
                 ["CPN_CTU_DI_CUOC_PHAT_XN_CT"] = "so_id\tso_hieu\tma_kh\ttinh\thuyen\tdchi\tkluong\tcod\tppnl\ttong\tcuoc_phat\tcuoc_bs\tkluong_phat\tloai_bp_phat\tbill_dtac\txac_nhan\tstt\n"
-                    + "7\tEB" + dvi + "\t" + ma_kh + "\tHN\tĐống Đa\t12 Láng Hạ\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n",
+                    + string.Concat((dchi.Length == 0 ? new[] { "12 Láng Hạ" } : dchi).Select((d, i) =>
+                        (7 + i) + "\tEB" + dvi + (i == 0 ? "" : "_" + i) + "\t" + ma_kh + "\tHN\tĐống Đa\t" + d + "\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n")),
                 [bill_proc] = bill + "\n\nten_hang\tso_luong\nTài liệu\t1\n",
             };
             foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
@@ -493,17 +495,56 @@ namespace QuameFen.Tests
             Shown(msg, "Xác nhận số liệu đi thành công");
         }
 
+        const string VnpostBill = "tinh\tma_tinh_nhan\tquan_huyen\tma_huyen_nhan\tphuong_xa\tma_xa_nhan\tcod\tten_nhan\tdt_nhan\tghi_chu\tdt_gui\tten_gui\ttinh_gui\tma_tinh_gui\thuyen_gui\tma_huyen_gui\txa_gui\tma_xa_gui\tdchi_gui\tkgia\tkluong\n"
+            + "Hà Nội\t10\tĐống Đa\t1007\tLáng Hạ\t100710\t0\tNguyễn Văn B\t0907654321\tHồ sơ\t0241234567\tCPN\tHà Nội\t10\tCầu Giấy\t1005\tDịch Vọng\t100503\t5 Xuân Thủy\t0\t800";
+
         [Fact]
         public void A_vnpost_manifest_creates_the_order_at_vnpost_and_saves_its_item_code()
         {
             WebStandIn.Use();
             int web = WebStandIn.Mark();
-            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX",
-                "tinh\tma_tinh_nhan\tquan_huyen\tma_huyen_nhan\tphuong_xa\tma_xa_nhan\tcod\tten_nhan\tdt_nhan\tghi_chu\tdt_gui\tten_gui\ttinh_gui\tma_tinh_gui\thuyen_gui\tma_huyen_gui\txa_gui\tma_xa_gui\tdchi_gui\tkgia\tkluong\n"
-                + "Hà Nội\t10\tĐống Đa\t1007\tLáng Hạ\t100710\t0\tNguyễn Văn B\t0907654321\tHồ sơ\t0241234567\tCPN\tHà Nội\t10\tCầu Giấy\t1005\tDịch Vọng\t100503\t5 Xuân Thủy\t0\t800");
+            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX", VnpostBill);
             Assert.Single(WebStandIn.Since(web, "/vnpost/vnpost_tao_don"));
             Assert.Matches("<bill_dtac>EV[0-9]{9}VN</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_1")); // the item code VNPost gave
             Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
+        [Fact]
+        public void A_vnpost_manifest_saves_and_then_lists_the_parcel_vnpost_refused()
+        {
+            WebStandIn.Use();
+            var msg = ConfirmToPartner("970", "VNPOST", "CPN_DT_BP_FIX", VnpostBill, "KH01", "12 Láng Hạ", "34 Láng Hạ", ""); // the third has no receiver address
+            Assert.NotNull(Sent("CPN_KT_XN_BP_CUOC_DI_1"));
+            Assert.Equal(2, msg.Count);
+            Assert.Contains("Xác nhận số liệu đi thành công", msg[0]);
+            Assert.Contains("Bill lỗi: EB970_2-Thiếu số điện thoại hoặc địa chỉ người nhận", msg[1]);
+        }
+
+        [Fact]
+        public void A_247_manifest_of_unit_211_whose_token_call_is_refused_lists_each_bill_after_the_save()
+        {
+            WebStandIn.Use();
+            Cthuvien.se.Fse_KTRA().ma_dvi = "211";
+            using (var f = new transporter.Forms.KT.bke_di_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "ten_ctu").Text = "BK 247";
+                Pick(F<Control>(f, "ma_dtac"), "247DPLBD");
+                var uds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1"); // the scanned bills, as the scan binds them
+                Cthuvien.bang.bang_ultra(ref uds, Table("so_hieu,so_id,ma_kh,tinh,huyen,dchi,kluong,cod,ppnl,tong,cuoc_phat,cuoc_bs,dv_bs,ghi_chu,kluong_phat,loai_bp_phat,bill_dtac,stt",
+                    new object[] { "EB211", "7", "KH01", "HN", "Đống Đa", "12 Láng Hạ", "1.2", "0", "", "", "", "", "", "", "", "", "", "" },
+                    new object[] { "EB211_1", "8", "KH01", "HN", "Đống Đa", "34 Láng Hạ", "1.2", "0", "", "", "", "", "", "", "", "", "", "" }));
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = uds;
+                List<string> msg = null;
+                StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\n247DPLBD\t247 Bình Dương\n", () =>
+                    StandIn.Answering("CPN_DT_BP_247", "cod\tquan_huyen\tphuong_xa\tten_nhan\tdt_nhan\tghi_chu\tloai_bp\tdv\ttinh\tkgia\tkluong\n"
+                        + "0\tĐống Đa\tLáng Hạ\tNguyễn Văn A\t0901234567\tTài liệu\t1\tCPN\tHà Nội\t0\t1.2\n",
+                        () => msg = Messages(() => Click(f, "btn_xn_Click")))); // the web stand-in knows no such 247 account
+                Assert.NotNull(Sent("CPN_KT_XN_BP_CUOC_DI_207_1"));
+                Assert.Equal(2, msg.Count);
+                Assert.Contains("Xác nhận số liệu đi thành công", msg[0]);
+                Assert.Matches("Bill lỗi: EB211-.+EB211_1-", msg[1]);
+            }
         }
 
         // ---- bke_kh_temp_206: customers' own bills
@@ -731,6 +772,25 @@ namespace QuameFen.Tests
             Assert.Contains("\"txlogisticid\":\"G001\"", WebStandIn.Since(web, "/jnt/jnt_tao_don").Single());
             Assert.Matches("<bill_dtac>JT[0-9]{10}</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_1"));
             Shown(msg, "Xác nhận số liệu đi thành công");
+        }
+
+        [Fact]
+        public void Printing_the_ticked_receipts_without_a_template_list_prints_the_base_receipt()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "291";
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                Messages(() => f.Show()); // CPN_LOAI_TIEU_DE_KTHAC answers no row, so there is no template to pick
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                    Table("so_hieu,so_id,xac_nhan", new object[] { "G001", "61", "X" }, new object[] { "G002", "62", "X" });
+                Cthuvien.se.b_bc_goc_url = "";
+                List<string> msg = null;
+                StandIn.Answering("CPN_PHIEU_THU_206_1", "so_hieu\tbill_dtac\tbill_kh\tbarcode\tbarcode_dtac\tbarcode_kh\tqr_code\nG001\t\t\t\t\t\t\n",
+                    () => msg = Dialogs.Printing(() => Click(f, "btn_in_nhieu_Click")));
+                Assert.Empty(msg);
+                Assert.Equal(2, StandIn.Calls(mark).Count(l => l.Contains("CPN_PHIEU_THU_206_1"))); // each ticked bill's receipt
+                Assert.EndsWith("phieu_thu_207.rpt", Cthuvien.se.b_bc_goc_url);
+            }
         }
 
         [Fact]
