@@ -31,6 +31,26 @@ namespace QuameFen.Tests
             return dt;
         }
 
+        /// <summary>
+        /// Runs job while the stand-in answers procedure proc with the answers in turn, one a call: its data file is
+        /// a pipe, given the next answer once the stand-in has read the one before.
+        /// </summary>
+        static void InTurn(string proc, string[] answers, Action job)
+        {
+            string tep = Path.Combine(StandIn.Folder, proc + ".tsv");
+            Process.Start("mkfifo", "\"" + tep + "\"").WaitForExit();
+            int mark = StandIn.Mark();
+            new Thread(() =>
+            {
+                for (int i = 0; i < answers.Length; i++)
+                {
+                    StandIn.Since(mark, proc + ".tsv:", i);
+                    File.WriteAllText(tep, answers[i]);
+                }
+            }) { IsBackground = true }.Start();
+            try { job(); } finally { File.Delete(tep); }
+        }
+
         // ---- jobs ----
 
         [Fact]
@@ -431,6 +451,38 @@ namespace QuameFen.Tests
                 });
                 Assert.Equal(10d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong").Value));
             }
+        }
+
+        [Fact]
+        public void Transport_import_stopped_at_an_undeclared_plate_deletes_the_trips_it_saved()
+        {
+            StandIn.Use();
+            SignIn("100");
+            se.b_dt_ma_kh = Bang("ma,ten,loai", new object[] { "KH01", "Khach 1", "1" });
+            se.b_dt_tinh_vtai = Bang("ma,ma_tinh,ten,kvuc", new object[] { "700000", "HCM", "Hồ Chí Minh", "N" });
+            string[] Trip(string stt, string xe) =>
+                new[] { stt, "KH01", "", "KHO1", "", "Khô", "Chuyến", "Không", "5T", xe, "", "", "DR" + stt, "Điểm " + stt, "Nhận", "Hồ Chí Minh", "HCM", "", "", "Xa nhất", "2" };
+            string path = Workbook("Sheet1", ("stt,ma_kh,bill_kh,kho_hang,noi_dong,loai_hang,ky_thue,kem_nguoi,trong_tai,bien_xe,lai_xe,bo_sung,ma_diem_rot,"
+                + "ten_diem_rot,ten_kh_nhan,tinh,ma_tinh,ma_huyen_gui,huyen_gui,xa_nhat,so_kien").Split(','), Trip("1", "29C1"), Trip("2", "29C1"), Trip("3", "99X9"));
+            // The rights, the declared plates, the drivers and a plate's driver.
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_TEN_XE_XEM"] = "ma\n29C1\n",
+                ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n", ["VTAI_TEN_XE_XEM_THEO_NGAY"] = "lai_xe\tnha_thau\tkieu\nJT\tNT\tkho\n" };
+            foreach (var kv in files) File.WriteAllText(Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
+            try
+            {
+                using (var f = new van_tai_nhap())
+                {
+                    Dialogs.With(() => f.Show());
+                    int mark = StandIn.Mark();
+                    List<string> msgs = null;
+                    // The two trips saved before the third stops the import get ids 701 and 702.
+                    InTurn("VTAI_CHUYEN_XE_NH_230", new[] { "so_id\n701\n", "so_id\n702\n" },
+                        () => msgs = Dialogs.Picking(path, () => Click(f, "nut2_Click")));
+                    Assert.Contains(msgs, m => m.Contains("loi:Xe 99X9 chưa khai báo:loi"));
+                    Assert.Equal(new[] { "@p0=N'701'", "@p0=N'702'" }, StandIn.Since(mark, "VTAI_LO_HANG_XOA", 2).Select(l => l.Substring(l.IndexOf("@p0="))));
+                }
+            }
+            finally { foreach (var k in files.Keys) File.Delete(Path.Combine(StandIn.Folder, k + ".tsv")); }
         }
 
         [Fact]

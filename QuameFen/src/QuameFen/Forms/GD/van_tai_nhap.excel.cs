@@ -810,10 +810,10 @@ namespace QuameFen.Forms.GD
                                 if (b_thoat == "K")
                                 {
                                     b_dt_luu.Rows.Add();
-                                    // soid.Text holds the id of the trip just saved by P_NHAP.
+                                    // b_so_id_ctu holds the id of the trip just saved by P_NHAP.
                                     // That id is recorded so P_XOA_EXCEL can delete it if a later
                                     // trip fails.
-                                    b_dt_luu.Rows[b_dt_luu.Rows.Count - 1]["so_id"] = soid.Text;
+                                    b_dt_luu.Rows[b_dt_luu.Rows.Count - 1]["so_id"] = b_so_id_ctu;
                                 }
                                 else
                                 {
@@ -852,7 +852,7 @@ namespace QuameFen.Forms.GD
                                 {
                                     P_NHAP();
                                     b_dt_luu.Rows.Add();
-                                   b_dt_luu.Rows[b_dt_luu.Rows.Count - 1]["so_id"] = soid.Text;
+                                   b_dt_luu.Rows[b_dt_luu.Rows.Count - 1]["so_id"] = b_so_id_ctu;
                                 }
                                 else
                                 {

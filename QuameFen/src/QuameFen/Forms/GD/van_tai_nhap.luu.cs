@@ -564,8 +564,9 @@ namespace QuameFen.Forms.GD
                 DataTable data = dbsql.Fdt_LKE(pas, "VTAI_CHUYEN_XE_NH_230");
  
                     // The saved trip id comes back from the procedure. P_MOI is only skipped here
-                    // when it is "0".
+                    // when it is "0". b_so_id_ctu keeps it for the Excel import, as P_MOI clears soid.
                     soid.Text = data.Rows[0]["so_id"].ToString();
+                    b_so_id_ctu = soid.Text;
            
 
                 // Duplicate-trip totals are refreshed for this truck, date and customer. Failures
