@@ -148,6 +148,39 @@ namespace QuameFen.Tests
             }
         }
 
+        /// <summary>A workbook of bills delivered on 13/12/2026 at 12:00 (a date and a time as Excel keeps them), as the delivery-report imports read it.</summary>
+        static string Delivered(params string[] bills) => Workbook("Sheet1", new[] { new[] { "so_bill", "trang_thai", "ngay_nhan", "gio_nhan", "nguoi_nhan" } }
+            .Concat(bills.Select(b => new[] { b, "3", "46369", "0.5", "An" })).ToArray());
+
+        [Fact]
+        public void Delivery_report_import_at_650_ends_in_success_with_a_bill_that_the_customer_lookup_does_not_find()
+        {
+            StandIn.Use();
+            SignIn("650");
+            using (var f = new frmNhapBaoPhat())
+            {
+                var msgs = Dialogs.Picking(Delivered("EB650001"), () => Click(f, "nut2_Click"));
+                Assert.Contains(msgs, m => m.Contains("Cap nhat bao phat thanh cong"));
+            }
+        }
+
+        [Fact]
+        public void Trip_cost_import_at_650_passes_over_a_bill_that_the_customer_lookup_does_not_find_and_pushes_the_next_snappy_bill()
+        {
+            StandIn.Use();
+            SignIn("650");
+            using (var f = new frmNhapChiPhiChuyenXe())
+            {
+                int web = WebStandIn.Mark();
+                List<string> msgs = null;
+                // The lookup finds no row for EB650001 and SNAPPY's for EB650002.
+                InTurn("PBP_HOI_MA_KH", new[] { "ma_kh\tso_id\n", "ma_kh\tso_id\nSNAPPY\t8802\n" },
+                    () => msgs = Dialogs.Picking(Delivered("EB650001", "EB650002"), () => Click(f, "nut2_Click")));
+                Assert.Contains(msgs, m => m.Contains("Cap nhat bao phat thanh cong"));
+                Assert.Contains("\"so_bill\":\"EB650002\"", WebStandIn.Since(web, "/snappy/snappy_lo_trinh").Single());
+            }
+        }
+
         [Fact]
         public void Bill_lookup_of_615_asks_the_database_for_a_number_not_in_the_list()
         {

@@ -1222,7 +1222,7 @@ namespace QuameFen.Forms.GD
                             for (int i = 0; i < dt_new.Rows.Count; i++)
                             {
                                 DataTable dt_hoi_ma = P_HOI_MA_KH(dt_new.Rows[i]["so_bill"].ToString());
-                                if (dt_hoi_ma.Rows[0]["ma_kh"].ToString().ToUpper() == "SNAPPY")
+                                if (dt_hoi_ma.Rows.Count > 0 && dt_hoi_ma.Rows[0]["ma_kh"].ToString().ToUpper() == "SNAPPY")
                                 {
                                     string so_hieu = dt_new.Rows[i]["so_bill"].ToString();
                                     string stt = "";

@@ -936,10 +936,8 @@ ORDER BY ngay, ten_hang
                             for (int i = 0; i < mang.Rows.Count; i++)
                             {
                                 DataTable dtBill = P_HOI_MA_KH(mang.Rows[i]["so_bill"].ToString());
-                                // If the lookup returns no row, Rows[0] throws and the outer catch
-                                // shows the message. By then the import is already saved and the
-                                // remaining bills are not pushed.
-                                if (dtBill.Rows[0]["ma_kh"].ToString().ToUpper() == "SNAPPY")
+                                // An empty lookup skips the row.
+                                if (dtBill.Rows.Count > 0 && dtBill.Rows[0]["ma_kh"].ToString().ToUpper() == "SNAPPY")
                                 {
                                     string t_bill = mang.Rows[i]["so_bill"].ToString(); //lay so bill nay tan hanh phat
                                     string t_tt_id = "";
