@@ -46,6 +46,27 @@ namespace QuameFen.Tests
             try { job(); } catch (TargetInvocationException) { }
         }
 
+        /// <summary>Runs job while the stand-in answers each procedure of files with its rows (the data files removed after).</summary>
+        static void Answering(Dictionary<string, string> files, Action job)
+        {
+            foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
+            try { job(); }
+            finally { foreach (var k in files.Keys) System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, k + ".tsv")); }
+        }
+
+        /// <summary>Runs the job, pressing Print in the print dialog it opens as a user does; returns the messages it shows.</summary>
+        static List<string> Printing(Action job)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Visible && f.GetType().GetField("owner", All)?.GetValue(f) is PrintDialog) f.AcceptButton.PerformClick();
+            };
+            t.Start();
+            try { return Messages(job); } finally { t.Stop(); t.Dispose(); }
+        }
+
         static DataTable Table(string cols, params object[][] rows)
         {
             var t = new DataTable();
@@ -563,6 +584,32 @@ namespace QuameFen.Tests
                 Assert.Null(Cthuvien.se.b_dt_sk);
                 Shown(msg, "Xác nhận số liệu thành công");
             }
+        }
+
+        [Fact]
+        public void In_bill_with_one_template_asks_for_the_receipt_with_no_suffix()
+        {
+            Cthuvien.se.b_dt_ma_kh = Table("ma,ten,loai,nhom", new object[] { "BT01", "Bưu tá một", "2", "1" });
+            Cthuvien.se.Fse_KTRA().ma_dvi = "207";
+            Cthuvien.se.b_bc_goc_url = "";
+            Answering(new Dictionary<string, string>
+            {
+                ["CPN_LOAI_TIEU_DE"] = "ten\nA4\n",
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_PHIEU_THU_206_1"] = "so_hieu\tbill_dtac\tbill_kh\tbarcode\tbarcode_dtac\tbarcode_kh\nN001\t\t\t\t\t\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.nhap_kho_206())
+                {
+                    f.Show();
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                    gr.DataSource = Table("so_hieu,so_id", new object[] { "N001", "91" }, new object[] { "N002", "92" });
+                    foreach (var r in gr.Rows) r.Selected = true;
+                    Printing(() => Click(f, "ultraButton4_Click"));
+                }
+            });
+            Assert.Equal(2, StandIn.Since(mark, "EXEC CPN_PHIEU_THU_206_1", 2).Count);
+            Assert.EndsWith("\\BC\\mau_chung.rpt", Cthuvien.se.b_bc_goc_url);
         }
 
         // ---- tim_kiem_850: search

@@ -1440,10 +1440,10 @@ namespace transporter.Forms.KT
                     }
                     catch { }
 
-                    // Any index other than "0" is appended to the report name. With the default
-                    // name and index 2 this gives "phieu_thu_207_2.rpt", so that file has to
-                    // exist.
-                    if (in_tu_dong != "0")
+                    // While the picker is shown, any index other than "0" is appended to the
+                    // report name. With the default name and index 2 this gives
+                    // "phieu_thu_207_2.rpt", so that file has to exist.
+                    if (mau_in.Visible == true && in_tu_dong != "0")
                     {
                         f_bcao = f_bcao + "_" + in_tu_dong;
                     }
