@@ -380,6 +380,33 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Off_route_search_with_a_lower_case_bill_opens_its_trip_on_its_row()
+        {
+            Answering(new Dictionary<string, string>
+            {
+                ["CPN_SO_HIEU_DEN_CTU"] = "so_id\tso_id_ctu\n72\t20261214654321\n",
+                ["CPN_BILL_DI_TIM"] = "so_id_ctu\tngay_ht\n20261214654321\t20261214\n",
+                ["CPN_CTU_DEN_CT_ID_223"] = "so_hieu\tso_id\txac_nhan\tma_chuyen\nB001\t71\t\tC01\nB002\t72\t\tC01\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_den_223())
+                {
+                    f.CreateControl();
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                    Action<string> enter = bill =>
+                    {
+                        F<Control>(f, "so_hieu").Text = bill;
+                        Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    };
+                    enter("b002");
+                    Assert.Equal("B002", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").ActiveRow.Cells["so_hieu"].Text);
+                    enter("b009"); // a bill the trip found does not list
+                }
+            });
+        }
+
         // ---- outgoing manifests
 
         [Fact]

@@ -371,10 +371,11 @@ namespace transporter.Forms.KT
                         // confirmed-trip list for that date before the trip is opened.
                         ngay_ht.Text = Cthuvien.chuyen.CSO_CNG(bngay_ht);
                         CHUYEN_HANG(b_so_id_ctu);
-                        // so_hieu.Text still holds the typed value here, not upper-cased; the box
-                        // is cleared only after BILL_CT returns.
-                        int brow_tang = Cthuvien.grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text);
-                        gr_lke.Rows[brow_tang].Activate();
+                        int brow_tang = Cthuvien.grid2.Fi_TIM_ROW(gr_lke, "so_hieu", bbill);
+                        if (brow_tang >= 0)
+                        {
+                            gr_lke.Rows[brow_tang].Activate();
+                        }
                     }
 
                 }
