@@ -388,22 +388,25 @@ namespace QuameFen.Tests
                 ["CPN_SO_HIEU_DEN_CTU"] = "so_id\tso_id_ctu\n72\t20261214654321\n",
                 ["CPN_BILL_DI_TIM"] = "so_id_ctu\tngay_ht\n20261214654321\t20261214\n",
                 ["CPN_CTU_DEN_CT_ID_223"] = "so_hieu\tso_id\txac_nhan\tma_chuyen\nB001\t71\t\tC01\nB002\t72\t\tC01\n",
+                ["CPN_CTU_DEN_CT_MA_BKE_1"] = "bc_gui\tbc_phat\nDT01\t1\n\nso_hieu\tso_id\txac_nhan\nB001\t71\t\nB002\t72\t\n",
             }, () =>
             {
-                using (var f = new transporter.Forms.KT.bke_den_223())
-                {
-                    f.CreateControl();
-                    Pick(F<Control>(f, "ma_dtac"), "DT01");
-                    F<CheckBox>(f, "chk_lactuyen").Checked = true;
-                    Action<string> enter = bill =>
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den_223(), () => new transporter.Forms.KT.bke_den_melnodex() })
+                    using (Form f = mk())
                     {
-                        F<Control>(f, "so_hieu").Text = bill;
-                        Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
-                    };
-                    enter("b002");
-                    Assert.Equal("B002", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").ActiveRow.Cells["so_hieu"].Text);
-                    enter("b009"); // a bill the trip found does not list
-                }
+                        f.CreateControl();
+                        Pick(F<Control>(f, "ma_dtac"), "DT01");
+                        F<Control>(f, "so_id_ctu").Text = "DT0654321"; // a trip is open already
+                        F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                        Action<string> enter = bill =>
+                        {
+                            F<Control>(f, "so_hieu").Text = bill;
+                            Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                        };
+                        enter("b002");
+                        Assert.Equal("B002", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").ActiveRow.Cells["so_hieu"].Text);
+                        enter("b009"); // a bill the trip found does not list
+                    }
             });
         }
 
@@ -654,6 +657,54 @@ namespace QuameFen.Tests
                 Assert.Contains("@p3=20100101, @p4=20261214, @p5=0, @p6=2000000000", c);
                 Assert.Contains("N'%Cau Giay%'", c);
             }
+        }
+
+        /// <summary>
+        /// Prints with "in" at unit dvi the two bills the search finds (41, the active row, and 42), both
+        /// selected, with the receipt templates listed (one name a line) and template mau picked (-1: none,
+        /// as the hidden picker leaves it); returns the report file that the print asked for last.
+        /// </summary>
+        string PrintFound(string dvi, string templates, int mau)
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = dvi;
+            Cthuvien.se.b_bc_goc_url = "";
+            Answering(new Dictionary<string, string>
+            {
+                ["CPN_LOAI_TIEU_DE"] = "ten\n" + templates,
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_TIM_KIEM_BP_850"] = "so_id\tso_hieu\n41\tT041\n42\tT042\n",
+                ["CPN_PHIEU_THU"] = "so_hieu\nT041\n",
+                ["CPN_SK_XEM"] = "so_kien\n1\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.tim_kiem_850())
+                {
+                    f.Show();
+                    Click(f, "tim_Click");
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_bp");
+                    gr.ActiveRow = gr.Rows[0];
+                    foreach (var r in gr.Rows) r.Selected = true;
+                    if (mau >= 0) F<Cthuvien.DR_nhapE>(f, "mau_in").SelectedIndex = mau;
+                    Printing(() => Click(f, "button1_Click"));
+                }
+            });
+            return Cthuvien.se.b_bc_goc_url;
+        }
+
+        [Fact]
+        public void In_asks_for_the_receipt_with_the_picked_templates_suffix_once()
+        {
+            Assert.EndsWith("\\BC\\mau_chung_1.rpt", PrintFound("101", "A4\nA5\n", 1));
+            Assert.EndsWith("\\BC\\mau_chung.rpt", PrintFound("101", "A4\n", -1));
+        }
+
+        [Fact]
+        public void In_at_unit_210_reads_the_pieces_of_each_selected_bill()
+        {
+            PrintFound("210", "A4\n", -1);
+            var sk = StandIn.Since(mark, "EXEC CPN_SK_XEM", 2);
+            Assert.Contains("N'41'", sk[0]);
+            Assert.Contains("N'42'", sk[1]);
         }
 
         // ---- manifests: the handlers the screens' controls now reach

@@ -620,8 +620,11 @@ namespace transporter.Forms.KT
                         string ngay_ht1 = dt_bill.Rows[0]["ngay_ht"].ToString();
                         ngay_ht.Text = chuyen.CSO_CNG(ngay_ht1);
                         CHUYEN_HANG(b_so_id_ctu);
-                        int i1 = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text);
-                        gr_lke.Rows[i1].Activate();
+                        int i1 = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu1);
+                        if (i1 >= 0)
+                        {
+                            gr_lke.Rows[i1].Activate();
+                        }
                     }
                    
                      

@@ -924,8 +924,7 @@ namespace transporter.Forms.KT
 								{
 									try
 									{
-										string sec_1 = gr_bp.ActiveRow.Cells["so_id"].Value.ToString();
-										object[] p_hd = new object[] { sec_1 };
+										object[] p_hd = new object[] { i_id };
 										DataTable df_hd = dbsql.Fdt_LKE(p_hd, "CPN_INVOICE");
 										if (df_hd.Rows.Count > 0)
 										{
@@ -951,17 +950,6 @@ namespace transporter.Forms.KT
 									ten_bc_in = c.Rows[0]["ten_bc"].ToString();
 								}
 								catch { }
-								if ((se_kt.ma_dvi == "101" || se_kt.ma_dvi == "210" || se_kt.ma_dvi == "540" || se_kt.ma_dvi == "682" || se_kt.ma_dvi == "500"
-									|| se_kt.ma_dvi == "181" || se_kt.ma_dvi == "182" || se_kt.ma_dvi == "180" || se_kt.ma_dvi == "183" || se_kt.ma_dvi == "184"
-									|| se_kt.ma_dvi == "141" || se_kt.ma_dvi == "142" || se_kt.ma_dvi == "480" || se_kt.ma_dvi == "820" || se_kt.ma_dvi == "150"
-									|| se_kt.ma_dvi == "560") || se_kt.ma_dvi == "780")
-								{
-									string mau = mau_in.SelectedIndex.ToString();
-									if (mau != "0")
-									{
-										ten_bc_in = ten_bc_in + "_" + mau;
-									}
-								}
 								DataTable df_in = new DataTable();
 								object[] p1 = new object[] { "phieu_thu" };
 								df_in = dbsql.Fdt_LKE(p1, "CPN_LOAI_TIEU_DE");
@@ -993,8 +981,7 @@ namespace transporter.Forms.KT
 									{
 										try
 										{
-											string sec_1 = gr_bp.ActiveRow.Cells["so_id"].Value.ToString();
-											object[] p_sk = new object[] { sec_1 };
+											object[] p_sk = new object[] { i_id };
 											DataTable df_sk = dbsql.Fdt_LKE(p_sk, "CPN_SK_XEM");
 											if (df_sk.Rows.Count > 0)
 											{
