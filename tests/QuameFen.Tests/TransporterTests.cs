@@ -46,6 +46,27 @@ namespace QuameFen.Tests
             try { job(); } catch (TargetInvocationException) { }
         }
 
+        /// <summary>Runs job while the stand-in answers each procedure of files with its rows (the data files removed after).</summary>
+        static void Answering(Dictionary<string, string> files, Action job)
+        {
+            foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
+            try { job(); }
+            finally { foreach (var k in files.Keys) System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, k + ".tsv")); }
+        }
+
+        /// <summary>Runs the job, pressing Print in the print dialog it opens as a user does; returns the messages it shows.</summary>
+        static List<string> Printing(Action job)
+        {
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Visible && f.GetType().GetField("owner", All)?.GetValue(f) is PrintDialog) f.AcceptButton.PerformClick();
+            };
+            t.Start();
+            try { return Messages(job); } finally { t.Stop(); t.Dispose(); }
+        }
+
         static DataTable Table(string cols, params object[][] rows)
         {
             var t = new DataTable();
@@ -359,6 +380,36 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Off_route_search_with_a_lower_case_bill_opens_its_trip_on_its_row()
+        {
+            Answering(new Dictionary<string, string>
+            {
+                ["CPN_SO_HIEU_DEN_CTU"] = "so_id\tso_id_ctu\n72\t20261214654321\n",
+                ["CPN_BILL_DI_TIM"] = "so_id_ctu\tngay_ht\n20261214654321\t20261214\n",
+                ["CPN_CTU_DEN_CT_ID_223"] = "so_hieu\tso_id\txac_nhan\tma_chuyen\nB001\t71\t\tC01\nB002\t72\t\tC01\n",
+                ["CPN_CTU_DEN_CT_MA_BKE_1"] = "bc_gui\tbc_phat\nDT01\t1\n\nso_hieu\tso_id\txac_nhan\nB001\t71\t\nB002\t72\t\n",
+            }, () =>
+            {
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den_223(), () => new transporter.Forms.KT.bke_den_melnodex() })
+                    using (Form f = mk())
+                    {
+                        f.CreateControl();
+                        Pick(F<Control>(f, "ma_dtac"), "DT01");
+                        F<Control>(f, "so_id_ctu").Text = "DT0654321"; // a trip is open already
+                        F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                        Action<string> enter = bill =>
+                        {
+                            F<Control>(f, "so_hieu").Text = bill;
+                            Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                        };
+                        enter("b002");
+                        Assert.Equal("B002", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").ActiveRow.Cells["so_hieu"].Text);
+                        enter("b009"); // a bill the trip found does not list
+                    }
+            });
+        }
+
         // ---- outgoing manifests
 
         [Fact]
@@ -606,6 +657,32 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void In_bill_with_one_template_asks_for_the_receipt_with_no_suffix()
+        {
+            Cthuvien.se.b_dt_ma_kh = Table("ma,ten,loai,nhom", new object[] { "BT01", "Bưu tá một", "2", "1" });
+            Cthuvien.se.Fse_KTRA().ma_dvi = "207";
+            Cthuvien.se.b_bc_goc_url = "";
+            Answering(new Dictionary<string, string>
+            {
+                ["CPN_LOAI_TIEU_DE"] = "ten\nA4\n",
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_PHIEU_THU_206_1"] = "so_hieu\tbill_dtac\tbill_kh\tbarcode\tbarcode_dtac\tbarcode_kh\nN001\t\t\t\t\t\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.nhap_kho_206())
+                {
+                    f.Show();
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                    gr.DataSource = Table("so_hieu,so_id", new object[] { "N001", "91" }, new object[] { "N002", "92" });
+                    foreach (var r in gr.Rows) r.Selected = true;
+                    Printing(() => Click(f, "ultraButton4_Click"));
+                }
+            });
+            Assert.Equal(2, StandIn.Since(mark, "EXEC CPN_PHIEU_THU_206_1", 2).Count);
+            Assert.EndsWith("\\BC\\mau_chung.rpt", Cthuvien.se.b_bc_goc_url);
+        }
+
         // ---- tim_kiem_850: search
 
         [Fact]
@@ -621,6 +698,54 @@ namespace QuameFen.Tests
                 Assert.Contains("@p3=20100101, @p4=20261214, @p5=0, @p6=2000000000", c);
                 Assert.Contains("N'%Cau Giay%'", c);
             }
+        }
+
+        /// <summary>
+        /// Prints with "in" at unit dvi the two bills the search finds (41, the active row, and 42), both
+        /// selected, with the receipt templates listed (one name a line) and template mau picked (-1: none,
+        /// as the hidden picker leaves it); returns the report file that the print asked for last.
+        /// </summary>
+        string PrintFound(string dvi, string templates, int mau)
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = dvi;
+            Cthuvien.se.b_bc_goc_url = "";
+            Answering(new Dictionary<string, string>
+            {
+                ["CPN_LOAI_TIEU_DE"] = "ten\n" + templates,
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_TIM_KIEM_BP_850"] = "so_id\tso_hieu\n41\tT041\n42\tT042\n",
+                ["CPN_PHIEU_THU"] = "so_hieu\nT041\n",
+                ["CPN_SK_XEM"] = "so_kien\n1\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.tim_kiem_850())
+                {
+                    f.Show();
+                    Click(f, "tim_Click");
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_bp");
+                    gr.ActiveRow = gr.Rows[0];
+                    foreach (var r in gr.Rows) r.Selected = true;
+                    if (mau >= 0) F<Cthuvien.DR_nhapE>(f, "mau_in").SelectedIndex = mau;
+                    Printing(() => Click(f, "button1_Click"));
+                }
+            });
+            return Cthuvien.se.b_bc_goc_url;
+        }
+
+        [Fact]
+        public void In_asks_for_the_receipt_with_the_picked_templates_suffix_once()
+        {
+            Assert.EndsWith("\\BC\\mau_chung_1.rpt", PrintFound("101", "A4\nA5\n", 1));
+            Assert.EndsWith("\\BC\\mau_chung.rpt", PrintFound("101", "A4\n", -1));
+        }
+
+        [Fact]
+        public void In_at_unit_210_reads_the_pieces_of_each_selected_bill()
+        {
+            PrintFound("210", "A4\n", -1);
+            var sk = StandIn.Since(mark, "EXEC CPN_SK_XEM", 2);
+            Assert.Contains("N'41'", sk[0]);
+            Assert.Contains("N'42'", sk[1]);
         }
 
         // ---- manifests: the handlers the screens' controls now reach
