@@ -208,22 +208,14 @@ namespace QuameFen.Tests
             try { return With(job); } finally { t.Stop(); t.Dispose(); }
         }
 
-        /// <summary>
-        /// Runs the job, pressing Print (OK) in the print dialog it opens as a user does (Mono's dialog form: the
-        /// print dialog's accept button); returns the messages the job shows.
-        /// </summary>
+        /// <summary>Runs the job, pressing Print (OK) in the print dialog it opens as a user does; returns the messages the job shows.</summary>
         public static List<string> Printing(Action job)
         {
-            const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
             var t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as PrintDialog;
-                    if (owner == null || !f.Visible) continue;
-                    ((Button)typeof(PrintDialog).GetField("accept_button", All).GetValue(owner)).PerformClick();
-                }
+                    if (f.Visible && f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) is PrintDialog) f.AcceptButton.PerformClick();
             };
             t.Start();
             try { return With(job); } finally { t.Stop(); t.Dispose(); }

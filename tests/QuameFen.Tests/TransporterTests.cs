@@ -54,19 +54,6 @@ namespace QuameFen.Tests
             finally { foreach (var k in files.Keys) System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, k + ".tsv")); }
         }
 
-        /// <summary>Runs the job, pressing Print in the print dialog it opens as a user does; returns the messages it shows.</summary>
-        static List<string> Printing(Action job)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Visible && f.GetType().GetField("owner", All)?.GetValue(f) is PrintDialog) f.AcceptButton.PerformClick();
-            };
-            t.Start();
-            try { return Messages(job); } finally { t.Stop(); t.Dispose(); }
-        }
-
         static DataTable Table(string cols, params object[][] rows)
         {
             var t = new DataTable();
@@ -676,7 +663,7 @@ namespace QuameFen.Tests
                     var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
                     gr.DataSource = Table("so_hieu,so_id", new object[] { "N001", "91" }, new object[] { "N002", "92" });
                     foreach (var r in gr.Rows) r.Selected = true;
-                    Printing(() => Click(f, "ultraButton4_Click"));
+                    Dialogs.Printing(() => Click(f, "ultraButton4_Click"));
                 }
             });
             Assert.Equal(2, StandIn.Since(mark, "EXEC CPN_PHIEU_THU_206_1", 2).Count);
@@ -726,7 +713,7 @@ namespace QuameFen.Tests
                     gr.ActiveRow = gr.Rows[0];
                     foreach (var r in gr.Rows) r.Selected = true;
                     if (mau >= 0) F<Cthuvien.DR_nhapE>(f, "mau_in").SelectedIndex = mau;
-                    Printing(() => Click(f, "button1_Click"));
+                    Dialogs.Printing(() => Click(f, "button1_Click"));
                 }
             });
             return Cthuvien.se.b_bc_goc_url;
