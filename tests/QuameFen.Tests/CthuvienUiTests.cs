@@ -65,11 +65,10 @@ namespace QuameFen.Tests
         {
             using (var f = new FormNhap())
             {
-                form.P_ROW_TEXT(f, Bang().Rows[0], "tui_so,ma_kh,ngay_ht");
+                form.P_ROW_TEXT(f, Bang().Rows[0], "so_id,tui_so,ma_kh,ngay_ht");
                 Assert.Equal(3.5, (double)f.tui_so.Value);
                 Assert.Equal("KH1", f.ma_kh.Text);
                 Assert.Equal("02/01/2026", f.ngay_ht.Text);
-                Assert.ThrowsAny<System.Exception>(() => form.P_ROW_TEXT(f, Bang().Rows[0], "so_id"));
             }
         }
 

@@ -41,7 +41,7 @@ namespace Cthuvien
 
         /// <summary>
         /// Đổ cột của dòng b_dr vào ô nhập cùng tên trên form, theo danh sách b_cot "ten1,ten2,...".
-        /// Tên không có ô hoặc không có cột thì báo lỗi.
+        /// Tên không có ô trên form thì bỏ qua; tên không có cột thì báo lỗi.
         /// </summary>
         public static void P_ROW_TEXT(Form b_f, DataRow b_dr, string b_cot)
         {
@@ -50,7 +50,7 @@ namespace Cthuvien
                 string b_ten = b_s.Trim();
                 if (b_ten == "") continue;
                 Control[] a_c = b_f.Controls.Find(b_ten, true);
-                if (a_c.Length == 0) throw new ArgumentException("Không có ô " + b_ten + " trên form " + b_f.Name);
+                if (a_c.Length == 0) continue;
                 P_DAT_GTRI(a_c[0], b_dr[b_ten]);
             }
         }
