@@ -159,6 +159,41 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Parcel_status_export_at_163_writes_the_bills_the_view_listed()
+        {
+            Customers();
+            SignIn("163");
+            StandIn.Answering("CPN_BP_TT_BILL_DLAY_XEM_163_2", "so_hieu\ttrang_thai\nBILL631\tĐang phát\nBILL632\tĐã phát\n", () =>
+            {
+                // As the menu item opens it (fMain.nhap_kho.cs, "Thống kê trạng thái phát").
+                using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+                {
+                    f.lable1 = "Báo cáo trạng thái bưu phẩm";
+                    f.lable2 = "Từ ngày";
+                    f.lable3 = "Đến ngày";
+                    f.visible3 = true;
+                    f.ten_bao_cao = "tinh_trang_bill";
+                    Dialogs.With(() => f.Show());
+                    Dialogs.With(() => Click(f, "ultraButton1_Click"));
+                    string dir = Path.Combine(Application.StartupPath, "output");
+                    Directory.CreateDirectory(dir);
+                    var before = Directory.GetFiles(dir).ToList();
+                    Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")));
+                    string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
+                    Assert.NotNull(file);
+                    using (var fs = File.OpenRead(file))
+                    using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
+                    {
+                        var cells = wb.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
+                        Assert.Contains("BILL631", cells);
+                        Assert.Contains("BILL632", cells);
+                    }
+                    File.Delete(file);
+                }
+            });
+        }
+
         // ---- xem_bao_cao_chung: shared reports, the grid exported to Excel
 
         [Fact]

@@ -445,7 +445,30 @@ namespace QuameFen.Forms
         {
             string trang_thai = tt_phat.Value.ToString();
             Cthuvien.se.se_nsd ggt_se = Cthuvien.se.Fse_KTRA();
-            if (ggt_se.ma_dvi == "206" || ggt_se.ma_dvi == "207" || ggt_se.ma_dvi == "208" || ggt_se.ma_dvi == "209"
+            string kieu_hinh_bc = "";
+            try
+            {
+                if (Cthuvien.lenh.FQL_KTRA("kieu_000") == "C")
+                {
+                    kieu_hinh_bc = "000";
+                }
+            }
+            catch { }
+            if (kieu_hinh_bc == "000")
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
+            else if (ggt_se.ma_dvi == "163" || ggt_se.ma_dvi == "164" || ggt_se.ma_dvi == "165" || ggt_se.ma_dvi == "167")
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill_163, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
+            else if (ggt_se.ma_dvi == "206" || ggt_se.ma_dvi == "207" || ggt_se.ma_dvi == "208" || ggt_se.ma_dvi == "209"
                 || ggt_se.ma_dvi == "211" || ggt_se.ma_dvi == "212")
             {
                 // The grid chosen follows the same ma_dvi groups as the view. The export writes
