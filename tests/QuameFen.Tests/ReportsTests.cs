@@ -159,6 +159,41 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Parcel_status_export_at_163_writes_the_bills_the_view_listed()
+        {
+            Customers();
+            SignIn("163");
+            StandIn.Answering("CPN_BP_TT_BILL_DLAY_XEM_163_2", "so_hieu\ttrang_thai\nBILL631\tĐang phát\nBILL632\tĐã phát\n", () =>
+            {
+                // As the menu item opens it (fMain.nhap_kho.cs, "Thống kê trạng thái phát").
+                using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+                {
+                    f.lable1 = "Báo cáo trạng thái bưu phẩm";
+                    f.lable2 = "Từ ngày";
+                    f.lable3 = "Đến ngày";
+                    f.visible3 = true;
+                    f.ten_bao_cao = "tinh_trang_bill";
+                    Dialogs.With(() => f.Show());
+                    Dialogs.With(() => Click(f, "ultraButton1_Click"));
+                    string dir = Path.Combine(Application.StartupPath, "output");
+                    Directory.CreateDirectory(dir);
+                    var before = Directory.GetFiles(dir).ToList();
+                    Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")));
+                    string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
+                    Assert.NotNull(file);
+                    using (var fs = File.OpenRead(file))
+                    using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
+                    {
+                        var cells = wb.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
+                        Assert.Contains("BILL631", cells);
+                        Assert.Contains("BILL632", cells);
+                    }
+                    File.Delete(file);
+                }
+            });
+        }
+
         // ---- xem_bao_cao_chung: shared reports, the grid exported to Excel
 
         [Fact]
@@ -458,6 +493,30 @@ namespace QuameFen.Tests
                 Assert.Contains("TL", c);
                 Assert.Contains("25000", c);
             }
+        }
+
+        [Fact]
+        public void Tariff_row_clicked_fills_the_boxes_from_that_row()
+        {
+            SignIn("206");
+            StandIn.Answering("CPN_MA_LOAI_SP_XEM", "ma\tten\tso_tp\nTL\tTài liệu\t0\n", () =>
+            StandIn.Answering("CPN_MA_CUOC_CT_BEE_XEM", "so_id\tma_bcuoc\tma_vung\tma_bp\tma_nt\tkluong_tu:decimal\tkluong_den:decimal\tcuoc:decimal\tcuoc_tt:decimal\tkl_tt:decimal\tngay_adung:int\tsk_tu:int\tsk_den:int\n"
+                + "7\tBC1\tV1\tTL\tUSD\t0.5\t2\t25000\t1000\t3\t20260105\t1\t5\n", () =>
+            {
+                using (var f = new QuameFen.Forms.KH.kh_bee_bangcuoc())
+                {
+                    f.Show();
+                    F<Cthuvien.DR_nhapE>(f, "ma_bp").Value = "TL"; // picking the goods type lists its rates
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke");
+                    gr.ActiveRow = gr.Rows[0];
+                    Call(f, "gr_lke_ClickCell", gr, null);
+                    Assert.Equal("7", F<Control>(f, "so_id").Text);
+                    Assert.Equal("USD", F<Cthuvien.DR_nhapE>(f, "ma_nt").Value);
+                    Assert.Equal(2.0, Convert.ToDouble(F<Cthuvien.so>(f, "kluong_den").Value));
+                    Assert.Equal(25000.0, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc").Value));
+                    Assert.Equal("05/01/2026", F<Control>(f, "ngay_adung").Text);
+                }
+            }));
         }
 
         [Fact]
