@@ -314,6 +314,7 @@ namespace Infragistics.Win.UltraWinEditors
             }
             set
             {
+                object old = Value;
                 int idx = -1;
                 if (value != null && value != DBNull.Value)
                     for (int i = 0; i < Items.Count; i++)
@@ -329,6 +330,7 @@ namespace Infragistics.Win.UltraWinEditors
                     if (idx < 0 && box.DropDownStyle == ComboBoxStyle.DropDown) box.Text = value == null || value == DBNull.Value ? "" : value.ToString();
                 }
                 finally { filling = f; }
+                if (Equals(old, Value)) return; // as the control does, only a change is raised
                 OnSelectionChanged(EventArgs.Empty);
                 OnValueChanged(EventArgs.Empty);
             }

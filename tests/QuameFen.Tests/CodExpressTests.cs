@@ -168,6 +168,7 @@ namespace QuameFen.Tests
         /// <summary>Phiếu chi opened (its Load lists the units, categories and vouchers and puts in the month row), the required boxes filled.</summary>
         static COD.Forms.KH.phieu_chi_cnkh Opened()
         {
+            Cthuvien.se.b_dt_ma_kh = Table("ma,ten,loai", new object[] { "KH01", "Khách một", "1" }); // the customers as sign-in leaves them
             var f = new COD.Forms.KH.phieu_chi_cnkh();
             StandIn.Answering("CPN_DVI_LKE", "ma\tten\n100\tHà Nội\n", () => StandIn.Answering("CPN_PLOAI_THU_CHI_LKE",
                 "ma_nhom\tten\tloai\nCHIKHAC\tChi khác\tC\n", () => StandIn.Answering("CPN_COD_CN_TU_TBO_LKE",

@@ -500,6 +500,7 @@ namespace QuameFen.Tests
         {
             SignIn("206");
             StandIn.Answering("CPN_MA_LOAI_SP_XEM", "ma\tten\tso_tp\nTL\tTài liệu\t0\n", () =>
+            StandIn.Answering("BP_MA_VUNG_XEM", "ma\tten\nV1\tVùng 1\n", () =>
             StandIn.Answering("CPN_MA_CUOC_CT_BEE_XEM", "so_id\tma_bcuoc\tma_vung\tma_bp\tma_nt\tkluong_tu:decimal\tkluong_den:decimal\tcuoc:decimal\tcuoc_tt:decimal\tkl_tt:decimal\tngay_adung:int\tsk_tu:int\tsk_den:int\n"
                 + "7\tBC1\tV1\tTL\tUSD\t0.5\t2\t25000\t1000\t3\t20260105\t1\t5\n", () =>
             {
@@ -511,12 +512,13 @@ namespace QuameFen.Tests
                     gr.ActiveRow = gr.Rows[0];
                     Call(f, "gr_lke_ClickCell", gr, null);
                     Assert.Equal("7", F<Control>(f, "so_id").Text);
+                    Assert.Equal("V1", F<Cthuvien.DR_nhapE>(f, "ma_vung").Value);
                     Assert.Equal("USD", F<Cthuvien.DR_nhapE>(f, "ma_nt").Value);
                     Assert.Equal(2.0, Convert.ToDouble(F<Cthuvien.so>(f, "kluong_den").Value));
                     Assert.Equal(25000.0, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc").Value));
                     Assert.Equal("05/01/2026", F<Control>(f, "ngay_adung").Text);
                 }
-            }));
+            })));
         }
 
         [Fact]
