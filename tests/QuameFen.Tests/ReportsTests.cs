@@ -38,6 +38,24 @@ namespace QuameFen.Tests
             try { job(); } catch (TargetInvocationException) { }
         }
 
+        /// <summary>Runs the export job; returns the cells of the first sheet of the one workbook it wrote in output\ (removed after).</summary>
+        static List<string> Exported(Action job)
+        {
+            string dir = Path.Combine(Application.StartupPath, "output");
+            Directory.CreateDirectory(dir);
+            var before = Directory.GetFiles(dir).ToList();
+            job();
+            string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
+            Assert.NotNull(file);
+            try
+            {
+                using (var fs = File.OpenRead(file))
+                using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
+                    return wb.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
+            }
+            finally { File.Delete(file); }
+        }
+
         static string Call1(List<string> calls, string proc) => calls.FirstOrDefault(c => c.Contains(proc));
 
         /// <summary>The session's lists (customers, staff, provinces), as sign-in fills them, with the columns the screens read.</summary>
@@ -146,16 +164,7 @@ namespace QuameFen.Tests
                 dt.Columns.Add("so_hieu"); dt.Columns.Add("trang_thai");
                 dt.Rows.Add("BILL301", "Đang phát");
                 F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tt_bill").DataSource = dt;
-                string dir = Path.Combine(Application.StartupPath, "output");
-                Directory.CreateDirectory(dir);
-                var before = Directory.GetFiles(dir).ToList();
-                Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")));
-                string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
-                Assert.NotNull(file);
-                using (var fs = File.OpenRead(file))
-                using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
-                    Assert.Contains("BILL301", wb.Worksheet(1).CellsUsed().Select(c => c.GetString()));
-                File.Delete(file);
+                Assert.Contains("BILL301", Exported(() => Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")))));
             }
         }
 
@@ -176,20 +185,9 @@ namespace QuameFen.Tests
                     f.ten_bao_cao = "tinh_trang_bill";
                     Dialogs.With(() => f.Show());
                     Dialogs.With(() => Click(f, "ultraButton1_Click"));
-                    string dir = Path.Combine(Application.StartupPath, "output");
-                    Directory.CreateDirectory(dir);
-                    var before = Directory.GetFiles(dir).ToList();
-                    Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")));
-                    string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
-                    Assert.NotNull(file);
-                    using (var fs = File.OpenRead(file))
-                    using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
-                    {
-                        var cells = wb.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
-                        Assert.Contains("BILL631", cells);
-                        Assert.Contains("BILL632", cells);
-                    }
-                    File.Delete(file);
+                    var cells = Exported(() => Dialogs.With(() => Job(() => Click(f, "btn_excel_Click"))));
+                    Assert.Contains("BILL631", cells);
+                    Assert.Contains("BILL632", cells);
                 }
             });
         }
@@ -210,20 +208,9 @@ namespace QuameFen.Tests
                 dt.Rows.Add("BILL002", "Chưa phát");
                 var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_kqua_ctiet");
                 gr.DataSource = dt;
-                string dir = Path.Combine(Application.StartupPath, "output");
-                Directory.CreateDirectory(dir);
-                var before = Directory.GetFiles(dir).ToList();
-                Job(() => Call(f, "ket_qua_phat_chi_tiet_excel", "E"));
-                string file = Directory.GetFiles(dir).Except(before).SingleOrDefault();
-                Assert.NotNull(file);
-                using (var fs = File.OpenRead(file))
-                using (var wb = new ClosedXML.Excel.XLWorkbook(fs))
-                {
-                    var cells = wb.Worksheet(1).CellsUsed().Select(c => c.GetString()).ToList();
-                    Assert.Contains("BILL001", cells);
-                    Assert.Contains("Chưa phát", cells);
-                }
-                File.Delete(file);
+                var cells = Exported(() => Job(() => Call(f, "ket_qua_phat_chi_tiet_excel", "E")));
+                Assert.Contains("BILL001", cells);
+                Assert.Contains("Chưa phát", cells);
             }
         }
 
