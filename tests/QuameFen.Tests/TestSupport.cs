@@ -181,6 +181,7 @@ namespace QuameFen.Tests
                     f.Close();
                 }
             };
+            Application.DoEvents(); // what earlier windows left in the queue goes first
             t.Start();
             try { act(); } finally { t.Stop(); t.Dispose(); }
             return texts;
