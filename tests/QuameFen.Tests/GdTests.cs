@@ -500,8 +500,7 @@ namespace QuameFen.Tests
             // The rights, the declared plates, the drivers and a plate's driver.
             var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_TEN_XE_XEM"] = "ma\n29C1\n",
                 ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n", ["VTAI_TEN_XE_XEM_THEO_NGAY"] = "lai_xe\tnha_thau\tkieu\nJT\tNT\tkho\n" };
-            foreach (var kv in files) File.WriteAllText(Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
-            try
+            StandIn.Answering(files, () =>
             {
                 using (var f = new van_tai_nhap())
                 {
@@ -514,8 +513,7 @@ namespace QuameFen.Tests
                     Assert.Contains(msgs, m => m.Contains("loi:Xe 99X9 chưa khai báo:loi"));
                     Assert.Equal(new[] { "@p0=N'701'", "@p0=N'702'" }, StandIn.Since(mark, "VTAI_LO_HANG_XOA", 2).Select(l => l.Substring(l.IndexOf("@p0="))));
                 }
-            }
-            finally { foreach (var k in files.Keys) File.Delete(Path.Combine(StandIn.Folder, k + ".tsv")); }
+            });
         }
 
         [Fact]

@@ -46,6 +46,14 @@ namespace QuameFen.Tests
             try { job(); } finally { File.Delete(tep); }
         }
 
+        /// <summary>Runs job while the stand-in answers each procedure of files with its rows (the data files removed after).</summary>
+        public static void Answering(Dictionary<string, string> files, Action job)
+        {
+            foreach (var kv in files) File.WriteAllText(Path.Combine(Folder, kv.Key + ".tsv"), kv.Value);
+            try { job(); }
+            finally { foreach (var k in files.Keys) File.Delete(Path.Combine(Folder, k + ".tsv")); }
+        }
+
         public static int Mark() { lock (lines) return lines.Count; }
 
         /// <summary>The lines since the mark that contain what, waiting briefly for at least atLeast of them.</summary>
@@ -187,36 +195,30 @@ namespace QuameFen.Tests
             return texts;
         }
 
+        const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
         /// <summary>
         /// Runs the job, picking path in the file dialog it opens as a user does (Mono's dialog form: the path in its
         /// file name box, then its Open button); returns the messages the job shows.
         /// </summary>
-        public static List<string> Picking(string path, Action job)
+        public static List<string> Picking(string path, Action job) => Answering<FileDialog>(owner =>
         {
-            const BindingFlags All = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-            var t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner == null || !f.Visible) continue;
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
-                }
-            };
-            t.Start();
-            try { return With(job); } finally { t.Stop(); t.Dispose(); }
-        }
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", All).GetValue(owner)).PerformClick();
+        }, job);
 
         /// <summary>Runs the job, pressing Print (OK) in the print dialog it opens as a user does; returns the messages the job shows.</summary>
-        public static List<string> Printing(Action job)
+        public static List<string> Printing(Action job) => Answering<PrintDialog>(owner =>
+            ((Button)typeof(PrintDialog).GetField("accept_button", All).GetValue(owner)).PerformClick(), job);
+
+        /// <summary>Runs the job, answering each dialog of kind D it opens (Mono's dialog form, whose owner is the dialog); returns the messages the job shows.</summary>
+        static List<string> Answering<D>(Action<D> answer, Action job) where D : CommonDialog
         {
             var t = new System.Windows.Forms.Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Visible && f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) is PrintDialog) f.AcceptButton.PerformClick();
+                    if (f.Visible && f.GetType().GetField("owner", All)?.GetValue(f) is D owner) answer(owner);
             };
             t.Start();
             try { return With(job); } finally { t.Stop(); t.Dispose(); }

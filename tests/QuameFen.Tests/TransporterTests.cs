@@ -46,14 +46,6 @@ namespace QuameFen.Tests
             try { job(); } catch (TargetInvocationException) { }
         }
 
-        /// <summary>Runs job while the stand-in answers each procedure of files with its rows (the data files removed after).</summary>
-        static void Answering(Dictionary<string, string> files, Action job)
-        {
-            foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
-            try { job(); }
-            finally { foreach (var k in files.Keys) System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, k + ".tsv")); }
-        }
-
         static DataTable Table(string cols, params object[][] rows)
         {
             var t = new DataTable();
@@ -370,7 +362,7 @@ namespace QuameFen.Tests
         [Fact]
         public void Off_route_search_with_a_lower_case_bill_opens_its_trip_on_its_row()
         {
-            Answering(new Dictionary<string, string>
+            StandIn.Answering(new Dictionary<string, string>
             {
                 ["CPN_SO_HIEU_DEN_CTU"] = "so_id\tso_id_ctu\n72\t20261214654321\n",
                 ["CPN_BILL_DI_TIM"] = "so_id_ctu\tngay_ht\n20261214654321\t20261214\n",
@@ -467,26 +459,26 @@ namespace QuameFen.Tests
                         (7 + i) + "\tEB" + dvi + (i == 0 ? "" : "_" + i) + "\t" + ma_kh + "\tHN\tĐống Đa\t" + d + "\t1200\t0\t0\t0\t0\t0\t0\t\t\tX\t1\n")),
                 [bill_proc] = bill + "\n\nten_hang\tso_luong\nTài liệu\t1\n",
             };
-            foreach (var kv in files) System.IO.File.WriteAllText(System.IO.Path.Combine(StandIn.Folder, kv.Key + ".tsv"), kv.Value);
             var nsd = Cthuvien.se.Fse_KTRA();
             string dvi_cu = nsd.ma_dvi;
             nsd.ma_dvi = dvi;
+            List<string> msg = null;
             try
             {
-                using (var f = new transporter.Forms.KT.bke_di())
+                StandIn.Answering(files, () =>
                 {
-                    F<Control>(f, "ngay_ht").Text = "14/12/2026";
-                    F<Control>(f, "ten_ctu").Text = "BK " + dtac;
-                    Pick(F<Control>(f, "ma_dtac"), dtac);
-                    Call(f, "CHUYEN_HANG", "5"); // the manifest picked in the list
-                    return Messages(() => Click(f, "btn_xn_Click"));
-                }
+                    using (var f = new transporter.Forms.KT.bke_di())
+                    {
+                        F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                        F<Control>(f, "ten_ctu").Text = "BK " + dtac;
+                        Pick(F<Control>(f, "ma_dtac"), dtac);
+                        Call(f, "CHUYEN_HANG", "5"); // the manifest picked in the list
+                        msg = Messages(() => Click(f, "btn_xn_Click"));
+                    }
+                });
             }
-            finally
-            {
-                nsd.ma_dvi = dvi_cu;
-                foreach (var k in files.Keys) System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, k + ".tsv"));
-            }
+            finally { nsd.ma_dvi = dvi_cu; }
+            return msg;
         }
 
         const string JtBill = "tinh\tquan_huyen\tphuong_xa\tten_nhan\tdt_nhan\tghi_chu\tdchi_gui\ttinh_gui\thuyen_gui\txa_gui\tdt_gui\tten_gui\tkgia\tcod\tkluong\n"
@@ -650,7 +642,7 @@ namespace QuameFen.Tests
             Cthuvien.se.b_dt_ma_kh = Table("ma,ten,loai,nhom", new object[] { "BT01", "Bưu tá một", "2", "1" });
             Cthuvien.se.Fse_KTRA().ma_dvi = "207";
             Cthuvien.se.b_bc_goc_url = "";
-            Answering(new Dictionary<string, string>
+            StandIn.Answering(new Dictionary<string, string>
             {
                 ["CPN_LOAI_TIEU_DE"] = "ten\nA4\n",
                 ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
@@ -696,7 +688,7 @@ namespace QuameFen.Tests
         {
             Cthuvien.se.Fse_KTRA().ma_dvi = dvi;
             Cthuvien.se.b_bc_goc_url = "";
-            Answering(new Dictionary<string, string>
+            StandIn.Answering(new Dictionary<string, string>
             {
                 ["CPN_LOAI_TIEU_DE"] = "ten\n" + templates,
                 ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
