@@ -487,7 +487,7 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void Transport_import_stopped_at_an_undeclared_plate_deletes_the_trips_it_saved()
+        public void Transport_import_stopped_at_an_undeclared_plate_deletes_the_trips_it_saved_and_none_of_an_earlier_import()
         {
             StandIn.Use();
             SignIn("100");
@@ -495,8 +495,9 @@ namespace QuameFen.Tests
             se.b_dt_tinh_vtai = Bang("ma,ma_tinh,ten,kvuc", new object[] { "700000", "HCM", "Hồ Chí Minh", "N" });
             string[] Trip(string stt, string xe) =>
                 new[] { stt, "KH01", "", "KHO1", "", "Khô", "Chuyến", "Không", "5T", xe, "", "", "DR" + stt, "Điểm " + stt, "Nhận", "Hồ Chí Minh", "HCM", "", "", "Xa nhất", "2" };
-            string path = Workbook("Sheet1", ("stt,ma_kh,bill_kh,kho_hang,noi_dong,loai_hang,ky_thue,kem_nguoi,trong_tai,bien_xe,lai_xe,bo_sung,ma_diem_rot,"
-                + "ten_diem_rot,ten_kh_nhan,tinh,ma_tinh,ma_huyen_gui,huyen_gui,xa_nhat,so_kien").Split(','), Trip("1", "29C1"), Trip("2", "29C1"), Trip("3", "99X9"));
+            string[] head = ("stt,ma_kh,bill_kh,kho_hang,noi_dong,loai_hang,ky_thue,kem_nguoi,trong_tai,bien_xe,lai_xe,bo_sung,ma_diem_rot,"
+                + "ten_diem_rot,ten_kh_nhan,tinh,ma_tinh,ma_huyen_gui,huyen_gui,xa_nhat,so_kien").Split(',');
+            string path = Workbook("Sheet1", head, Trip("1", "29C1"), Trip("2", "29C1"), Trip("3", "99X9"));
             // The rights, the declared plates, the drivers and a plate's driver.
             var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_TEN_XE_XEM"] = "ma\n29C1\n",
                 ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n", ["VTAI_TEN_XE_XEM_THEO_NGAY"] = "lai_xe\tnha_thau\tkieu\nJT\tNT\tkho\n" };
@@ -512,6 +513,13 @@ namespace QuameFen.Tests
                         () => msgs = Dialogs.Picking(path, () => Click(f, "nut2_Click")));
                     Assert.Contains(msgs, m => m.Contains("loi:Xe 99X9 chưa khai báo:loi"));
                     Assert.Equal(new[] { "@p0=N'701'", "@p0=N'702'" }, StandIn.Since(mark, "VTAI_LO_HANG_XOA", 2).Select(l => l.Substring(l.IndexOf("@p0="))));
+                    // A corrected file then saves 703 and 704, and a later failing file deletes none of them.
+                    InTurn("VTAI_CHUYEN_XE_NH_230", new[] { "so_id\n703\n", "so_id\n704\n" },
+                        () => Dialogs.Picking(Workbook("Sheet1", head, Trip("1", "29C1"), Trip("2", "29C1")), () => Click(f, "nut2_Click")));
+                    mark = StandIn.Mark();
+                    msgs = Dialogs.Picking(Workbook("Sheet1", head, Trip("1", "99X9")), () => Click(f, "nut2_Click"));
+                    Assert.Contains(msgs, m => m.Contains("loi:Xe 99X9 chưa khai báo:loi"));
+                    Assert.Empty(StandIn.Since(mark, "VTAI_LO_HANG_XOA", 0));
                 }
             });
         }

@@ -128,6 +128,7 @@ namespace QuameFen.Forms.GD
                 string n = "0";
                 string s = "";
                 b_so_id_ctu = "0";
+                b_dt_luu.Rows.Clear();
 
 
                 // Doc Excel
