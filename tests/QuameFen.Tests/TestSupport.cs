@@ -39,12 +39,7 @@ namespace QuameFen.Tests
         }
 
         /// <summary>Runs job while the stand-in answers procedure proc with the rows of tsv (its data file, removed after).</summary>
-        public static void Answering(string proc, string tsv, Action job)
-        {
-            string tep = Path.Combine(Folder, proc + ".tsv");
-            File.WriteAllText(tep, tsv);
-            try { job(); } finally { File.Delete(tep); }
-        }
+        public static void Answering(string proc, string tsv, Action job) => Answering(new Dictionary<string, string> { [proc] = tsv }, job);
 
         /// <summary>Runs job while the stand-in answers each procedure of files with its rows (the data files removed after).</summary>
         public static void Answering(Dictionary<string, string> files, Action job)
