@@ -454,24 +454,52 @@ namespace QuameFen.Forms
                 }
             }
             catch { }
-            // The grid chosen follows the view's kieu_000 test, then its ma_dvi groups. The export
-            // writes what that grid currently holds, so the view must be run first.
-            UltraGrid luoi = gr_tt_bill;
-            if (kieu_hinh_bc == "000") { } // the view fills gr_tt_bill
+            if (kieu_hinh_bc == "000")
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
             else if (ggt_se.ma_dvi == "163" || ggt_se.ma_dvi == "164" || ggt_se.ma_dvi == "165" || ggt_se.ma_dvi == "167")
-                luoi = gr_tt_bill_163;
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill_163, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
             else if (ggt_se.ma_dvi == "206" || ggt_se.ma_dvi == "207" || ggt_se.ma_dvi == "208" || ggt_se.ma_dvi == "209"
                 || ggt_se.ma_dvi == "211" || ggt_se.ma_dvi == "212")
-                luoi = gr_tt_bill_206;
+            {
+                // The grid chosen follows the same ma_dvi groups as the view. The export writes
+                // what that grid currently holds, so the view must be run first.
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill_206, duongdan_file_excel);
+                // The file is opened with whatever program Windows associates with .xls.
+                Process.Start(duongdan_file_excel);
+            }
             else if (ggt_se.ma_dvi == "545" || ggt_se.ma_dvi == "546" || ggt_se.ma_dvi == "547")
-                luoi = gr_tt_bill_545;
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill_545, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
             else if (ggt_se.ma_dvi == "269")
-                luoi = gr_tt_269;
-            string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
-                + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
-            ultraGridExcelExporter1.Export(luoi, duongdan_file_excel);
-            // The file is opened with whatever program Windows associates with .xls.
-            Process.Start(duongdan_file_excel);
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_269, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
+            else
+            {
+                string duongdan_file_excel = Application.StartupPath + "\\output\\baocao"
+                    + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xls";
+                ultraGridExcelExporter1.Export(gr_tt_bill, duongdan_file_excel);
+                Process.Start(duongdan_file_excel);
+            }
         }
 
         void bill_cho_xac_nhan_ctiet_xem(string b_kieu_in)
