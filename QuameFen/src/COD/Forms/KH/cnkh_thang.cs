@@ -85,7 +85,6 @@ namespace COD.Forms.KH
                 }
                 catch (Exception) { throw; }
                 finally { GC.Collect(); GC.WaitForPendingFinalizers(); }
-                throw;
             }
         }
 
