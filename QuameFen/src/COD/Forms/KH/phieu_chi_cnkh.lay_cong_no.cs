@@ -61,7 +61,7 @@ namespace COD.Forms.KH
                 return;
             }
             if (mdvi == "") { MessageBox.Show("Chọn đơn vị"); ma_dvi.Focus(); return; }
-            String loai_cn_t = loai_cn.Value.ToString();
+            String loai_cn_t = Convert.ToString(loai_cn.Value);
             String cn_kh = "";
             try
             {
@@ -197,6 +197,7 @@ namespace COD.Forms.KH
         /// </summary>
         private void loai_cn_Leave(object sender, EventArgs e)
         {
+            if (loai_cn.Value == null) return;
             if (loai_cn.Value.ToString() == "K")
             {
                 chon_kh();
@@ -263,6 +264,7 @@ namespace COD.Forms.KH
             {
                 printerName = printDocument1.PrinterSettings.PrinterName;
             }
+            else if (b_kieu != "xem") return;
             DataTable dt_the_cha = grid2.Fdt_CTRUC_BANG(gr_lke_thu);
             grid2.P_THEM_CHON(ref dt_the_cha, gr_lke_thu);
             // With nothing chosen, the message is shown and the loop below runs zero times.
