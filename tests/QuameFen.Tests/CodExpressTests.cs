@@ -153,6 +153,16 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_month_already_in_day_number_form_is_saved_as_it_is()
+        {
+            using (var f = Voucher("CHIKHAC", 150000, "20240700", "150000"))
+            {
+                Messages(() => Click(f, "btnNhap_Click"));
+                Assert.Contains("<thang>20240700</thang>", sql.Take().FirstOrDefault(l => l.Contains("CPN_KH_COD_CN_NH")));
+            }
+        }
+
+        [Fact]
         public void A_voucher_is_deleted_only_once_one_is_chosen()
         {
             using (var f = new COD.Forms.KH.phieu_chi_cnkh())

@@ -167,6 +167,10 @@ namespace COD.Forms.KH
                     // e.g. "032024" becomes "20240300".
                     b_thang = b_thang.Substring(2, 4) + b_thang.Substring(0, 2) + "00";
                 }
+                else if (b_thang.Length == 8 & !b_thang.Contains("/"))
+                {
+                    // Eight characters with no slash are already yyyyMM00 and are kept as they are.
+                }
                 else
                 {
                     // Any other value is read as MM/yyyy, e.g. "03/2024" becomes "2024" + "03" +
