@@ -247,6 +247,20 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void A_confirmation_the_database_does_not_accept_is_told()
+        {
+            using (var f = new COD.Forms.KH.xac_nhan_ttoan())
+            {
+                F<Control>(f, "ten_tt").Text = "Thanh toán tháng 12";
+                F<Cthuvien.ngay>(f, "ngay_ht").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gl_bta_nhan").DataSource = Table("stt,cod,cuoc", new object[] { "1", "150,000", "" });
+                var msg = Messages(() => Click(f, "button2_Click")); // the stand-in answers with no rows
+                Assert.Contains(sql.Take(), l => l.Contains("CPN_XN_TT_BTA_NHAN"));
+                Assert.Contains("loi:Xác nhận không thành công:loi", msg);
+            }
+        }
+
         // ---- cnkh_thang and xem_bao_cao_kthac_291: debts by month, delivery status report ----
 
         [Fact]

@@ -68,8 +68,9 @@ namespace COD.Forms.KH
                     P_MOI();
                     P_LKE_BTA_NHAN_CTU();
                 }
+                else MessageBox.Show("loi:Xác nhận không thành công:loi");
             }
-            catch (Exception) { }
+            catch (Exception) { MessageBox.Show("loi:Xác nhận không thành công:loi"); }
         }
 
         private void gr_bta_nhan_ClickCell(object sender, ClickCellEventArgs e)
