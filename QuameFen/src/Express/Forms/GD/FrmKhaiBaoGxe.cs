@@ -551,8 +551,8 @@ namespace Express.Forms.GD
                     SqlDb.P("@ID", SqlDbType.Int, id, null),
                     SqlDb.P("@TuyenPhat", SqlDbType.NVarChar, tuyenPhat, 500),
                     SqlDb.P("@SoDT", SqlDbType.VarChar, sdt, 30),
-                    SqlDb.P("@MaDNDT", SqlDbType.NVarChar, maDNDT, 30),
-                    SqlDb.P("@MaHopDong", SqlDbType.NVarChar, maHopDong, 30),
+                    SqlDb.P("@MaDNDT", SqlDbType.NVarChar, maDNDT, 200),
+                    SqlDb.P("@MaHopDong", SqlDbType.NVarChar, maHopDong, 200),
                     SqlDb.P("@MatKhau", SqlDbType.VarChar, matKhau, 50)
                 );
 
@@ -965,14 +965,14 @@ END";
                 }
                 else
                 {
-                    // The match key is username plus customerCode only, with NULL and '' treated
-                    // as equal. A matching row from any unit or partner is updated and takes this
-                    // ma_dvi and dtac.
+                    // The match key is username plus customerCode, with NULL and '' treated
+                    // as equal, within this ma_dvi and dtac.
                     cmd.CommandText = @"
 IF EXISTS(
     SELECT 1 FROM Dtac_Account
     WHERE username=@u
       AND ISNULL(customerCode,'') = ISNULL(@c,'')
+      AND ma_dvi=@ma_dvi AND dtac=@dtac
 )
 BEGIN
     UPDATE Dtac_Account
@@ -985,6 +985,7 @@ BEGIN
         so_hd=@so_hd
     WHERE username=@u
       AND ISNULL(customerCode,'') = ISNULL(@c,'')
+      AND ma_dvi=@ma_dvi AND dtac=@dtac
 END
 ELSE
 BEGIN
