@@ -577,6 +577,7 @@ namespace QuameFen.Tests
                 Messages(() => f.Show());
                 var xe = F<List<ListViewItem>>(f, "originalItems");
                 Assert.Equal("29C-123.45 5 tấn|29H-678.90 8 tấn", string.Join("|", xe.Select(i => i.Text + " " + i.SubItems[1].Text)));
+                Assert.Equal(2, F<ListView>(f, "listView1").Items.Count); // each vehicle listed once
                 var dau = F<GMap.NET.WindowsForms.GMapControl>(f, "gMapControl1").Overlays[0].Markers;
                 Assert.Equal(2, dau.Count);
                 Assert.Contains("Vị trí: Lê Hồng Phong, Ngô Quyền, Hải Phòng", dau[1].ToolTipText);

@@ -82,6 +82,9 @@ using GMap.NET.WindowsForms.ToolTips;
             {
                 foreach (VehicleInfoEup vehicle in lstRealtime)
                 {
+                    string trongTai;
+                    if (dictLoaiXe.TryGetValue(vehicle.VehicleNo.Replace("-", ""), out trongTai))
+                        vehicle.TrongTai = trongTai;
                     // The item text is the plate, and GetHistoryGPS later sends it as vehicleNo.
                     ListViewItem item = new ListViewItem(vehicle.VehicleNo);
                     item.SubItems.Add(vehicle.TrongTai); // lấy từ VehicleInfoEup.TrongTai
@@ -101,13 +104,9 @@ using GMap.NET.WindowsForms.ToolTips;
             foreach (VehicleInfoEup vehicle in lstRealtime)
             {
 
-                ListViewItem item = new ListViewItem(vehicle.VehicleNo);
-
                 // The map position is set for each vehicle, so the map ends up centred on the last
                 // vehicle in the list.
                 gMapControl1.Position = new PointLatLng(vehicle.Latitude, vehicle.Longitude);
-
-                listView1.Items.Add(item);
 
                 PointLatLng position = new PointLatLng(vehicle.Latitude, vehicle.Longitude);
                 // The image is read from car.jpg in the application directory and scaled to 40x40
@@ -308,12 +307,15 @@ using GMap.NET.WindowsForms.ToolTips;
                     if (_instance == null)
                     {
                         _instance = new WaitForm();
+                        ManualResetEvent ready = new ManualResetEvent(false);
+                        _instance.HandleCreated += (s, e) => ready.Set();
                         // The wait form runs its own message loop on a separate STA thread. This
                         // keeps it animating while the UI thread is blocked by the synchronous
                         // HTTP call.
                         Thread waitThread = new Thread(() => Application.Run(_instance));
                         waitThread.SetApartmentState(ApartmentState.STA);
                         waitThread.Start();
+                        ready.WaitOne();
                     }
                 }
             }
