@@ -286,6 +286,7 @@ namespace Express.Forms.Map
                 // The form belongs to the wait thread, so Close must run there via Invoke.
                 // Clearing _instance inside the same call lets the next ShowWaitForm start a new
                 // form.
+                while (!_instance.IsHandleCreated) Thread.Sleep(10);
                 _instance.Invoke(new Action(() =>
                 {
                     _instance.Close();
