@@ -430,6 +430,13 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Enter_in_an_empty_package_grid_does_nothing()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+                Call(f, "gr_lke_KeyDown", f, new KeyEventArgs(Keys.Enter));
+        }
+
+        [Fact]
         public void A_trip_is_confirmed_only_with_its_packages()
         {
             using (var f = new LOG.Forms.KT.dieu_phoi_223())

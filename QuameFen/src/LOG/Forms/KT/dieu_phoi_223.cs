@@ -407,7 +407,10 @@ namespace LOG.Forms.KT
                 }
                 catch
                 { }
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                {
+                    b_act_dong = gr_lke.ActiveRow.Index;
+                }
 
                 switch (column)
                 {
@@ -558,6 +561,8 @@ namespace LOG.Forms.KT
                 {
                     bthem_tui = "0";
                     bnhap_moi = "1";
+                    b_so_id_ctu = "0";
+                    txtso_id_ctu.Text = "0";
                     // The label is set after BILL_CT, which itself chooses between lblok and
                     // lblloi from the piece totals. Setting it afterwards makes every run that is
                     // not yet packed show this message.
@@ -631,6 +636,8 @@ namespace LOG.Forms.KT
             {
                 bthem_tui = "0";
                 bnhap_moi = "1";
+                b_so_id_ctu = "0";
+                txtso_id_ctu.Text = "0";
                 BILL_CT();
             }
         }
@@ -689,8 +696,8 @@ namespace LOG.Forms.KT
                         gr_sanpham.DataSource = ultraDataSource1;
                         showTotalGrid_sanpham();
                         // When the second table is present, it carries the document id. If it is
-                        // missing or empty, b_so_id_ctu and the text box keep their previous
-                        // values.
+                        // missing or empty, b_so_id_ctu and the text box keep the "0" that both
+                        // callers set first.
                         try
                         {
                             dt1 = ds.Tables[1];
