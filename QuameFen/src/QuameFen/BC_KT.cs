@@ -191,6 +191,11 @@ namespace QuameFen
             }
             else
                 crystalReportViewer2.ReportSource = b_rep1;
+            if (b_in_nhieu == "1" || b_in_nhieu == "2" || b_in_nhieu == "3")
+            {
+                b_rep1.Close();
+                b_rep1.Dispose();
+            }
         }
 
         public string GetPaperSizeFromRpt(string rptFilePath)
@@ -503,6 +508,16 @@ namespace QuameFen
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && crystalReportViewer2 != null)
+            {
+                CrystalDecisions.CrystalReports.Engine.ReportDocument b_src = crystalReportViewer2.ReportSource as CrystalDecisions.CrystalReports.Engine.ReportDocument;
+                if (b_src != null)
+                {
+                    crystalReportViewer2.ReportSource = null;
+                    b_src.Close();
+                    b_src.Dispose();
+                }
             }
             base.Dispose(disposing);
         }
