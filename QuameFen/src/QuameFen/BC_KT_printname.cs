@@ -217,11 +217,16 @@ namespace QuameFen
                             try
                             {
                                 cryRpt.SetParameterValue("lien", "Liên 1: Lưu");
+                                cryRpt.PrintToPrinter(1, false, 1, 1);
                                 cryRpt.SetParameterValue("lien", "Liên 2: Khách hàng");
+                                cryRpt.PrintToPrinter(1, false, 1, 1);
                                 cryRpt.SetParameterValue("lien", "Liên 3: Nội bộ");
+                                cryRpt.PrintToPrinter(1, false, 1, 1);
                             }
-                            catch { }
-                            cryRpt.PrintToPrinter(3, false, 1, 1);
+                            catch
+                            {
+                                cryRpt.PrintToPrinter(3, false, 1, 1);
+                            }
                         }
                         else
                             if (b_in_nhieu == "4")
@@ -389,11 +394,16 @@ namespace QuameFen
                             try
                             {
                                 b_rpo.SetParameterValue("lien", "Liên 1: Lưu");
+                                b_rpo.PrintToPrinter(1, false, 1, 1);
                                 b_rpo.SetParameterValue("lien", "Liên 2: Khách hàng");
+                                b_rpo.PrintToPrinter(1, false, 1, 1);
                                 b_rpo.SetParameterValue("lien", "Liên 3: Nội bộ");
+                                b_rpo.PrintToPrinter(1, false, 1, 1);
                             }
-                            catch { }
-                            b_rpo.PrintToPrinter(3, false, 1, 1);
+                            catch
+                            {
+                                b_rpo.PrintToPrinter(3, false, 1, 1);
+                            }
                         }
                         else
                             if (b_in_nhieu == "4")
