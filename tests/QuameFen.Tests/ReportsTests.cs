@@ -414,6 +414,21 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Leaving_the_code_in_unit_163_reads_the_typed_customer()
+        {
+            Customers();
+            Cthuvien.se.Fse_KTRA().ma_dvi = "163";
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                F<Cthuvien.DR_nhapW>(f, "ma").Text = "KH01--Khách một";
+                sql.Take();
+                Dialogs.With(() => Click(f, "ma_kh_Leave"));
+                Assert.Contains("N'KH01'", Call1(sql.Take(), "CPN_MA_KH_CT_1"));
+            }
+        }
+
         // ---- Timkiem / Timkiem430: waybill search
 
         [Fact]

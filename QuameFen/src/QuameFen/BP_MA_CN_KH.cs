@@ -655,9 +655,9 @@ namespace QuameFen
                 DataTable dt;
                 if ((bp.ma_dvi=="163" ||bp.ma_dvi== "164" || bp.ma_dvi == "165")|| bp.ma_dvi == "167")
                 {
-                    // For these units the code comes from the active row of gr_lke_cu, not from
-                    // the cleaned text, so the two can differ.
-                    string ma_kh2 = gr_lke_cu.ActiveRow.Cells["ma"].Value.ToString().Trim();
+                    // For these units the code comes from the cleaned text, the same value used
+                    // for the row lookup below.
+                    string ma_kh2 = ma_km.Trim();
                     dt = dbsql.Fdt_LKE(ma_kh2, "CPN_MA_KH_CT_1");
                 }
                 else
