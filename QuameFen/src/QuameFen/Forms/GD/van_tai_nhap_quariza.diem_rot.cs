@@ -160,6 +160,10 @@ namespace QuameFen.Forms.GD
                         {
                             if (k_row != i_row)
                             {
+                                f_cuoc_100 = 0;
+                                f_cuoc_bs_100 = 0;
+                                f_phi_100 = 0;
+                                tongcuoc = 0;
                                 try
                                 {
                                     f_cuoc_100 = float.Parse((dt_den.Rows[k_row]["cuoc_chinh"].ToString()));
@@ -250,6 +254,10 @@ namespace QuameFen.Forms.GD
                             {
                                 if (k_row != i_row)
                                 {
+                                    f_cuoc_100 = 0;
+                                    f_cuoc_bs_100 = 0;
+                                    f_phi_100 = 0;
+                                    tongcuoc = 0;
                                     try
                                     {
                                         f_cuoc_100 = float.Parse((dt_den.Rows[k_row]["cuoc_chinh"].ToString()));
@@ -380,6 +388,10 @@ namespace QuameFen.Forms.GD
 
                             if (k_row != i_row)
                             {
+                                f_cuoc_100 = 0;
+                                f_cuoc_bs_100 = 0;
+                                f_phi_100 = 0;
+                                tongcuoc = 0;
                                 try
                                 {
                                     f_cuoc_100 = float.Parse((dt_den.Rows[k_row]["cuoc_chinh"].ToString()));
@@ -457,6 +469,10 @@ namespace QuameFen.Forms.GD
 
                                 if (k_row != i_row)
                                 {
+                                    f_cuoc_100 = 0;
+                                    f_cuoc_bs_100 = 0;
+                                    f_phi_100 = 0;
+                                    tongcuoc = 0;
                                     try
                                     {
                                         f_cuoc_100 = float.Parse((dt_den.Rows[k_row]["cuoc_chinh"].ToString()));
