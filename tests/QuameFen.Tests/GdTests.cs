@@ -71,6 +71,23 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Complaint_saved_after_new_does_not_go_to_the_parcel_loaded_before()
+        {
+            StandIn.Use();
+            SignIn("207");
+            using (var f = new frmKhieunai_207())
+            {
+                f.b_so_id = "99"; // a parcel was loaded
+                var tt = F<Cthuvien.DR_nhapE>(f, "dr_tt");
+                tt.Items.Add("1", "Đang xử lý");
+                Click(f, "nut1_Click");
+                int mark = StandIn.Mark();
+                Dialogs.With(() => Click(f, "btnluu_Click"));
+                Assert.Contains("@p0=N'N', @p1=N''", StandIn.First(mark, "CPN_KNAI_NH_MOI_207"));
+            }
+        }
+
+        [Fact]
         public void Bill_entry_keeps_a_held_batch_through_the_unit_procedure()
         {
             StandIn.Use();

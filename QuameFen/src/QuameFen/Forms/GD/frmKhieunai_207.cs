@@ -48,8 +48,8 @@ namespace QuameFen.Forms.GD
         System.Windows.Forms.Label label13;
         /// <summary>
         /// b_so_id holds the so_id of the parcel loaded by so_hieu_Leave and is sent as the key by
-        /// both save and delete. It is cleared only when the parcel-number lookup returns no
-        /// tables.
+        /// both save and delete. It is cleared when the parcel-number lookup returns no
+        /// tables and by P_MOI.
         /// </summary>
         public string b_so_id = ""; public int b_so_cot = 5; public bool b_enter = true;
         System.Windows.Forms.Label label3;
@@ -437,7 +437,7 @@ namespace QuameFen.Forms.GD
 
         private void P_MOI()
         {
-            nd_kn.Text = ""; nd_tloi.Text = ""; so_hieu.Text = "";
+            nd_kn.Text = ""; nd_tloi.Text = ""; so_hieu.Text = ""; b_so_id = "";
             tgian_hen.Text = ""; tgian_tloi.Text = ""; lydo_ton.Text = "";
             txtdt_nhan.Text = ""; txtdt_gui.Text = "";
             dr_tt.SelectedIndex = 0;
@@ -558,6 +558,7 @@ namespace QuameFen.Forms.GD
                         P_LKE_BSTT(b_so_id, bp_tt, b_tt_phat);
                     }
                     catch { }
+                    nd_kn.Text = ""; tgian_hen.Text = ""; tgian_tloi.Text = ""; nd_tloi.Text = ""; lydo_ton.Text = "";
                     try
                     {
                         nd_kn.Text = mytbl1.Rows[0]["nd_kn"].ToString();
