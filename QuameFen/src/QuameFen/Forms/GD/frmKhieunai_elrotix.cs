@@ -229,9 +229,9 @@ namespace QuameFen.Forms.GD
             }
             bang.bang_ultra(ref ultraDataSource3, tt);
             gr_bstt.DataSource = ultraDataSource3;
-            // With no active row, ActiveRow is null and this throws. Get_thong_tin catches it
-            // around the call, while in CHUYEN_HANG it ends the field loading at that point.
-            gr_bstt.ActiveRow.Cells["kieu"].Activate();
+            // With no active row, ActiveRow is null and no cell is activated.
+            if (gr_bstt.ActiveRow != null)
+                gr_bstt.ActiveRow.Cells["kieu"].Activate();
         }
         private void Get_Trangthai()
         {
@@ -541,8 +541,13 @@ namespace QuameFen.Forms.GD
                         }
                     }
                     // Table 1 has no row when the shipment has no complaint yet. The first read
-                    // then throws, the complaint fields keep what they showed before, and the
+                    // then throws, the complaint fields stay empty, and the
                     // status falls back to "1".
+                    nd_kn.Text = "";
+                    tgian_hen.Text = "";
+                    tgian_tloi.Text = "";
+                    nd_tloi.Text = "";
+                    lydo_ton.Text = "";
                     try
                     {
                         nd_kn.Text = dt1.Rows[0]["nd_kn"].ToString();
