@@ -165,6 +165,18 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Delivery_report_search_button_lists_the_rows_found()
+        {
+            using (var f = BaoPhat())
+            {
+                F<TextBox>(f, "txtso_hieu").Text = "EB1";
+                StandIn.Answering("CPN_BAO_PHAT_XEM_1", "stt\tso_hieu\tngay_nhan\ttrang_thai\tnguoi_nhan\n1\tEB1\t13/12/2026\t3\tAn\n",
+                    () => Dialogs.With(() => Click(f, "btntim_Click")));
+                Assert.Equal("EB1", F<UltraGrid>(f, "gr_lke").Rows.Cast<UltraGridRow>().Single().Cells["so_hieu"].Text);
+            }
+        }
+
         /// <summary>A workbook of bills delivered on 13/12/2026 at 12:00 (a date and a time as Excel keeps them), as the delivery-report imports read it.</summary>
         static string Delivered(params string[] bills) => Workbook("Sheet1", new[] { new[] { "so_bill", "trang_thai", "ngay_nhan", "gio_nhan", "nguoi_nhan" } }
             .Concat(bills.Select(b => new[] { b, "3", "46369", "0.5", "An" })).ToArray());

@@ -116,7 +116,7 @@ namespace QuameFen.Forms.GD
                 // 1142/1280 of the screen width, e.g. 1713 pixels at 1920.
                 if (this.gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000")) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
+                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000", CultureInfo.InvariantCulture)) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
                     this.gr_lke.Width = int.Parse(Math.Floor((double)(this.gr_lke.Width) * (double)(scale_ngang)).ToString());
                 }
             }
@@ -128,7 +128,7 @@ namespace QuameFen.Forms.GD
                 form.P_KTHUOC(this, 1364.0F, 603.0F);
                 if (this.gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000")) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
+                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000", CultureInfo.InvariantCulture)) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
                     this.gr_lke.Width = int.Parse(Math.Floor((double)(this.gr_lke.Width) * (double)(scale_ngang)).ToString());
                 }
 
@@ -503,7 +503,7 @@ namespace QuameFen.Forms.GD
                     }
                     bang.bang_ultra(ref ultraDataSource1, dt_lke);
                     gr_lke.DataBind();
-                    if (b_nsd.ma_dvi == "195")
+                    if (gr_lke.DataSource == null || b_nsd.ma_dvi == "195")
                     {
                         gr_lke.DataSource = ultraDataSource1;
                     }
