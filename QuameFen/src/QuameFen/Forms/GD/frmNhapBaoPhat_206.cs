@@ -437,7 +437,8 @@ namespace QuameFen.Forms.GD
                 }
                 catch (SqlException er)
                 {
-
+                    MessageBox.Show("Lỗi: " + er.Message);
+                    return;
                 }
 
                 dt.Columns["stt"].ReadOnly = false;
@@ -494,7 +495,7 @@ namespace QuameFen.Forms.GD
                     }
                     bang.bang_ultra(ref this.ultraDataSource1, dt);
                     gr_lke.DataBind();
-                    if (ltk.ma_dvi == "195")
+                    if (ltk.ma_dvi == "195" || gr_lke.DataSource == null)
                     {
                         gr_lke.DataSource = ultraDataSource1;
                     }
@@ -1096,20 +1097,20 @@ namespace QuameFen.Forms.GD
 
                                 DataTable tb_excel_copy = tb_excel.Copy();
                                 // The batches come from copies of the whole table. Removing at
-                                // index 1001 until the loop ends keeps indexes 0 to 1000 in this
+                                // index 1000 until the loop ends keeps indexes 0 to 999 in this
                                 // first copy.
-                                for (int i = 1001; i < tb_excel.Rows.Count; i++)
+                                for (int i = 1000; i < tb_excel.Rows.Count; i++)
                                 {
-                                    tb_excel_copy.Rows.RemoveAt(1001);
+                                    tb_excel_copy.Rows.RemoveAt(1000);
                                 }
                                 d_gt = bang.bang_xml(tb_excel_copy);
                                 dbsql.P_GOIHAM(d_gt, "CPN_BAO_PHAT_NH_EXCEL_1");
-                                // This copy keeps indexes 0 to 2000, then the first 1000 rows are
-                                // dropped, so it sends indexes 1000 to 2000.
+                                // This copy keeps indexes 0 to 1999, then the first 1000 rows are
+                                // dropped, so it sends indexes 1000 to 1999.
                                 tb_excel_1 = tb_excel.Copy();
-                                for (int i = 2001; i < tb_excel.Rows.Count; i++)
+                                for (int i = 2000; i < tb_excel.Rows.Count; i++)
                                 {
-                                    tb_excel_1.Rows.RemoveAt(2001);
+                                    tb_excel_1.Rows.RemoveAt(2000);
                                 }
                                 for (int i = 0; i < 1000; i++)
                                 {
@@ -1118,12 +1119,12 @@ namespace QuameFen.Forms.GD
                                 d_gt = bang.bang_xml(tb_excel_1);
                                 dbsql.P_GOIHAM(d_gt, "CPN_BAO_PHAT_NH_EXCEL_1");
 
-                                // This copy keeps indexes 0 to 3000, then the first 2000 rows are
-                                // dropped, so it sends indexes 2000 to 3000.
+                                // This copy keeps indexes 0 to 2999, then the first 2000 rows are
+                                // dropped, so it sends indexes 2000 to 2999.
                                 tb_excel_2 = tb_excel.Copy();
-                                for (int i = 3001; i < tb_excel.Rows.Count; i++)
+                                for (int i = 3000; i < tb_excel.Rows.Count; i++)
                                 {
-                                    tb_excel_2.Rows.RemoveAt(3001);
+                                    tb_excel_2.Rows.RemoveAt(3000);
                                 }
                                 for (int i = 0; i < 2000; i++)
                                 {
