@@ -211,6 +211,25 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Trip_costs_are_saved_under_the_unit_signed_in_with_an_empty_cost_as_0()
+        {
+            StandIn.Use();
+            SignIn("650");
+            using (var f = new frmNhapChiPhiChuyenXe())
+            {
+                var dt = Bang("ten_hang,ngay_show,gio,so_luong_bill,don_gia,phi_dich_vu,phi_nhien_lieu,phu_phi,thanh_tien_truoc_VAT,VAT,tong_tien",
+                    new object[] { "VN123", "13/12/2026", "08:00", "4", DBNull.Value, "0", "0", "0", "0", "0", "0" });
+                F<UltraGrid>(f, "gr_lke").DataSource = dt;
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => f.SaveData());
+                Assert.Contains(msgs, m => m.Contains("Lưu thành công!"));
+                string call = StandIn.First(mark, "sp_insert_update_cpn_cp_chuyen");
+                Assert.Contains("N'650'", call);
+                Assert.Contains("@don_gia=0", call);
+            }
+        }
+
+        [Fact]
         public void Bill_lookup_of_615_asks_the_database_for_a_number_not_in_the_list()
         {
             StandIn.Use();

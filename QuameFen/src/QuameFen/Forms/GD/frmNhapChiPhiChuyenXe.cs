@@ -408,23 +408,23 @@ ORDER BY ngay, ten_hang
                     SqlCommand cmd = new SqlCommand("sp_insert_update_cpn_cp_chuyen", conn);
                     cmd.CommandType = CommandType.StoredProcedure;
 
-                    cmd.Parameters.AddWithValue("@ma_dvi", "119");
+                    cmd.Parameters.AddWithValue("@ma_dvi", Cthuvien.se.Fse_KTRA().ma_dvi);
                     cmd.Parameters.AddWithValue("@ten_hang", row.Cells["ten_hang"].Value ?? "");
                     // The displayed dd/MM/yyyy text is turned back into the yyyyMMdd integer that
                     // the listing query filters on.
                     cmd.Parameters.AddWithValue("@ngay_ht", Convert.ToInt32(DateTime.ParseExact(row.Cells["ngay_show"].Text, "dd/MM/yyyy", null).ToString("yyyyMMdd")));
                     cmd.Parameters.AddWithValue("@gio_chuyen", row.Cells["gio"].Value ?? "");
-                    cmd.Parameters.AddWithValue("@so_luong_bill", Convert.ToInt32(row.Cells["so_luong_bill"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@so_luong_bill", Convert.ToInt32(Convert.IsDBNull(row.Cells["so_luong_bill"].Value) ? 0 : row.Cells["so_luong_bill"].Value ?? 0));
                     // Amounts are sent as whole numbers. Convert.ToInt32 rounds a fractional value
                     // to the nearest integer, with halves going to even (2.5 becomes 2, 3.5
                     // becomes 4). It throws OverflowException outside the int range.
-                    cmd.Parameters.AddWithValue("@don_gia", Convert.ToInt32(row.Cells["don_gia"].Value ?? 0));
-                    cmd.Parameters.AddWithValue("@phi_dich_vu", Convert.ToInt32(row.Cells["phi_dich_vu"].Value ?? 0));
-                    cmd.Parameters.AddWithValue("@phi_nhien_lieu", Convert.ToInt32(row.Cells["phi_nhien_lieu"].Value ?? 0));
-                    cmd.Parameters.AddWithValue("@phu_phi", Convert.ToInt32(row.Cells["phu_phi"].Value ?? 0));
-                    cmd.Parameters.AddWithValue("@thanh_tien_truoc_VAT", Convert.ToInt32(row.Cells["thanh_tien_truoc_VAT"].Value ?? 0));
-                    cmd.Parameters.AddWithValue("@VAT", Convert.ToInt32(row.Cells["VAT"].Value ?? 0));
-                    cmd.Parameters.AddWithValue("@tong_tien", Convert.ToInt32(row.Cells["tong_tien"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@don_gia", Convert.ToInt32(Convert.IsDBNull(row.Cells["don_gia"].Value) ? 0 : row.Cells["don_gia"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@phi_dich_vu", Convert.ToInt32(Convert.IsDBNull(row.Cells["phi_dich_vu"].Value) ? 0 : row.Cells["phi_dich_vu"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@phi_nhien_lieu", Convert.ToInt32(Convert.IsDBNull(row.Cells["phi_nhien_lieu"].Value) ? 0 : row.Cells["phi_nhien_lieu"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@phu_phi", Convert.ToInt32(Convert.IsDBNull(row.Cells["phu_phi"].Value) ? 0 : row.Cells["phu_phi"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@thanh_tien_truoc_VAT", Convert.ToInt32(Convert.IsDBNull(row.Cells["thanh_tien_truoc_VAT"].Value) ? 0 : row.Cells["thanh_tien_truoc_VAT"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@VAT", Convert.ToInt32(Convert.IsDBNull(row.Cells["VAT"].Value) ? 0 : row.Cells["VAT"].Value ?? 0));
+                    cmd.Parameters.AddWithValue("@tong_tien", Convert.ToInt32(Convert.IsDBNull(row.Cells["tong_tien"].Value) ? 0 : row.Cells["tong_tien"].Value ?? 0));
 
                     conn.Open();
                     cmd.ExecuteNonQuery();
