@@ -160,10 +160,8 @@ namespace QuameFen.Forms.GD
                 {
                     if (b_bp == "N") kl_qd = ((i_dai * i_rong * i_cao) / 5000);
                     // Rounds to one decimal through text, e.g. 50*40*30 = 60000 / 5000 = 12 gives
-                    // "12" and 12.34 gives "12.3". A zero result formats as an empty string, so
-                    // double.Parse throws and the outer catch skips writing kluong and moving to
-                    // the next cell.
-                    kl_qd = double.Parse(kl_qd.ToString("#.#"));
+                    // "12" and 12.34 gives "12.3". A zero result formats as "0".
+                    kl_qd = double.Parse(kl_qd.ToString("0.#"));
                 }
                 else
                 {
@@ -308,14 +306,17 @@ namespace QuameFen.Forms.GD
                 ultraDataSource1.Rows.Add();
             }
            
-            // Row b+1 is reset to default values even when it already existed and held data.
+            // Row b+1 is given default values only when its dai and so_luong cells are empty.
             gr.Rows[b + 1].Activate();
             gr.ActiveRow.Cells["dai"].Activate();
-            gr.ActiveRow.Cells["dai"].Value = "0";
-            gr.ActiveRow.Cells["rong"].Value = "0";
-            gr.ActiveRow.Cells["cao"].Value = "0";
-            gr.ActiveRow.Cells["kluong"].Value = "0";
-            gr.ActiveRow.Cells["so_luong"].Value = "1";            
+            if (gr.ActiveRow.Cells["dai"].Text.Trim() == "" && gr.ActiveRow.Cells["so_luong"].Text.Trim() == "")
+            {
+                gr.ActiveRow.Cells["dai"].Value = "0";
+                gr.ActiveRow.Cells["rong"].Value = "0";
+                gr.ActiveRow.Cells["cao"].Value = "0";
+                gr.ActiveRow.Cells["kluong"].Value = "0";
+                gr.ActiveRow.Cells["so_luong"].Value = "1";
+            }
             //
             gr.ActiveRow.Cells["so_id"].Value = b_so_id;
             Cthuvien.grid2.P_DAT_STT(gr_sk);
