@@ -324,9 +324,10 @@ namespace QuameFen.Forms.GD
         }
         private void Get_tong()
         {
-            // so_luong must be a plain integer here; unlike the other reads, this parse is not
-            // guarded.
-            int b_sl = int.Parse(gr_sk.ActiveRow.Cells["so_luong"].Text.Trim().ToString());
+            // so_luong must be a whole number here; an empty count counts as 1, as in the other
+            // reads, and thousands separators are dropped.
+            string b_sl_text = gr_sk.ActiveRow.Cells["so_luong"].Text.Trim().ToString().Replace(",", "");
+            int b_sl = b_sl_text == "" ? 1 : int.Parse(b_sl_text);
             float b_dgia = 0;
             try
             {
@@ -397,6 +398,8 @@ namespace QuameFen.Forms.GD
             gr.Rows[vt_dong + 1].Activate();
             gr.ActiveRow.Cells["dai"].Activate();
 
+            if (gr.ActiveRow.Cells["so_id"].Text.Trim() == "" && gr.ActiveRow.Cells["so_luong"].Text.Trim() == "")
+            {
             gr.ActiveRow.Cells["dai"].Value = "0";
             gr.ActiveRow.Cells["rong"].Value = "0";
             gr.ActiveRow.Cells["cao"].Value = "0";
@@ -408,6 +411,7 @@ namespace QuameFen.Forms.GD
             gr.ActiveRow.Cells["don_gia"].Value = "0";
             gr.ActiveRow.Cells["tien"].Value = "0";
             gr.ActiveRow.Cells["cuoc"].Value = "0";
+            }
             // Renumbers stt over all lines after the new line is filled.
             Cthuvien.grid2.P_DAT_STT(gr_sk);
 
