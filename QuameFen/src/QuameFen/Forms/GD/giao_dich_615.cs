@@ -109,7 +109,7 @@ namespace QuameFen.Forms.GD
 			}
 		}
 		/// <summary>
-		/// Looks up the typed bill number. If it is already in the grid it is just selected.
+		/// Looks up the typed bill number. If it is already in the grid it is left for the caller to select.
 		/// Otherwise, finding it on the server opens it as an amendment bill through
 		/// KTRA_BILL_SDBS.
 		/// </summary>
@@ -123,7 +123,6 @@ namespace QuameFen.Forms.GD
 				if (rowIndex >= 0)
 				{
 					this.gr_lke.Rows[rowIndex].Cells["so_hieu"].Activate();
-					this.gr_lke.PerformAction(UltraGridAction.ToggleRowSel);
 					return;
 				}
 				object[] p = new object[]
@@ -751,9 +750,9 @@ namespace QuameFen.Forms.GD
 				}
 				if (b_kieu == "X")
 				{
-					// Only the timestamped A4 file is opened. In PDF mode this returns, so the
+					// The merged file that was written is opened. In PDF mode this returns, so the
 					// print calls below are not reached from here.
-					Process.Start("C:\\PDF\\bill_ghep" + timeStamp + ".pdf");
+					Process.Start(bien2 == "C" ? "C:\\PDF\\bill_ghep" + timeStamp + ".pdf" : "C:\\PDF\\bill_ghep.pdf");
 					return;
 				}
 				if (se_nsd.ma_dvi == "490")
