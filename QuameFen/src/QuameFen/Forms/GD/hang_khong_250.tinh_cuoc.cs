@@ -583,8 +583,8 @@ namespace QuameFen.Forms.GD
                     {
                         for (int i = 0; i < dtBP.Rows.Count; i++)
                         {
-                            // Reads ngay_adung by fixed positions, as dd/MM/yyyy.
-                            dtBP.Rows[i]["ngay_thang"] = gio.Text + ", " + ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4);
+                            // Reads ngay_adung by fixed positions, as dd/MM/yyyy or ddMMyyyy.
+                            dtBP.Rows[i]["ngay_thang"] = gio.Text + ", " + (ngay_adung.Text.Contains("/") ? ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4) : ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(2, 2) + "/" + ngay_adung.Text.Substring(4, 4));
                             // ten_kh and dchi are reused to carry the formatted revenue and
                             // payment, not a name and address.
                             dtBP.Rows[i]["ten_kh"] = chuyen.CH_CSO(dtBP.Rows[i]["dthu_qd"].ToString(), 1);
