@@ -197,9 +197,9 @@ namespace QuameFen.Forms.GD
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    // Assumes ngay_adung text is laid out as dd/MM/yyyy, and prefixes it with the
+                    // Reads ngay_adung text as dd/MM/yyyy or ddMMyyyy, and prefixes it with the
                     // time in gio.
-                    dt.Rows[i]["ngay_thang"] = gio.Text + ", " + ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4);
+                    dt.Rows[i]["ngay_thang"] = gio.Text + ", " + (ngay_adung.Text.Contains("/") ? ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4) : ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(2, 2) + "/" + ngay_adung.Text.Substring(4, 4));
 
                     // ten_kh and dchi are overwritten to carry formatted amounts that the receipt
                     // layout prints.
@@ -328,7 +328,7 @@ namespace QuameFen.Forms.GD
         {
             string kvuc = "";
             object[] pas = new object[] { bc_goc };
-            DataTable dt = dbsql.Fdt_LKE("CPN_MA_KVUC_DVI");
+            DataTable dt = dbsql.Fdt_LKE(pas, "CPN_MA_KVUC_DVI");
             // Each lookup takes the first cell, so an empty result throws here.
             string kvuc_goc = dt.Rows[0][0].ToString();
             object[] pas2 = new object[] { bc_phat };
@@ -640,7 +640,6 @@ namespace QuameFen.Forms.GD
             traloi1 = MessageBox.Show("Bạn có muốn xóa bưu phẩm này không?", "Hủy bưu phẩm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (traloi1 == System.Windows.Forms.DialogResult.No)
             {
-                Close();
                 return;
             }
 
