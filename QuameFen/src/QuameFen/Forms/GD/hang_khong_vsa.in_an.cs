@@ -255,9 +255,10 @@ namespace QuameFen.Forms.GD
 						{
 							for (int i = 0; i < dataTable.Rows.Count; i++)
 							{
-								// Assumes ngay_adung is dd/MM/yyyy, with separators at positions 2
-								// and 5.
-								dataTable.Rows[i]["ngay_thang"] = this.txtgiobay.Text + ", " + ((Control)this.ngay_adung).Text.Substring(0, 2) + "/" + ((Control)this.ngay_adung).Text.Substring(3, 2) + "/" + ((Control)this.ngay_adung).Text.Substring(6, 4);
+								// Reads ngay_adung as dd/MM/yyyy, with separators at positions 2
+								// and 5, or as ddMMyyyy when it has no slashes.
+								bool coGach = ((Control)this.ngay_adung).Text.Contains("/");
+								dataTable.Rows[i]["ngay_thang"] = this.txtgiobay.Text + ", " + ((Control)this.ngay_adung).Text.Substring(0, 2) + "/" + ((Control)this.ngay_adung).Text.Substring(coGach ? 3 : 2, 2) + "/" + ((Control)this.ngay_adung).Text.Substring(coGach ? 6 : 4, 4);
 								dataTable.Rows[i]["ten_kh"] = chuyen.CH_CSO(dataTable.Rows[i]["dthu_qd"].ToString(), 1);
 								dataTable.Rows[i]["dchi"] = chuyen.CH_CSO(dataTable.Rows[i]["tien_tt"].ToString(), 1);
 								dataTable.Rows[i]["tien_chu"] = chuyen.Fs_SO_CHU("VND", dataTable.Rows[i]["dthu_qd"].ToString(), "đồng");
