@@ -347,9 +347,9 @@ namespace QuameFen.Forms.GD
             if (trang_thai.Text == "Cắt lại")
                 ttrang_thai = 3;
             DialogResult dlr = MessageBox.Show("Bạn có muốn xóa bưu phẩm này không?","Hủy bưu phẩm",MessageBoxButtons.YesNo,MessageBoxIcon.Question);
-            // Answering No closes the whole form, not only this dialog.
+            // Answering No only aborts the delete; the form stays open.
             if (dlr == DialogResult.No)
-            { this.Close(); return; }
+            { return; }
             try
             {
                 // "X" marks a cancel. This call uses a different procedure and a shorter argument
