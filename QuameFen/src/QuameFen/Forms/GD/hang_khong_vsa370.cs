@@ -419,9 +419,9 @@ namespace QuameFen.Forms.GD
                 {
                     for (int i = 0; i < dtCT1.Rows.Count; i++)
                     {
-                        // Reads day, month and year at positions 0, 3 and 6, which assumes the
-                        // dd/MM/yyyy layout. The result is "<flight time>, dd/MM/yyyy".
-                        dtCT1.Rows[i]["ngay_thang"] = txtgiobay.Text + ", " + this.ngay_adung.Text.Substring(0, 2) + "/" + this.ngay_adung.Text.Substring(3, 2) + "/" + this.ngay_adung.Text.Substring(6, 4);
+                        // Reads day, month and year from the yyyymmdd number built above. The
+                        // result is "<flight time>, dd/MM/yyyy".
+                        dtCT1.Rows[i]["ngay_thang"] = txtgiobay.Text + ", " + ngay.ToString().Substring(6, 2) + "/" + ngay.ToString().Substring(4, 2) + "/" + ngay.ToString().Substring(0, 4);
                         // The ten_kh and dchi columns carry the formatted amounts for the report.
                         // They must be filled here, before the later lines overwrite tien_tt and
                         // dthu_qd with formatted strings.
@@ -598,7 +598,7 @@ namespace QuameFen.Forms.GD
             string vung = "";
             object[] p_ten_ct1 = new object[] {bc_goc };
 
-            DataTable dtVung1 = dbsql.Fdt_LKE("CPN_MA_KVUC_DVI");
+            DataTable dtVung1 = dbsql.Fdt_LKE(p_ten_ct1, "CPN_MA_KVUC_DVI");
             string vung1 = dtVung1.Rows[0][0].ToString();
             object[] p_ten_ct2 = new object[] { bc_phat };
 
