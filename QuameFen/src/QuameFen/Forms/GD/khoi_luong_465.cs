@@ -374,9 +374,9 @@ namespace QuameFen.Forms.GD
         }
 
         /// <summary>
-        /// Goes to the row below the active one and adds a row when the active one is last. Either
-        /// way, that row's values are then set to the defaults: sizes 0, weight 0, quantity 1 and
-        /// this shipment's id.
+        /// Goes to the row below the active one and adds a row when the active one is last. If
+        /// that row has no quantity yet, its values are then set to the defaults: sizes 0, weight
+        /// 0, quantity 1 and this shipment's id.
         /// </summary>
         private void xuong_dong(Infragistics.Win.UltraWinGrid.UltraGrid gr)
         {
@@ -402,12 +402,15 @@ namespace QuameFen.Forms.GD
 
             gr.Rows[b_so_row + 1].Activate();
             gr.ActiveRow.Cells["dai"].Activate();
-            gr.ActiveRow.Cells["dai"].Value = "0";
-            gr.ActiveRow.Cells["rong"].Value = "0";
-            gr.ActiveRow.Cells["cao"].Value = "0";
-            gr.ActiveRow.Cells["kluong"].Value = "0";
-            gr.ActiveRow.Cells["so_luong"].Value = "1";
-            gr.ActiveRow.Cells["so_id"].Value = b_so_id;
+            if (Convert.ToString(gr.ActiveRow.Cells["so_luong"].Value).Trim() == "")
+            {
+                gr.ActiveRow.Cells["dai"].Value = "0";
+                gr.ActiveRow.Cells["rong"].Value = "0";
+                gr.ActiveRow.Cells["cao"].Value = "0";
+                gr.ActiveRow.Cells["kluong"].Value = "0";
+                gr.ActiveRow.Cells["so_luong"].Value = "1";
+                gr.ActiveRow.Cells["so_id"].Value = b_so_id;
+            }
 
             grid2.P_DAT_STT(gr_sk);
 
