@@ -535,6 +535,18 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_revenue_of_a_trip_over_sixteen_million_adds_up_to_the_unit()
+        {
+            using (var f = new van_tai_nhap())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 18500250;
+                F<Cthuvien.so>(f, "dvu_db").Value = 1250125;
+                Call(f, "P_PSINH");
+                Assert.Equal(19750375d, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+            }
+        }
+
+        [Fact]
         public void Transport_import_stopped_at_an_undeclared_plate_deletes_the_trips_it_saved_and_none_of_an_earlier_import()
         {
             StandIn.Use();

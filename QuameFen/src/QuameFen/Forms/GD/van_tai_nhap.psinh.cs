@@ -7,12 +7,12 @@ namespace QuameFen.Forms.GD
     {
         void P_PSINH()
         {
-            float iKm_psinh = float.Parse(km_psinh.Value.ToString());
-            float iHe_so = float.Parse(he_so.Value.ToString());
-            float iDongia = float.Parse(dongia.Value.ToString());
-            float iTong_psinh = 0;
-            float iCuoc_chinh = float.Parse(cuoc_chinh.Value.ToString());
-            float iDvu_db = float.Parse(dvu_db.Value.ToString());
+            double iKm_psinh = double.Parse(km_psinh.Value.ToString());
+            double iHe_so = double.Parse(he_so.Value.ToString());
+            double iDongia = double.Parse(dongia.Value.ToString());
+            double iTong_psinh = 0;
+            double iCuoc_chinh = double.Parse(cuoc_chinh.Value.ToString());
+            double iDvu_db = double.Parse(dvu_db.Value.ToString());
             try
             {
                 iTong_psinh = iKm_psinh * iHe_so * iDongia;
@@ -21,7 +21,7 @@ namespace QuameFen.Forms.GD
                 tong_psinh.Value = Math.Round((iTong_psinh / 1000d), MidpointRounding.AwayFromZero) * 1000d;
                 // Reads back the rounded amount so revenue uses the charge shown, not the raw
                 // product.
-                iTong_psinh = float.Parse(tong_psinh.Value.ToString());
+                iTong_psinh = double.Parse(tong_psinh.Value.ToString());
                 dthu.Value = (iCuoc_chinh +iDvu_db+iTong_psinh);
             }
             catch
