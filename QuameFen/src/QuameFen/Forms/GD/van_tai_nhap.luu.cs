@@ -326,13 +326,14 @@ namespace QuameFen.Forms.GD
             }
             string tinh_cv = "K";
             // Gives loai "1" to the first row of each province that differs from both the origin
-            // and the destination province. tinh_cv is not reset per row, so once a repeated
-            // province is found, no later row is marked.
+            // and the destination province. tinh_cv is reset for each row, so a repeated
+            // province does not stop later rows from being marked.
             for (int i = 0; i < _dtdrot.Rows.Count; i++)
             {
                 // Rows in the origin or destination province are never marked.
                 if ((_dtdrot.Rows[i]["ma_tinh"].ToString() != tinh_goc) & (_dtdrot.Rows[i]["ma_tinh"].ToString() != noi_phat))
                 {
+                    tinh_cv = "K";
                     for (int h = 0; h < _dtdrot.Rows.Count; h++)
                     {
                         if (_dtdrot.Rows[h]["ma_tinh"].ToString() == _dtdrot.Rows[i]["ma_tinh"].ToString())
