@@ -17,8 +17,8 @@ namespace QuameFen.Forms.GD
 		/// <summary>
 		/// Prices one delivery leg and adds it to the running totals. Returns "K" when there is no
 		/// sender province, P_KTRA_TINH_CUOC fails or no tariff row exists. In every other case it
-		/// returns "C", including when the selected warehouse is not found and when a step throws
-		/// inside the outer try.
+		/// returns "C", including when the selected warehouse is not found and when a surcharge
+		/// step throws inside the outer try.
 		/// </summary>
 		private string TINH_CUOC()
 		{
@@ -223,6 +223,8 @@ namespace QuameFen.Forms.GD
 					try
 					{
 						int dong_kh = bang.Fi_TIM_ROW(se.b_dt_ma_kh, "ma", this.ma_kh.Text.ToUpper());
+						this.b_gtri_phat = null;
+						this.b_gtri_thau = null;
 						if (dong_kh > -1)
 						{
 							try
@@ -375,6 +377,7 @@ namespace QuameFen.Forms.GD
 					}
 					catch (Exception)
 					{
+						return "K";
 					}
 					/* BỐC XẾP, QUẨY XẾP, SIÊU THỊ, THU KHAY */
 					this.b_boc_xep = 0;
@@ -626,6 +629,7 @@ namespace QuameFen.Forms.GD
 						{
 							if (dt_rot.Rows[i]["ma_tinh"].ToString() != tinh_gui & dt_rot.Rows[i]["ma_tinh"].ToString() != tinh_cuoi)
 							{
+								da_danh_dau = "K";
 								for (int j = 0; j < dt_rot.Rows.Count; j++)
 								{
 									if (dt_rot.Rows[j]["ma_tinh"].ToString() == dt_rot.Rows[i]["ma_tinh"].ToString() && dt_rot.Rows[j]["loai"].ToString() == "1")
@@ -846,7 +850,7 @@ namespace QuameFen.Forms.GD
 						tien_cuoc = cuoc_chinh_val;
 						cuoc_chinh.Value = (cuoc_chinh_val + chuyen.OBJ_I(dvu_db.Value)).ToString();
 						if (cuoc_lx_val != 0)
-							cuoc_lx.Value = (cuoc_lx_val + chuyen.OBJ_I(pp_lx.Value)).ToString();
+							cuoc_lx.Value = cuoc_lx_val.ToString();
 					}
 					// Other fees are added last, so tong_cuoc equals the main freight plus every
 					// surcharge.
