@@ -837,7 +837,7 @@ namespace QuameFen.Forms.GD
                         // is saved here. When the trip has no farthest drop point (n is "0"),
                         // freight is worked out once for the whole trip, using the fallback
                         // destination b.
-                        if (dt.Rows[i1 + 1]["stt"].ToString() != "")
+                        if (i1 < dt.Rows.Count - 1 && dt.Rows[i1 + 1]["stt"].ToString() != "")
                         {
                             P_TINH_TEN_MA(dt.Rows[i1]["ma_tinh"].ToString());
 
@@ -870,7 +870,10 @@ namespace QuameFen.Forms.GD
                         d = "K";
                     }
                 }
-                catch(Exception) { }
+                catch(Exception ex)
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
+                }
 
                 
             }
