@@ -40,7 +40,7 @@ namespace QuameFen.Forms.GD
             tong_cuoc = 0;
             sl = 0;
             // dt1 is taken from the grid before any cell below is changed. The charges written
-            // into its rows reach the screen when the grid is reloaded from it at the end.
+            // into its rows are carried onto the screen when the grid is reloaded at the end.
             DataTable dt1 = grid2.Fdt_GRID_BANG(diem_rot);
 
             #region goi theo ten
@@ -186,6 +186,7 @@ namespace QuameFen.Forms.GD
                         {
                             if (i != vt)
                             {
+                                cuoc_chinh = 0; cuoc_bsung = 0; p_phi = 0; tong_cuoc = 0;
                                 try
                                 {
                                     cuoc_chinh = float.Parse(dt1.Rows[i]["cuoc_chinh"].ToString());
@@ -274,6 +275,7 @@ namespace QuameFen.Forms.GD
                             {
                                 if (i != vt)
                                 {
+                                    cuoc_chinh = 0; cuoc_bsung = 0; p_phi = 0; tong_cuoc = 0;
                                     try
                                     {
                                         cuoc_chinh = float.Parse(dt1.Rows[i]["cuoc_chinh"].ToString());
@@ -426,6 +428,7 @@ namespace QuameFen.Forms.GD
                         {
                             if (i != vt)
                             {
+                                cuoc_chinh = 0; cuoc_bsung = 0; p_phi = 0; tong_cuoc = 0;
                                 try
                                 {
                                     cuoc_chinh = float.Parse(dt1.Rows[i]["cuoc_chinh"].ToString());
@@ -507,6 +510,7 @@ namespace QuameFen.Forms.GD
                             {
                                 if (i != vt)
                                 {
+                                    cuoc_chinh = 0; cuoc_bsung = 0; p_phi = 0; tong_cuoc = 0;
                                     try
                                     {
                                         cuoc_chinh = float.Parse(dt1.Rows[i]["cuoc_chinh"].ToString());
@@ -639,10 +643,14 @@ namespace QuameFen.Forms.GD
             }
             #endregion
             // This runs after every branch, including those that only move focus, so the grid is
-            // always rebuilt from dt1.
+            // always rebuilt from its current rows with the charges held in dt1.
             P_STT();
+            DataTable dt2 = grid2.Fdt_GRID_BANG(diem_rot);
+            if (vt >= 0 && vt < dt1.Rows.Count && vt < dt2.Rows.Count)
+                foreach (string c in new string[] { "cuoc_chinh", "cuoc_bsung", "tong_cuoc", "dthu", "p_phi" })
+                    dt2.Rows[vt][c] = dt1.Rows[vt][c];
             ultraDataSource2.Rows.Clear();
-            bang.bang_ultra(ref ultraDataSource2, dt1, 0);
+            bang.bang_ultra(ref ultraDataSource2, dt2, 0);
             diem_rot.DataSource = ultraDataSource2;
         }
 
