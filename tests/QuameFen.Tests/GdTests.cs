@@ -547,6 +547,35 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_enter_on_the_freight_adds_a_fractional_freight_to_the_revenue()
+        {
+            using (var f = new van_tai_nhap())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 18500250.5;
+                F<Cthuvien.so>(f, "dvu_db").Value = 1250125;
+                Call(f, "cuoc_chinh_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(19750375.5, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_paste_of_three_drop_points_from_the_second_row_adds_the_rows_it_lacks()
+        {
+            StandIn.Use();
+            using (var f = new van_tai_nhap())
+            {
+                var gr = F<UltraGrid>(f, "diem_rot");
+                var src = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                while (src.Rows.Count < 2) src.Rows.Add();
+                gr.Rows[1].Activate();
+                var ex = new InvalidOperationException("Contents being pasted have more rows than what's available starting from the anchor cell. Paste contents have 3 rows and 1 columns.");
+                var e = new Infragistics.Win.UltraWinGrid.ErrorEventArgs(ex.Message) { MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, null, ex) };
+                Dialogs.With(() => Call(f, "diem_rot_Error", gr, e));
+                Assert.Equal(4, src.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void Transport_import_stopped_at_an_undeclared_plate_deletes_the_trips_it_saved_and_none_of_an_earlier_import()
         {
             StandIn.Use();

@@ -341,7 +341,6 @@ namespace QuameFen.Forms.GD
                         GC.Collect();
                         GC.WaitForPendingFinalizers();
                     }
-                    throw;
                 }
             }
             finally
@@ -766,9 +765,11 @@ namespace QuameFen.Forms.GD
                         // Now we have the number of rows. 
                         // We'll get the count of the number of rows required:
                         int currRowCount = ultraDataSource2.Rows.Count;
-                        // The rows to add are the pasted count minus all rows now in
-                        // ultraDataSource2. For example, pasting 200 rows over 150 adds 50.
-                        int differenceCount = int.Parse(msg) - currRowCount;
+                        // The rows to add are the pasted count minus the rows available from the
+                        // anchor row down. For example, pasting 200 rows at row 0 over 150 adds 50.
+                        UltraGridRow anchorRow = ((UltraGrid)sender).ActiveRow;
+                        int anchorIndex = anchorRow != null ? anchorRow.Index : 0;
+                        int differenceCount = int.Parse(msg) - (currRowCount - anchorIndex);
 
                         // Add on the required number of rows to our row source
                         for (int i = 0; i < differenceCount; i++)
