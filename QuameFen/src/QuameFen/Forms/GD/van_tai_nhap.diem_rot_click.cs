@@ -122,10 +122,10 @@ namespace QuameFen.Forms.GD
                                     {
                                         if (j != cb)
                                         {
-                                            // A cell that fails to parse leaves the previous row's
-                                            // value in the local, because the locals are not reset
-                                            // per row. A blank cell therefore repeats the earlier
-                                            // row's amount rather than adding zero.
+                                            // The locals are reset per row, so a cell that fails
+                                            // to parse adds zero rather than repeating the earlier
+                                            // row's amount.
+                                            b_cuocchinh = 0; b_cuocbsung = 0; b_pphi = 0; b_tongcuoc = 0;
                                             try
                                             {
                                                 b_cuocchinh = float.Parse(dt_grid.Rows[j]["cuoc_chinh"].ToString());
@@ -230,6 +230,7 @@ namespace QuameFen.Forms.GD
                                         {
                                             if (j != cb)
                                             {
+                                                b_cuocchinh = 0; b_cuocbsung = 0; b_pphi = 0; b_tongcuoc = 0;
                                                 try
                                                 {
                                                     b_cuocchinh = float.Parse(dt_grid.Rows[j]["cuoc_chinh"].ToString());
@@ -369,6 +370,7 @@ namespace QuameFen.Forms.GD
                             {
                                 if (j != cb)
                                 {
+                                    b_cuocchinh = 0; b_cuocbsung = 0; b_pphi = 0; b_tongcuoc = 0;
                                     try
                                     {
                                         b_cuocchinh = float.Parse(dt_grid.Rows[j]["cuoc_chinh"].ToString());
@@ -540,8 +542,8 @@ namespace QuameFen.Forms.GD
             if (e.KeyCode == Keys.Enter)
             {
                 // Enter sums main freight and the special-service fee into the total charge.
-                // int.Parse throws on blanks or decimals, and that exception is not caught here.
-                dthu.Value = int.Parse(cuoc_chinh.Value.ToString()) + int.Parse(dvu_db.Value.ToString());
+                // double.Parse throws on blanks, and that exception is not caught here.
+                dthu.Value = double.Parse(cuoc_chinh.Value.ToString()) + double.Parse(dvu_db.Value.ToString());
             }
         }
 
@@ -549,7 +551,7 @@ namespace QuameFen.Forms.GD
         {
             if (e.KeyCode == Keys.Enter)
             {
-                dthu.Value = int.Parse(cuoc_chinh.Value.ToString()) + int.Parse(dvu_db.Value.ToString());
+                dthu.Value = double.Parse(cuoc_chinh.Value.ToString()) + double.Parse(dvu_db.Value.ToString());
             }
         }
 
@@ -586,7 +588,7 @@ namespace QuameFen.Forms.GD
         {
             try
             {
-                if (trong_tai.Value.ToString() == "" & trong_tai.Value.ToString() == "0")
+                if (trong_tai.Value.ToString() == "" || trong_tai.Value.ToString() == "0")
 
                 {
                     MessageBox.Show("loi:Chưa nhập tải trọng xe:loi");
@@ -669,10 +671,9 @@ namespace QuameFen.Forms.GD
 
                     msg = msg.Substring(0, rowStrIndx);
                     int intialrowCount = ultraDataSource3.Rows.Count;
-                    // Missing rows are counted against the whole data source, not from the anchor
-                    // row. A paste anchored below the first row can still fall short and raise the
-                    // error again.
-                    int rowsToAdd = int.Parse(msg) - intialrowCount;
+                    // Missing rows are counted from the anchor row, so the repeated paste has
+                    // enough rows below it.
+                    int rowsToAdd = int.Parse(msg) - (intialrowCount - ((UltraGrid)sender).ActiveRow.Index);
 
                     // Add the required rows.
                     //
