@@ -288,13 +288,14 @@ namespace QuameFen.Forms.GD
             DataTable _dtbLgd1 = new DataTable();
             // Keeps only the text after the first "data": marker and turns every "}}" into "}", so
             // the payload can be wrapped as a one-element "data" array that deserializes as a
-            // DataSet. If the reply has no "data": key, _arrData has one element and indexing [1]
-            // throws before the try block.
+            // DataSet. If the reply has no "data": key, the method returns before the try block.
+            if (_arrData.Length < 2) return;
             string x1 = "{\"data\":[" + _arrData[1].Replace("}}", "}") + "]}";
             // Splits the same "data" tail on the word "trackings". The text after it is rebuilt
             // into a standalone object whose first key is "trackings", so that list deserializes
             // as its own table.
             string[] _arrData1 = System.Text.RegularExpressions.Regex.Split(_arrData[1], "trackings");
+            if (_arrData1.Length < 2) return;
             string x = "{\"trackings" + _arrData1[1].Replace("}}", "}");
             try
             {
