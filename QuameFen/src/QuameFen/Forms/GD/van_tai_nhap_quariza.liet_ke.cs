@@ -128,7 +128,7 @@ namespace QuameFen.Forms.GD
         {
             string t_vung = "";
             object[] pa_goc = new object[] { bc_goc };
-            var dt_kvuc_goc = dbsql.Fdt_LKE("CPN_MA_KVUC_DVI");
+            var dt_kvuc_goc = dbsql.Fdt_LKE(pa_goc, "CPN_MA_KVUC_DVI");
             // Each lookup reads Rows[0] without a check, so a procedure that returns no rows
             // throws here and nothing in this method catches it.
             string t_ma_goc = dt_kvuc_goc.Rows[0][0].ToString();
@@ -179,7 +179,7 @@ namespace QuameFen.Forms.GD
             // Value lands in the catch and shows the same message.
             try
             {
-                if (ma_kh.Text == "") { MessageBox.Show("loi:Nhập mã khách hàng:loi"); ma_kh.Focus(); return; }
+                if (ma_kh.Text == "" || ma_kh.Value.ToString() == "") { MessageBox.Show("loi:Nhập mã khách hàng:loi"); ma_kh.Focus(); return; }
             }
             catch
             {
