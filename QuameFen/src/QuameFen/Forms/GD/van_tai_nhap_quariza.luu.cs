@@ -123,6 +123,7 @@ namespace QuameFen.Forms.GD
                 // already marked.
                 if (a_rt.Rows[i]["ma_tinh"].ToString() != tinh & a_rt.Rows[i]["ma_tinh"].ToString() != noiphat)
                 {
+                    lt_ngoai = "K";
                     for (int j = 0; j < a_rt.Rows.Count; j++)
                     {
                         if (a_rt.Rows[j]["ma_tinh"].ToString() == a_rt.Rows[i]["ma_tinh"].ToString())
@@ -200,6 +201,10 @@ namespace QuameFen.Forms.GD
                                 b_cuoc_rot_tp = drot_cuoc * drot_ngt;
 
                             }
+                            else
+                            {
+                                b_cuoc_rot_tp = 0;
+                            }
                         }
                         catch (SqlException Ex)
                         {
@@ -256,8 +261,11 @@ namespace QuameFen.Forms.GD
                 thu = chuyen.OBJ_I(tien_tt.Value);
                 t_dthu = chuyen.OBJ_I(dthu.Value);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("loi: " + ex.Message);
+                b_thoat = "C";
+                return;
             }
             // Renames boc_xep to cuoc_bx before serializing, so the XML carries that column name.
             bang.P_DOI_TENCOL(ref a_rt, "boc_xep", "cuoc_bx");
