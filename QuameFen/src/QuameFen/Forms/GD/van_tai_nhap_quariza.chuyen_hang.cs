@@ -479,15 +479,14 @@ namespace QuameFen.Forms.GD
 
                 bill_dtac.Text = gr_lke.Rows[num].Cells["bill_dtac"].Value.ToString();
 
-                // These int.Parse calls are not guarded, so an empty or non-integer cell throws
-                // out of the method.
-                cuoc_rot_tp.Value = int.Parse(gr_lke.Rows[num].Cells["diem_rot_tp"].Value.ToString());
-                cuoc_bx_tp.Value = int.Parse(gr_lke.Rows[num].Cells["boc_xep_tp"].Value.ToString());
-                cuoc_qxe_tp.Value = int.Parse(gr_lke.Rows[num].Cells["quay_xe_tp"].Value.ToString());
-                xang_dau_tp.Value = int.Parse(gr_lke.Rows[num].Cells["km_tp"].Value.ToString());
-                pho_cam_tp.Value = int.Parse(gr_lke.Rows[num].Cells["pho_cam_tp"].Value.ToString());
-                phi_khac_tp.Value = int.Parse(gr_lke.Rows[num].Cells["phi_khac_tp"].Value.ToString());
-                tien_tt_tp.Value = int.Parse(gr_lke.Rows[num].Cells["tong_lx"].Value.ToString());
+                // An empty cell in these partner fees is shown as 0.
+                cuoc_rot_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["diem_rot_tp"].Value);
+                cuoc_bx_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["boc_xep_tp"].Value);
+                cuoc_qxe_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["quay_xe_tp"].Value);
+                xang_dau_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["km_tp"].Value);
+                pho_cam_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["pho_cam_tp"].Value);
+                phi_khac_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["phi_khac_tp"].Value);
+                tien_tt_tp.Value = chuyen.OBJ_I(gr_lke.Rows[num].Cells["tong_lx"].Value);
                 // If the setting returns "C", the check panel is hidden. Otherwise it is shown
                 // only when revenue is non-zero. A zero revenue under the CUOCCHUNG rate table
                 // leaves the panel's visibility as it was.
