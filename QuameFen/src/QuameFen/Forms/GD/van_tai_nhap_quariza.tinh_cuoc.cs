@@ -80,9 +80,8 @@ namespace QuameFen.Forms.GD
                         {
 
                         }
-                        // Any exception below this point is swallowed by the empty catch at the
-                        // end. The method then returns "C" with the form totals partly updated or
-                        // untouched.
+                        // Any exception below this point is caught at the end, where it is shown
+                        // and the method returns "K".
                         try
                         {
                             if (kluong_qd.Value.ToString() != "")
@@ -430,6 +429,10 @@ namespace QuameFen.Forms.GD
                                 }
                                 catch (Exception e)
                                 {
+                                    MessageBox.Show("loi: " + e.Message);
+                                    this.b_thoat = "C";
+                                    this.p_ktra.Visible = false;
+                                    return "K";
                                 }
 
                                 // These surcharge fields are cleared on every run before the
@@ -488,7 +491,7 @@ namespace QuameFen.Forms.GD
                                     }
                                     catch (Exception e)
                                     {
-
+                                        b_thu_khay = 0;
                                     }
                                     try
                                     {
@@ -728,7 +731,10 @@ namespace QuameFen.Forms.GD
                         }
                         catch (Exception e)
                         {
-
+                            MessageBox.Show("loi: " + e.Message);
+                            this.b_thoat = "C";
+                            this.p_ktra.Visible = false;
+                            return "K";
                         }
                     }
                     else
