@@ -131,14 +131,23 @@ namespace QuameFen.Forms.GD
                     Microsoft.Office.Interop.Excel.Application worddnNhap = default(Microsoft.Office.Interop.Excel.Application);
                     Microsoft.Office.Interop.Excel.Workbook wordbook = default(Microsoft.Office.Interop.Excel.Workbook);
                     worddnNhap = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(System.Runtime.InteropServices.Marshal.GetTypeFromCLSID(new System.Guid("00024500-0000-0000-C000-000000000046")));
-                    wordbook = worddnNhap.Workbooks.Open(str);
-                    OleDbDataAdapter da = new OleDbDataAdapter();
-                    // The sheet must be named Sheet1. Every column read below (ten_diem_rot, kenh,
-                    // trong_tai, bien_xe, ma_kh, kho_hang, noi_dong and the numeric ones) must
-                    // exist, or the indexer throws and the message is shown by the catch below.
-                    da = new OleDbDataAdapter("select * from  [Sheet1$]", connexcel);
-                    da.Fill(dt_kinh_luoi);
-                    wordbook.Close();
+                    try
+                    {
+                        wordbook = worddnNhap.Workbooks.Open(str);
+                        OleDbDataAdapter da = new OleDbDataAdapter();
+                        // The sheet must be named Sheet1. Every column read below (ten_diem_rot, kenh,
+                        // trong_tai, bien_xe, ma_kh, kho_hang, noi_dong and the numeric ones) must
+                        // exist, or the indexer throws and the message is shown by the catch below.
+                        da = new OleDbDataAdapter("select * from  [Sheet1$]", connexcel);
+                        da.Fill(dt_kinh_luoi);
+                        wordbook.Close();
+                    }
+                    finally
+                    {
+                        worddnNhap.Quit();
+                        if (wordbook != null) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordbook);
+                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(worddnNhap);
+                    }
 
                     dt_kinh_luoi.TableName = "bill";
                     bang.P_DON(ref dt_kinh_luoi, "ma_kh");
@@ -179,7 +188,7 @@ namespace QuameFen.Forms.GD
                                     case "1.4T": dt_kinh_luoi.Rows[i]["trong_tai"] = "1.40"; break;
                                     case "1.5T": dt_kinh_luoi.Rows[i]["trong_tai"] = "1.50"; break;
                                     case "1.8T": dt_kinh_luoi.Rows[i]["trong_tai"] = "1.80"; break;
-                                    case "2T": dt_kinh_luoi.Rows[i]["trong_tai"] = "1.25"; break;
+                                    case "2T": dt_kinh_luoi.Rows[i]["trong_tai"] = "2.00"; break;
                                     case "2.5T": dt_kinh_luoi.Rows[i]["trong_tai"] = "2.50"; break;
                                     case "3T": dt_kinh_luoi.Rows[i]["trong_tai"] = "3.0"; break;
                                     case "3.5T": dt_kinh_luoi.Rows[i]["trong_tai"] = "3.50"; break;
@@ -318,8 +327,9 @@ namespace QuameFen.Forms.GD
                         return;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
 
             }
