@@ -485,6 +485,46 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                F<Cthuvien.ma>(f, "soid").Text = "5";
+                var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                // The second stop is priced, the third not yet.
+                bang.bang_ultra(ref ds, Bang("ma,xa_nhat,huyen,ma_tinh,sl,cuoc_chinh,cuoc_bsung,p_phi,tong_cuoc,dthu",
+                    new object[] { "D1", "", "", "HNI", "1", "", "", "", "", "" },
+                    new object[] { "D2", "", "", "HNI", "1", "100000", "0", "0", "100000", "100000" },
+                    new object[] { "D3", "", "", "HNI", "1", "", "", "", "", "" }), 0);
+                F<UltraGrid>(f, "diem_rot").Rows[0].Cells["xa_nhat"].Activate();
+                Call(f, "diem_rot_ClickCell", f, null);
+                Assert.Equal(100000d, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc_chinh").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_enter_on_a_fractional_freight_totals_the_revenue()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 1500.5;
+                F<Cthuvien.so>(f, "dvu_db").Value = 200;
+                Call(f, "cuoc_chinh_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(1700.5, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_delete_on_an_empty_stop_list_does_nothing()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                Click(f, "btnchon_Click");
+                Assert.Equal(0, F<UltraGrid>(f, "diem_rot").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void Air_cargo_f1_opens_the_priced_piece_dialog_and_enter_takes_its_pieces()
         {
             StandIn.Use();

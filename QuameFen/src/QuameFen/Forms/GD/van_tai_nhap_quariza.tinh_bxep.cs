@@ -170,7 +170,7 @@ namespace QuameFen.Forms.GD
         private void btnchon_Click(object sender, EventArgs e)
         {
             // Acts only on the active row.
-            this.diem_rot.ActiveRow.Delete();
+            if (this.diem_rot.ActiveRow != null) this.diem_rot.ActiveRow.Delete();
         }
 
         private void so_hieu_KeyDown(object sender, KeyEventArgs e)
@@ -394,12 +394,17 @@ namespace QuameFen.Forms.GD
 
         private void ma_kh_ValueChanged(object sender, EventArgs e)
         {
-            // Any customer other than "MAP" hides the Sunday fields. Nothing here shows them
-            // again.
+            // Any customer other than "MAP" hides the Sunday fields. "MAP" shows them
+            // again when the fifth rental period is chosen, as ky_thue's handler does.
             if (this.ma_kh.Text != "MAP")
             {
                 this.txt_cn.Visible = false;
                 this.chu_nhat.Visible = false;
+            }
+            else if (this.ky_thue.SelectedIndex == 4)
+            {
+                this.txt_cn.Visible = true;
+                this.chu_nhat.Visible = true;
             }
         }
 
@@ -504,7 +509,7 @@ namespace QuameFen.Forms.GD
             catch
             {
             }
-            string str4 = this.dr_hang.SelectedValue.ToString();
+            string str4 = Convert.ToString(this.dr_hang.SelectedValue);
             try
             {
                 str1 = this.loai_xe.Value.ToString();
@@ -512,7 +517,7 @@ namespace QuameFen.Forms.GD
             catch
             {
             }
-            string str5 = this.kh_gui.Value.ToString();
+            string str5 = Convert.ToString(this.kh_gui.Value);
             double num1 = 0;
             try
             {
