@@ -66,6 +66,7 @@ namespace QuameFen.Forms.GD {
                                         if (k == so_hang)
                                             continue;
                                         else {
+                                            gia_cuoc_chinh = 0; gia_phi_khac = 0; p_phi = 0; tong_cuoc = 0;
                                             try {
                                                 gia_cuoc_chinh = float.Parse(dt_luuchuyenden.Rows[k]["cuoc_chinh"].ToString());
                                             }
@@ -142,6 +143,7 @@ namespace QuameFen.Forms.GD {
                                             if (k == so_hang)
                                                 continue;
                                             else {
+                                                gia_cuoc_chinh = 0; gia_phi_khac = 0; p_phi = 0; tong_cuoc = 0;
                                                 try {
                                                     gia_cuoc_chinh = float.Parse(dt_luuchuyenden.Rows[k]["cuoc_chinh"].ToString());
                                                 }
@@ -260,6 +262,7 @@ namespace QuameFen.Forms.GD {
                                     if (k == so_hang)
                                         continue;
                                     else {
+                                        gia_cuoc_chinh = 0; gia_phi_khac = 0; p_phi = 0; tong_cuoc = 0;
                                         try {
                                             gia_cuoc_chinh = float.Parse(dt_luuchuyenden.Rows[k]["cuoc_chinh"].ToString());
                                         }
@@ -401,13 +404,13 @@ namespace QuameFen.Forms.GD {
 
         private void cuoc_chinh_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Enter) {
-                dthu.Value = int.Parse( cuoc_chinh.Value.ToString()) + int.Parse( dvu_db.Value.ToString());
+                dthu.Value = Cthuvien.chuyen.OBJ_N(cuoc_chinh.Value) + Cthuvien.chuyen.OBJ_N(dvu_db.Value);
             }
         }
 
         private void dvu_db_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Enter) {
-                dthu.Value = int.Parse( cuoc_chinh.Value.ToString()) + int.Parse(dvu_db.Value.ToString());
+                dthu.Value = Cthuvien.chuyen.OBJ_N(cuoc_chinh.Value) + Cthuvien.chuyen.OBJ_N(dvu_db.Value);
             }
         }
 
@@ -657,7 +660,7 @@ namespace QuameFen.Forms.GD {
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                 }
-                throw;
+                return;
 
             }
             finally {
@@ -736,6 +739,7 @@ namespace QuameFen.Forms.GD {
 
                 }
                 catch (Exception ex) {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
 
                 }
                 #endregion
