@@ -72,6 +72,8 @@ namespace QuameFen.Forms.GD
 
         private string b_tenfile = "";
 
+        private string b_ma_kh_rot = null;
+
         public double b_cuocchinh_tong = 0.0;
 
         public double b_cuocbsung_tong = 0.0;
@@ -907,8 +909,9 @@ namespace QuameFen.Forms.GD
         
 
         /// <summary>
-        /// Uses the cached drop-point table when it has rows. If the cache is null, reading Rows
-        /// throws and the catch loads from the database and stores the result in the cache. An
+        /// Uses the cached drop-point table when it has rows. If the cache is null or was not
+        /// loaded by this form for the current customer, reading Rows throws and the catch loads
+        /// from the database and stores the result in the cache. An
         /// existing but empty cache leaves dr_rot unchanged and does not reload.
         /// </summary>
         private void P_LKE_DIEM_ROT()
@@ -916,8 +919,8 @@ namespace QuameFen.Forms.GD
             DataTable dataTable = null;
             try
             {
-                dataTable = se.b_dt_diem_rot;
-                if (se.b_dt_diem_rot.Rows.Count > 0)
+                dataTable = (b_ma_kh_rot == ma_kh.Value.ToString()) ? se.b_dt_diem_rot : null;
+                if (dataTable.Rows.Count > 0)
                 {
                     dr_rot.DataSource = dataTable;
                 }
@@ -931,6 +934,7 @@ namespace QuameFen.Forms.GD
                     dataTable = dbsql.Fdt_LKE(parameters, "VTAI_DIEM_ROT_LIKE");
                     dr_rot.DataSource = dataTable;
                     se.b_dt_diem_rot = dataTable;
+                    b_ma_kh_rot = text;
                     // The column width is only set on the database path, not when the cached table
                     // is reused.
                     dr_rot.DisplayLayout.Bands[0].Columns[0].Width = 300;
