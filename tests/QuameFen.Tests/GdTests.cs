@@ -752,6 +752,18 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Cargo_order_date_left_empty_shows_an_error()
+        {
+            StandIn.Use();
+            using (var f = new van_tai_ralrenor())
+            {
+                F<Cthuvien.ngay>(f, "ngay_adung").Text = "";
+                var msgs = Dialogs.With(() => Call(f, "ngay_adung_Leave", f, EventArgs.Empty));
+                Assert.Single(msgs);
+            }
+        }
+
+        [Fact]
         public void Saving_a_complaint_with_a_photo_stores_the_photo_at_the_tracking_service()
         {
             StandIn.Use();

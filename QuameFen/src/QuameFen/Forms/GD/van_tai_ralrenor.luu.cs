@@ -456,9 +456,14 @@ namespace QuameFen.Forms.GD
         private void Get_Data()
         {
             int ngay01 = 0;
-            if (ngay_adung.Text.Contains("/"))
-            { ngay01 = chuyen.CNG_SO(ngay_adung.Text.ToString().Substring(0, 10)); }
-            else { ngay01 = int.Parse(ngay_adung.Text.Substring(4, 4) + ngay_adung.Text.Substring(2, 2) + ngay_adung.Text.Substring(0, 2)); }
+            try
+            {
+                if (ngay_adung.Text.Contains("/"))
+                { ngay01 = chuyen.CNG_SO(ngay_adung.Text.ToString().Substring(0, 10)); }
+                else { ngay01 = int.Parse(ngay_adung.Text.Substring(4, 4) + ngay_adung.Text.Substring(2, 2) + ngay_adung.Text.Substring(0, 2)); }
+            }
+            catch (Exception v)
+            { MessageBox.Show(v.Message); return; }
 
             se.se_nsd a = Cthuvien.se.Fse_KTRA();
 
