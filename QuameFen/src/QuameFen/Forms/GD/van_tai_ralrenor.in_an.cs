@@ -279,9 +279,9 @@ namespace QuameFen.Forms.GD
                     {
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
-                            // Needs ngay_adung laid out as dd/MM/yyyy with at least 10 characters.
-                            // Days come from positions 0-1, months from 3-4 and years from 6-9.
-                            dt.Rows[i]["ngay_thang"] = txtgiobay.Text + ", " + ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4);
+                            // Reads ngay_adung as dd/MM/yyyy, or as ddMMyyyy when it has no "/".
+                            // With slashes, days come from positions 0-1, months from 3-4 and years from 6-9.
+                            dt.Rows[i]["ngay_thang"] = txtgiobay.Text + ", " + (ngay_adung.Text.Contains("/") ? ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4) : ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(2, 2) + "/" + ngay_adung.Text.Substring(4, 4));
                             // The report gets the formatted dthu_qd and tien_tt through the ten_kh
                             // and dchi columns.
                             dt.Rows[i]["ten_kh"] = chuyen.CH_CSO(dt.Rows[i]["dthu_qd"].ToString(), 1);
