@@ -399,9 +399,10 @@ namespace QuameFen.Forms.GD
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    // Expects ngay_adung in dd/MM/yyyy form of at least 10 characters. The
-                    // substrings at 0, 3 and 6 pick out day, month and year.
-                    dt.Rows[i]["ngay_thang"] = txtgiobay.Text + ", " + ngay_adung.Text.Substring(0, 2) + "/" + ngay_adung.Text.Substring(3, 2) + "/" + ngay_adung.Text.Substring(6, 4);
+                    // Takes the date from b_ngay in yyyyMMdd form. The
+                    // substrings at 6, 4 and 0 pick out day, month and year.
+                    string b_s = b_ngay.ToString();
+                    dt.Rows[i]["ngay_thang"] = txtgiobay.Text + ", " + b_s.Substring(6, 2) + "/" + b_s.Substring(4, 2) + "/" + b_s.Substring(0, 4);
                     // The ten_kh and dchi columns are reused to carry the formatted dthu_qd and
                     // tien_tt values for the receipt.
                     dt.Rows[i]["ten_kh"] = Cthuvien.chuyen.CH_CSO(dt.Rows[i]["dthu_qd"].ToString(), 1);
@@ -565,7 +566,7 @@ namespace QuameFen.Forms.GD
         {
             string cuoc_vung = "";
             object[] c = { bc_goc };
-            DataTable loai_kvuc = Cthuvien.dbsql.Fdt_LKE("CPN_MA_KVUC_DVI");
+            DataTable loai_kvuc = Cthuvien.dbsql.Fdt_LKE(c, "CPN_MA_KVUC_DVI");
             // Rows[0] throws if the lookup returns no rows. The same holds for each lookup below.
             string ma_vung_goc = loai_kvuc.Rows[0][0].ToString();
 
