@@ -387,7 +387,7 @@ namespace QuameFen.Forms.KH
             // BP_MA_VUNG_XEM must return those columns.
             this.ma_vung.DataSource = dt_dv;
             //format kieu du lieu số
-            int ipos = bang.Fi_TIM_ROW(b_dt_sp, "ma", lname);
+            int ipos = bang.Fi_TIM_ROW(b_dt_sp, "ma", Cthuvien.chuyen.OBJ_S(ma_bp.Value));
             try
             {
                 // so_tp is the number of decimals for the weight fields. For so_tp = 2 the mask
