@@ -328,14 +328,14 @@ namespace QuameFen.Forms
                 xml += "<chuyenthu>";
                 for (var i = 0; i < gr_bc37.Rows.Count; i++)
                 {
-                    xml += " <sochuyen><tinh>" + gr_bc37.Rows[i].Cells[1].Value?.ToString() + "</tinh>" +
-                               "<ten_dvi>" + gr_bc37.Rows[i].Cells[2].Value?.ToString() + "</ten_dvi>" +
-                               "<ngay_ht>" + gr_bc37.Rows[i].Cells[3].Value?.ToString() + "</ngay_ht>" +
-                               "<chuyen_thu>" + gr_bc37.Rows[i].Cells[4].Value?.ToString() + "</chuyen_thu>" +
-                               "<tui_so>" + gr_bc37.Rows[i].Cells[5].Value?.ToString() + "</tui_so>" +
-                               "<kluong>" + gr_bc37.Rows[i].Cells[6].Value?.ToString() + "</kluong>" +
-                               "<tui_f>" + gr_bc37.Rows[i].Cells[7].Value?.ToString() + "</tui_f>" +
-                               "<ghi_chu>" + gr_bc37.Rows[i].Cells[8].Value?.ToString() + "</ghi_chu></sochuyen>";
+                    xml += " <sochuyen><tinh>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[1].Value?.ToString()) + "</tinh>" +
+                               "<ten_dvi>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[2].Value?.ToString()) + "</ten_dvi>" +
+                               "<ngay_ht>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[3].Value?.ToString()) + "</ngay_ht>" +
+                               "<chuyen_thu>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[4].Value?.ToString()) + "</chuyen_thu>" +
+                               "<tui_so>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[5].Value?.ToString()) + "</tui_so>" +
+                               "<kluong>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[6].Value?.ToString()) + "</kluong>" +
+                               "<tui_f>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[7].Value?.ToString()) + "</tui_f>" +
+                               "<ghi_chu>" + System.Security.SecurityElement.Escape(gr_bc37.Rows[i].Cells[8].Value?.ToString()) + "</ghi_chu></sochuyen>";
                 }
                 xml += "</chuyenthu>";
                 object[] tham = { xml };
