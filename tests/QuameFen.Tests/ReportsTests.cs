@@ -127,6 +127,28 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Debt_report_header_shows_the_tax_code_and_the_phone_in_their_columns()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao())
+            {
+                f.ten_bao_cao = "cong_no";
+                f.Show();
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/12/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_kh").Text = "KH01";
+                Viewer(() => StandIn.Answering("CPN_MA_KH_CT", "ten\tdchi\tmst\tso_dt\tlien_he\nKhách một\tHà Nội\t0101234567\t0912345678\tAnh A\n",
+                    () => Dialogs.With(() => Click(f, "ultraButton1_Click"))), bc =>
+                {
+                    // The header row reaches the report as its parameters, by position: mst is the 11th, so_dt the 12th.
+                    var p = Report(bc).ParameterFields;
+                    Assert.Equal("0101234567", p[10].Value);
+                    Assert.Equal("0912345678", p[11].Value);
+                });
+            }
+        }
+
         // ---- xem_bao_cao_khai_thac: operations reports (fMain.nhap_kho.cs "Bill chưa hoàn thành")
 
         [Fact]

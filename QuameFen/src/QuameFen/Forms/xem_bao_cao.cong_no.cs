@@ -568,8 +568,8 @@ namespace QuameFen.Forms
                 }
                 else
                 {
-                    dt_nga2.Rows[0][10] = dt_mau.Rows[0]["so_dt"].ToString();
-                    dt_nga2.Rows[0][11] = dt_mau.Rows[0]["mst"].ToString();
+                    dt_nga2.Rows[0][10] = dt_mau.Rows[0]["mst"].ToString();
+                    dt_nga2.Rows[0][11] = dt_mau.Rows[0]["so_dt"].ToString();
                     dt_nga2.Rows[0][12] = dt_mau.Rows[0]["lien_he"].ToString();
                     dt_nga2.Rows[0][13] = chuyen.SO_CSO(ttong_xl, 1);
                     dt_nga2.Rows[0][14] = chuyen.SO_CSO(tthue_gtgt, 1);
