@@ -316,7 +316,7 @@ namespace QuameFen.Forms
             string sl_kien = SO_CSO(bang.Fn_TIM_TONG(dt_bc, "so_kien"), 0);
             string kluong = SO_CSO(bang.Fn_TIM_TONG(dt_bc, "kluong"), 0);
             string kl_qd = SO_CSO(bang.Fn_TIM_TONG(dt_bc, "kluong_qd"), 0);
-            dt_ch.Rows[0][0] = dt_tinh.Rows[0][0].ToString(); ;
+            dt_ch.Rows[0][0] = dt_tinh.Rows.Count > 0 ? dt_tinh.Rows[0][0].ToString() : "";
             // Here tong carries the weight total, unlike the province list, where it is the item
             // count.
             dt_ch.Rows[0][1] = kluong;
@@ -405,7 +405,7 @@ namespace QuameFen.Forms
 
                     if (so_bke.Text.Trim().Substring(0, 4) == top_n)
                     {
-                        ngay_1 = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(0, 4);
+                        ngay_1 = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(4, 4);
                         ngay_2 = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(8, 4);
                         ma_doi_tac = so_bke.Text.Substring(8);
                     }
@@ -786,7 +786,7 @@ namespace QuameFen.Forms
             dt_ch.Columns.Add("barcode", typeof(string));
 
             dt_ch.Rows.Add();
-            dt_ch.Rows[0][0] = dt_dtac.Rows[0][0].ToString();
+            dt_ch.Rows[0][0] = dt_dtac.Rows.Count > 0 ? dt_dtac.Rows[0][0].ToString() : "";
             dt_ch.Rows[0][1] = dt_bc.Rows.Count.ToString(); ;
             dt_ch.Rows[0][2] = ngay_d.Text;
             dt_ch.Rows[0][3] = nsd.ten_dvi;
