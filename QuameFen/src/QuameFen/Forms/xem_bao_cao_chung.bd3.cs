@@ -53,7 +53,7 @@ namespace QuameFen.Forms
                     {
                         b_ngay_d = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(0, 4);
                         b_ngay_c = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(8, 4);
-                        b_ma_dtac = so_bke.Text.Substring(8);
+                        b_ma_dtac = so_bke.Text.Substring(12);
                     }
                     else if (so_bke.Text.Trim() != "")
                     {
@@ -259,10 +259,9 @@ namespace QuameFen.Forms
 					b_dong[3] = dataTable.Rows[i][3].ToString();
 					b_dong[4] = dataTable.Rows[i][4].ToString();
 					b_dong[5] = dataTable.Rows[i][5].ToString();
-					// Units not in this list get only the six base fields. For 530, the extra
-					// columns exist but stay empty, because 530 is missing here.
+					// Units not in this list get only the six base fields.
 					if (se_nsd.ma_dvi == "200" | se_nsd.ma_dvi == "210" | se_nsd.ma_dvi == "230" | se_nsd.ma_dvi == "141" | se_nsd.ma_dvi == "148" | se_nsd.ma_dvi == "250" | se_nsd.ma_dvi == "251" | se_nsd.ma_dvi == "490"
-						| se_nsd.ma_dvi == "610" | se_nsd.ma_dvi == "630" | se_nsd.ma_dvi == "631" | se_nsd.ma_dvi == "101" | se_nsd.ma_dvi == "102" | se_nsd.ma_dvi == "590" | se_nsd.ma_dvi == "640" | se_nsd.ma_dvi == "160" | se_nsd.ma_dvi == "260" | se_nsd.ma_dvi == "261"
+						| se_nsd.ma_dvi == "610" | se_nsd.ma_dvi == "630" | se_nsd.ma_dvi == "631" | se_nsd.ma_dvi == "101" | se_nsd.ma_dvi == "102" | se_nsd.ma_dvi == "590" | se_nsd.ma_dvi == "640" | se_nsd.ma_dvi == "530" | se_nsd.ma_dvi == "160" | se_nsd.ma_dvi == "260" | se_nsd.ma_dvi == "261"
 						| se_nsd.ma_dvi == "262" | se_nsd.ma_dvi == "540")
 					{
 						b_dong[6] = dataTable.Rows[i][6].ToString();
@@ -347,7 +346,7 @@ namespace QuameFen.Forms
 			b_dt_ch.Rows[0][2] = ngay_d.Text;
 			b_dt_ch.Rows[0][3] = se_nsd.ten_dvi;
 			b_dt_ch.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-			if (se_nsd.ma_dvi == "200" || se_nsd.ma_dvi == "200")
+			if (se_nsd.ma_dvi == "200" || se_nsd.ma_dvi == "210")
 			{
 				if (ma_nv.Text != "")
 				{
