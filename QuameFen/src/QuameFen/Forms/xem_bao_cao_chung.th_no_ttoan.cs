@@ -141,13 +141,13 @@ namespace QuameFen.Forms
                     // is always 0.
                     try { nd = float.Parse(ttc.ten_db); nc = float.Parse(ttc.ten_dbo); np = float.Parse(ttc.ip); } catch { }
 
-                    // Export errors are swallowed here, so the user sees no message and x_url
-                    // stays as InputExcel left it.
+                    // Export errors are passed on to the handler below, which shows the message to
+                    // the user.
                     try
                     {
                         c_excelmau.InputExcel(ds, str_bc + ".xml", "output/", ref x_url, ttc.ten_sv, nd, nc, np, pnc);
                     }
-                    catch { }					
+                    catch { throw; }
                 }
                 catch (Exception loi)
                 {
@@ -578,7 +578,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, str_bc + ".xml", "output/", ref x_url, ttc.ten_sv, nd1, nc1, np, pnc);
                     }
-                    catch { }		
+                    catch { throw; }
                 }
                 catch (Exception loi)
                 {
