@@ -663,8 +663,8 @@ namespace QuameFen.Forms
                 }
                 else
                 {
-                    dt2.Rows[0][10] = dt1.Rows[0]["so_dt"].ToString();
-                    dt2.Rows[0][11] = dt1.Rows[0]["mst"].ToString();
+                    dt2.Rows[0][10] = dt1.Rows[0]["mst"].ToString();
+                    dt2.Rows[0][11] = dt1.Rows[0]["so_dt"].ToString();
                     dt2.Rows[0][12] = dt1.Rows[0]["lien_he"].ToString();
                     dt2.Rows[0][13] = Cthuvien.chuyen.SO_CSO(ttoan_vat_ht, 1);
                     dt2.Rows[0][14] = Cthuvien.chuyen.SO_CSO(ttoan_tong_phi_ht, 1);
