@@ -236,6 +236,24 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Income_and_expense_report_with_no_customer_asks_for_all_customers()
+        {
+            using (var f = new QuameFen.Forms.xem_bao_cao_chung())
+            {
+                f.ten_bao_cao = "bcao_thu_chi";
+                Dialogs.With(() => f.Show());
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/12/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_kh").Value = null; // no customer picked
+                sql.Take();
+                Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "CPN_BC_THU_CHI_XEM");
+                Assert.NotNull(c);
+                Assert.Contains("@p0=20261201, @p1=20261214", c);
+            }
+        }
+
         // ---- xem_bao_cao_cod: COD report (fMain_545 "Báo Cáo COD")
 
         [Fact]

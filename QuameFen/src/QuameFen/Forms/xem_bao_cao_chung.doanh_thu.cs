@@ -302,7 +302,7 @@ namespace QuameFen.Forms
             DataTable dtb = new DataTable();
             int so_ngay_d = Cthuvien.chuyen.CNG_SO(ngay_d.Text);
             int so_ngay_c = Cthuvien.chuyen.CNG_SO(ngay_c.Text);
-            string ma_kh = this.ma_kh.Value.ToString();
+            string ma_kh = Convert.ToString(this.ma_kh.Value);
 
             object[] b_tham_so = new object[] { so_ngay_d, so_ngay_c, ma_kh };
             string ten_lke = "CPN_BC_THU_CHI_XEM";
@@ -327,7 +327,7 @@ namespace QuameFen.Forms
             DataTable dtb = new DataTable();
             int so_ngay_d = Cthuvien.chuyen.CNG_SO(ngay_d.Text);
             int so_ngay_c = Cthuvien.chuyen.CNG_SO(ngay_c.Text);
-            string ma_kh = this.ma_kh.Value.ToString();
+            string ma_kh = Convert.ToString(this.ma_kh.Value);
 
             object[] b_tham_so = new object[] { so_ngay_d, so_ngay_c, ma_kh };
             string ten_lke = "CPN_BC_THU_CHI_XEM";
