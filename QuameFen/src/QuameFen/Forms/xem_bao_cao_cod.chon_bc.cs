@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.IO.IsolatedStorage;
+using System.Security;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Cthuvien;
@@ -840,7 +841,7 @@ namespace QuameFen.Forms
 			try
 			{
 				// If this lookup returns a row, its name replaces BKE_HOAN_UNG.
-				DataTable dataTable5 = dbsql.Fdt_LKE("DT_COD_CT", "PBP_KIEU_BC");
+				DataTable dataTable5 = dbsql.Fdt_LKE("BKE_HOAN_UNG", "PBP_KIEU_BC");
 				text2 = dataTable5.Rows[0]["ten_bc"].ToString();
 			}
 			catch
@@ -961,7 +962,7 @@ namespace QuameFen.Forms
 				// element order here. A null cell gives an empty element.
 				for (int i = 0; i < gr_bc37.Rows.Count; i++)
 				{
-					text = text + " <sochuyen><tinh>" + gr_bc37.Rows[i].Cells[1].Value?.ToString() + "</tinh><ten_dvi>" + gr_bc37.Rows[i].Cells[2].Value?.ToString() + "</ten_dvi><ngay_ht>" + gr_bc37.Rows[i].Cells[3].Value?.ToString() + "</ngay_ht><chuyen_thu>" + gr_bc37.Rows[i].Cells[4].Value?.ToString() + "</chuyen_thu><tui_so>" + gr_bc37.Rows[i].Cells[5].Value?.ToString() + "</tui_so><kluong>" + gr_bc37.Rows[i].Cells[6].Value?.ToString() + "</kluong><tui_f>" + gr_bc37.Rows[i].Cells[7].Value?.ToString() + "</tui_f><ghi_chu>" + gr_bc37.Rows[i].Cells[8].Value?.ToString() + "</ghi_chu></sochuyen>";
+					text = text + " <sochuyen><tinh>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[1].Value?.ToString()) + "</tinh><ten_dvi>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[2].Value?.ToString()) + "</ten_dvi><ngay_ht>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[3].Value?.ToString()) + "</ngay_ht><chuyen_thu>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[4].Value?.ToString()) + "</chuyen_thu><tui_so>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[5].Value?.ToString()) + "</tui_so><kluong>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[6].Value?.ToString()) + "</kluong><tui_f>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[7].Value?.ToString()) + "</tui_f><ghi_chu>" + SecurityElement.Escape(gr_bc37.Rows[i].Cells[8].Value?.ToString()) + "</ghi_chu></sochuyen>";
 				}
 				text += "</chuyenthu>";
 				object[] b_bien = new object[1]
