@@ -1892,7 +1892,7 @@ namespace QuameFen.Forms
 
                     // Cells are read by index 1 to 8, skipping stt at index 0. Reordering the
                     // band's columns changes which value lands in which tag.
-                    b_noi_dung = b_noi_dung + " <sochuyen><tinh>" + gr_bc37.Rows[i].Cells[1].Value + "</tinh><ten_dvi>" + gr_bc37.Rows[i].Cells[2].Value + "</ten_dvi><ngay_ht>" + gr_bc37.Rows[i].Cells[3].Value + "</ngay_ht><chuyen_thu>" + gr_bc37.Rows[i].Cells[4].Value + "</chuyen_thu><tui_so>" + gr_bc37.Rows[i].Cells[5].Value + "</tui_so><kluong>" + gr_bc37.Rows[i].Cells[6].Value + "</kluong><tui_f>" + gr_bc37.Rows[i].Cells[7].Value + "</tui_f><ghi_chu>" + gr_bc37.Rows[i].Cells[8].Value + "</ghi_chu></sochuyen>";
+                    b_noi_dung = b_noi_dung + " <sochuyen><tinh>" + xml_gt(gr_bc37.Rows[i].Cells[1].Value) + "</tinh><ten_dvi>" + xml_gt(gr_bc37.Rows[i].Cells[2].Value) + "</ten_dvi><ngay_ht>" + xml_gt(gr_bc37.Rows[i].Cells[3].Value) + "</ngay_ht><chuyen_thu>" + xml_gt(gr_bc37.Rows[i].Cells[4].Value) + "</chuyen_thu><tui_so>" + xml_gt(gr_bc37.Rows[i].Cells[5].Value) + "</tui_so><kluong>" + xml_gt(gr_bc37.Rows[i].Cells[6].Value) + "</kluong><tui_f>" + xml_gt(gr_bc37.Rows[i].Cells[7].Value) + "</tui_f><ghi_chu>" + xml_gt(gr_bc37.Rows[i].Cells[8].Value) + "</ghi_chu></sochuyen>";
 
                 }
                 b_noi_dung = b_noi_dung + "</chuyenthu>";
@@ -1914,6 +1914,11 @@ namespace QuameFen.Forms
                 }
 
                 }
+        }
+
+        private string xml_gt(object b_gt)
+        {
+            return System.Security.SecurityElement.Escape(Convert.ToString(b_gt));
         }
 
         private void ma_kh_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
