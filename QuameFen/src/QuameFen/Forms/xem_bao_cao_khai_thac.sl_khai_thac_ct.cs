@@ -763,7 +763,7 @@ namespace QuameFen.Forms
                     string ten_bc = "CHAM_CONG_LX";
                     try
                     {
-                        ten_bc = dbsql.Fdt_LKE("TKE_KTHAC_DEN_CT", "PBP_KIEU_BC").Rows[0]["ten_bc"].ToString();
+                        ten_bc = dbsql.Fdt_LKE("CHAM_CONG_LX", "PBP_KIEU_BC").Rows[0]["ten_bc"].ToString();
                     }
                     catch (Exception)
                     {
