@@ -553,13 +553,13 @@ namespace QuameFen.Forms
                 if (dtct.Rows.Count > 0)
                 {
                     // The bill count is the row count, the freight total comes from dthu and the
-                    // COD total from cod. float holds whole numbers exactly only up to 16,777,216,
-                    // so larger sums show rounded to about seven significant digits. "{0:0,0}"
+                    // COD total from cod. The totals are held as double, which keeps about fifteen
+                    // significant digits. "{0:0,0}"
                     // groups thousands by the current culture, so 1234567 shows as "1,234,567" in
                     // en-US and zero shows as "00".
                     float tsbill = dtct.Rows.Count;
-                    float tcuoc = float.Parse(bang.Fn_TIM_TONG(dtct, "dthu").ToString());
-                    float tcod = float.Parse(bang.Fn_TIM_TONG(dtct, "cod").ToString());
+                    double tcuoc = double.Parse(bang.Fn_TIM_TONG(dtct, "dthu").ToString());
+                    double tcod = double.Parse(bang.Fn_TIM_TONG(dtct, "cod").ToString());
                     lbltong.Text = "Tổng bill: " + string.Format("{0:0,0}", tsbill) + "   -   Tổng cước: " + string.Format("{0:0,0}", tcuoc) + "   -   Tổng cod: " + string.Format("{0:0,0}", tcod);
                     lbltong.Visible = true;
 
