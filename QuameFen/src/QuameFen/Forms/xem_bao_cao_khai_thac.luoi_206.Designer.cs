@@ -216,7 +216,7 @@ namespace QuameFen.Forms
             ultraGridColumn24119.Header.Caption = "Tiền COD";
             ultraGridColumn24119.Header.VisiblePosition = 7;
             ultraGridColumn24119.MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
-            ultraGridColumn24119.MaskInput = "{LOC}nNn,nnn,nnn";
+            ultraGridColumn24119.MaskInput = "{LOC}nnn,nnn,nnn";
             ultraGridColumn24119.PromptChar = ' ';
             ultraGridColumn25120.Header.Caption = "Tiền Cước";
             ultraGridColumn25120.Header.VisiblePosition = 8;
