@@ -213,7 +213,7 @@ namespace QuameFen
 
                 string tungay = chuyen.CNG_CSO(ngay_gui_tu.Text);
                 string denngay = chuyen.CNG_CSO(ngay_gui_den.Text);
-                if (dr_tenbke.Visible == false) return;
+                if (dr_tenbke.Visible == false && this.Visible) return;
                 object[] p5 = new object[] { tungay, denngay };
 
                 DataTable dt1 = dbsql.Fdt_LKE(p5, "CPN_BP_DI_XN_LKE_TKIEM_300");
@@ -964,7 +964,7 @@ namespace QuameFen
                                 {
                                     try
                                     {
-                                        string i1 = gr_bp.ActiveRow.Cells["so_id"].Value.ToString();
+                                        string i1 = so_id1;
                                         object[] p3 = new object[] { i1 };
                                         DataTable INVOICE1 = dbsql.Fdt_LKE(p3, "CPN_INVOICE");
                                         if (INVOICE1.Rows.Count > 0)
@@ -994,6 +994,7 @@ namespace QuameFen
                                 catch { }
 
                                 // kiem tra kieu bao cao co expicit thì tự thêm 
+                                string ten_bc_goc = TEN_BC;
                                 if (nsd.ma_dvi == "101" || nsd.ma_dvi == "210" || nsd.ma_dvi=="540" || nsd.ma_dvi == "682"
                                     || nsd.ma_dvi == "500" || nsd.ma_dvi == "181" || nsd.ma_dvi == "182" || nsd.ma_dvi == "180" || nsd.ma_dvi == "183" || nsd.ma_dvi == "184"
                                     || nsd.ma_dvi == "141" || nsd.ma_dvi == "142" || nsd.ma_dvi == "480" || nsd.ma_dvi == "820" || nsd.ma_dvi=="150" || nsd.ma_dvi=="560"
@@ -1009,7 +1010,7 @@ namespace QuameFen
                                 object[] p6 = new object[] { "phieu_thu" };
                                 DataTable dt_lt = new DataTable();
                                 dt_lt = dbsql.Fdt_LKE(p6, "CPN_LOAI_TIEU_DE");
-                                if (dt_lt.Rows.Count > 1)
+                                if (dt_lt.Rows.Count > 1 && TEN_BC == ten_bc_goc)
                                 {
                                     string n = mau_in.SelectedIndex.ToString();
                                     if (n != "0")
@@ -1038,7 +1039,7 @@ namespace QuameFen
                                         //    đưa số kiện vào ds
                                         try
                                         {
-                                            string so_id = gr_bp.ActiveRow.Cells["so_id"].Value.ToString();
+                                            string so_id = so_id1;
                                             object[] p23 = new object[] { so_id };
                                             System.Data.DataTable dt_VPP = dbsql.Fdt_LKE(p23, "CPN_SK_XEM");
                                             if (dt_VPP.Rows.Count > 0)
@@ -1054,6 +1055,7 @@ namespace QuameFen
                                                     ds.Tables[0].Columns.Add("so_kien");
                                                     ds.Tables[0].Rows[0]["so_kien"] = "";
                                                 }
+                                                BC_KT_printname frm1 = new BC_KT_printname(ds, TEN_BC + ".rpt", ma_file, chuoi_in_thi);
                                             }
                                         }
                                         catch { }
