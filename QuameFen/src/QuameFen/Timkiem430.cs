@@ -229,10 +229,11 @@ namespace QuameFen
             DialogResult result = printDialog1.ShowDialog();
             if (result == DialogResult.OK)
             {
-                // If the dialog is cancelled, ma_in stays empty, and printing goes on with that
-                // value.
+                // If the dialog is cancelled, printing is aborted below.
                 ma_in = printDocument1.PrinterSettings.PrinterName;
             }
+            if (result != DialogResult.OK)
+                return;
             DataTable gr_dt = Cthuvien.grid2.Fdt_CTRUC_BANG(gr_bp);
             Cthuvien.grid2.P_THEM_CHON(ref gr_dt, gr_bp);
             // so_lien is the DataValue of the copies combo ("1" to "4") and is passed to the
@@ -794,7 +795,7 @@ namespace QuameFen
 
         /// <summary>
         /// Opens the bc\file_mau_klqd.xls template using the shell association. If that fails, it
-        /// tries Excel through Interop, and then rethrows the original error in either case.
+        /// tries Excel through Interop, and rethrows only if that also fails.
         /// </summary>
         private void btn_mau_Click(object sender, EventArgs e)
         {
@@ -829,7 +830,6 @@ namespace QuameFen
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                 }
-                throw;
             }
         }
     }
