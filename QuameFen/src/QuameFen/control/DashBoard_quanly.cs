@@ -440,6 +440,12 @@ namespace QuameFen.control
                     DataRow row = dtKPI.Rows[0];
 
                     // 1. Dọn dẹp thùng chứa cũ
+                    foreach (Control oldCard in pnlKPIs.Controls.Cast<Control>().ToArray())
+                    {
+                        Font[] oldFonts = oldCard.Controls.OfType<Label>().Select(l => l.Font).ToArray();
+                        oldCard.Dispose();
+                        foreach (Font oldFont in oldFonts) oldFont.Dispose();
+                    }
                     pnlKPIs.Controls.Clear();
 
                     // 2. Chuẩn bị và định dạng dữ liệu API
@@ -555,7 +561,8 @@ namespace QuameFen.control
                     dgvTopPostman.Rows.Clear();
                     foreach (DataRow row in dtTopPostman.Rows)
                     {
-                        string ThanhCong = Convert.ToDecimal(row["thanh_cong"]).ToString("#,##0");
+                        decimal tongSanLuong = Convert.ToDecimal(row["san_luong"]);
+                        string ThanhCong = (tongSanLuong > 0 ? Convert.ToDecimal(row["thanh_cong"]) * 100 / tongSanLuong : 0m).ToString("0.0") + "%";
                         string sanLuong = Convert.ToDecimal(row["san_luong"]).ToString("#,##0");
                         dgvTopPostman.Rows.Add(row["ma_tai_xe"].ToString(), row["ten_tai_xe"].ToString(), sanLuong, ThanhCong);
                     }
@@ -583,6 +590,11 @@ namespace QuameFen.control
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && autoRefreshTimer != null)
+            {
+                autoRefreshTimer.Stop();
+                autoRefreshTimer.Dispose();
             }
             base.Dispose(disposing);
         }
