@@ -394,6 +394,12 @@ namespace QuameFen
 
         private void báoCáoTrạngTháiGIAOHÀNGTheoChuyếnToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            DataTable kt = P_KTRA_QU("CPN", "KTC", "X");
+            if (kt.Rows[0][0].ToString() != "")
+            {
+                MessageBox.Show(kt.Rows[0][0].ToString());
+                return;
+            }
             var fSN_B2 = new   COD.Forms.KT.xem_bao_cao_kthac_207  ();
             fSN_B2.lable1 = "Báo cáo trạng thái giao lỗi";
             fSN_B2.lable2 = "Từ ngày";
