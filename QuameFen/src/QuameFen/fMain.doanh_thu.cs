@@ -405,7 +405,7 @@ namespace QuameFen
         }
         private void CP_DTAC_TH_Click(object sender, EventArgs e)
         {
-            var b_kt = P_KTRA_QU("BC", "BDT", "X");
+            var b_kt = P_KTRA_QU("BC", "BCP", "X");
             if (b_kt.Rows[0][0].ToString() == "")
             {
                 var f = new QuameFen.Forms.xem_bao_cao_cp();
