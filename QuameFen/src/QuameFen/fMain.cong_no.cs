@@ -261,7 +261,7 @@ namespace QuameFen
                 }
                 // The first match wins. Only these unit codes get cpn_tt_206; every other code
                 // opens cpn_tt.
-                if (nsd.ma_dvi == "207" || nsd.ma_dvi == "208" || nsd.ma_dvi == "209" || nsd.ma_dvi == "211" || nsd.ma_dvi == "212")
+                if (nsd.ma_dvi == "206" || nsd.ma_dvi == "207" || nsd.ma_dvi == "208" || nsd.ma_dvi == "209" || nsd.ma_dvi == "211" || nsd.ma_dvi == "212")
                 {
                     cpn_tt_206 frm = (cpn_tt_206)form2.Ff_MO("cpn_tt_206");
                     if (frm == null) frm = new cpn_tt_206();
