@@ -347,13 +347,14 @@ namespace QuameFen
                     // or "True", hides it.
                     if (an_hien == "true") an_hien_modul = true;
 
+                    try
+                    {
                     if (cap == 1)
                     {
 
                         ToolStripMenuItem tsmi;
-                        // A name missing from the menu throws here or below. The catch then ends
-                        // the whole loop, so later rows and the two text changes after it are not
-                        // applied.
+                        // A name missing from the menu throws here or below. The catch then skips
+                        // only that row, and the loop goes on with the next one.
                         tsmi = (ToolStripMenuItem)(this.menuStrip1.Items[modul]);
                         tsmi.Visible = an_hien_modul;
 
@@ -375,6 +376,9 @@ namespace QuameFen
                         ToolStripDropDownItem menu1 = (ToolStripDropDownItem)tsmi.DropDownItems[sList[1]];
                         menu1.DropDown.Items[modul].Visible = an_hien_modul;
                     }
+                    }
+                    catch (Exception)
+                    { }
                 }
                 if (nsd_chuan.ma_dvi == "230" || nsd_chuan.ma_dvi == "235")
                 {
