@@ -582,27 +582,43 @@ namespace QuameFen
         {
             // This opens the same named form as the cash-book entry. Both menu entries therefore
             // share one window, and a click on either brings the open one forward.
-            baocao_quy baocao_quy = (baocao_quy)form2.Ff_MO("baocao_quy");
-            if (baocao_quy == null)
+            System.Data.DataTable dataTable = P_KTRA_QU("CPN", "NCN", "X");
+            if (dataTable.Rows[0][0].ToString() == "")
             {
-                baocao_quy = new baocao_quy();
+                baocao_quy baocao_quy = (baocao_quy)form2.Ff_MO("baocao_quy");
+                if (baocao_quy == null)
+                {
+                    baocao_quy = new baocao_quy();
+                }
+                baocao_quy.MdiParent = this;
+                baocao_quy.Show();
+                baocao_quy.Activate();
             }
-            baocao_quy.MdiParent = this;
-            baocao_quy.Show();
-            baocao_quy.Activate();
+            else
+            {
+                MessageBox.Show(dataTable.Rows[0][0].ToString());
+            }
         }
         private void toolStripMenuItem2_Click_1(object sender, EventArgs e)
         {
             // This opens the same named form as the monthly customer-debt entry, so both entries
             // share one window.
-            cnkh_thang cnkh_thang = (cnkh_thang)form2.Ff_MO("cnkh_thang");
-            if (cnkh_thang == null)
+            System.Data.DataTable dataTable = P_KTRA_QU("CPN", "NCN", "X");
+            if (dataTable.Rows[0][0].ToString() == "")
             {
-                cnkh_thang = new cnkh_thang();
+                cnkh_thang cnkh_thang = (cnkh_thang)form2.Ff_MO("cnkh_thang");
+                if (cnkh_thang == null)
+                {
+                    cnkh_thang = new cnkh_thang();
+                }
+                cnkh_thang.MdiParent = this;
+                cnkh_thang.Show();
+                cnkh_thang.Activate();
             }
-            cnkh_thang.MdiParent = this;
-            cnkh_thang.Show();
-            cnkh_thang.Activate();
+            else
+            {
+                MessageBox.Show(dataTable.Rows[0][0].ToString());
+            }
         }
         private void KT_NKHO_Click(object sender, EventArgs e)
         {
