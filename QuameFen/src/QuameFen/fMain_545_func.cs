@@ -255,7 +255,7 @@ namespace QuameFen
 
         private void CP_DTAC_TH_Click(object sender, EventArgs e)
         {
-            DataTable ktra = P_KTRA_QU("BC", "BDT", "X");
+            DataTable ktra = P_KTRA_QU("BC", "BCP", "X");
             if (ktra.Rows[0][0].ToString() == "")
             {
                 xem_bao_cao_cp h = new xem_bao_cao_cp();
