@@ -707,6 +707,27 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Walk_in_bill_prices_the_converted_weight_with_its_decimal_part()
+        {
+            Customers();
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                var hang = F<Cthuvien.DR_nhap>(f, "dr_hang");
+                var dt = new DataTable();
+                dt.Columns.Add("ma"); dt.Columns.Add("ten");
+                dt.Rows.Add("HH", "Hàng hóa");
+                hang.DataSource = dt; hang.ValueMember = "ma"; hang.DisplayMember = "ten";
+                Pick(F<Cthuvien.DR_nhapE>(f, "ddl_noiphat"), "HN");
+                F<Cthuvien.DR_nhapW>(f, "ma_kh").Value = "KH01";
+                F<Cthuvien.so>(f, "kluong").Value = 1;
+                F<Cthuvien.so>(f, "kluong_qd").Value = 1.5;
+                sql.Take();
+                Dialogs.With(() => Call(f, "cuoc_chinh1"));
+                Assert.Contains("@p4=N'" + 1.5.ToString() + "'", Call1(sql.Take(), "CPN_GTRI_CUOC_CHINH_TEN_HUYEN"));
+            }
+        }
+
         // ---- the main windows' report items, and F1 on the report screens' customer field
 
         /// <summary>Clicks a main window's item as a user the database grants the right (an empty first cell).</summary>

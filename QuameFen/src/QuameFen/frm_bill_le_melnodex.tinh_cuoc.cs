@@ -469,11 +469,11 @@ namespace QuameFen
             float kg = 0, kg2 = 0;
             try
             {
-                // Both separators are removed before parsing, so "1.5" reads as 15 and "1,000" as
-                // 1000. The larger of actual and converted weight is priced. A zero weight or a
-                // parse failure skips pricing entirely.
-                kg = float.Parse(kluong.Value.ToString().Replace(",", "").Replace(".", ""));
-                kg2 = float.Parse(kluong_qd.Value.ToString().Replace(",", "").Replace(".", ""));
+                // Weights are read as numbers, keeping any decimal part. The larger of actual and
+                // converted weight is priced. A zero weight or a parse failure skips pricing
+                // entirely.
+                kg = (float)chuyen.OBJ_N(kluong.Value);
+                kg2 = (float)chuyen.OBJ_N(kluong_qd.Value);
                 if(kg2 > kg)
                 {
                     kg = kg2;
