@@ -453,8 +453,8 @@ namespace QuameFen
             if (ma_nsdgyc.Rows[0][0].ToString() == "C") nv_gn.ReadOnly = false;
             else nv_gn.ReadOnly = true;
           
-            // hh is the 12-hour hour, so 14:30 is written as 02:30.
-            String chuoigio = string.Format("{0:hh:mm}", DateTime.Now);
+            // HH is the 24-hour hour, so 14:30 is written as 14:30.
+            String chuoigio = string.Format("{0:HH:mm}", DateTime.Now);
             gio_nhan.Text = chuoigio;
             so_hieu.Focus();
            
