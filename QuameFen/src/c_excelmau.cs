@@ -199,6 +199,8 @@ public class c_excelmau
         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
         Thread.CurrentThread.CurrentCulture = currentCI;
         excel.DisplayAlerts = false;
+        excel.Quit();
+        Marshal.FinalReleaseComObject(excel);
 
         var filename = b_out;
         return filename;
@@ -264,6 +266,8 @@ public class c_excelmau
         Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
         Thread.CurrentThread.CurrentCulture = currentCI;
         excel.DisplayAlerts = false;
+        excel.Quit();
+        Marshal.FinalReleaseComObject(excel);
 
         var filename = b_out;
         return filename;
