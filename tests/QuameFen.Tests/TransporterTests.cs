@@ -218,7 +218,7 @@ namespace QuameFen.Tests
                 F<Control>(f, "so_id").Text = "0";
                 Pick(F<Control>(f, "loai_tien"), "K");
                 // Choosing a withdrawal fetches the customer's bank details; the stand-in has none.
-                Messages(() => { try { Pick(F<Control>(f, "ddlnap_rut"), "R"); } catch (IndexOutOfRangeException) { } });
+                Messages(() => Pick(F<Control>(f, "ddlnap_rut"), "R"));
                 Assert.Contains("N'123'", Sent("CPN_MA_KH_CT_TT"));
                 var msg = Messages(() => Click(f, "btn_luu_Click"));
                 Shown(msg, "Bạn cần nhập chính xác tên ngân hàng!");

@@ -153,7 +153,7 @@ namespace transporter.Forms.KH
         {
             if (ddlnap_rut.Value.ToString() == "R")
             {
-                string ma = ma_kh.Value.ToString();
+                string ma = Convert.ToString(ma_kh.Value);
                 string doitac = "1";
                 if (loai_tt.Text == "D")
                 {
@@ -166,6 +166,13 @@ namespace transporter.Forms.KH
                 txttaikhoan.ReadOnly = false;
                 txtnguoi_nhan.ReadOnly = false;
 
+                if (dt_lke == null || dt_lke.Rows.Count == 0)
+                {
+                    txtnganhang.Text = "";
+                    txttaikhoan.Text = "";
+                    txtnguoi_nhan.Text = "";
+                    return;
+                }
                 if (dt_lke.Rows[0]["ma_nh"].ToString() != "")
                 {
                     txtnganhang.Text = dt_lke.Rows[0]["ma_nh"].ToString();
