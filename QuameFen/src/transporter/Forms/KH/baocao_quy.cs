@@ -155,7 +155,7 @@ namespace transporter.Forms.KH
                 {
                     // Thousand separators are stripped, so "1,500,000" becomes "1500000". A sheet
                     // with no "tong_tien" header makes this line throw, and the outer catch ends
-                    // the import without a message.
+                    // the import and shows the error message.
                     dt_dmuc.Rows[i]["tong_tien"] = dt_dmuc.Rows[i]["tong_tien"].ToString().Replace(",", "");
                 }
                 
@@ -175,9 +175,9 @@ namespace transporter.Forms.KH
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -214,7 +214,6 @@ namespace transporter.Forms.KH
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                 }
-                throw;
 
             }
         }
