@@ -228,6 +228,7 @@ namespace transporter.Forms.KH
         {
             // The debtor type code picks the list for ma_cn_thu: K uses chon_kh, D uses chon_tp, C
             // uses chon_cbo.
+            if (this.loai_cn.Value == null) return;
             if (this.loai_cn.Value.ToString() == "K") this.chon_kh();
             if (this.loai_cn.Value.ToString() == "D") this.chon_tp();
             if (this.loai_cn.Value.ToString() == "C") this.chon_cbo();
@@ -289,6 +290,7 @@ namespace transporter.Forms.KH
             {
                 ptien = printDocument1.PrinterSettings.PrinterName;
             }
+            else return;
             DataTable new_table = grid2.Fdt_CTRUC_BANG(gr_lke_thu);
             grid2.P_THEM_CHON(ref new_table, gr_lke_thu);
             string bill_moi = "1";
