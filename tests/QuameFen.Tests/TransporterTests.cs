@@ -273,6 +273,21 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void A_cash_receipt_needs_its_cashier_and_its_months_readable()
+        {
+            using (var f = Receipt("CNKH", 150000, "150000"))
+            {
+                F<RadioButton>(f, "tm").Checked = true;
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_cbo").Value = ""; // as the reset leaves it
+                Shown(Messages(() => Click(f, "btnNhap_Click")), "chọn cán bộ thu tiền");
+                Pick(F<Control>(f, "ma_cbo"), "NV01");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_thang_thu").DataSource = Table("thang,tien", new object[] { "", "150000" });
+                Shown(Messages(() => Click(f, "btnNhap_Click")), "Sai định dạng tháng");
+                Assert.Null(Sent("CPN_KH_COD_CN_NH"));
+            }
+        }
+
         // ---- baocao_quy: fund report
 
         [Fact]

@@ -117,6 +117,12 @@ namespace transporter.Forms.KH
                         ma_cbo.Focus();
                         return;
                     }
+                    if (b_ma_cbo == "")
+                    {
+                        MessageBox.Show("chọn cán bộ thu tiền");
+                        ma_cbo.Focus();
+                        return;
+                    }
                 }
                 string b_ten_cbo_nop = ten_cbo_nop.Text.ToString();
                 string b_so_ct = phieu_thu.Text;
@@ -157,9 +163,16 @@ namespace transporter.Forms.KH
                     }
                     else
                     {
-                        // Any other value is read as "MM/yyyy", e.g. "07/2024" gives "20240700".
+                        // Any other value must be "MM/yyyy" or "M/yyyy", e.g. "07/2024" gives "20240700".
                         // New rows from P_MOI use this form.
-                        b_ps = b_ps.Substring(3, 4) + b_ps.Substring(0, 2) + "00";
+                        DateTime b_thang;
+                        if (!DateTime.TryParseExact(b_ps, new string[] { "MM/yyyy", "M/yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AllowWhiteSpaces, out b_thang))
+                        {
+                            MessageBox.Show("Sai định dạng tháng");
+                            gr_thang_thu.Focus();
+                            return;
+                        }
+                        b_ps = b_thang.ToString("yyyyMM", System.Globalization.CultureInfo.InvariantCulture) + "00";
                     }
                     dt_thang_thu.Rows[dr]["thang"] = b_ps;
                     // Strips a ".00" suffix so the amount is a plain integer string, e.g.
