@@ -184,6 +184,26 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Driver_costs_row_with_an_empty_amount_keeps_nothing_of_the_row_clicked_before()
+        {
+            Customers();
+            using (var f = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT())
+            {
+                Messages(() => Call(f, "VTAI_XN_CHI_PHI_PHAT_Load", f, EventArgs.Empty));
+                var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_ctu_xn");
+                gr.DataSource = Table("so_id,ngay_ht,ten_bta,bien_xe,so_km,duong_cam,boc_xep,khac,cuoc_chuyen,tong_tien,phi_km,"
+                    + "phi_km_xn,ghi_chu,tong_xn,ghi_chu_xn,duong_cam_xn,so_km_xn,boc_xep_xn,khac_xn,trang_thai,ttai",
+                    new object[] { "11", "14/12/2026", "A", "29C", "10", "0", "0", "0", "0", "0", "0", "0", "", "0", "", "0", "10", "777777", "0", "0", "5" },
+                    new object[] { "12", "14/12/2026", "B", "30A", "10", "0", "0", "", "0", "0", "0", "0", "", "0", "", "0", "10", "0", "0", "0", "5" });
+                foreach (var r in gr.Rows) { gr.ActiveRow = r; Call(f, "gr_ctu_xn_ClickCell", f, null); }
+                Messages(() => Job(() => Click(f, "ultraButton2_Click")));
+                string c = Sent("VTAI_CHI_PHI_PHAT_XN");
+                Assert.Contains("@p0=N'12'", c);
+                Assert.DoesNotContain("777777", c); // the loading fee of trip 11
+            }
+        }
+
         // ---- Nap_tien: top-up
 
         [Fact]

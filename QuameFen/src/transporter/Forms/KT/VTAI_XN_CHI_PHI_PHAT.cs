@@ -101,8 +101,10 @@ namespace transporter.Forms.KT
         private void gr_ctu_xn_ClickCell(object sender, Infragistics.Win.UltraWinGrid.ClickCellEventArgs e)
         {
             try {
-                // Fields are filled in order from the active row. A missing or non-numeric cell
-                // stops the filling at that point, and the exception is swallowed.
+                // The edit panel is cleared first, then filled in order from the active row. A
+                // missing or non-numeric cell stops the filling at that point, so the later fields
+                // keep their cleared values rather than those of the row clicked before.
+                P_moi();
                 txtso_id.Text = gr_ctu_xn.ActiveRow.Cells["so_id"].Value.ToString().Trim();
                 txtngay_yc.Text = gr_ctu_xn.ActiveRow.Cells["ngay_ht"].Value.ToString().Trim();
                 txtlaixe.Text = gr_ctu_xn.ActiveRow.Cells["ten_bta"].Value.ToString().Trim();
@@ -218,12 +220,14 @@ namespace transporter.Forms.KT
         {
             // This strips the grouping commas written by the "{0:0,0}" format so that float.Parse
             // can read the number.
-            float v_so_km = float.Parse(so_km_xn.Value.ToString().Replace(",", ""));
+            float v_so_km;
+            if (!float.TryParse(so_km_xn.Value.ToString().Replace(",", ""), out v_so_km)) { P_tongtien(); return; }
             // The rate is looked up for today's date in yyyyMMdd form, not for the trip's date.
             string v_ngay_td = DateTime.Now.ToString("yyyyMMdd");
             // The row's "ttai" value is kept in this hidden field by the grid click and sent as
             // the lookup's third value.
-            float v_giam_tru = float.Parse(txt_ttai.Text.ToString());
+            float v_giam_tru;
+            if (!float.TryParse(txt_ttai.Text.ToString(), out v_giam_tru)) { P_tongtien(); return; }
             float v_cuoc_dt = 0;
 
             object[] p_value = { v_so_km, v_ngay_td, v_giam_tru };
@@ -231,8 +235,11 @@ namespace transporter.Forms.KT
             try
             {
                 DataTable dt = dbsql.Fdt_LKE(p_value, v_tablename);
-                v_cuoc_dt = float.Parse(dt.Rows[0]["cuoc_dtac"].ToString());
-                txtphi_km.Value = v_cuoc_dt;
+                if (dt.Rows.Count > 0)
+                {
+                    v_cuoc_dt = float.Parse(dt.Rows[0]["cuoc_dtac"].ToString());
+                    txtphi_km.Value = v_cuoc_dt;
+                }
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
