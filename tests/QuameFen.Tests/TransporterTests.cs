@@ -424,6 +424,54 @@ namespace QuameFen.Tests
             });
         }
 
+        [Fact]
+        public void Off_route_search_for_a_bill_whose_trip_is_not_found_says_the_bill_is_missing()
+        {
+            StandIn.Answering("CPN_SO_HIEU_DEN_CTU", "so_id\tso_id_ctu\tten_ctu\n72\t20261214654321\tBK\n", () => // CPN_BILL_DI_TIM answers no row
+            {
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den() })
+                    using (Form f = mk())
+                    {
+                        f.CreateControl();
+                        Pick(F<Control>(f, "ma_dtac"), "DT01");
+                        F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                        F<Control>(f, "so_id_ctu").Text = "654321"; // a trip is open already
+                        F<Control>(f, "so_hieu").Text = "B002";
+                        int m = StandIn.Mark();
+                        var msg = Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                        Assert.NotNull(StandIn.First(m, "CPN_BILL_DI_TIM"));
+                        Shown(msg, "loi: Bill khong ton tai :loi");
+                    }
+            });
+        }
+
+        [Fact]
+        public void Incoming_manifest_of_unit_650_exports_a_bill_with_no_ttdn()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "650";
+            string output = System.IO.Path.Combine(Application.StartupPath, "output");
+            System.IO.Directory.CreateDirectory(output);
+            StandIn.Answering(new Dictionary<string, string>
+            {
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_CTU_DEN_CT_excel"] = "so_hieu\tten_kh\tkluong\ttinh\tghi_chu\tbill_dtac\tdchi\tttdn\tdvu\nB650\tKhach\t1200\tHN\t\t\t12 Lang Ha\t\tCPN\n",
+            }, () =>
+            {
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den() })
+                    using (Form f = mk())
+                    {
+                        f.CreateControl();
+                        Pick(F<Control>(f, "ma_dtac"), "DT01");
+                        F<Control>(f, "so_id_ctu").Text = "654321";
+                        var before = System.IO.Directory.GetFiles(output);
+                        Assert.Empty(Messages(() => Click(f, "btn_excel_Click")));
+                        string file = System.IO.Directory.GetFiles(output).Except(before).Single();
+                        try { Assert.Contains("B650", System.IO.File.ReadAllText(file)); }
+                        finally { System.IO.File.Delete(file); }
+                    }
+            });
+        }
+
         // ---- outgoing manifests
 
         [Fact]

@@ -541,6 +541,11 @@ namespace transporter.Forms.KT
 			else
 			{
 				dataTable2 = Cthuvien.dbsql.Fdt_LKE(parameter3, "CPN_BILL_DI_TIM");
+				if (dataTable2.Rows.Count <= 0)
+				{
+					System.Windows.Forms.MessageBox.Show("loi: Bill khong ton tai :loi");
+					return;
+				}
 				this.b_so_id_ctu = dataTable2.Rows[0]["so_id_ctu"].ToString();
 				string text5 = dataTable2.Rows[0]["ngay_ht"].ToString();
 				((Control)this.ngay_ht).Text = Cthuvien.chuyen.CSO_CNG(text5);
@@ -667,7 +672,7 @@ namespace transporter.Forms.KT
 				{
 					dataRow[6] = dataTable.Rows[i]["bill_dtac"].ToString();
 					dataRow[7] = dataTable.Rows[i]["dchi"].ToString();
-					dataRow[8] = dataTable.Rows[i]["ttdn"].ToString();
+					dataRow[8] = (dataTable.Rows[i]["ttdn"].ToString() == "") ? (object)System.DBNull.Value : dataTable.Rows[i]["ttdn"].ToString();
 					dataRow[9] = dataTable.Rows[i]["dvu"].ToString();
 				}
 				dataTable3.Rows.Add(dataRow);
