@@ -429,7 +429,7 @@ namespace QuameFen.Tests
         {
             StandIn.Answering("CPN_SO_HIEU_DEN_CTU", "so_id\tso_id_ctu\tten_ctu\n72\t20261214654321\tBK\n", () => // CPN_BILL_DI_TIM answers no row
             {
-                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den() })
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den(), () => new transporter.Forms.KT.bke_den_melnodex() })
                     using (Form f = mk())
                     {
                         f.CreateControl();

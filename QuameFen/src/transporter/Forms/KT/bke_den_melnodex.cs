@@ -616,6 +616,12 @@ namespace transporter.Forms.KT
                     else
                     {
                         dt_bill = dbsql.Fdt_LKE(_p2, "CPN_BILL_DI_TIM");
+                        if (dt_bill.Rows.Count < 1)
+                        {
+                            MessageBox.Show("loi: Bill khong ton tai :loi");
+                            so_hieu.Focus();
+                            return;
+                        }
                         b_so_id_ctu = dt_bill.Rows[0]["so_id_ctu"].ToString();
                         string ngay_ht1 = dt_bill.Rows[0]["ngay_ht"].ToString();
                         ngay_ht.Text = chuyen.CSO_CNG(ngay_ht1);
@@ -822,7 +828,7 @@ namespace transporter.Forms.KT
             db3.Columns.Add("ten_dvi", typeof(string));
             db3.Columns.Add("ten_bc", typeof(string));
 
-            if (b_nsd.ma_dvi == "200" || b_nsd.ma_dvi == "210")
+            if ((b_nsd.ma_dvi == "200" || b_nsd.ma_dvi == "210") && kieub != "000")
             {
                 db3.Columns.Add("nv_phat", typeof(string));
                 db3.Columns.Add("dtac", typeof(string));
