@@ -190,6 +190,7 @@ namespace transporter.Forms.KT
                     {
                         String col = this.gr_lke.DisplayLayout.Bands[0].Columns[i1].Key;
                         int vt = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text.ToUpper());
+                        if (vt < 0) break;
                         this.gr_lke.Rows[vt].Cells[col].Activate();
                         gr_lke.PerformAction(UltraGridAction.ExitEditMode);
                         if (b.ma_dvi == "170") { b_bstt = "K"; } else b_bstt = "C";
