@@ -169,6 +169,7 @@ namespace transporter.Forms.KT
             }
             if (v_kt.ma_dvi == "590")
             {
+                v_dt.Columns.Add("loai_bp", typeof(string));
                 v_dt.Columns.Add("dthu", typeof(int));
             }
             // A unit must not appear both here and in the list above that also adds loai_bp,
@@ -228,7 +229,7 @@ namespace transporter.Forms.KT
                 dr[3] = dt.Rows[i][3].ToString();
                 dr[4] = dt.Rows[i][4].ToString();
                 dr[5] = dt.Rows[i][5].ToString();
-                if (v_kt.ma_dvi == "200" || v_kt.ma_dvi == "210" || v_kt.ma_dvi == "230" || v_kt.ma_dvi == "141" ||
+                if ((v_kt.ma_dvi == "200" || v_kt.ma_dvi == "210" || v_kt.ma_dvi == "230" || v_kt.ma_dvi == "141" ||
                     v_kt.ma_dvi == "148" || v_kt.ma_dvi == "142" || v_kt.ma_dvi == "250" || v_kt.ma_dvi == "251" ||
                     v_kt.ma_dvi == "252" || v_kt.ma_dvi == "253" || v_kt.ma_dvi == "254" || v_kt.ma_dvi == "255" ||
                     v_kt.ma_dvi == "531" || v_kt.ma_dvi == "530" || v_kt.ma_dvi == "610" || v_kt.ma_dvi == "611" ||
@@ -256,6 +257,7 @@ namespace transporter.Forms.KT
                     b_kieu_cty == "740" ||
                     v_kt.ma_dvi == "750" || v_kt.ma_dvi == "780" || v_kt.ma_dvi == "700" || v_kt.ma_dvi == "840" ||
                     v_kt.ma_dvi == "841" || v_kt.ma_dvi == "842" || v_kt.ma_dvi == "860" || v_kt.ma_dvi == "861")
+                    && b_so_cot == 1)
                 {
 
                     dr[6] = dt.Rows[i][6].ToString();
@@ -528,16 +530,16 @@ namespace transporter.Forms.KT
                 v_kt.ma_dvi == "861" || v_kt.ma_dvi == "840" || v_kt.ma_dvi == "841" || v_kt.ma_dvi == "842")
                 && b_so_cot == 1)
             {
-                dtch.Rows[0][5] = b_so_bke;
+                dtch.Rows[0]["so_bke"] = b_so_bke;
                 // The total weight is summed over kluong of the raw result dt, not v_dt.
-                dtch.Rows[0][6] = bang.Fn_TIM_TONG(dt, "kluong");
-                dtch.Rows[0][7] = dt.Rows.Count;
+                dtch.Rows[0]["tong_kl"] = bang.Fn_TIM_TONG(dt, "kluong");
+                dtch.Rows[0]["tong_sl"] = dt.Rows.Count;
                 try
                 {
-                    dtch.Rows[0][8] = v_ma_dtac;
+                    dtch.Rows[0]["dtac"] = v_ma_dtac;
                     // The manifest number is framed the same way as shipment barcodes: "123"
                     // becomes "*123*".
-                    dtch.Rows[0][9] = "*" + b_so_bke + "*";
+                    dtch.Rows[0]["barcode"] = "*" + b_so_bke + "*";
                 }
                 catch
                 {
