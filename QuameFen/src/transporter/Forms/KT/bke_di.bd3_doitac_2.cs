@@ -186,9 +186,12 @@ public partial class bke_di : fnhap
         {
         }
 
-        dt_tong.Rows[0][7] = dt_ds.Rows.Count;
-        dt_tong.Rows[0][8] = ma_dtac.Value.ToString();
-        dt_tong.Rows[0]["cod"] = "";
+        if (dt_tong.Columns.Contains("cod"))
+        {
+            dt_tong.Rows[0][7] = dt_ds.Rows.Count;
+            dt_tong.Rows[0][8] = ma_dtac.Value.ToString();
+            dt_tong.Rows[0]["cod"] = "";
+        }
         ds_in.Tables.Add(dt_tong);
         var tenbc = "bd3_dtac";
         try
