@@ -301,7 +301,7 @@ namespace transporter.Forms.KT
         {
             DataTable dt_cuoc = null;
             string b_so_id = gr_lke.ActiveRow.Cells["so_id"].Text;
-            string b_ma_dtac = ma_dtac.Value.ToString( );
+            string b_ma_dtac = Convert.ToString( ma_dtac.Value );
             string b_kl = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim( );
             if( b_kl == "" ) b_kl = "0";
             string b_tinh = gr_lke.ActiveRow.Cells["tinh"].Text;
@@ -545,8 +545,9 @@ namespace transporter.Forms.KT
                     return;
                 }
             }
-            catch( Exception )
+            catch( Exception ex )
             {
+                MessageBox.Show( ex.Message );
             }
         }
         private void ma_dtac_Leave( object sender, EventArgs e )
