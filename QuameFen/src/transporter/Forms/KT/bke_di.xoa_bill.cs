@@ -53,12 +53,11 @@ namespace transporter.Forms.KT
                                     // database, so it is removed from the grid only.
                                     if (v_so_id == "")
                                     {
-                                        //Xóa luôn trên dòng đang chọn
-                                        gr_lke.ActiveRow.Delete();
-                                        // Returning here stops the loop. Later rows are not
-                                        // processed, the grid is not rebuilt from _dt2, and no
-                                        // success message is shown.
-                                        return;
+                                        //Xóa khỏi bảng hiển thị
+                                        P_BO_TRONG(_dt2);
+                                        // The loop goes on with the later rows, and the grid is
+                                        // rebuilt from _dt2 afterwards.
+                                        continue;
                                     }
 
                                     object[] val = { v_so_id, b_so_id_ctu, v_ma_dtac};
@@ -133,9 +132,9 @@ namespace transporter.Forms.KT
                                     string v_so_id = _dt.Rows[i]["so_id"].ToString();
                                     if (v_so_id == "")
                                     {
-                                        //Xóa luôn trên dòng đang chọn
-                                        gr_lke.ActiveRow.Delete();
-                                        return;
+                                        //Xóa khỏi bảng hiển thị
+                                        P_BO_TRONG(_dt2);
+                                        continue;
                                     }
 
                                     object[] val = { v_so_id, b_so_id_ctu, v_ma_dtac };
@@ -184,6 +183,15 @@ namespace transporter.Forms.KT
             }
 
             #endregion
+        }
+
+        private static void P_BO_TRONG(DataTable b_dt)
+        {
+            for (int j = b_dt.Rows.Count - 1; j >= 0; j--)
+            {
+                if (b_dt.Rows[j]["xac_nhan"].ToString() == "" && b_dt.Rows[j]["so_id"].ToString() == "")
+                    b_dt.Rows.RemoveAt(j);
+            }
         }
 
         /// <summary>
