@@ -494,13 +494,14 @@ namespace transporter.Forms.KT
                     {
                         string b_bill = this.gr_lke.Rows[index].Cells["so_hieu"].Text.ToString();
                         string mSo_inx = this.gr_lke.Rows[index].Cells["so_id"].Text.ToString();
-                        // An already open instance is reused as returned by form2.Ff_MO. The bill
-                        // and so_id of the clicked row reach only a newly constructed form.
+                        // An already open instance returned by form2.Ff_MO is closed, and a new
+                        // form is built with the bill and so_id of the clicked row.
                         COD.Forms.KT.Xac_nhan_kien_xkho frm = (COD.Forms.KT.Xac_nhan_kien_xkho) form2.Ff_MO("Xac_nhan_kien_xkho");
-                        if (frm == null)
+                        if (frm != null)
                         {
-                            frm = new COD.Forms.KT.Xac_nhan_kien_xkho(b_bill, mSo_inx);
+                            frm.Close();
                         }
+                        frm = new COD.Forms.KT.Xac_nhan_kien_xkho(b_bill, mSo_inx);
                         frm.Owner = this;
                         frm.Show();
                         frm.Activate();
