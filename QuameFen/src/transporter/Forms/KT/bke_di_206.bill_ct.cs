@@ -273,6 +273,7 @@ namespace transporter.Forms.KT
                         {
                             string ten_cot = gr_lke.DisplayLayout.Bands[0].Columns[i].Key;
                             int kt_row1 = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text.ToUpper());
+                            if (kt_row1 < 0) break;
                             gr_lke.Rows[kt_row1].Cells[ten_cot].Activate();
                             gr_lke.PerformAction(UltraGridAction.EnterEditMode);
                             // Unit 170 sets "K", which makes so_hieu_KeyDown return focus to the
