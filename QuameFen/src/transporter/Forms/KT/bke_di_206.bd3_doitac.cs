@@ -199,6 +199,7 @@ namespace transporter.Forms.KT
 
             if (r_data.ma_dvi == "590")
             {
+                Data_in.Columns.Add("loai_bp", typeof(string));
                 Data_in.Columns.Add("dthu", typeof(int));
             }
 
@@ -296,7 +297,7 @@ namespace transporter.Forms.KT
                      r_data.ma_dvi == "750" | r_data.ma_dvi == "780" |
                      r_data.ma_dvi == "700" | r_data.ma_dvi == "840" || r_data.ma_dvi == "841" || r_data.ma_dvi == "842" ||
                      r_data.ma_dvi == "860" || r_data.ma_dvi == "861"
-                    )
+                    ) && b_so_cot == 1
                 )
                 {
                     // Source columns 6 and 7 go by position into bill_dtac and dchi. The remaining
@@ -462,15 +463,13 @@ namespace transporter.Forms.KT
             table2.Columns.Add("ten_dvi", typeof(string));
             table2.Columns.Add("ten_bc", typeof(string));
             // For 200 and 210 this column takes index 5, and every column added after it moves up
-            // by one. The header writes below that go by position land one column further on for
-            // these two codes.
+            // by one. The header writes below for so_bke through barcode therefore go by name.
             if (r_data.ma_dvi == "200" || r_data.ma_dvi == "210")
             {
                 table2.Columns.Add("nv_phat", typeof(string));
             }
-            // This list must select the same codes as the positional header writes further down.
-            // Those writes assume so_bke through barcode at index 5–9, plus tong_cod and tong_kien
-            // at 10–11 for 620.
+            // This list must select the same codes as the header writes further down.
+            // Those writes assume tong_cod and tong_kien at 10–11 for 620.
             if (
                 (r_data.ma_dvi == "560" || r_data.ma_dvi == "141" || r_data.ma_dvi == "230" || r_data.ma_dvi == "148" ||
                  r_data.ma_dvi == "142" | r_data.ma_dvi == "250" ||
@@ -619,16 +618,16 @@ namespace transporter.Forms.KT
                 ) && b_so_cot == 1
             )
             {
-                table2.Rows[0][5] = b_so_bke;
+                table2.Rows[0]["so_bke"] = b_so_bke;
                 // The totals come from dt, the procedure result, even when Data_in is the table
                 // printed.
-                table2.Rows[0][6] = bang.Fn_TIM_TONG(dt, "kluong");
-                table2.Rows[0][7] = d.Tables[0].Rows.Count;
+                table2.Rows[0]["tong_kl"] = bang.Fn_TIM_TONG(dt, "kluong");
+                table2.Rows[0]["tong_sl"] = d.Tables[0].Rows.Count;
                 try
                 {
-                    table2.Rows[0][8] = b_ma_dtac;
+                    table2.Rows[0]["dtac"] = b_ma_dtac;
                     // The list number is wrapped in asterisks, so "1024" becomes "*1024*".
-                    table2.Rows[0][9] = "*" + b_so_bke + "*";
+                    table2.Rows[0]["barcode"] = "*" + b_so_bke + "*";
                 }
                 catch
                 {
