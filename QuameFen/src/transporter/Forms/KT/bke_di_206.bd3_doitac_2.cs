@@ -232,9 +232,12 @@ namespace transporter.Forms.KT
             }
             catch { }
             //------------------------------
-            dt_1.Rows[0][7] = b_dt.Rows.Count;
-            dt_1.Rows[0][8] = ((Infragistics.Win.UltraWinGrid.UltraCombo)this.ma_dtac).Value.ToString();
-            dt_1.Rows[0]["cod"] = "";
+            if (dt_1.Columns.Contains("cod"))
+            {
+                dt_1.Rows[0][7] = b_dt.Rows.Count;
+                dt_1.Rows[0][8] = ((Infragistics.Win.UltraWinGrid.UltraCombo)this.ma_dtac).Value.ToString();
+                dt_1.Rows[0]["cod"] = "";
+            }
             object[] m_value01 = { "K" + ma_dtac.Text };
             b_data.Tables.Add(dt_1);
 
@@ -389,7 +392,7 @@ namespace transporter.Forms.KT
                 dt_1.Columns.Add("nv_phat", typeof(string));
             }
             // When nv_phat was added for 200 or 210, every column from here on moves one place,
-            // and the writes below go by position.
+            // so the writes below go by name.
             dt_1.Columns.Add("so_bke", typeof(string));
             dt_1.Columns.Add("tong_kl", typeof(string));
             dt_1.Columns.Add("tong_sl", typeof(string));
@@ -413,12 +416,12 @@ namespace transporter.Forms.KT
             //------------------------------
             try
             {
-                dt_1.Rows[0][5] = b_so_bke;
-                dt_1.Rows[0][6] = Cthuvien.bang.Fn_TIM_TONG(b_dt, "kluong");
-                dt_1.Rows[0][7] = b_dt.Rows.Count;
+                dt_1.Rows[0]["so_bke"] = b_so_bke;
+                dt_1.Rows[0]["tong_kl"] = Cthuvien.bang.Fn_TIM_TONG(b_dt, "kluong");
+                dt_1.Rows[0]["tong_sl"] = b_dt.Rows.Count;
                 // The barcode text is the manifest number wrapped in asterisks, so 123 becomes
                 // *123*.
-                dt_1.Rows[0][8] = ("*" + b_so_bke + "*");
+                dt_1.Rows[0]["barcode"] = ("*" + b_so_bke + "*");
             }
             catch (Exception ex)
             {
@@ -542,7 +545,8 @@ namespace transporter.Forms.KT
                 }
                 catch { }
 
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                    b_act_dong = gr_lke.ActiveRow.Index;
                 switch (my_key)
                 {
                     case "ma_kh":
