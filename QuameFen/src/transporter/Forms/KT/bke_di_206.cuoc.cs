@@ -557,6 +557,10 @@ namespace transporter.Forms.KT
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
+                    b_loi_excel = "0";
+                    this.ultraDataSource1.Rows.Clear();
+                    gr_lke.DataSource = ultraDataSource1;
                 }
             }
         }
