@@ -156,7 +156,7 @@ namespace transporter.Forms.KT
 					else
 					{
 						b_so_hieu_enter="1";
-						gr_lke.Rows[0].Activate();
+						if (gr_lke.Rows.Count>0) gr_lke.Rows[0].Activate();
 					}
 				}
 				else
