@@ -200,9 +200,12 @@ namespace transporter.Forms.KT
             }
             catch { }
 
-            dtn.Rows[0][7] = dlke.Rows.Count;
-            dtn.Rows[0][8] = ma_dtac.Value.ToString();
-            dtn.Rows[0]["cod"] = "";
+            if (dtn.Columns.Contains("cod"))
+            {
+                dtn.Rows[0][7] = dlke.Rows.Count;
+                dtn.Rows[0][8] = ma_dtac.Value.ToString();
+                dtn.Rows[0]["cod"] = "";
+            }
             object[] d = { "K" + ma_dtac.Text };
             dts.Tables.Add(dtn);
             string b_ten_bc = "bd3_dtac";
