@@ -168,7 +168,10 @@ namespace transporter.Forms.KT
                     return;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("loi:" + ex.Message + ":loi");
+            }
         }
 
         private void ma_dtac_Leave(object sender, EventArgs e)
