@@ -172,18 +172,19 @@ namespace transporter.Forms.KT
         {
             try
             {
-                // This resets to "0" before anything else, so even a failed load leaves the screen
-                // in new-manifest mode. A null partner makes ma_dtac.Value.ToString() throw. The
-                // catch then swallows it, and the grid keeps its previous rows with no message.
-                b_so_id_ctu = "0";
+                // This resets to "0" only after the new rows are bound, so a failed load keeps the
+                // id of the manifest still shown. A null partner makes ma_dtac.Value.ToString() throw.
+                // The catch then shows the message, and the grid keeps its previous rows.
                 var b_ma_dtac = ma_dtac.Value.ToString();
                 var b_ngay_ht = chuyen.CNG_SO(ngay_ht.Text);
                 DataTable dt = dbsql.Fdt_LKE(new object[] { b_ma_dtac, b_ngay_ht }, $"CPN_BP_TON");
                 bang.bang_ultra(ref ultraDataSource1, dt, 0);
                 gr_lke.DataSource = ultraDataSource1;
+                b_so_id_ctu = "0";
             }
-            catch
+            catch (Exception lg_lg)
             {
+                MessageBox.Show("loi: " + lg_lg.Message);
             }
         }
 
