@@ -321,6 +321,7 @@ namespace transporter.Forms.KT
                     else
                     {
                         b_so_hieu_enter = "1";
+                        if (gr_lke.Rows.Count == 0) { so_hieu.Focus(); return; }
                         gr_lke.Rows[0].Activate();
                         string col = P_COT_SUA();
                         if (col != "")
@@ -536,6 +537,7 @@ namespace transporter.Forms.KT
                     {
                         string x1 = gr_lke.DisplayLayout.Bands[0].Columns[c].Key;
                         int i_dong = Cthuvien.grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text.ToUpper());
+                        if (i_dong < 0) break;
                         gr_lke.Rows[i_dong].Cells[x1].Activate();
 
                         gr_lke.PerformAction(UltraGridAction.EnterEditMode);
