@@ -193,9 +193,12 @@ namespace transporter.Forms.KT
             {
 
             }
-            dt2.Rows[0][7] = dt_dr.Rows.Count;
-            dt2.Rows[0][8] = ((Infragistics.Win.UltraWinGrid.UltraCombo)ma_dtac).Value.ToString();
-            dt2.Rows[0]["cod"] = "";
+            if (dt2.Columns.Contains("cod"))
+            {
+                dt2.Rows[0][7] = dt_dr.Rows.Count;
+                dt2.Rows[0][8] = ((Infragistics.Win.UltraWinGrid.UltraCombo)ma_dtac).Value.ToString();
+                dt2.Rows[0]["cod"] = "";
+            }
             object[] dtpt = new object[] { "K" + ma_dtac.Text };
             ds_bc_bkdt.Tables.Add(dt2);
             // If the PBP_KIEU_BC lookup fails or has no row, the default template name "bd3_dtac"
