@@ -987,5 +987,28 @@ namespace QuameFen.Tests
             Shown(msg, "Lỗi bill: G001 tuyến 247 ko nhận cod");
             Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
         }
+
+        [Fact]
+        public void A_scanned_bill_whose_cod_has_decimals_is_added_with_its_cod_fee()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "750";
+            var files = new Dictionary<string, string>
+            {
+                ["CPN_SO_HIEU_CTU"] = "so_id\n61\n",
+                ["CPN_BILL_DI_CUOC_CT"] = "stt\tso_id\tso_hieu\tkluong\tcod\ttinh\thuyen\tcuoc_bs\tvat\tma_nt\ttong\n\t61\tG001\t1200\t1500.00\tHN\tBD\t0\t0\tVND\t25000\n",
+            };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di_gxe())
+                {
+                    f.CreateControl();
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    F<Control>(f, "so_hieu").Text = "G001";
+                    Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Equal("G001", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").Rows[0].Cells["so_hieu"].Text);
+                    Assert.Contains("1500", Sent("CPN_MA_COD_CT"));
+                }
+            });
+        }
     }
 }

@@ -306,6 +306,7 @@ namespace transporter.Forms.KT
                 // shows an error. Any other key resets b_so_hieu_enter.
                 if (so_hieu.Text.Trim() != "")
                 {
+                    string so_hieu_quet = so_hieu.Text.ToUpper();
                     BILL_CT();
                     so_hieu.Text = "";
                     // Checking bill_dtac forces "C", so focus always moves into the grid for
@@ -324,7 +325,13 @@ namespace transporter.Forms.KT
                     else
                     {
                         b_so_hieu_enter = "1";
-                        gr_lke.Rows[0].Activate();
+                        int so_dong_quet = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu_quet);
+                        if (so_dong_quet < 0)
+                        {
+                            so_hieu.Focus();
+                            return;
+                        }
+                        gr_lke.Rows[so_dong_quet].Activate();
                         string col_name = P_COT_SUA();
                         if (col_name != "")
                         {
@@ -409,11 +416,11 @@ namespace transporter.Forms.KT
                     {
 
                         // The cash-on-delivery fee is recomputed only for a cod that is neither
-                        // empty nor "0". Int32.Parse needs a whole-number string here, so a value
-                        // such as "1500.00" throws.
+                        // empty nor "0". A value with a decimal part, such as "1500.00", is
+                        // rounded to a whole number.
                         if (dt.Rows[0]["cod"].ToString().Trim() != "" & dt.Rows[0]["cod"].ToString().Trim() != "0")
                         {
-                            int cod_new = Int32.Parse(dt.Rows[0]["cod"].ToString().Trim());
+                            int cod_new = Convert.ToInt32(decimal.Parse(dt.Rows[0]["cod"].ToString().Trim()));
                             string Tinh_new = dt.Rows[0]["tinh"].ToString().Trim();
                             string Huyen_new = dt.Rows[0]["huyen"].ToString().Trim();
                             int Cuoc_new = P_HOI_CUOC_COD(cod_new, Tinh_new, Huyen_new);
@@ -550,6 +557,7 @@ namespace transporter.Forms.KT
                     {
                         string column_key = gr_lke.DisplayLayout.Bands[0].Columns[i].Key;
                         int so_dong = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text.ToUpper());
+                        if (so_dong < 0) break;
                         gr_lke.Rows[so_dong].Cells[column_key].Activate();
                         gr_lke.PerformAction(UltraGridAction.EnterEditMode);
                         if (f_nsd.ma_dvi == "170")
