@@ -239,6 +239,7 @@ namespace transporter.Forms.KT
             }
             if (l_nsd.ma_dvi == "590")
             {
+                l_dt11.Columns.Add("loai_bp", typeof(string));
                 l_dt11.Columns.Add("dthu", typeof(int));
             }
             //vần bổ sung cột mới
@@ -322,6 +323,7 @@ namespace transporter.Forms.KT
                         || l_nsd.ma_dvi == "850"
                         || l_nsd.ma_dvi == "210"
                         || l_nsd.ma_dvi == "900"
+                        || l_nsd.ma_dvi == "910"
                         || l_nsd.ma_dvi == "920"
                         || l_nsd.ma_dvi == "580"
                         || l_nsd.ma_dvi == "890"
@@ -342,7 +344,7 @@ namespace transporter.Forms.KT
                             || l_nsd.ma_dvi == "840" || l_nsd.ma_dvi == "841"
                             || l_nsd.ma_dvi == "840" || l_nsd.ma_dvi == "841"
                             || l_nsd.ma_dvi == "842" || l_nsd.ma_dvi=="860"|| l_nsd.ma_dvi=="861"
-                           ))
+                           ) && b_so_cot == 1)
                 {
                     l_row[6] = l_dt.Rows[j][6].ToString();
                     l_row[7] = l_dt.Rows[j][7].ToString();
@@ -417,12 +419,12 @@ namespace transporter.Forms.KT
                     }
                     if (l_nsd.ma_dvi == "590")
                     {
-                        l_row[17] = l_dt.Rows[j]["loai_bp"].ToString();
+                        l_row["loai_bp"] = l_dt.Rows[j]["loai_bp"].ToString();
                     }
                 }
                 if (l_nsd.ma_dvi == "590")
                 {
-                    l_row[18] = l_dt.Rows[j]["dthu"].ToString();
+                    l_row["dthu"] = l_dt.Rows[j]["dthu"].ToString();
                 }
                 if ((l_nsd.ma_dvi == "500"
                     || l_nsd.ma_dvi == "490"
@@ -525,7 +527,7 @@ namespace transporter.Forms.KT
                 l_dt12.Columns.Add("nv_phat", typeof(string));
             }
             // Header positions 0 to 4 are fixed, and this block adds columns after them. The block
-            // that fills the totals below writes those columns by ordinal, so any unit added here
+            // that fills the totals below writes those columns, so any unit added here
             // must also go into that list.
             if (((l_nsd.ma_dvi == "560"
                    || l_nsd.ma_dvi == "141" || l_nsd.ma_dvi == "230" || l_nsd.ma_dvi == "148" || l_nsd.ma_dvi == "142"
@@ -706,17 +708,17 @@ namespace transporter.Forms.KT
                         )
                     && b_so_cot == 1))
             {
-                // Writes by ordinal into the columns added by the matching block above. Both unit
+                // Writes into the columns added by the matching block above. Both unit
                 // lists must select the same units.
-                l_dt12.Rows[0][5] = b_so_bke;
+                l_dt12.Rows[0]["so_bke"] = b_so_bke;
                 //TÍNH TỔNG NHỮNG CỘT CÓ THỂ TÍNH TỔNG ĐƯỢC
-                l_dt12.Rows[0][6] = bang.Fn_TIM_TONG(l_dt, "kluong");
-                l_dt12.Rows[0][7] = l_dt.Rows.Count;
+                l_dt12.Rows[0]["tong_kl"] = bang.Fn_TIM_TONG(l_dt, "kluong");
+                l_dt12.Rows[0]["tong_sl"] = l_dt.Rows.Count;
                 try
                 {
-                    l_dt12.Rows[0][8] = ma_dtac.Text;
+                    l_dt12.Rows[0]["dtac"] = ma_dtac.Text;
                     //Thêm phần code_39
-                    l_dt12.Rows[0][9] = "*" + (string)b_so_bke + "*";
+                    l_dt12.Rows[0]["barcode"] = "*" + (string)b_so_bke + "*";
                 }
                 catch { }
 
