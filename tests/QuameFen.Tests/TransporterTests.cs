@@ -1010,5 +1010,42 @@ namespace QuameFen.Tests
                 }
             });
         }
+
+        [Fact]
+        public void The_delivery_charge_with_vat_worked_out_here_adds_the_vat_once()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                f.CreateControl();
+                F<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "chk_vat").Checked = true;
+                Activate(f, "gr_lke", Table("so_id,kluong_phat,tinh,loai_bp_phat,dv_bs,huyen,cuoc_phat,ma_nt,ppnl,vat,tong",
+                    new object[] { "61", "1200", "HN", "BK", "", "", "", "", "", "", "" }));
+                StandIn.Answering("CPN_BILL_DI_CUOC_PHAT_CT_XEM", "cuoc_phat\tma_nt\tppnl\tvat\ttong\n100000\tVND\t0\t0.0000\t100000\n",
+                    () => Messages(() => Call(f, "cuoc_chinh")));
+                Assert.Equal("110000", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").Rows[0].Cells["tong"].Text);
+            }
+        }
+
+        [Fact]
+        public void Unit_780_exports_the_two_column_partner_manifest()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "780";
+            var files = new Dictionary<string, string>
+            {
+                ["CPN_DTAC_BK_CT"] = "stt\tso_hieu\tma_kh\tkluong\ttinh\tghi_chu\tttdn\tbill_dtac\n1\tG001\tKH01\t1200\tHN\t\t\t\n\nkluong_bke\n1200\n",
+                ["CPN_MA_KH_TEN"] = "ten\nDoi tac\n",
+            };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di_gxe())
+                {
+                    f.CreateControl();
+                    F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "dr_mau").SelectedIndex = 1;
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    Messages(() => Click(f, "btn_excel_Click"));
+                    Assert.NotNull(Sent("PBP_KIEU_BC"));
+                }
+            });
+        }
     }
 }

@@ -188,7 +188,7 @@ namespace transporter.Forms.KT
             b_dt_CH.Rows[0][3] = b_nsd.ten_dvi;
             b_dt_CH.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
 
-            b_dt_CH.Rows[0][5] =so_id_ctu.Text;
+            if (b_dt_CH.Columns.Contains("so_bke")) b_dt_CH.Rows[0][5] =so_id_ctu.Text;
             // The procedure must return a second table; this line is outside the try and throws if
             // there is none.
             b_dt_ttin = b_dts_1.Tables[1].Copy();
@@ -206,9 +206,12 @@ namespace transporter.Forms.KT
                 else b_dt_CH.Rows[0][6] = bang.Fn_TIM_TONG(b_dt1, "kluong");
             }
             catch {}
-            b_dt_CH.Rows[0][7] = b_dt1.Rows.Count;
-            b_dt_CH.Rows[0][8] = ma_dtac.Value.ToString();
-            b_dt_CH.Rows[0]["cod"] = "";
+            if (b_dt_CH.Columns.Contains("so_bke"))
+            {
+                b_dt_CH.Rows[0][7] = b_dt1.Rows.Count;
+                b_dt_CH.Rows[0][8] = ma_dtac.Value.ToString();
+                b_dt_CH.Rows[0]["cod"] = "";
+            }
             b_dts_MAU.Tables.Add(b_dt_CH);
             // Default template name, replaced by the configured ten_bc when the PBP_KIEU_BC lookup
             // succeeds. The same base name is used for both the .xml Excel template and the .rpt
