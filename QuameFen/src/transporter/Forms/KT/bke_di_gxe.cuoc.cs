@@ -350,6 +350,7 @@ namespace transporter.Forms.KT
                 gr_lke.ActiveRow.Cells["ma_nt"].Value = dtCuoc_donhang.Rows[0]["ma_nt"].ToString();
                 gr_lke.ActiveRow.Cells["ppnl"].Value = dtCuoc_donhang.Rows[0]["ppnl"].ToString();
                 gr_lke.ActiveRow.Cells["vat"].Value = dtCuoc_donhang.Rows[0]["vat"].ToString();
+                bool b_vat_tinh = false;
 
                 if (chk_vat.Checked)
                 {
@@ -359,6 +360,7 @@ namespace transporter.Forms.KT
                     // Other currencies stay unrounded: tong 100 gives vat 10 and tong 110.
                     if ((dtCuoc_donhang.Rows[0]["vat"].ToString().Trim() == "0.0000") || (dtCuoc_donhang.Rows[0]["vat"].ToString().Trim() == ""))
                     {
+                        b_vat_tinh = true;
                         if (dtCuoc_donhang.Rows[0]["ma_nt"].ToString() == "VND")
                         {
                             dtCuoc_donhang.Rows[0]["vat"] = Math.Round((double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString())) * 0.1, 0);
@@ -374,7 +376,7 @@ namespace transporter.Forms.KT
                 if (chk_vat.Checked)
                 {
                     gr_lke.ActiveRow.Cells["vat"].Value = dtCuoc_donhang.Rows[0]["vat"].ToString();
-                    gr_lke.ActiveRow.Cells["tong"].Value = double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString()) + double.Parse(dtCuoc_donhang.Rows[0]["vat"].ToString());
+                    gr_lke.ActiveRow.Cells["tong"].Value = double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString()) + (b_vat_tinh ? 0 : double.Parse(dtCuoc_donhang.Rows[0]["vat"].ToString()));
                 }
                 else
                     gr_lke.ActiveRow.Cells["tong"].Value = double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString());
