@@ -34,11 +34,10 @@ namespace transporter.Forms.KT
                                     string b_so_id = dt_lke.Rows[i]["so_id"].ToString();
                                     if (b_so_id == "")
                                     {
-                                        // A row without so_id has no database record. The grid's
-                                        // active row is removed, not row i, and the whole loop
-                                        // stops without rebinding the grid.
-                                        gr_lke.ActiveRow.Delete();
-                                        return;
+                                        // A row without so_id has no database record. It is only
+                                        // dropped from dtkq, and the loop goes on.
+                                        bang.P_BO_HANG(ref dtkq, "so_hieu", dt_lke.Rows[i]["so_hieu"].ToString());
+                                        continue;
                                     }
                                     object[] p = new object[] { b_so_id, this.b_so_id_ctu, b_ma_dtac };
                                     try
@@ -102,8 +101,8 @@ namespace transporter.Forms.KT
                                 string b_so_id = dt_lke.Rows[i]["so_id"].ToString();
                                 if (b_so_id == "")
                                 {
-                                    gr_lke.ActiveRow.Delete();
-                                    return;
+                                    bang.P_BO_HANG(ref dtkq, "so_hieu", dt_lke.Rows[i]["so_hieu"].ToString());
+                                    continue;
                                 }
                                 object[] p = new object[] { b_so_id, this.b_so_id_ctu, b_ma_dtac };
                                 try
@@ -258,6 +257,7 @@ namespace transporter.Forms.KT
                     // Only branches 291-299 get a QR code from the web service.
                     if (s_n_d.ma_dvi == "291" || s_n_d.ma_dvi == "292" || s_n_d.ma_dvi == "293" || s_n_d.ma_dvi == "294" || s_n_d.ma_dvi == "295" || s_n_d.ma_dvi == "296" || s_n_d.ma_dvi == "297" || s_n_d.ma_dvi == "298" || s_n_d.ma_dvi == "299" )
                     {
+                        qrcode_cpn = "";
                         try
                         {
                             // Print template 3 encodes the partner bill number. Other templates
