@@ -720,6 +720,20 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Intake_confirm_needs_a_courier()
+        {
+            using (var f = new transporter.Forms.KT.nhap_kho_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                    Table("so_hieu,so_id,xac_nhan", new object[] { "N001", "91", "X" });
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Shown(msg, "loi:Chọn bưu tá:loi");
+                Assert.Null(Sent("CPN_KT_XN_BP_BTA_NHAPKHO"));
+            }
+        }
+
+        [Fact]
         public void In_bill_with_one_template_asks_for_the_receipt_with_no_suffix()
         {
             Cthuvien.se.b_dt_ma_kh = Table("ma,ten,loai,nhom", new object[] { "BT01", "Bưu tá một", "2", "1" });

@@ -395,6 +395,11 @@ namespace transporter.Forms.KT
                 MessageBox.Show("loi: che do tim lac tuyen");
                 return;
             }
+            if (ma_dtac.Value == null)
+            {
+                MessageBox.Show("loi:Chọn bưu tá:loi");
+                return;
+            }
 
             se.se_nsd ta = se.Fse_KTRA();
             DataTable dt = grid2.Fdt_GRID_BANG(gr_lke);
