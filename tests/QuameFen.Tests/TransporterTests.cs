@@ -429,7 +429,7 @@ namespace QuameFen.Tests
         {
             StandIn.Answering("CPN_SO_HIEU_DEN_CTU", "so_id\tso_id_ctu\tten_ctu\n72\t20261214654321\tBK\n", () => // CPN_BILL_DI_TIM answers no row
             {
-                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den(), () => new transporter.Forms.KT.bke_den_melnodex() })
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den(), () => new transporter.Forms.KT.bke_den_melnodex(), () => new transporter.Forms.KT.bke_den_223() })
                     using (Form f = mk())
                     {
                         f.CreateControl();
@@ -457,7 +457,7 @@ namespace QuameFen.Tests
                 ["CPN_CTU_DEN_CT_excel"] = "so_hieu\tten_kh\tkluong\ttinh\tghi_chu\tbill_dtac\tdchi\tttdn\tdvu\nB650\tKhach\t1200\tHN\t\t\t12 Lang Ha\t\tCPN\n",
             }, () =>
             {
-                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den() })
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den(), () => new transporter.Forms.KT.bke_den_melnodex(), () => new transporter.Forms.KT.bke_den_223() })
                     using (Form f = mk())
                     {
                         f.CreateControl();

@@ -364,7 +364,12 @@ namespace transporter.Forms.KT
                     else
                     {
                         dtct = Cthuvien.dbsql.Fdt_LKE(bct, "CPN_BILL_DI_TIM");
-                        // Assumes CPN_BILL_DI_TIM returns at least one row.
+                        if (dtct.Rows.Count < 1)
+                        {
+                            MessageBox.Show("loi: Bill khong ton tai :loi");
+                            so_hieu.Focus();
+                            return;
+                        }
                         b_so_id_ctu = dtct.Rows[0]["so_id_ctu"].ToString();
                         string bngay_ht = dtct.Rows[0]["ngay_ht"].ToString();
                         // Setting the date raises ngay_ht_TextChanged, which reloads the
@@ -520,7 +525,7 @@ namespace transporter.Forms.KT
                 {
                     dtb[6] = dt.Rows[i]["bill_dtac"].ToString();
                     dtb[7] = dt.Rows[i]["dchi"].ToString();
-                    dtb[8] = dt.Rows[i]["ttdn"].ToString();
+                    dtb[8] = (dt.Rows[i]["ttdn"].ToString() == "") ? (object)DBNull.Value : dt.Rows[i]["ttdn"].ToString();
                     dtb[9] = dt.Rows[i]["dvu"].ToString();
                 }
                 dte.Rows.Add(dtb);

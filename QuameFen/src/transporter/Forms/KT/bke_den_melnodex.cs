@@ -760,7 +760,7 @@ namespace transporter.Forms.KT
                     db1.Columns.Add("bill_dtac", typeof(string));
                     db1.Columns.Add("dchi", typeof(string));
                     // ttdn is an int column, so the text assigned to it from the procedure must
-                    // convert to an integer.
+                    // convert to an integer; an empty one goes in as null.
                     db1.Columns.Add("ttdn", typeof(int));
                     db1.Columns.Add("dvu", typeof(string));
                 }
@@ -792,7 +792,7 @@ namespace transporter.Forms.KT
                     {
                         db_row[6] = db.Rows[i]["bill_dtac"].ToString();
                         db_row[7] = db.Rows[i]["dchi"].ToString();
-                        db_row[8] = db.Rows[i]["ttdn"].ToString();
+                        db_row[8] = (db.Rows[i]["ttdn"].ToString() == "") ? (object)DBNull.Value : db.Rows[i]["ttdn"].ToString();
                         db_row[9] = db.Rows[i]["dvu"].ToString();
                     }
                     db1.Rows.Add(db_row);
