@@ -307,7 +307,7 @@ namespace transporter.Forms.KT
         {   
             DataTable dt = null;
             string so_id = gr_lke.ActiveRow.Cells["so_id"].Text;
-            string ma_dtac = this.ma_dtac.Value.ToString();
+            string ma_dtac = Convert.ToString(this.ma_dtac.Value);
             string kluong = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim();
             if (kluong == "") kluong = "0";
             string tinh = gr_lke.ActiveRow.Cells["tinh"].Text;
