@@ -471,7 +471,8 @@ public partial class bke_di : fnhap
             catch
             {
             }
-            b_act_dong = gr_lke.ActiveRow.Index;
+            if (gr_lke.ActiveRow != null)
+                b_act_dong = gr_lke.ActiveRow.Index;
             switch (ss)
             {
                 case "ma_kh":
