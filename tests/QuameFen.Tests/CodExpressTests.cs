@@ -430,10 +430,13 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void Enter_in_an_empty_package_grid_does_nothing()
+        public void Enter_in_the_empty_package_and_bag_grids_does_nothing()
         {
             using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
                 Call(f, "gr_lke_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                Call(f, "gr_tui_KeyDown", f, new KeyEventArgs(Keys.Enter));
+            }
         }
 
         [Fact]

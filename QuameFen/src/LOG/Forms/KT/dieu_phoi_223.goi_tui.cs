@@ -261,7 +261,10 @@ namespace LOG.Forms.KT
                 string key = "";
                 try { key = gr_tui.ActiveCell.Column.Key; } catch { }
               
-                b_act_dong = gr_tui.ActiveRow.Index;
+                if (gr_tui.ActiveRow != null)
+                {
+                    b_act_dong = gr_tui.ActiveRow.Index;
+                }
                 switch (key)
                 {
                     case "ma_tui":
