@@ -396,18 +396,19 @@ namespace COD.Forms.KH
                             DataTable kq = dbsql.Fdt_LKE(pas, "CPN_XN_TT_BTA_1");
                             // Only a first cell of "1" counts as success, after which the form is
                             // cleared and the courier voucher list reloaded. Any other result or
-                            // exception leaves the form as it was, without a message.
+                            // exception leaves the form as it was, with a message.
                             if (kq.Rows[0][0].ToString() == "1")
                             {
                                 MessageBox.Show("Xác nhận thành công!");
                                 P_MOI();
                                 P_LKE_BTA_CTU();
                             }
+                            else MessageBox.Show("loi:Xác nhận không thành công:loi");
 
                         }
                         catch (Exception ex)
                         {
-
+                            MessageBox.Show("loi:Xác nhận không thành công:loi");
                         }
                     }
                 }
@@ -565,11 +566,12 @@ namespace COD.Forms.KH
 
                                 P_LKE_KH_CTU();
                             }
+                            else MessageBox.Show("loi:Xác nhận không thành công:loi");
 
                         }
                         catch (Exception ex)
                         {
-
+                            MessageBox.Show("loi:Xác nhận không thành công:loi");
                         }
                     }
 
