@@ -142,6 +142,16 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_payment_voucher_month_it_cannot_read_is_refused()
+        {
+            using (var f = Voucher("CHIKHAC", 150000, "", "150000"))
+            {
+                Assert.Contains("Sai định dạng tháng", Messages(() => Click(f, "btnNhap_Click")));
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_KH_COD_CN_NH"));
+            }
+        }
+
+        [Fact]
         public void A_refund_of_overpayment_must_split_its_whole_amount_over_the_months()
         {
             using (var f = Voucher("TTTHUA", 200000, "072024", "150000"))

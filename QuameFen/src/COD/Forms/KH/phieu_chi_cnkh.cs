@@ -116,7 +116,7 @@ namespace COD.Forms.KH
             }
             string b_ma_cbo = "";
             // For cash the receiving officer is required. A null Value makes ToString throw, and
-            // that is the case caught here. An empty string is accepted.
+            // an empty string is refused too.
             if (ck.Checked == false)
             {
                 try
@@ -124,6 +124,12 @@ namespace COD.Forms.KH
                     b_ma_cbo = ma_cbo.Value.ToString();
                 }
                 catch
+                {
+                    MessageBox.Show("chọn cán bộ nhận tiền");
+                    ma_cbo.Focus();
+                    return;
+                }
+                if (b_ma_cbo == "")
                 {
                     MessageBox.Show("chọn cán bộ nhận tiền");
                     ma_cbo.Focus();
@@ -173,10 +179,16 @@ namespace COD.Forms.KH
                 }
                 else
                 {
-                    // Any other value is read as MM/yyyy, e.g. "03/2024" becomes "2024" + "03" +
-                    // "00" = "20240300". Text shorter than seven characters makes Substring throw
-                    // here, before anything is saved.
-                    b_thang = b_thang.Substring(3, 4) + b_thang.Substring(0, 2) + "00";
+                    // Any other value must be MM/yyyy or M/yyyy, e.g. "03/2024" becomes "2024" +
+                    // "03" + "00" = "20240300".
+                    DateTime b_thang_dt;
+                    if (!DateTime.TryParseExact(b_thang, new string[] { "MM/yyyy", "M/yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AllowWhiteSpaces, out b_thang_dt))
+                    {
+                        MessageBox.Show("Sai định dạng tháng");
+                        gr_thang_chi.Focus();
+                        return;
+                    }
+                    b_thang = b_thang_dt.ToString("yyyyMM", System.Globalization.CultureInfo.InvariantCulture) + "00";
                 }
                 b_dt_thang.Rows[b_dong]["thang"] = b_thang;
                 // Amounts that come back as text like "150000.00" are sent as "150000".
