@@ -161,6 +161,10 @@ namespace transporter.Forms.KH
                         // "2024" + "07" + "00" = "20240700".
                         b_ps = b_ps.Substring(2, 4) + b_ps.Substring(0, 2) + "00";
                     }
+                    else if (b_ps.Length == 8 & !b_ps.Contains("/"))
+                    {
+                        // Eight characters with no slash are already yyyyMM00 and are kept as they are.
+                    }
                     else
                     {
                         // Any other value must be "MM/yyyy" or "M/yyyy", e.g. "07/2024" gives "20240700".
