@@ -520,7 +520,7 @@ namespace COD.Forms.KH
                     MessageBox.Show(ex.Message);
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void btn_mau_Click(object sender, EventArgs e)

@@ -474,8 +474,8 @@ namespace transporter.Forms.KH
             { }
             else
             {
-                // Only SQL errors from the import call are shown. Any other failure, such as a
-                // missing Sheet1, ends the import with no message.
+                // Any failure, such as a missing Sheet1, ends the import with its error's
+                // message.
                 try
                 {
                     System.Data.OleDb.OleDbConnection MyConnection = new System.Data.OleDb.OleDbConnection();
@@ -547,8 +547,9 @@ namespace transporter.Forms.KH
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
