@@ -75,9 +75,7 @@ namespace QuameFen.Forms.GD
         {
             String b_vung = "";
             object[] pas = new object[] { bc_goc };
-            // The origin region comes from CPN_MA_KVUC_DVI with no parameters, so bc_goc only
-            // affects the NOITINH check.
-            DataTable dtkv = dbsql.Fdt_LKE("CPN_MA_KVUC_DVI");
+            DataTable dtkv = dbsql.Fdt_LKE(pas, "CPN_MA_KVUC_DVI");
             string kv_goc = dtkv.Rows[0][0].ToString();
             pas[0] = bc_phat;
             string kv_phat = "";
