@@ -305,6 +305,7 @@ namespace QuameFen.Forms.GD
                     }
                     catch { }
 
+                    nd_kn.Text = ""; tgian_hen.Text = ""; tgian_tloi.Text = ""; nd_tloi.Text = ""; lydo_ton.Text = "";
                     try
                     {
                         nd_kn.Text = ldt_ct.Rows[0]["nd_kn"].ToString();

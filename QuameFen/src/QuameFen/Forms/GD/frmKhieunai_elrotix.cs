@@ -411,11 +411,11 @@ namespace QuameFen.Forms.GD
             P_MOI();
         }
         /// <summary>
-        /// Clears the entry fields and both detail grids. b_so_id is not reset here, so it still
-        /// holds the last loaded complaint.
+        /// Clears the entry fields, b_so_id and both detail grids.
         /// </summary>
         private void P_MOI()
         {
+            b_so_id = "";
             nd_kn.Text = "";
             nd_tloi.Text = "";
             so_hieu.Text = "";
