@@ -283,9 +283,9 @@ namespace QuameFen.Forms.GD
             }
             Cthuvien.bang.bang_ultra(ref ultraDataSource3, tbl);
             gr_bstt.DataSource = ultraDataSource3;
-            // With no rows there is no active row and this line throws. The only caller wraps this
-            // call in a try block, so the grid is still bound.
-            gr_bstt.ActiveRow.Cells["kieu"].Activate();
+            // With no rows there is no active row and no cell is activated.
+            if (gr_bstt.ActiveRow != null)
+                gr_bstt.ActiveRow.Cells["kieu"].Activate();
         }
 
         private void Get_Trangthai()
