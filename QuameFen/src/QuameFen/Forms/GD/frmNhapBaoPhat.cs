@@ -439,7 +439,7 @@ namespace QuameFen.Forms.GD
                         }
                     }
                 }
-                catch (SqlException) { }
+                catch (SqlException er) { MessageBox.Show("Lỗi: " + er.Message); return; }
 
                 // Made writable so the renumbering below can overwrite stt.
                 dt_lke.Columns["stt"].ReadOnly = false;
@@ -1161,17 +1161,17 @@ namespace QuameFen.Forms.GD
                             {
                                 //1 ngan
                                 DataTable dt_cat = dt_new.Copy();
-                                for (int f = (1001); f < dt_new.Rows.Count; f++)
+                                for (int f = (1000); f < dt_new.Rows.Count; f++)
                                 {
-                                    dt_cat.Rows.RemoveAt(1001);
+                                    dt_cat.Rows.RemoveAt(1000);
                                 }
                                 b_xml = bang.bang_xml(dt_cat);
                                 dbsql.P_GOIHAM(b_xml, "CPN_BAO_PHAT_NH_EXCEL_1");
                                 DataTable dt_cat2 = dt_new.Copy();
                                 //2 ngan;
-                                for (int f = (2001); f < dt_new.Rows.Count; f++)
+                                for (int f = (2000); f < dt_new.Rows.Count; f++)
                                 {
-                                    dt_cat2.Rows.RemoveAt(2001);
+                                    dt_cat2.Rows.RemoveAt(2000);
                                 }
                                 for (int f = 0; f < 1000; f++)
                                 {
@@ -1181,9 +1181,9 @@ namespace QuameFen.Forms.GD
                                 dbsql.P_GOIHAM(b_xml, "CPN_BAO_PHAT_NH_EXCEL_1");
                                 //3 ngan;
                                 DataTable dt_cat3 = dt_new.Copy();
-                                for (int f = (3001); f < dt_new.Rows.Count; f++)
+                                for (int f = (3000); f < dt_new.Rows.Count; f++)
                                 {
-                                    dt_cat3.Rows.RemoveAt(3001);
+                                    dt_cat3.Rows.RemoveAt(3000);
                                 }
                                 for (int f = 0; f < 2000; f++)
                                 {
