@@ -74,7 +74,7 @@ namespace QuameFen.Forms.GD
                 {
                     // Limits the grid to 1142/1280 of the screen width. At 1366 wide the grid
                     // becomes floor(0.892 × 1366) = 1218.
-                    f = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
+                    f = float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
                     gr_lke.Width = int.Parse((Math.Floor((double)(gr_lke.Width * f))).ToString());
                 }
             }
@@ -85,7 +85,7 @@ namespace QuameFen.Forms.GD
                 form.P_KTHUOC(this, float.Parse("1364"), float.Parse("603"));
                 if (gr_lke.Width > (Screen.PrimaryScreen.Bounds.Width - 20))
                 {
-                    f = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
+                    f = float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
                     gr_lke.Width = int.Parse((Math.Floor((double)(gr_lke.Width * f))).ToString());
                 }
             }

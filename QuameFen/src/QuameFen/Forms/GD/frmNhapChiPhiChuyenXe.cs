@@ -99,7 +99,7 @@ namespace QuameFen.Forms.GD
                 // width. On a 1366 screen that is floor(1218.7) = 1218.
                 if (gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    c = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
+                    c = float.Parse("1142") / float.Parse("1280.000", CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
                     gr_lke.Width = int.Parse(Math.Floor(gr_lke.Width * c).ToString());
                 }
             }
@@ -113,7 +113,7 @@ namespace QuameFen.Forms.GD
 
                 if (gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    c4 = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
+                    c4 = float.Parse("1142") / float.Parse("1280.000", CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
                     gr_lke.Width = int.Parse(Math.Floor(gr_lke.Width * c4).ToString());
                     
                 }
