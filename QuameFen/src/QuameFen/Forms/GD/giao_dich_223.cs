@@ -1933,7 +1933,7 @@ namespace QuameFen.Forms.GD
                 }
             }
 
-            if ((gr_lke.ActiveCell.Row.Cells["so_id_ctu"]).ToString() != "")
+            if (gr_lke.ActiveCell.Row.Cells["so_id_ctu"].Value.ToString() != "")
             {
                 gr_lke.ActiveCell.Row.Cells["ch_ct"].Value = "1";
               }
@@ -2230,7 +2230,7 @@ namespace QuameFen.Forms.GD
                 // For branch 210 the charged weight is the larger of the entered weight and the
                 // summed package weight, for example entered 1500 against packages 2 x 800 = 1600
                 // gives 1600.
-                if (b_kl_sk > int.Parse(m_kl))
+                if (b_kl_sk > double.Parse(m_kl))
                 {
                     m_kl = b_kl_sk.ToString();
                 }
