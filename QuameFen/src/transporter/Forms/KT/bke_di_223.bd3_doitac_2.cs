@@ -181,7 +181,7 @@ namespace transporter.Forms.KT
             dtn.Rows[0][2] = ngay_ht.Text;
             dtn.Rows[0][3] = FNSD.ten_dvi;
             dtn.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-            dtn.Rows[0][5] = so_id_ctu.Text;
+            if (dtn.Columns.Contains("cod")) dtn.Rows[0][5] = so_id_ctu.Text;
             // The manifest procedure must return a second table. Its first row supplies kluong_bke
             // for the units tested just below.
             dttdn = ds1.Tables[1].Copy();

@@ -177,7 +177,7 @@ namespace transporter.Forms.KT
             dt2.Rows[0][2] = ngay_ht.Text;
             dt2.Rows[0][3] = a.ten_dvi;
             dt2.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-            dt2.Rows[0][5] = so_id_ctu.Text;
+            if (dt2.Columns.Contains("cod")) dt2.Rows[0][5] = so_id_ctu.Text;
             // The total weight for these units comes from the second table of the list query. Any
             // failure is ignored, and the weight cell is left unset.
             dt_bk = ds_dr.Tables[1].Copy();
