@@ -301,6 +301,7 @@ namespace transporter.Forms.KT
             {
                 if (so_hieu.Text.Trim() != "")
                 {
+                    string so_hieu_quet = so_hieu.Text.ToUpper();
                     BILL_CT();
                     // The box is cleared only after BILL_CT returns, because BILL_CT reads
                     // so_hieu.Text several times.
@@ -321,8 +322,9 @@ namespace transporter.Forms.KT
                     else
                     {
                         b_so_hieu_enter = "1";
-                        if (gr_lke.Rows.Count == 0) { so_hieu.Focus(); return; }
-                        gr_lke.Rows[0].Activate();
+                        int i_quet = Cthuvien.grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu_quet);
+                        if (i_quet < 0) { so_hieu.Focus(); return; }
+                        gr_lke.Rows[i_quet].Activate();
                         string col = P_COT_SUA();
                         if (col != "")
                         {
@@ -398,11 +400,11 @@ namespace transporter.Forms.KT
                     if (dt1.Rows.Count > 0)
                     {
                         // The COD surcharge is looked up only when cod is neither blank nor "0".
-                        // cod must be a whole number, because int.Parse rejects decimals.
+                        // A cod with a decimal part, such as "1500.00", is rounded to a whole number.
                         if (dt1.Rows[0]["cod"].ToString().Trim() != "" & dt1.Rows[0]["cod"].ToString().Trim() != "0")
 
                         {
-                            int cod = int.Parse(dt1.Rows[0]["cod"].ToString().Trim());
+                            int cod = Convert.ToInt32(decimal.Parse(dt1.Rows[0]["cod"].ToString().Trim()));
                             string tinh = dt1.Rows[0]["tinh"].ToString().Trim();
                             string huyen = dt1.Rows[0]["huyen"].ToString().Trim();
                             int _dthu = P_HOI_CUOC_COD(cod, tinh, huyen);
