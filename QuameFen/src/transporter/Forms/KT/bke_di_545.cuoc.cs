@@ -16,7 +16,7 @@ namespace transporter.Forms.KT
         /// <summary>
         /// Imports waybills from the first sheet of an Excel file. Each row's number goes into
         /// so_hieu and is processed by BILL_CT_EXCEL. Processing stops at the first row that leaves
-        /// b_loi_excel at "1". Any exception ends the import without a message.
+        /// b_loi_excel at "1". Any exception ends the import with its message.
         /// </summary>
         private void btn_nh_excel_Click(object sender, EventArgs e)
         {
@@ -87,7 +87,7 @@ namespace transporter.Forms.KT
                     // Reset before each row; BILL_CT_EXCEL sets it to "1" to stop the loop.
                     b_loi_excel = "0";
                     so_hieu.Text = b_dt_excel.Rows[i]["so_hieu"].ToString();
-                    // The cod and kluong columns must exist, or the outer catch silently ends the
+                    // The cod and kluong columns must exist, or the outer catch ends the
                     // import. Blank cells become "0" before the row is processed.
                     if (b_dt_excel.Rows[i]["cod"].ToString() == "")
                     {
@@ -108,8 +108,9 @@ namespace transporter.Forms.KT
                 }
              
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

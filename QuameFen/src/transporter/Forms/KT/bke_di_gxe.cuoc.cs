@@ -490,7 +490,7 @@ namespace transporter.Forms.KT
 
         /// <summary>
         /// The import needs a partner first and reads only the sheet named Sheet1. A so_bill column
-        /// is renamed to SO_HIEU when present. Any exception ends the import with no message.
+        /// is renamed to SO_HIEU when present. Any exception ends the import with its message.
         /// </summary>
         private void btn_nh_excel_Click(object sender, EventArgs e)
         {
@@ -568,6 +568,7 @@ namespace transporter.Forms.KT
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
