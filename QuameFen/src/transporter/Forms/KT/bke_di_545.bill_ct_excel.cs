@@ -695,8 +695,8 @@ namespace transporter.Forms.KT
               string str = dataTable1.Rows[index]["so_id"].ToString();
               if (str == "")
               {
-                this.gr_lke.ActiveRow.Delete();
-                return;
+                bang.P_BO_HANG(ref dataTable2, "so_hieu", dataTable1.Rows[index]["so_hieu"].ToString());
+                continue;
               }
               object[] parameters = new object[3]{ str, this.b_so_id_ctu, key };
               try
