@@ -464,7 +464,8 @@ namespace transporter.Forms.KT
                     b_cot = gr_lke.ActiveCell.Column.Key;
                 }
                 catch { }
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                    b_act_dong = gr_lke.ActiveRow.Index;
                 switch (b_cot)
                 {
                     case "ma_chuyen":

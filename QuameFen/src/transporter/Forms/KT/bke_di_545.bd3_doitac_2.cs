@@ -444,7 +444,8 @@ namespace transporter.Forms.KT
                 catch
                 {
                 }
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                    b_act_dong = gr_lke.ActiveRow.Index;
                 switch (key)
                 {
                     case "ma_kh":

@@ -448,7 +448,8 @@ namespace transporter.Forms.KT
                     b_tencot = (string)gr_lke.ActiveCell.Column.Key;
                 }
                 catch { }
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                    b_act_dong = gr_lke.ActiveRow.Index;
                 switch (b_tencot)
                 {
                     case "ma_kh":
