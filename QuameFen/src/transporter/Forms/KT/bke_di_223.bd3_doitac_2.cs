@@ -771,7 +771,7 @@ namespace transporter.Forms.KT
             DataTable dt_cuoc_di = null;
             string b_so_id = gr_lke.ActiveRow.Cells["so_id"].Text;
 
-            string b_ma_dtac = ma_dtac.Value.ToString();
+            string b_ma_dtac = Convert.ToString(ma_dtac.Value);
 
             string b_kluong = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim();
             if (b_kluong == "") b_kluong = "0";

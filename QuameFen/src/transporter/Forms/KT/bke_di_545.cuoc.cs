@@ -479,7 +479,7 @@ namespace transporter.Forms.KT
 
             DataTable b_dt = null;
             string sso_id = gr_lke.ActiveRow.Cells["so_id"].Text;
-            string sma_dtac = ma_dtac.Value.ToString();
+            string sma_dtac = Convert.ToString(ma_dtac.Value);
             string sklp = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim();
             if (sklp == "") sklp = "0";
             string stinh = gr_lke.ActiveRow.Cells["tinh"].Text;

@@ -322,7 +322,7 @@ namespace transporter.Forms.KT
         {
             System.Data.DataTable dtCuoc_donhang = null;
             string b_so_id = gr_lke.ActiveRow.Cells["so_id"].Text;
-            string b_ma_dtac = (string)ma_dtac.Value.ToString();
+            string b_ma_dtac = Convert.ToString(ma_dtac.Value);
             string kluong_phat = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim();
             if (kluong_phat == "") kluong_phat = "0";
             string tinh = gr_lke.ActiveRow.Cells["tinh"].Text;
