@@ -51,7 +51,7 @@ namespace QuameFen.Forms
                     // then treats the whole text as a list number with both dates "0".
                     if (DateTime.Now.ToString("yyyy") == so_bke.Text.Trim().Substring(0, 4))
                     {
-                        b_ngay_d = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(0, 4);
+                        b_ngay_d = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(4, 4);
                         b_ngay_c = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(8, 4);
                         b_ma_dtac = so_bke.Text.Substring(12);
                     }
@@ -340,8 +340,7 @@ namespace QuameFen.Forms
 			}
 			b_dt_ch.Columns.Add("barcode", typeof(string));
 			b_dt_ch.Rows.Add(Array.Empty<object>());
-			// The partner name lookup must return at least one row. No handler covers this line.
-			b_dt_ch.Rows[0][0] = b_dt_ten.Rows[0][0].ToString();
+			b_dt_ch.Rows[0][0] = b_dt_ten.Rows.Count > 0 ? b_dt_ten.Rows[0][0].ToString() : "";
 			b_dt_ch.Rows[0][1] = dataTable.Rows.Count;
 			b_dt_ch.Rows[0][2] = ngay_d.Text;
 			b_dt_ch.Rows[0][3] = se_nsd.ten_dvi;
