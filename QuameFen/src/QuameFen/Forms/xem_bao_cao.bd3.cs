@@ -407,7 +407,7 @@ namespace QuameFen.Forms
                     {
                         ngay_1 = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(4, 4);
                         ngay_2 = DateTime.Now.ToString("yyyy") + so_bke.Text.Substring(8, 4);
-                        ma_doi_tac = so_bke.Text.Substring(8);
+                        ma_doi_tac = so_bke.Text.Substring(12);
                     }
                     else if (so_bke.Text.Trim() != "")
                     {
@@ -565,8 +565,7 @@ namespace QuameFen.Forms
                 // These extra columns exist only for the units listed above and only in
                 // single-column mode. The row copy below writes dr[6] to dr[23] for its own unit
                 // list, so every unit there must also be in this list or the copy fails on a
-                // missing column. 530 is only in this list, so its extra columns are created but
-                // stay empty.
+                // missing column.
                 dt_bc_final.Columns.Add("bill_dtac", typeof(string));
                 dt_bc_final.Columns.Add("dchi", typeof(string));
                 dt_bc_final.Columns.Add("dvu", typeof(string));
@@ -670,6 +669,7 @@ namespace QuameFen.Forms
                           || nsd.ma_dvi == "102"
                           || nsd.ma_dvi == "590"
                           || nsd.ma_dvi == "640"
+                          || nsd.ma_dvi == "530"
                           || nsd.ma_dvi == "160"
                           || nsd.ma_dvi == "260"
                           || nsd.ma_dvi == "261"
@@ -746,7 +746,7 @@ namespace QuameFen.Forms
             dt_ch.Columns.Add("ten_bc", typeof(string));
 
             // The two unit lists that add CH columns must not overlap, because values are written
-            // by position. 200 fills nv_phat and dtac at 5 and 6. The units in the next list fill
+            // by position. 200 and 210 fill nv_phat and dtac at 5 and 6. The units in the next list fill
             // so_bke, tong_kl, tong_sl, dtac and cod at 5 to 9. A unit in both lists would shift
             // those positions. barcode is always added last and is written by name.
             if (nsd.ma_dvi == "200" || nsd.ma_dvi == "210")
@@ -794,7 +794,7 @@ namespace QuameFen.Forms
 
 
             /// rieng doi tac 200
-            if (nsd.ma_dvi == "200" || nsd.ma_dvi == "200")
+            if (nsd.ma_dvi == "200" || nsd.ma_dvi == "210")
             {
                 if (ma_nv.Text != "")
                 {
