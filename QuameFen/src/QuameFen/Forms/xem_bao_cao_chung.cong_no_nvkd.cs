@@ -862,9 +862,7 @@ namespace QuameFen.Forms
             string sum_tongkg = chuyen.SO_CSO(bang.Fn_TIM_TONG(dt, "kluong"), 0);
             string sum_tongkgqd = chuyen.SO_CSO(bang.Fn_TIM_TONG(dt, "kluong_qd"), 0);
 
-            // There is no fallback here, unlike bd3_tinh. If CPN_MA_TINH_TEN returns no rows, this
-            // throws out of the method.
-            dt_ten_sd.Rows[0][0] = dt_tinh_ten.Rows[0][0].ToString();
+            dt_ten_sd.Rows[0][0] = dt_tinh_ten.Rows.Count > 0 ? dt_tinh_ten.Rows[0][0].ToString() : "";
             // Here tong holds the total weight. In bd3_tinh the same column holds the row count.
             dt_ten_sd.Rows[0][1] = sum_tongkg;
             dt_ten_sd.Rows[0][2] = ngay_d.Text;          
