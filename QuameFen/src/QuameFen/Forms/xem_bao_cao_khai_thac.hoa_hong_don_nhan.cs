@@ -862,8 +862,8 @@ namespace QuameFen.Forms
                 if (dtct.Rows.Count > 0)
                 {
                     float tsbill = dtct.Rows.Count;
-                    float tcuoc = float.Parse(bang.Fn_TIM_TONG(dtct, "dthu").ToString());
-                    float tcod = float.Parse(bang.Fn_TIM_TONG(dtct, "cod").ToString());
+                    double tcuoc = double.Parse(bang.Fn_TIM_TONG(dtct, "dthu").ToString());
+                    double tcod = double.Parse(bang.Fn_TIM_TONG(dtct, "cod").ToString());
                     lbltong.Text = "Tổng bill: " + string.Format("{0:0,0}", tsbill) + "   -   Tổng cước: " + string.Format("{0:0,0}", tcuoc) + "   -   Tổng cod: " + string.Format("{0:0,0}", tcod);
                     lbltong.Visible = true;
 

@@ -565,8 +565,8 @@ namespace QuameFen.Forms
                 {
                     // tong_bill is the number of rows, not a sum of any column.
                     float tong_bill = dataTable.Rows.Count;
-                    float tong_tien = float.Parse(bang.Fn_TIM_TONG(dataTable, "tien_tt").ToString());
-                    float tong_cod = float.Parse(bang.Fn_TIM_TONG(dataTable, "cod").ToString());
+                    double tong_tien = double.Parse(bang.Fn_TIM_TONG(dataTable, "tien_tt").ToString());
+                    double tong_cod = double.Parse(bang.Fn_TIM_TONG(dataTable, "cod").ToString());
                     // "{0:0,0}" groups thousands with the current culture's separator and always
                     // shows at least two digits. For example, 1234567 gives "1,234,567", 5 gives
                     // "05" and 0 gives "00".

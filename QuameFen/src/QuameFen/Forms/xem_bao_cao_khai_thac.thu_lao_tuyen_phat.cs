@@ -150,8 +150,8 @@ namespace QuameFen.Forms
                 if (dt4.Rows.Count > 0)
                 {
                     float stot = dt4.Rows.Count;
-                    float tcuoc = float.Parse(bang.Fn_TIM_TONG(dt4, "dthu").ToString());
-                    float cod = float.Parse(bang.Fn_TIM_TONG(dt4, "cod").ToString());
+                    double tcuoc = double.Parse(bang.Fn_TIM_TONG(dt4, "dthu").ToString());
+                    double cod = double.Parse(bang.Fn_TIM_TONG(dt4, "cod").ToString());
 
                     // "{0:0,0}" adds group separators and pads to at least two digits, so 5 shows
                     // as "05" and 1234567 as "1,234,567" in a culture that groups with commas.
@@ -501,8 +501,8 @@ namespace QuameFen.Forms
                 if (dt4.Rows.Count > 0)
                 {
                     float stot = dt4.Rows.Count;
-                    float tcuoc = float.Parse(bang.Fn_TIM_TONG(dt4, "dthu").ToString());
-                    float cod = float.Parse(bang.Fn_TIM_TONG(dt4, "cod").ToString());
+                    double tcuoc = double.Parse(bang.Fn_TIM_TONG(dt4, "dthu").ToString());
+                    double cod = double.Parse(bang.Fn_TIM_TONG(dt4, "cod").ToString());
 
                     lbltong.Text = "Tổng bill: " + String.Format("{0:0,0}", stot) + "   -   Tổng cước: "
                         + String.Format("{0:0,0}", tcuoc) + "   -   Tổng cod: "

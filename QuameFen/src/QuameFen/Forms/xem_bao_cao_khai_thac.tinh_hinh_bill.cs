@@ -300,12 +300,10 @@ namespace QuameFen.Forms
                 if (dt_2.Rows.Count > 0)
                 {
                     float tongso = dt_2.Rows.Count;
-                    float tongduthu = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "dthu").ToString());
-                    float tongcod = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "cod").ToString());
+                    double tongduthu = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "dthu").ToString());
+                    double tongcod = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "cod").ToString());
                     // The "0,0" format always prints at least two digits. 1234567 shows as
                     // 1,234,567 with the culture's group separator, but 5 shows as 05 and 0 as 00.
-                    // A float holds whole numbers exactly only up to 16,777,216, so larger sums
-                    // are shown rounded.
                     lbltong.Text = "Tổng bill: " + string.Format("{0:0,0}", tongso) + "   -   Tổng cước: " + string.Format("{0:0,0}", tongduthu) + "   -   Tổng cod: " + string.Format("{0:0,0}", tongcod);
                     lbltong.Visible = true;
                 }
@@ -378,28 +376,28 @@ namespace QuameFen.Forms
                             }
                             else kq += "   -   Tổng K.lượng: 0";
 
-                            float tongcod = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "cod").ToString());
+                            double tongcod = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "cod").ToString());
                             if (tongcod > 0)
                             {
                                 kq = kq + "   -   Tổng cod: " + string.Format("{0:0,0}", tongcod);
                             }
                             else kq += "   -   Tổng cod: 0";
 
-                            float tongcuoc = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "tong").ToString());
+                            double tongcuoc = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "tong").ToString());
                             if (tongcuoc > 0)
                             {
                                 kq = kq + "   -   Tổng cước: " + string.Format("{0:0,0}", tongcuoc);
                             }
                             else kq += "   -   Tổng cước: 0";
 
-                            float tongvat = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "vat").ToString());
+                            double tongvat = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "vat").ToString());
                             if (tongvat > 0)
                             {
                                 kq = kq + "   -   Tổng vat: " + string.Format("{0:0,0}", tongvat);
                             }
                             else kq += "   -   Tổng vat: 0";
 
-                            float tongtien = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "dthu").ToString());
+                            double tongtien = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "dthu").ToString());
                             if (tongtien > 0)
                             {
                                 kq = kq + "   -   Tổng tiền: " + string.Format("{0:0,0}", tongtien);
@@ -554,8 +552,8 @@ namespace QuameFen.Forms
                 if (dt_2.Rows.Count > 0)
                 {
                     float tongso = dt_2.Rows.Count;
-                    float tongduthu = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "dthu").ToString());
-                    float tongcod = float.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "cod").ToString());
+                    double tongduthu = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "dthu").ToString());
+                    double tongcod = double.Parse(Cthuvien.bang.Fn_TIM_TONG(dt_2, "cod").ToString());
                     lbltong.Text = "Tổng bill: " + string.Format("{0:0,0}", tongso) + "   -   Tổng cước: " + string.Format("{0:0,0}", tongduthu) + "   -   Tổng cod: " + string.Format("{0:0,0}", tongcod);
                     lbltong.Visible = true;
                 }
