@@ -584,7 +584,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, name_file + ".xml", "output/", ref path, p.ten_sv, n_xoay, n_xoaytxt, n_doco, n_pas);
                     }
-                    catch (Exception) { }
+                    catch (Exception) { throw; }
                 }
 
                 catch (Exception ex)
@@ -736,7 +736,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, name_file + ".xml", "output/", ref path, pn.ten_sv, n_xoay, n_xoaytxt, n_doco, n_pas);
                     }
-                    catch (Exception) { }
+                    catch (Exception) { throw; }
                 }
 
                 catch (Exception ex)

@@ -724,7 +724,7 @@ namespace QuameFen.Forms
                                 c_excelmau.InputExcel_goc(ds, ten_file + ".xml", "output/", ref duong_dan, gan, x, y, h,l);
                             else c_excelmau.InputExcelUrl(ds, ten_file + ".xml", "output/", ref duong_dan, gan, x, y, h,l);
                         }
-                        catch (Exception) { }
+                        catch (Exception) { throw; }
                     }
                     catch (Exception ex)
                     {

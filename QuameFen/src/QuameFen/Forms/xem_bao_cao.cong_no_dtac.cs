@@ -558,7 +558,7 @@ namespace QuameFen.Forms
                         }
                         catch (Exception)
                         {
-
+                            throw;
                         }
                     }
                     catch (Exception ex)

@@ -506,7 +506,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, p_mau + ".xml", "output/", ref b_mau, nsd.ten_sv, p_width, p_top, p_left, p_statusbar);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception e)
                 {
@@ -651,7 +651,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, p_mau + ".xml", "output/", ref b_mau, nsd.ten_sv, p_width, p_top, p_left, p_statusbar);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception e)
                 {
@@ -782,7 +782,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, p_mau + ".xml", "output/", ref b_mau, nsd.ten_sv, p_width, p_top, p_left, p_statusbar);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception e)
                 {
@@ -942,7 +942,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, p_mau_excel + ".xml", "output/", ref b_mau, nsd.ten_sv, p_width, p_top, p_left, p_statusbar);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception e)
                 {

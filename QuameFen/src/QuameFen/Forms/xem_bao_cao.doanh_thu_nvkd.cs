@@ -245,14 +245,12 @@ namespace QuameFen.Forms
                     }
                     catch
                     { }
-                    // Errors from InputExcel are caught here, so they never reach the MessageBox
-                    // in the outer handler.
                     try
                     {
                         c_excelmau.InputExcel(ds, v_tenfile + ".xml", "output/", ref file_name, item.ten_sv, xx, yy, dodai, cot);
                     }
                     catch
-                    { }
+                    { throw; }
                 }
                 catch (Exception exx)
                 {
@@ -355,7 +353,7 @@ namespace QuameFen.Forms
                         c_excelmau.InputExcel(ds, v_tenfile + ".xml", "output/", ref file_name, item.ten_sv, xx, yy, dodai, cot);
                     }
                     catch
-                    { }
+                    { throw; }
                 }
                 catch (Exception exx)
                 {
@@ -443,7 +441,7 @@ namespace QuameFen.Forms
                         c_excelmau.InputExcel(ds, v_tenfile + ".xml", "output/", ref file_name, item.ten_sv, xx, yy, dodai, cot);
                     }
                     catch
-                    { }
+                    { throw; }
                 }
                 catch (Exception exx)
                 {
@@ -563,7 +561,7 @@ namespace QuameFen.Forms
                         c_excelmau.InputExcel(ds, v_tenfile + ".xml", "output/", ref file_name, item.ten_sv, xx, yy, dodai, cot);
                     }
                     catch
-                    { }
+                    { throw; }
                 }
                 catch (Exception exx)
                 {

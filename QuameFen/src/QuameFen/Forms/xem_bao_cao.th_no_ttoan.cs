@@ -228,13 +228,11 @@ namespace QuameFen.Forms
                     catch { }
                     try
                     {
-                        // Export failures are swallowed here, so the user sees no message and
-                        // tenfile may stay empty.
                         c_excelmau.InputExcel(ds, ten_bc + ".xml", "output/"
                           , ref tenfile
                           , obj1.ten_sv, cs, cn, ct, cu);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception ex)
                 {

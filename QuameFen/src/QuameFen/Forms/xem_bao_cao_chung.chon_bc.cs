@@ -359,6 +359,7 @@ namespace QuameFen.Forms
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)
@@ -675,6 +676,7 @@ namespace QuameFen.Forms
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)

@@ -85,7 +85,7 @@ namespace QuameFen.Forms
                     try { l_db = float.Parse(se_dt.ten_db); l_dbo = float.Parse(se_dt.ten_dbo); l_ip = float.Parse(se_dt.ip); }
                     catch { }
                     try { c_excelmau.InputExcel(l_ds, l_baocao + ".xml", "output/", ref l_excel_fie, se_dt.ten_sv, l_db, l_dbo, l_ip, l_fon); }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception ex) { MessageBox.Show(ex.Message); return; }
             }

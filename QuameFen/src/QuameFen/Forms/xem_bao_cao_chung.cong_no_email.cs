@@ -665,6 +665,7 @@ namespace QuameFen.Forms
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
                     catch (Exception exx)

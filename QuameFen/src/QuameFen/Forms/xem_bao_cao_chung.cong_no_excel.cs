@@ -932,6 +932,7 @@ namespace QuameFen.Forms
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
                     catch (Exception ex)

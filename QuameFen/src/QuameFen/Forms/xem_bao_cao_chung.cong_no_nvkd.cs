@@ -355,6 +355,7 @@ namespace QuameFen.Forms
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
                     catch (Exception e)

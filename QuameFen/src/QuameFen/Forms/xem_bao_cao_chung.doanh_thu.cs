@@ -950,13 +950,11 @@ namespace QuameFen.Forms
                     }
                     catch { }
 
-                    // Errors from the export itself are swallowed here without a message, unlike
-                    // the other export paths.
                     try
                     {
                         c_excelmau.InputExcel(ds, ten_bc + ".xml", @"output/", ref ff, se_n.ten_sv, ff1, ff2, ff3, ff4);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception exx)
                 {

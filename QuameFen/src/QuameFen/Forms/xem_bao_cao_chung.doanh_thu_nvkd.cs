@@ -173,7 +173,6 @@ namespace QuameFen.Forms
                         // ignored
                     }
 
-                    // An exception from the export ends here without any message to the user.
                     try
                     {
                         c_excelmau.InputExcel(l_ds, ma_bc + ".xml", "output/", ref path_saveas, l_nsd.ten_sv,
@@ -181,6 +180,7 @@ namespace QuameFen.Forms
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)
@@ -338,6 +338,7 @@ namespace QuameFen.Forms
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)
@@ -537,6 +538,7 @@ namespace QuameFen.Forms
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)
@@ -792,6 +794,7 @@ namespace QuameFen.Forms
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)
@@ -903,6 +906,7 @@ namespace QuameFen.Forms
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)
@@ -997,6 +1001,7 @@ namespace QuameFen.Forms
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 catch (Exception ex)

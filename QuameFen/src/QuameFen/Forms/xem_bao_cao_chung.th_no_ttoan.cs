@@ -237,7 +237,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, str_bc + ".xml", "output/", ref x_url, ttc.ten_sv, nd, nc, np, pnc);
                     }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (Exception loi)
                 {
@@ -377,7 +377,7 @@ namespace QuameFen.Forms
                     {
                          c_excelmau.InputExcel(ds, str_bc + ".xml", "output/", ref x_url, ttc.ten_sv, nd, nc, np, pnc);
                     }
-                    catch { }		
+                    catch { throw; }
                 }
                 catch (Exception loi)
                 {
@@ -702,7 +702,7 @@ namespace QuameFen.Forms
                     {
                         c_excelmau.InputExcel(ds, str_bc + ".xml", "output/", ref x_url, ttc.ten_sv, nd1, nc1, np, pnc);
                     }
-                    catch { }			
+                    catch { throw; }
                 }
                 catch (Exception loi)
                 {

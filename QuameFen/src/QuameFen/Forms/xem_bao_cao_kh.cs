@@ -1032,11 +1032,9 @@ namespace QuameFen.Forms
 
                     }
                 
-                // Exceptions from InputExcel end in this inner catch, so the outer handler shows a
-                // message only for other failures in this block.
                 try {
                     c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                    catch (System.Exception) { }
+                    catch (System.Exception) { throw; }
                 }
                 catch (System.Exception er) {
                     System.Windows.Forms.MessageBox.Show(er.Message);
@@ -1172,7 +1170,7 @@ namespace QuameFen.Forms
                     }
                     try {
                         c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1315,7 +1313,7 @@ namespace QuameFen.Forms
                 
                 try {
                     c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, b_se.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                catch { }
+                catch { throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1454,7 +1452,7 @@ namespace QuameFen.Forms
                 
                 try {
                     c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si);
-                }catch{ }
+                }catch{ throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1561,7 +1559,7 @@ namespace QuameFen.Forms
                     }
                 
                     try { c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                catch { }
+                catch { throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1646,7 +1644,7 @@ namespace QuameFen.Forms
                     }
                     try {
                         c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si);
-                    }catch{ }
+                    }catch{ throw; }
                 }
                 catch (System.Exception er)
                 {
