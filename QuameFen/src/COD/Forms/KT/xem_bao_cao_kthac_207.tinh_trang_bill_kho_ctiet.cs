@@ -153,11 +153,11 @@ namespace COD.Forms.KT
                                  m_ten_bao_cao == "tinh_trang_bill_ttai_loi" ||
                                  m_ten_bao_cao == "tinh_trang_bill_giao_hang_chuyen")
                         {
-                            // Sums of the revenue and COD columns. They are parsed back as float,
+                            // Sums of the revenue and COD columns. They are parsed back as double,
                             // so a value that will not parse skips the label update through the
                             // catch below.
-                            float tong_cuoc = float.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
-                            float tong_cod = float.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
+                            double tong_cuoc = double.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
+                            double tong_cod = double.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
                             lbltong.Text = "Tổng bill: " + String.Format("{0:0,0}", so_bill) +
                                                      "   -   Tổng cước: " + String.Format("{0:0,0}", tong_cuoc) +
                                                      "   -   Tổng cod: " + String.Format("{0:0,0}", tong_cod);

@@ -187,10 +187,10 @@ namespace COD.Forms.KT
                         else if (m_ten_bao_cao == "tinh_trang_bill_dvkh" || m_ten_bao_cao == "tinh_trang_bill_ke_toan" || m_ten_bao_cao == "tinh_trang_bill_sluong_hr" || m_ten_bao_cao == "tinh_trang_bill_giao_hang" || m_ten_bao_cao == "tinh_trang_bill_ttai_loi" || m_ten_bao_cao == "tinh_trang_bill_giao_hang_chuyen")
                         {
                             // The revenue and COD totals come from the "dthu" and "cod" columns
-                            // and are read back through float.Parse. That parse follows the
+                            // and are read back through double.Parse. That parse follows the
                             // current culture.
-                            float tong_cuoc = float.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
-                            float tong_cod = float.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
+                            double tong_cuoc = double.Parse(bang.Fn_TIM_TONG(dt_t, "dthu").ToString());
+                            double tong_cod = double.Parse(bang.Fn_TIM_TONG(dt_t, "cod").ToString());
                             lbltong.Text = string.Concat(new string[]
                             {
                                 "Tổng bill: ",

@@ -84,7 +84,7 @@ namespace transporter.Forms.KT
             if (dt.Rows.Count > 0)
             {
                 float sl = dt.Rows.Count;
-                float tien = float.Parse(bang.Fn_TIM_TONG(dt, "tong_tien").ToString());
+                double tien = double.Parse(bang.Fn_TIM_TONG(dt, "tong_tien").ToString());
                 // The "0,0" pattern adds thousands separators and shows at least two digits, so a
                 // count of 5 prints as "05".
                 lbltong.Text = "Tổng yêu cầu: " + string.Format("{0:0,0}", sl) + "   -   Tổng phí yêu cầu: " + string.Format("{0:0,0}",tien);
