@@ -599,6 +599,16 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_delete_on_an_empty_stop_list_does_nothing()
+        {
+            using (var f = new van_tai_nhap())
+            {
+                Click(f, "btnchon_Click");
+                Assert.Equal(0, F<UltraGrid>(f, "diem_rot").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void Transport_paste_of_three_drop_points_from_the_second_row_adds_the_rows_it_lacks()
         {
             StandIn.Use();

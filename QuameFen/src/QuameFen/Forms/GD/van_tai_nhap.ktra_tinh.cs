@@ -403,7 +403,7 @@ namespace QuameFen.Forms.GD
 
         private void btnchon_Click(object sender, EventArgs e)
         {
-            diem_rot.ActiveRow.Delete();
+            if (diem_rot.ActiveRow != null) diem_rot.ActiveRow.Delete();
         }
 
         private void so_hieu_KeyDown(object sender, KeyEventArgs e)
