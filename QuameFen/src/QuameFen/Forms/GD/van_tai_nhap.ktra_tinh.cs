@@ -633,8 +633,8 @@ namespace QuameFen.Forms.GD
         }
 
         /// <summary>
-        /// Customers other than "MAP" hide the Sunday fields. Nothing in this handler shows them
-        /// again.
+        /// Customers other than "MAP" hide the Sunday fields. "MAP" shows them again when the
+        /// fifth rental period is chosen, as ky_thue's handler does.
         /// </summary>
         private void ma_kh_ValueChanged(object sender, EventArgs e)
         {
@@ -642,6 +642,11 @@ namespace QuameFen.Forms.GD
             {
                 txt_cn.Visible = false;
                 chu_nhat.Visible = false;
+            }
+            else if (ky_thue.SelectedIndex == 4)
+            {
+                txt_cn.Visible = true;
+                chu_nhat.Visible = true;
             }
         }
 
