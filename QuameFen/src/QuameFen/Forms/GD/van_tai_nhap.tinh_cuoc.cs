@@ -429,6 +429,7 @@ namespace QuameFen.Forms.GD
 						}
 						catch (Exception)
 						{
+							this.b_thu_khay = 0;
 						}
 						try
 						{
