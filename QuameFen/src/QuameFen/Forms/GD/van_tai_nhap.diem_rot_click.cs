@@ -927,8 +927,9 @@ namespace QuameFen.Forms.GD
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
             catch (Exception ex)
