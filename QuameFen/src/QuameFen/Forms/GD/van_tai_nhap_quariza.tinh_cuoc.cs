@@ -241,6 +241,7 @@ namespace QuameFen.Forms.GD
                                     // vehicle capacity (kluong_xe) instead of shipment weight
                                     // (int_kluong).
                                     int l_ma = bang.Fi_TIM_ROW(se.b_dt_ma_kh, "ma", ((Control)this.ma_kh).Text.ToUpper());
+                                    b_gtri_phat = null;
                                     if (l_ma > -1)
                                     {
                                         try
