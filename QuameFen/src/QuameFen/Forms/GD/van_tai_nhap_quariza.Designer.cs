@@ -493,8 +493,9 @@ namespace QuameFen.Forms.GD {
                         msg = msg.Substring(0, rowsCountIndex);
 
                         int totalRows = ultraDataSource3.Rows.Count;
-                        // subtract the row source row counts to get the needed count of rows
-                        int rowsNeeded = int.Parse(msg) - totalRows;
+                        // subtract the row source rows from the anchor row down to get the needed count of rows
+                        Infragistics.Win.UltraWinGrid.UltraGridRow anchorRow = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).ActiveRow;
+                        int rowsNeeded = int.Parse(msg) - (totalRows - (anchorRow != null ? anchorRow.Index : 0));
                         for (int i = 0; i < rowsNeeded; i++) {
                             // this will add an unbound row to the DataSource
                             ultraDataSource3.Rows.Add();

@@ -622,10 +622,11 @@ namespace QuameFen.Forms.GD
 
                         base_message = base_message.Substring(0, base_index_1);
                         int curCount = ultraDataSource2.Rows.Count;
-                        // Adds the difference between the pasted row count and the rows already in
-                        // ultraDataSource2. For example, 12 pasted rows with 5 existing adds 7. A
-                        // zero or negative difference adds nothing.
-                        int rowDelta = int.Parse(base_message) - curCount;
+                        // Adds the difference between the pasted row count and the rows of
+                        // ultraDataSource2 from the anchor row down. For example, 12 pasted rows at
+                        // row 0 with 5 existing adds 7. A zero or negative difference adds nothing.
+                        UltraGridRow anchorRow = ((UltraGrid)sender).ActiveRow;
+                        int rowDelta = int.Parse(base_message) - (curCount - (anchorRow != null ? anchorRow.Index : 0));
 
                         for (int base_i = 0; base_i < rowDelta; ++base_i)
                         {
