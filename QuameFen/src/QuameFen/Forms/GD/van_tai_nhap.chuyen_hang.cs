@@ -134,10 +134,10 @@ namespace QuameFen.Forms.GD
                 int kho_luong = 0;
                 if (this.trang_thai.Text == "Điều phối") kho_luong = 2;
                 DialogResult hoi_xoa = MessageBox.Show("Bạn có muốn xóa chuyến xe này không?", "Hủy bưu phẩm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                // Answering No closes the whole form, not just the prompt.
+                // Answering No only aborts the delete; the form stays open.
                 if (hoi_xoa == DialogResult.No)
                 {
-                    this.Close();
+                    return;
                 }
                 else
                 {

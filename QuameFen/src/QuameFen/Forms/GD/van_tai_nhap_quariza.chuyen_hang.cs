@@ -35,11 +35,11 @@ namespace QuameFen.Forms.GD
                 if (trang_thai.Text == "Điều phối")
                     moi_goi = 2;
                
-                // Answering No closes the whole form, not just the dialog.
+                // Answering No only aborts the delete; the form stays open.
                 DialogResult kt = MessageBox.Show("Bạn có muốn xóa chuyến xe này không?", "Hủy bưu phẩm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (kt == DialogResult.No)
                 {
-                    this.Close();
+                    return;
 
                 }
                 else
