@@ -120,7 +120,7 @@ namespace COD.Forms.KH
                     // whatever its current width. For example, on a 1280 screen with gr_lke at
                     // 1300, the factor is 1142 / 1300 ≈ 0.878 and gr_lke becomes 1142. The tab
                     // control is shrunk by the same factor.
-                    scaleW = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
+                    scaleW = float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
                     gr_lke.Width = int.Parse(Math.Floor((double)(gr_lke.Width * scaleW)).ToString());
                     tabControl1.Width = int.Parse(Math.Floor((double)(tabControl1.Width * scaleW)).ToString());
                 }

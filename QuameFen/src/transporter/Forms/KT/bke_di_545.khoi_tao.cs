@@ -63,7 +63,7 @@ namespace transporter.Forms.KT
                     // example, on a 1280 px screen with a 1400 px grid the factor is 1142/1400 ≈
                     // 0.816, so the grid becomes 1142 px. gr_ctu is scaled by the same ratio so
                     // the two grids keep their relative widths.
-                    float fl_gr_lke_width1 = (float.Parse("1142") / float.Parse("1280.000")) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
+                    float fl_gr_lke_width1 = (float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture)) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_lke.Width.ToString());
                     gr_lke.Width = int.Parse(Math.Floor(gr_lke.Width * fl_gr_lke_width1).ToString());
                     gr_ctu.Width = int.Parse(Math.Floor(gr_ctu.Width * fl_gr_lke_width1).ToString());
                     #endregion
