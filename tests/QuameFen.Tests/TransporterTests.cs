@@ -489,6 +489,26 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Scanning_a_bill_whose_cod_has_decimals_adds_it_with_its_cod_fee()
+        {
+            var files = new Dictionary<string, string>
+            {
+                ["CPN_SO_HIEU_CTU"] = "so_id\n61\n",
+                ["CPN_BILL_DI_CUOC_CT"] = "stt\tso_id\tso_hieu\tkluong\tcod\ttinh\thuyen\tcuoc_bs\tvat\tma_nt\ttong\n\t61\tG001\t1200\t1500.00\tHN\tBD\t0\t0\tVND\t25000\n",
+            };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di())
+                {
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    F<Control>(f, "so_hieu").Text = "G001";
+                    Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Contains("1500", Sent("CPN_MA_COD_CT"));
+                }
+            });
+        }
+
+        [Fact]
         public void Outgoing_confirm_checks_the_partner_against_the_partner_list()
         {
             using (var f = new transporter.Forms.KT.bke_di())

@@ -70,7 +70,7 @@ namespace transporter.Forms.KT
                         // xử lí cước COD
                         if (dt.Rows[0]["cod"].ToString().Trim() != "" & dt.Rows[0]["cod"].ToString().Trim() != "0")
                         {
-                            int cod = int.Parse(dt.Rows[0]["cod"].ToString().Trim());
+                            int cod = Convert.ToInt32(decimal.Parse(dt.Rows[0]["cod"].ToString().Trim()));
                             string tinh = dt.Rows[0]["tinh"].ToString().Trim();
                             string huyen = dt.Rows[0]["huyen"].ToString().Trim();
                             int cuoc_cod = P_HOI_CUOC_COD(cod, tinh, huyen);

@@ -131,7 +131,7 @@ namespace transporter.Forms.KT
                             // replaces cuoc_bs, and only on the first returned row.
                             if ((dt_bill.Rows[0]["cod"].ToString().Trim() != "") & (dt_bill.Rows[0]["cod"].ToString().Trim() != "0"))
                             {
-                                int cod = int.Parse(dt_bill.Rows[0]["cod"].ToString().Trim());
+                                int cod = Convert.ToInt32(decimal.Parse(dt_bill.Rows[0]["cod"].ToString().Trim()));
                                 string tinh = dt_bill.Rows[0]["tinh"].ToString().Trim();
                                 string huyen = dt_bill.Rows[0]["huyen"].ToString().Trim();
                                 int hoi_cod = P_HOI_CUOC_COD(cod, tinh, huyen);
@@ -437,7 +437,7 @@ namespace transporter.Forms.KT
                 // duplicates are removed.
                 if ((dt_bill.Rows[0]["cod"].ToString().Trim() != "") & (dt_bill.Rows[0]["cod"].ToString().Trim() != "0"))
                 {
-                    int cod = int.Parse(dt_bill.Rows[0]["cod"].ToString().Trim());
+                    int cod = Convert.ToInt32(decimal.Parse(dt_bill.Rows[0]["cod"].ToString().Trim()));
                     string tinh = dt_bill.Rows[0]["tinh"].ToString().Trim();
                     string huyen = dt_bill.Rows[0]["huyen"].ToString().Trim();
                     int hoi_cod = P_HOI_CUOC_COD(cod, tinh, huyen);
