@@ -169,7 +169,7 @@ public partial class bke_di : fnhap
         dt_tong.Rows[0][2] = ngay_ht.Text;
         dt_tong.Rows[0][3] = v_nsd.ten_dvi;
         dt_tong.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-        dt_tong.Rows[0][5] = so_id_ctu.Text;
+        if (dt_tong.Columns.Contains("cod")) dt_tong.Rows[0][5] = so_id_ctu.Text;
 
         var dt_kl = ds.Tables[1].Copy();
         try

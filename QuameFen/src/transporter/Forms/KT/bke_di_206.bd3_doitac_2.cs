@@ -210,7 +210,7 @@ namespace transporter.Forms.KT
             dt_1.Rows[0][2] = this.ngay_ht.Text;
             dt_1.Rows[0][3] = nsd.ten_dvi;
             dt_1.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-            dt_1.Rows[0][5] = so_id_ctu.Text;
+            if (dt_1.Columns.Contains("cod")) dt_1.Rows[0][5] = so_id_ctu.Text;
             //------------------------------
             // lay data 2 theo 1 hoc 2
             b_dttt1 = b_data01.Tables[1].Copy();
