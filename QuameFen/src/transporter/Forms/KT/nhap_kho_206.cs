@@ -556,6 +556,11 @@ namespace transporter.Forms.KT
         {
             // Deletion sends the grid rows with action "X" to CPN_KT_XN_BP_BTA_NHAPKHO. That is
             // the 11-parameter procedure, with no piece list.
+            if (ma_dtac.Value == null)
+            {
+                MessageBox.Show("loi:Chọn bưu tá:loi");
+                return;
+            }
             if (MessageBox.Show("Lưu ý: Xóa toàn bộ bưu phẩm trong chứng từ", "Xóa Chứng từ", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 se.se_nsd ta = se.Fse_KTRA();
