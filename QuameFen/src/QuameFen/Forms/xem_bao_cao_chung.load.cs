@@ -29,7 +29,7 @@ namespace QuameFen.Forms
                     // Multiplying by gr_xem.Width cancels the division by it, so the new width is
                     // floor(1142 × screen width / 1280) whatever the grid's previous width was. A
                     // 1024 px screen gives floor(913.6) = 913.
-                    tile = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_xem.Width.ToString());
+                    tile = float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse(gr_xem.Width.ToString());
                     gr_xem.Width = int.Parse(Math.Floor(gr_xem.Width * tile).ToString());
                 }
             }
