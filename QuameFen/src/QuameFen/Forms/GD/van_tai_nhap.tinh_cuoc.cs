@@ -438,6 +438,7 @@ namespace QuameFen.Forms.GD
 						}
 						catch (Exception)
 						{
+							this.b_thu_khay_tp = 0;
 						}
 						this.pp_lx.Value = (this.b_thu_khay_tp + chuyen.OBJ_I(this.pp_lx.Value)).ToString();
 						this.dvu_db.Value = (this.b_thu_khay + chuyen.OBJ_I(this.dvu_db.Value)).ToString();

@@ -503,7 +503,7 @@ namespace QuameFen.Forms.GD
                                     }
                                     catch (Exception e)
                                     {
-
+                                        b_thu_khay_tp = 0;
                                     }
 
                                 }
