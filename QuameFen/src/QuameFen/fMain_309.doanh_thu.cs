@@ -574,9 +574,9 @@ namespace QuameFen
 
         private void CP_DTAC_TH_Click(object sender, EventArgs e)
         {
-            // Each report's right is the pair passed to P_KTRA_QU. This summary uses BC/BDT, while
-            // the detailed partner-cost report uses BC/BCP.
-            DataTable dtquyen = P_KTRA_QU("BC", "BDT", "X");
+            // Each report's right is the pair passed to P_KTRA_QU. This summary uses BC/BCP, as
+            // the detailed partner-cost report does.
+            DataTable dtquyen = P_KTRA_QU("BC", "BCP", "X");
             if (dtquyen.Rows[0][0].ToString() == "")
             {
                 xem_bao_cao_cp frm = new QuameFen.Forms.xem_bao_cao_cp() { lable1 = "Bảng kê chi phí tổng hợp", lable2 = "Từ ngày", lable3 = "Đến ngày", visible6 = true, visible7 = false };
