@@ -583,7 +583,7 @@ namespace QuameFen
                 // 1 looks up "modul" among the top-level items, 2 looks it up under the top-level
                 // item named in "cap_tren", and 3 needs "cap_tren" in the form "top,second". For
                 // example, cap 3 with cap_tren "HT_MC,X" sets HT_MC > X > modul. A name that is
-                // not found throws and ends the loop at that row, so later rows are not applied.
+                // not found throws, and the catch skips only that row.
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     cap = Cthuvien.chuyen.OBJ_I(dt.Rows[i]["cap"]);
@@ -595,6 +595,8 @@ namespace QuameFen
                     // including empty or "True", hides it.
                     if (anhien == "true") kq = true;
                     // A row whose level is not 1, 2 or 3 is skipped without effect.
+                    try
+                    {
                     if (cap == 1)
                     {
                         ToolStripMenuItem f1 = (ToolStripMenuItem)menuStrip1.Items[modul];
@@ -614,9 +616,10 @@ namespace QuameFen
                         var item2 = (ToolStripDropDownItem)item.DropDownItems[arr_tren[1]];
                         item2.DropDown.Items[modul].Visible = kq;
                     }
+                    }
+                    catch (Exception)
+                    { }
                 }
-                // These renames sit inside the same try as the loop, so they only run when every
-                // module row was applied without an exception.
                 if (se_nsd.ma_dvi == "230" || se_nsd.ma_dvi == "235") // đổi tên thành vận tải
                 {
                     HANG_KHONG.Text = "Vận tải";

@@ -331,8 +331,8 @@ namespace QuameFen
             try
             {
                 // Rows are applied in order, so a later row for the same menu item overrides an
-                // earlier one. A missing or mistyped item name throws and ends the loop. The
-                // remaining rows are then skipped, and so are the relabels at the end of this try.
+                // earlier one. A missing or mistyped item name throws, and the catch skips only
+                // that row.
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     cap = Cthuvien.chuyen.OBJ_I(dt.Rows[i]["cap"]);
@@ -343,6 +343,8 @@ namespace QuameFen
                     // Only the exact lowercase text "true" shows an item. Any other value,
                     // including "True" or empty, hides it.
                     if (an_hien == "true") a = true;
+                    try
+                    {
                     // At level 1, modul names a top-level menu item.
                     if (cap == 1)
                     {
@@ -366,6 +368,9 @@ namespace QuameFen
                         ToolStripDropDownItem item2 = (ToolStripDropDownItem)_item.DropDownItems[k[1]];
                         item2.DropDown.Items[modul].Visible = a;
                     }
+                    }
+                    catch (Exception)
+                    { }
                 }
                 // Units 230 and 235 see a different caption on the HANG_KHONG menu.
                 if (du.ma_dvi == "230" || du.ma_dvi == "235")
