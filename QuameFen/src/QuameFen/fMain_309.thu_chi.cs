@@ -119,29 +119,37 @@ namespace QuameFen
 
 
         /// <summary>
-        /// This opens the same cash book form as sổQuỹ, but without the P_KTRA_QU check, so it
-        /// opens whatever that call would return.
+        /// This opens the same cash book form as sổQuỹ, under the same P_KTRA_QU check.
         /// </summary>
         private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
         {
+            DataTable kq = P_KTRA_QU("CPN", "NCN", "X");
+            if (kq.Rows[0][0].ToString() == "")
+            {
                 transporter.Forms.KH.baocao_quy f1 = (transporter.Forms.KH.baocao_quy)form2.Ff_MO("baocao_quy");
                 if (f1 == null) f1 = new transporter.Forms.KH.baocao_quy();
                 f1.MdiParent = this;
                 f1.Show();
                 f1.Activate();
+            }
+            else { MessageBox.Show(kq.Rows[0][0].ToString()); }
         }
 
         /// <summary>
-        /// This opens the same monthly debt form as côngNợKH, but without the P_KTRA_QU check.
+        /// This opens the same monthly debt form as côngNợKH, under the same P_KTRA_QU check.
         /// </summary>
         private void toolStripMenuItem2_Click_1(object sender, EventArgs e)
         {
+            DataTable kq = P_KTRA_QU("CPN", "NCN", "X");
+            if (kq.Rows[0][0].ToString() == "")
+            {
                 global::COD.Forms.KH.cnkh_thang f1 = (global::COD.Forms.KH.cnkh_thang)form2.Ff_MO("cnkh_thang");
                 if (f1 == null) f1 = new global::COD.Forms.KH.cnkh_thang();
                 f1.MdiParent = this;
                 f1.Show();
                 f1.Activate();
-            
+            }
+            else { MessageBox.Show(kq.Rows[0][0].ToString()); }
         }
 
         private void KT_NKHO_Click(object sender, EventArgs e)
