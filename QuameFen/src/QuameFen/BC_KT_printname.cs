@@ -269,6 +269,11 @@ namespace QuameFen
             {
                 MessageBox.Show(ex.Message+" "+b_so_hieu+"  "+System.Windows.Forms.Application.StartupPath + "\\BC\\" + b_ten);
             }
+            if (crystalReportViewer2.ReportSource != cryRpt)
+            {
+                cryRpt.Close();
+                cryRpt.Dispose();
+            }
         }
 
         private void in_bc_fix(string b_print, String b_so_hieu,ref CrystalDecisions.CrystalReports.Engine.ReportDocument b_rpo, String b_sub_folder)
@@ -659,7 +664,11 @@ namespace QuameFen
                     }
                     else
                         crystalReportViewer2.ReportSource = cryRpt;
-
+            if (b_in_nhieu == "1" || b_in_nhieu == "2" || b_in_nhieu == "3")
+            {
+                cryRpt.Close();
+                cryRpt.Dispose();
+            }
         }
         #region Windows Form Designer generated code
 
