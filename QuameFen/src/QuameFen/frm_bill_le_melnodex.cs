@@ -279,7 +279,7 @@ namespace QuameFen
 
                 if (gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    so = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse((gr_lke.Width).ToString());
+                    so = float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse((gr_lke.Width).ToString());
                 }
             }
             else
@@ -289,7 +289,7 @@ namespace QuameFen
                 form.P_KTHUOC(this, 1364, 603);
                 if (gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    weightfactor = float.Parse("1142") / float.Parse("1280.000") * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse((gr_lke.Width).ToString());
+                    weightfactor = float.Parse("1142") / float.Parse("1280.000", System.Globalization.CultureInfo.InvariantCulture) * float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString()) / float.Parse((gr_lke.Width).ToString());
                 }
 
 
