@@ -504,10 +504,9 @@ namespace QuameFen.Forms.GD
                             {
                                 try
                                 {
-                                    string activeSoId = this.gr_lke.ActiveRow.Cells["so_id"].Value.ToString();
                                     object[] invoiceArgs = new object[]
                                     {
-                                        activeSoId
+                                        soId
                                     };
                                     DataTable invoice = Cthuvien.dbsql.Fdt_LKE(invoiceArgs, "CPN_INVOICE");
                                     if (invoice.Rows.Count > 0)
@@ -540,8 +539,9 @@ namespace QuameFen.Forms.GD
                             {
                             }
                             // For these branches, the template choice adds the suffix _<index>. If
-                            // CPN_LOAI_TIEU_DE returns more than one row, the suffix is added a
-                            // second time. With index 1 this gives e.g. phieu_thu_1_1.
+                            // CPN_LOAI_TIEU_DE returns more than one row, the suffix is added there
+                            // only when it was not added here.
+                            string reportNameBase = reportName;
                             if (se_nsd.ma_dvi == "101" || se_nsd.ma_dvi == "210" || se_nsd.ma_dvi == "540" || se_nsd.ma_dvi == "682" || se_nsd.ma_dvi == "500" || se_nsd.ma_dvi == "181" || se_nsd.ma_dvi == "182" || se_nsd.ma_dvi == "180" || se_nsd.ma_dvi == "183" || se_nsd.ma_dvi == "184" || se_nsd.ma_dvi == "141" || se_nsd.ma_dvi == "142" || se_nsd.ma_dvi == "480" || se_nsd.ma_dvi == "820" || se_nsd.ma_dvi == "150" || se_nsd.ma_dvi == "560" || se_nsd.ma_dvi == "780")
                             {
                                 string template = this.mau_in.SelectedIndex.ToString();
@@ -556,7 +556,7 @@ namespace QuameFen.Forms.GD
                             };
                             DataTable titles = new DataTable();
                             titles = Cthuvien.dbsql.Fdt_LKE(titleArgs, "CPN_LOAI_TIEU_DE");
-                            if (titles.Rows.Count > 1)
+                            if (titles.Rows.Count > 1 && reportName == reportNameBase)
                             {
                                 string template2 = this.mau_in.SelectedIndex.ToString();
                                 if (template2 != "0")
@@ -579,26 +579,24 @@ namespace QuameFen.Forms.GD
                             {
                                 try
                                 {
-                                    string activeSoId = this.gr_lke.ActiveRow.Cells["so_id"].Value.ToString();
                                     object[] packageArgs = new object[]
                                     {
-                                        activeSoId
+                                        soId
                                     };
                                     DataTable packages = Cthuvien.dbsql.Fdt_LKE(packageArgs, "CPN_SK_XEM");
                                     if (packages.Rows.Count > 0)
                                     {
                                         // so_kien is added to the receipt table holding the
-                                        // package count, because the 210 template prints it. This
-                                        // branch prints only when packages exist.
+                                        // package count, because the 210 template prints it.
                                         reportData.Tables[0].Columns.Add("so_kien");
                                         reportData.Tables[0].Rows[0]["so_kien"] = packages.Rows.Count;
-                                        new BC_KT_printname(reportData, reportName + ".rpt", copies, printerName);
                                     }
                                     else if (reportName == "PHIEU_THU_210_1")
                                     {
                                         reportData.Tables[0].Columns.Add("so_kien");
                                         reportData.Tables[0].Rows[0]["so_kien"] = "";
                                     }
+                                    new BC_KT_printname(reportData, reportName + ".rpt", copies, printerName);
                                 }
                                 catch
                                 {
