@@ -253,6 +253,15 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Delivery_report_and_trip_cost_samples_open_in_Excel_when_the_shell_cannot_open_them()
+        {
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new frmNhapBaoPhat(), () => new frmNhapChiPhiChuyenXe() })
+            using (Form f = mk())
+                Assert.Empty(Dialogs.With(() => Click(f, "nut3_Click")));
+        }
+
+        [Fact]
         public void Transport_screen_takes_the_destination_from_a_province_name()
         {
             se.b_dt_tinh = Bang("ma,ma_tinh,ten", new object[] { "790000", "HCM", "Hồ Chí Minh" });

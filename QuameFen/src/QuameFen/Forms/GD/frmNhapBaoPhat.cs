@@ -1350,7 +1350,6 @@ namespace QuameFen.Forms.GD
                         System.GC.Collect();
                         System.GC.WaitForPendingFinalizers();
                     }
-                    throw;
                 }
             }
             finally

@@ -1048,7 +1048,6 @@ ORDER BY ngay, ten_hang
                         GC.Collect();
                         GC.WaitForPendingFinalizers();
                     }
-                    throw;
                 }
 
             }
