@@ -142,6 +142,16 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_payment_voucher_month_it_cannot_read_is_refused()
+        {
+            using (var f = Voucher("CHIKHAC", 150000, "", "150000"))
+            {
+                Assert.Contains("Sai định dạng tháng", Messages(() => Click(f, "btnNhap_Click")));
+                Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_KH_COD_CN_NH"));
+            }
+        }
+
+        [Fact]
         public void A_refund_of_overpayment_must_split_its_whole_amount_over_the_months()
         {
             using (var f = Voucher("TTTHUA", 200000, "072024", "150000"))
@@ -149,6 +159,16 @@ namespace QuameFen.Tests
                 var msg = Messages(() => Click(f, "btnNhap_Click"));
                 Assert.Contains("Tiền chi tiết theo tháng đang khác tổng tiền chi", msg);
                 Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_KH_COD_CN_NH"));
+            }
+        }
+
+        [Fact]
+        public void A_month_already_in_day_number_form_is_saved_as_it_is()
+        {
+            using (var f = Voucher("CHIKHAC", 150000, "20240700", "150000"))
+            {
+                Messages(() => Click(f, "btnNhap_Click"));
+                Assert.Contains("<thang>20240700</thang>", sql.Take().FirstOrDefault(l => l.Contains("CPN_KH_COD_CN_NH")));
             }
         }
 
@@ -234,6 +254,20 @@ namespace QuameFen.Tests
             {
                 Assert.Contains("loi:Nhập nội dung xác nhận:loi", Messages(() => Click(f, "button2_Click")));
                 Assert.DoesNotContain(sql.Take(), l => l.Contains("CPN_XN_TT_BTA_NHAN"));
+            }
+        }
+
+        [Fact]
+        public void A_confirmation_the_database_does_not_accept_is_told()
+        {
+            using (var f = new COD.Forms.KH.xac_nhan_ttoan())
+            {
+                F<Control>(f, "ten_tt").Text = "Thanh toán tháng 12";
+                F<Cthuvien.ngay>(f, "ngay_ht").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gl_bta_nhan").DataSource = Table("stt,cod,cuoc", new object[] { "1", "150,000", "" });
+                var msg = Messages(() => Click(f, "button2_Click")); // the stand-in answers with no rows
+                Assert.Contains(sql.Take(), l => l.Contains("CPN_XN_TT_BTA_NHAN"));
+                Assert.Contains("loi:Xác nhận không thành công:loi", msg);
             }
         }
 
@@ -406,6 +440,16 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Enter_in_the_empty_package_and_bag_grids_does_nothing()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
+                Call(f, "gr_lke_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                Call(f, "gr_tui_KeyDown", f, new KeyEventArgs(Keys.Enter));
+            }
+        }
+
+        [Fact]
         public void A_trip_is_confirmed_only_with_its_packages()
         {
             using (var f = new LOG.Forms.KT.dieu_phoi_223())
@@ -553,6 +597,7 @@ namespace QuameFen.Tests
                 Messages(() => f.Show());
                 var xe = F<List<ListViewItem>>(f, "originalItems");
                 Assert.Equal("29C-123.45 5 tấn|29H-678.90 8 tấn", string.Join("|", xe.Select(i => i.Text + " " + i.SubItems[1].Text)));
+                Assert.Equal(2, F<ListView>(f, "listView1").Items.Count); // each vehicle listed once
                 var dau = F<GMap.NET.WindowsForms.GMapControl>(f, "gMapControl1").Overlays[0].Markers;
                 Assert.Equal(2, dau.Count);
                 Assert.Contains("Vị trí: Lê Hồng Phong, Ngô Quyền, Hải Phòng", dau[1].ToolTipText);

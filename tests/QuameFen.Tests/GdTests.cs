@@ -71,6 +71,23 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Complaint_saved_after_new_does_not_go_to_the_parcel_loaded_before()
+        {
+            StandIn.Use();
+            SignIn("207");
+            using (var f = new frmKhieunai_207())
+            {
+                f.b_so_id = "99"; // a parcel was loaded
+                var tt = F<Cthuvien.DR_nhapE>(f, "dr_tt");
+                tt.Items.Add("1", "Đang xử lý");
+                Click(f, "nut1_Click");
+                int mark = StandIn.Mark();
+                Dialogs.With(() => Click(f, "btnluu_Click"));
+                Assert.Contains("@p0=N'N', @p1=N''", StandIn.First(mark, "CPN_KNAI_NH_MOI_207"));
+            }
+        }
+
+        [Fact]
         public void Bill_entry_keeps_a_held_batch_through_the_unit_procedure()
         {
             StandIn.Use();
@@ -148,6 +165,18 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Delivery_report_search_button_lists_the_rows_found()
+        {
+            using (var f = BaoPhat())
+            {
+                F<TextBox>(f, "txtso_hieu").Text = "EB1";
+                StandIn.Answering("CPN_BAO_PHAT_XEM_1", "stt\tso_hieu\tngay_nhan\ttrang_thai\tnguoi_nhan\n1\tEB1\t13/12/2026\t3\tAn\n",
+                    () => Dialogs.With(() => Click(f, "btntim_Click")));
+                Assert.Equal("EB1", F<UltraGrid>(f, "gr_lke").Rows.Cast<UltraGridRow>().Single().Cells["so_hieu"].Text);
+            }
+        }
+
         /// <summary>A workbook of bills delivered on 13/12/2026 at 12:00 (a date and a time as Excel keeps them), as the delivery-report imports read it.</summary>
         static string Delivered(params string[] bills) => Workbook("Sheet1", new[] { new[] { "so_bill", "trang_thai", "ngay_nhan", "gio_nhan", "nguoi_nhan" } }
             .Concat(bills.Select(b => new[] { b, "3", "46369", "0.5", "An" })).ToArray());
@@ -182,6 +211,25 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Trip_costs_are_saved_under_the_unit_signed_in_with_an_empty_cost_as_0()
+        {
+            StandIn.Use();
+            SignIn("650");
+            using (var f = new frmNhapChiPhiChuyenXe())
+            {
+                var dt = Bang("ten_hang,ngay_show,gio,so_luong_bill,don_gia,phi_dich_vu,phi_nhien_lieu,phu_phi,thanh_tien_truoc_VAT,VAT,tong_tien",
+                    new object[] { "VN123", "13/12/2026", "08:00", "4", DBNull.Value, "0", "0", "0", "0", "0", "0" });
+                F<UltraGrid>(f, "gr_lke").DataSource = dt;
+                int mark = StandIn.Mark();
+                var msgs = Dialogs.With(() => f.SaveData());
+                Assert.Contains(msgs, m => m.Contains("Lưu thành công!"));
+                string call = StandIn.First(mark, "sp_insert_update_cpn_cp_chuyen");
+                Assert.Contains("N'650'", call);
+                Assert.Contains("@don_gia=0", call);
+            }
+        }
+
+        [Fact]
         public void Bill_lookup_of_615_asks_the_database_for_a_number_not_in_the_list()
         {
             StandIn.Use();
@@ -202,6 +250,15 @@ namespace QuameFen.Tests
         {
             using (var f = new frmNhapChiPhiChuyenXe())
                 Assert.Equal(ConfigurationManager.ConnectionStrings["QuameFen"].ConnectionString, F<string>(f, "connectionString"));
+        }
+
+        [Fact]
+        public void Delivery_report_and_trip_cost_samples_open_in_Excel_when_the_shell_cannot_open_them()
+        {
+            SignIn("100");
+            foreach (var mk in new Func<Form>[] { () => new frmNhapBaoPhat(), () => new frmNhapChiPhiChuyenXe() })
+            using (Form f = mk())
+                Assert.Empty(Dialogs.With(() => Click(f, "nut3_Click")));
         }
 
         [Fact]
@@ -437,6 +494,46 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                F<Cthuvien.ma>(f, "soid").Text = "5";
+                var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                // The second stop is priced, the third not yet.
+                bang.bang_ultra(ref ds, Bang("ma,xa_nhat,huyen,ma_tinh,sl,cuoc_chinh,cuoc_bsung,p_phi,tong_cuoc,dthu",
+                    new object[] { "D1", "", "", "HNI", "1", "", "", "", "", "" },
+                    new object[] { "D2", "", "", "HNI", "1", "100000", "0", "0", "100000", "100000" },
+                    new object[] { "D3", "", "", "HNI", "1", "", "", "", "", "" }), 0);
+                F<UltraGrid>(f, "diem_rot").Rows[0].Cells["xa_nhat"].Activate();
+                Call(f, "diem_rot_ClickCell", f, null);
+                Assert.Equal(100000d, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc_chinh").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_enter_on_a_fractional_freight_totals_the_revenue()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 1500.5;
+                F<Cthuvien.so>(f, "dvu_db").Value = 200;
+                Call(f, "cuoc_chinh_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(1700.5, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_delete_on_an_empty_stop_list_does_nothing()
+        {
+            using (var f = new van_tai_nhap_quariza())
+            {
+                Click(f, "btnchon_Click");
+                Assert.Equal(0, F<UltraGrid>(f, "diem_rot").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void Air_cargo_f1_opens_the_priced_piece_dialog_and_enter_takes_its_pieces()
         {
             StandIn.Use();
@@ -483,6 +580,57 @@ namespace QuameFen.Tests
                     Call(f, "kluong_KeyDown", f, new KeyEventArgs(Keys.Return));
                 });
                 Assert.Equal(10d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_revenue_of_a_trip_over_sixteen_million_adds_up_to_the_unit()
+        {
+            using (var f = new van_tai_nhap())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 18500250;
+                F<Cthuvien.so>(f, "dvu_db").Value = 1250125;
+                Call(f, "P_PSINH");
+                Assert.Equal(19750375d, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_enter_on_the_freight_adds_a_fractional_freight_to_the_revenue()
+        {
+            using (var f = new van_tai_nhap())
+            {
+                F<Cthuvien.so>(f, "cuoc_chinh").Value = 18500250.5;
+                F<Cthuvien.so>(f, "dvu_db").Value = 1250125;
+                Call(f, "cuoc_chinh_KeyDown", f, new KeyEventArgs(Keys.Enter));
+                Assert.Equal(19750375.5, Convert.ToDouble(F<Cthuvien.so>(f, "dthu").Value));
+            }
+        }
+
+        [Fact]
+        public void Transport_delete_on_an_empty_stop_list_does_nothing()
+        {
+            using (var f = new van_tai_nhap())
+            {
+                Click(f, "btnchon_Click");
+                Assert.Equal(0, F<UltraGrid>(f, "diem_rot").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Transport_paste_of_three_drop_points_from_the_second_row_adds_the_rows_it_lacks()
+        {
+            StandIn.Use();
+            using (var f = new van_tai_nhap())
+            {
+                var gr = F<UltraGrid>(f, "diem_rot");
+                var src = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                while (src.Rows.Count < 2) src.Rows.Add();
+                gr.Rows[1].Activate();
+                var ex = new InvalidOperationException("Contents being pasted have more rows than what's available starting from the anchor cell. Paste contents have 3 rows and 1 columns.");
+                var e = new Infragistics.Win.UltraWinGrid.ErrorEventArgs(ex.Message) { MultiCellOperationErrorInfo = new MultiCellOperationErrorInfo(MultiCellOperation.Paste, null, ex) };
+                Dialogs.With(() => Call(f, "diem_rot_Error", gr, e));
+                Assert.Equal(4, src.Rows.Count);
             }
         }
 
@@ -619,6 +767,18 @@ namespace QuameFen.Tests
                 var msgs = Dialogs.With(() => Call(f, "btn_luu_Click", f, EventArgs.Empty));
                 Assert.Contains(msgs, m => m.Contains("Nhập mã khách hàng"));
                 Assert.Empty(StandIn.Calls(mark));
+            }
+        }
+
+        [Fact]
+        public void Cargo_order_date_left_empty_shows_an_error()
+        {
+            StandIn.Use();
+            using (var f = new van_tai_ralrenor())
+            {
+                F<Cthuvien.ngay>(f, "ngay_adung").Text = "";
+                var msgs = Dialogs.With(() => Call(f, "ngay_adung_Leave", f, EventArgs.Empty));
+                Assert.Single(msgs);
             }
         }
 

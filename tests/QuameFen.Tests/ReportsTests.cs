@@ -127,6 +127,28 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Debt_report_header_shows_the_tax_code_and_the_phone_in_their_columns()
+        {
+            Customers();
+            using (var f = new QuameFen.Forms.xem_bao_cao())
+            {
+                f.ten_bao_cao = "cong_no";
+                f.Show();
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/12/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_kh").Text = "KH01";
+                Viewer(() => StandIn.Answering("CPN_MA_KH_CT", "ten\tdchi\tmst\tso_dt\tlien_he\nKhách một\tHà Nội\t0101234567\t0912345678\tAnh A\n",
+                    () => Dialogs.With(() => Click(f, "ultraButton1_Click"))), bc =>
+                {
+                    // The header row reaches the report as its parameters, by position: mst is the 11th, so_dt the 12th.
+                    var p = Report(bc).ParameterFields;
+                    Assert.Equal("0101234567", p[10].Value);
+                    Assert.Equal("0912345678", p[11].Value);
+                });
+            }
+        }
+
         // ---- xem_bao_cao_khai_thac: operations reports (fMain.nhap_kho.cs "Bill chưa hoàn thành")
 
         [Fact]
@@ -211,6 +233,24 @@ namespace QuameFen.Tests
                 var cells = Exported(() => Job(() => Call(f, "ket_qua_phat_chi_tiet_excel", "E")));
                 Assert.Contains("BILL001", cells);
                 Assert.Contains("Chưa phát", cells);
+            }
+        }
+
+        [Fact]
+        public void Income_and_expense_report_with_no_customer_asks_for_all_customers()
+        {
+            using (var f = new QuameFen.Forms.xem_bao_cao_chung())
+            {
+                f.ten_bao_cao = "bcao_thu_chi";
+                Dialogs.With(() => f.Show());
+                F<MaskedTextBox>(f, "ngay_d").Text = "01/12/2026";
+                F<MaskedTextBox>(f, "ngay_c").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_kh").Value = null; // no customer picked
+                sql.Take();
+                Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
+                string c = Call1(sql.Take(), "CPN_BC_THU_CHI_XEM");
+                Assert.NotNull(c);
+                Assert.Contains("@p0=20261201, @p1=20261214", c);
             }
         }
 
@@ -411,6 +451,21 @@ namespace QuameFen.Tests
                 Assert.Equal("Khách một", F<Cthuvien.nd>(f, "ten").Text);
                 Assert.Equal("1 Tràng Tiền", F<Cthuvien.nd>(f, "dchi").Text);
                 Assert.Equal("0901", F<Cthuvien.nd>(f, "so_dt").Text);
+            }
+        }
+
+        [Fact]
+        public void Leaving_the_code_in_unit_163_reads_the_typed_customer()
+        {
+            Customers();
+            Cthuvien.se.Fse_KTRA().ma_dvi = "163";
+            using (var f = new QuameFen.BP_MA_CN_KH())
+            {
+                f.Show();
+                F<Cthuvien.DR_nhapW>(f, "ma").Text = "KH01--Khách một";
+                sql.Take();
+                Dialogs.With(() => Click(f, "ma_kh_Leave"));
+                Assert.Contains("N'KH01'", Call1(sql.Take(), "CPN_MA_KH_CT_1"));
             }
         }
 
@@ -649,6 +704,27 @@ namespace QuameFen.Tests
                 F<Cthuvien.so>(f, "kluong").Value = 2500;
                 Call(f, "TINH_KLUONG_QD");
                 Assert.Equal(2500d, Convert.ToDouble(F<Cthuvien.so>(f, "kluong_qd").Value));
+            }
+        }
+
+        [Fact]
+        public void Walk_in_bill_prices_the_converted_weight_with_its_decimal_part()
+        {
+            Customers();
+            using (var f = new QuameFen.frm_bill_le_melnodex())
+            {
+                var hang = F<Cthuvien.DR_nhap>(f, "dr_hang");
+                var dt = new DataTable();
+                dt.Columns.Add("ma"); dt.Columns.Add("ten");
+                dt.Rows.Add("HH", "Hàng hóa");
+                hang.DataSource = dt; hang.ValueMember = "ma"; hang.DisplayMember = "ten";
+                Pick(F<Cthuvien.DR_nhapE>(f, "ddl_noiphat"), "HN");
+                F<Cthuvien.DR_nhapW>(f, "ma_kh").Value = "KH01";
+                F<Cthuvien.so>(f, "kluong").Value = 1;
+                F<Cthuvien.so>(f, "kluong_qd").Value = 1.5;
+                sql.Take();
+                Dialogs.With(() => Call(f, "cuoc_chinh1"));
+                Assert.Contains("@p4=N'" + 1.5.ToString() + "'", Call1(sql.Take(), "CPN_GTRI_CUOC_CHINH_TEN_HUYEN"));
             }
         }
 

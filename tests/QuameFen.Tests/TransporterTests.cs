@@ -184,6 +184,26 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void Driver_costs_row_with_an_empty_amount_keeps_nothing_of_the_row_clicked_before()
+        {
+            Customers();
+            using (var f = new transporter.Forms.KT.VTAI_XN_CHI_PHI_PHAT())
+            {
+                Messages(() => Call(f, "VTAI_XN_CHI_PHI_PHAT_Load", f, EventArgs.Empty));
+                var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_ctu_xn");
+                gr.DataSource = Table("so_id,ngay_ht,ten_bta,bien_xe,so_km,duong_cam,boc_xep,khac,cuoc_chuyen,tong_tien,phi_km,"
+                    + "phi_km_xn,ghi_chu,tong_xn,ghi_chu_xn,duong_cam_xn,so_km_xn,boc_xep_xn,khac_xn,trang_thai,ttai",
+                    new object[] { "11", "14/12/2026", "A", "29C", "10", "0", "0", "0", "0", "0", "0", "0", "", "0", "", "0", "10", "777777", "0", "0", "5" },
+                    new object[] { "12", "14/12/2026", "B", "30A", "10", "0", "0", "", "0", "0", "0", "0", "", "0", "", "0", "10", "0", "0", "0", "5" });
+                foreach (var r in gr.Rows) { gr.ActiveRow = r; Call(f, "gr_ctu_xn_ClickCell", f, null); }
+                Messages(() => Job(() => Click(f, "ultraButton2_Click")));
+                string c = Sent("VTAI_CHI_PHI_PHAT_XN");
+                Assert.Contains("@p0=N'12'", c);
+                Assert.DoesNotContain("777777", c); // the loading fee of trip 11
+            }
+        }
+
         // ---- Nap_tien: top-up
 
         [Fact]
@@ -218,7 +238,7 @@ namespace QuameFen.Tests
                 F<Control>(f, "so_id").Text = "0";
                 Pick(F<Control>(f, "loai_tien"), "K");
                 // Choosing a withdrawal fetches the customer's bank details; the stand-in has none.
-                Messages(() => { try { Pick(F<Control>(f, "ddlnap_rut"), "R"); } catch (IndexOutOfRangeException) { } });
+                Messages(() => Pick(F<Control>(f, "ddlnap_rut"), "R"));
                 Assert.Contains("N'123'", Sent("CPN_MA_KH_CT_TT"));
                 var msg = Messages(() => Click(f, "btn_luu_Click"));
                 Shown(msg, "Bạn cần nhập chính xác tên ngân hàng!");
@@ -269,6 +289,21 @@ namespace QuameFen.Tests
             {
                 var msg = Messages(() => Click(f, "btnNhap_Click"));
                 Shown(msg, "Tiền chi tiết theo tháng đang khác tổng tiền thu");
+                Assert.Null(Sent("CPN_KH_COD_CN_NH"));
+            }
+        }
+
+        [Fact]
+        public void A_cash_receipt_needs_its_cashier_and_its_months_readable()
+        {
+            using (var f = Receipt("CNKH", 150000, "150000"))
+            {
+                F<RadioButton>(f, "tm").Checked = true;
+                F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_cbo").Value = ""; // as the reset leaves it
+                Shown(Messages(() => Click(f, "btnNhap_Click")), "chọn cán bộ thu tiền");
+                Pick(F<Control>(f, "ma_cbo"), "NV01");
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_thang_thu").DataSource = Table("thang,tien", new object[] { "", "150000" });
+                Shown(Messages(() => Click(f, "btnNhap_Click")), "Sai định dạng tháng");
                 Assert.Null(Sent("CPN_KH_COD_CN_NH"));
             }
         }
@@ -389,6 +424,54 @@ namespace QuameFen.Tests
             });
         }
 
+        [Fact]
+        public void Off_route_search_for_a_bill_whose_trip_is_not_found_says_the_bill_is_missing()
+        {
+            StandIn.Answering("CPN_SO_HIEU_DEN_CTU", "so_id\tso_id_ctu\tten_ctu\n72\t20261214654321\tBK\n", () => // CPN_BILL_DI_TIM answers no row
+            {
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den(), () => new transporter.Forms.KT.bke_den_melnodex(), () => new transporter.Forms.KT.bke_den_223() })
+                    using (Form f = mk())
+                    {
+                        f.CreateControl();
+                        Pick(F<Control>(f, "ma_dtac"), "DT01");
+                        F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                        F<Control>(f, "so_id_ctu").Text = "654321"; // a trip is open already
+                        F<Control>(f, "so_hieu").Text = "B002";
+                        int m = StandIn.Mark();
+                        var msg = Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                        Assert.NotNull(StandIn.First(m, "CPN_BILL_DI_TIM"));
+                        Shown(msg, "loi: Bill khong ton tai :loi");
+                    }
+            });
+        }
+
+        [Fact]
+        public void Incoming_manifest_of_unit_650_exports_a_bill_with_no_ttdn()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "650";
+            string output = System.IO.Path.Combine(Application.StartupPath, "output");
+            System.IO.Directory.CreateDirectory(output);
+            StandIn.Answering(new Dictionary<string, string>
+            {
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_CTU_DEN_CT_excel"] = "so_hieu\tten_kh\tkluong\ttinh\tghi_chu\tbill_dtac\tdchi\tttdn\tdvu\nB650\tKhach\t1200\tHN\t\t\t12 Lang Ha\t\tCPN\n",
+            }, () =>
+            {
+                foreach (var mk in new Func<Form>[] { () => new transporter.Forms.KT.bke_den(), () => new transporter.Forms.KT.bke_den_melnodex(), () => new transporter.Forms.KT.bke_den_223() })
+                    using (Form f = mk())
+                    {
+                        f.CreateControl();
+                        Pick(F<Control>(f, "ma_dtac"), "DT01");
+                        F<Control>(f, "so_id_ctu").Text = "654321";
+                        var before = System.IO.Directory.GetFiles(output);
+                        Assert.Empty(Messages(() => Click(f, "btn_excel_Click")));
+                        string file = System.IO.Directory.GetFiles(output).Except(before).Single();
+                        try { Assert.Contains("B650", System.IO.File.ReadAllText(file)); }
+                        finally { System.IO.File.Delete(file); }
+                    }
+            });
+        }
+
         // ---- outgoing manifests
 
         [Fact]
@@ -403,6 +486,26 @@ namespace QuameFen.Tests
                 Assert.NotNull(c);
                 Assert.Contains("N'BILL01'", c);
             }
+        }
+
+        [Fact]
+        public void Scanning_a_bill_whose_cod_has_decimals_adds_it_with_its_cod_fee()
+        {
+            var files = new Dictionary<string, string>
+            {
+                ["CPN_SO_HIEU_CTU"] = "so_id\n61\n",
+                ["CPN_BILL_DI_CUOC_CT"] = "stt\tso_id\tso_hieu\tkluong\tcod\ttinh\thuyen\tcuoc_bs\tvat\tma_nt\ttong\n\t61\tG001\t1200\t1500.00\tHN\tBD\t0\t0\tVND\t25000\n",
+            };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di())
+                {
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    F<Control>(f, "so_hieu").Text = "G001";
+                    Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Contains("1500", Sent("CPN_MA_COD_CT"));
+                }
+            });
         }
 
         [Fact]
@@ -633,6 +736,20 @@ namespace QuameFen.Tests
                 Assert.DoesNotContain("P-2", c);
                 Assert.Null(Cthuvien.se.b_dt_sk);
                 Shown(msg, "Xác nhận số liệu thành công");
+            }
+        }
+
+        [Fact]
+        public void Intake_confirm_needs_a_courier()
+        {
+            using (var f = new transporter.Forms.KT.nhap_kho_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource =
+                    Table("so_hieu,so_id,xac_nhan", new object[] { "N001", "91", "X" });
+                var msg = Messages(() => Click(f, "btn_xn_Click"));
+                Shown(msg, "loi:Chọn bưu tá:loi");
+                Assert.Null(Sent("CPN_KT_XN_BP_BTA_NHAPKHO"));
             }
         }
 
@@ -903,6 +1020,66 @@ namespace QuameFen.Tests
             var msg = ConfirmOutgoing("770", "247", "50000");
             Shown(msg, "Lỗi bill: G001 tuyến 247 ko nhận cod");
             Assert.Null(Sent("CPN_KT_XN_BP_CUOC_DI"));
+        }
+
+        [Fact]
+        public void A_scanned_bill_whose_cod_has_decimals_is_added_with_its_cod_fee()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "750";
+            var files = new Dictionary<string, string>
+            {
+                ["CPN_SO_HIEU_CTU"] = "so_id\n61\n",
+                ["CPN_BILL_DI_CUOC_CT"] = "stt\tso_id\tso_hieu\tkluong\tcod\ttinh\thuyen\tcuoc_bs\tvat\tma_nt\ttong\n\t61\tG001\t1200\t1500.00\tHN\tBD\t0\t0\tVND\t25000\n",
+            };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di_gxe())
+                {
+                    f.CreateControl();
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    F<Control>(f, "so_hieu").Text = "G001";
+                    Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Equal("G001", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").Rows[0].Cells["so_hieu"].Text);
+                    Assert.Contains("1500", Sent("CPN_MA_COD_CT"));
+                }
+            });
+        }
+
+        [Fact]
+        public void The_delivery_charge_with_vat_worked_out_here_adds_the_vat_once()
+        {
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                f.CreateControl();
+                F<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "chk_vat").Checked = true;
+                Activate(f, "gr_lke", Table("so_id,kluong_phat,tinh,loai_bp_phat,dv_bs,huyen,cuoc_phat,ma_nt,ppnl,vat,tong",
+                    new object[] { "61", "1200", "HN", "BK", "", "", "", "", "", "", "" }));
+                StandIn.Answering("CPN_BILL_DI_CUOC_PHAT_CT_XEM", "cuoc_phat\tma_nt\tppnl\tvat\ttong\n100000\tVND\t0\t0.0000\t100000\n",
+                    () => Messages(() => Call(f, "cuoc_chinh")));
+                Assert.Equal("110000", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").Rows[0].Cells["tong"].Text);
+            }
+        }
+
+        [Fact]
+        public void Unit_780_exports_the_two_column_partner_manifest()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "780";
+            var files = new Dictionary<string, string>
+            {
+                ["CPN_DTAC_BK_CT"] = "stt\tso_hieu\tma_kh\tkluong\ttinh\tghi_chu\tttdn\tbill_dtac\n1\tG001\tKH01\t1200\tHN\t\t\t\n\nkluong_bke\n1200\n",
+                ["CPN_MA_KH_TEN"] = "ten\nDoi tac\n",
+            };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di_gxe())
+                {
+                    f.CreateControl();
+                    F<Infragistics.Win.UltraWinEditors.UltraComboEditor>(f, "dr_mau").SelectedIndex = 1;
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    Messages(() => Click(f, "btn_excel_Click"));
+                    Assert.NotNull(Sent("PBP_KIEU_BC"));
+                }
+            });
         }
     }
 }

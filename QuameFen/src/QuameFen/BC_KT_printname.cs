@@ -217,11 +217,16 @@ namespace QuameFen
                             try
                             {
                                 cryRpt.SetParameterValue("lien", "Liên 1: Lưu");
+                                cryRpt.PrintToPrinter(1, false, 1, 1);
                                 cryRpt.SetParameterValue("lien", "Liên 2: Khách hàng");
+                                cryRpt.PrintToPrinter(1, false, 1, 1);
                                 cryRpt.SetParameterValue("lien", "Liên 3: Nội bộ");
+                                cryRpt.PrintToPrinter(1, false, 1, 1);
                             }
-                            catch { }
-                            cryRpt.PrintToPrinter(3, false, 1, 1);
+                            catch
+                            {
+                                cryRpt.PrintToPrinter(3, false, 1, 1);
+                            }
                         }
                         else
                             if (b_in_nhieu == "4")
@@ -263,6 +268,11 @@ namespace QuameFen
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message+" "+b_so_hieu+"  "+System.Windows.Forms.Application.StartupPath + "\\BC\\" + b_ten);
+            }
+            if (crystalReportViewer2.ReportSource != cryRpt)
+            {
+                cryRpt.Close();
+                cryRpt.Dispose();
             }
         }
 
@@ -389,11 +399,16 @@ namespace QuameFen
                             try
                             {
                                 b_rpo.SetParameterValue("lien", "Liên 1: Lưu");
+                                b_rpo.PrintToPrinter(1, false, 1, 1);
                                 b_rpo.SetParameterValue("lien", "Liên 2: Khách hàng");
+                                b_rpo.PrintToPrinter(1, false, 1, 1);
                                 b_rpo.SetParameterValue("lien", "Liên 3: Nội bộ");
+                                b_rpo.PrintToPrinter(1, false, 1, 1);
                             }
-                            catch { }
-                            b_rpo.PrintToPrinter(3, false, 1, 1);
+                            catch
+                            {
+                                b_rpo.PrintToPrinter(3, false, 1, 1);
+                            }
                         }
                         else
                             if (b_in_nhieu == "4")
@@ -649,7 +664,11 @@ namespace QuameFen
                     }
                     else
                         crystalReportViewer2.ReportSource = cryRpt;
-
+            if (b_in_nhieu == "1" || b_in_nhieu == "2" || b_in_nhieu == "3")
+            {
+                cryRpt.Close();
+                cryRpt.Dispose();
+            }
         }
         #region Windows Form Designer generated code
 

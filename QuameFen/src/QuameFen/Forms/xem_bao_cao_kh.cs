@@ -1032,11 +1032,9 @@ namespace QuameFen.Forms
 
                     }
                 
-                // Exceptions from InputExcel end in this inner catch, so the outer handler shows a
-                // message only for other failures in this block.
                 try {
                     c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                    catch (System.Exception) { }
+                    catch (System.Exception) { throw; }
                 }
                 catch (System.Exception er) {
                     System.Windows.Forms.MessageBox.Show(er.Message);
@@ -1172,7 +1170,7 @@ namespace QuameFen.Forms
                     }
                     try {
                         c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                    catch { }
+                    catch { throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1315,7 +1313,7 @@ namespace QuameFen.Forms
                 
                 try {
                     c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, b_se.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                catch { }
+                catch { throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1454,7 +1452,7 @@ namespace QuameFen.Forms
                 
                 try {
                     c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si);
-                }catch{ }
+                }catch{ throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1561,7 +1559,7 @@ namespace QuameFen.Forms
                     }
                 
                     try { c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si); }
-                catch { }
+                catch { throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1646,7 +1644,7 @@ namespace QuameFen.Forms
                     }
                     try {
                         c_excelmau.InputExcel(wds, b_ten_bc + ".xml", "output/", ref b_file_out, wse.ten_sv, b_px_bd_db, b_px_bd_dbo, b_px_ip, b_px_si);
-                    }catch{ }
+                    }catch{ throw; }
                 }
                 catch (System.Exception er)
                 {
@@ -1892,7 +1890,7 @@ namespace QuameFen.Forms
 
                     // Cells are read by index 1 to 8, skipping stt at index 0. Reordering the
                     // band's columns changes which value lands in which tag.
-                    b_noi_dung = b_noi_dung + " <sochuyen><tinh>" + gr_bc37.Rows[i].Cells[1].Value + "</tinh><ten_dvi>" + gr_bc37.Rows[i].Cells[2].Value + "</ten_dvi><ngay_ht>" + gr_bc37.Rows[i].Cells[3].Value + "</ngay_ht><chuyen_thu>" + gr_bc37.Rows[i].Cells[4].Value + "</chuyen_thu><tui_so>" + gr_bc37.Rows[i].Cells[5].Value + "</tui_so><kluong>" + gr_bc37.Rows[i].Cells[6].Value + "</kluong><tui_f>" + gr_bc37.Rows[i].Cells[7].Value + "</tui_f><ghi_chu>" + gr_bc37.Rows[i].Cells[8].Value + "</ghi_chu></sochuyen>";
+                    b_noi_dung = b_noi_dung + " <sochuyen><tinh>" + xml_gt(gr_bc37.Rows[i].Cells[1].Value) + "</tinh><ten_dvi>" + xml_gt(gr_bc37.Rows[i].Cells[2].Value) + "</ten_dvi><ngay_ht>" + xml_gt(gr_bc37.Rows[i].Cells[3].Value) + "</ngay_ht><chuyen_thu>" + xml_gt(gr_bc37.Rows[i].Cells[4].Value) + "</chuyen_thu><tui_so>" + xml_gt(gr_bc37.Rows[i].Cells[5].Value) + "</tui_so><kluong>" + xml_gt(gr_bc37.Rows[i].Cells[6].Value) + "</kluong><tui_f>" + xml_gt(gr_bc37.Rows[i].Cells[7].Value) + "</tui_f><ghi_chu>" + xml_gt(gr_bc37.Rows[i].Cells[8].Value) + "</ghi_chu></sochuyen>";
 
                 }
                 b_noi_dung = b_noi_dung + "</chuyenthu>";
@@ -1914,6 +1912,11 @@ namespace QuameFen.Forms
                 }
 
                 }
+        }
+
+        private string xml_gt(object b_gt)
+        {
+            return System.Security.SecurityElement.Escape(Convert.ToString(b_gt));
         }
 
         private void ma_kh_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

@@ -565,8 +565,8 @@ namespace QuameFen.Forms
                 {
                     // tong_bill is the number of rows, not a sum of any column.
                     float tong_bill = dataTable.Rows.Count;
-                    float tong_tien = float.Parse(bang.Fn_TIM_TONG(dataTable, "tien_tt").ToString());
-                    float tong_cod = float.Parse(bang.Fn_TIM_TONG(dataTable, "cod").ToString());
+                    double tong_tien = double.Parse(bang.Fn_TIM_TONG(dataTable, "tien_tt").ToString());
+                    double tong_cod = double.Parse(bang.Fn_TIM_TONG(dataTable, "cod").ToString());
                     // "{0:0,0}" groups thousands with the current culture's separator and always
                     // shows at least two digits. For example, 1234567 gives "1,234,567", 5 gives
                     // "05" and 0 gives "00".
@@ -763,7 +763,7 @@ namespace QuameFen.Forms
                     string ten_bc = "CHAM_CONG_LX";
                     try
                     {
-                        ten_bc = dbsql.Fdt_LKE("TKE_KTHAC_DEN_CT", "PBP_KIEU_BC").Rows[0]["ten_bc"].ToString();
+                        ten_bc = dbsql.Fdt_LKE("CHAM_CONG_LX", "PBP_KIEU_BC").Rows[0]["ten_bc"].ToString();
                     }
                     catch (Exception)
                     {

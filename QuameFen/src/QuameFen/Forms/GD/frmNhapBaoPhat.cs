@@ -116,7 +116,7 @@ namespace QuameFen.Forms.GD
                 // 1142/1280 of the screen width, e.g. 1713 pixels at 1920.
                 if (this.gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000")) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
+                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000", CultureInfo.InvariantCulture)) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
                     this.gr_lke.Width = int.Parse(Math.Floor((double)(this.gr_lke.Width) * (double)(scale_ngang)).ToString());
                 }
             }
@@ -128,7 +128,7 @@ namespace QuameFen.Forms.GD
                 form.P_KTHUOC(this, 1364.0F, 603.0F);
                 if (this.gr_lke.Width > Screen.PrimaryScreen.Bounds.Width - 20)
                 {
-                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000")) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
+                    scale_ngang = (float.Parse("1142") / float.Parse("1280.000", CultureInfo.InvariantCulture)) * (float.Parse(Screen.PrimaryScreen.Bounds.Width.ToString())) / (float.Parse(this.gr_lke.Width.ToString()));
                     this.gr_lke.Width = int.Parse(Math.Floor((double)(this.gr_lke.Width) * (double)(scale_ngang)).ToString());
                 }
 
@@ -439,7 +439,7 @@ namespace QuameFen.Forms.GD
                         }
                     }
                 }
-                catch (SqlException) { }
+                catch (SqlException er) { MessageBox.Show("Lỗi: " + er.Message); return; }
 
                 // Made writable so the renumbering below can overwrite stt.
                 dt_lke.Columns["stt"].ReadOnly = false;
@@ -503,7 +503,7 @@ namespace QuameFen.Forms.GD
                     }
                     bang.bang_ultra(ref ultraDataSource1, dt_lke);
                     gr_lke.DataBind();
-                    if (b_nsd.ma_dvi == "195")
+                    if (gr_lke.DataSource == null || b_nsd.ma_dvi == "195")
                     {
                         gr_lke.DataSource = ultraDataSource1;
                     }
@@ -1161,17 +1161,17 @@ namespace QuameFen.Forms.GD
                             {
                                 //1 ngan
                                 DataTable dt_cat = dt_new.Copy();
-                                for (int f = (1001); f < dt_new.Rows.Count; f++)
+                                for (int f = (1000); f < dt_new.Rows.Count; f++)
                                 {
-                                    dt_cat.Rows.RemoveAt(1001);
+                                    dt_cat.Rows.RemoveAt(1000);
                                 }
                                 b_xml = bang.bang_xml(dt_cat);
                                 dbsql.P_GOIHAM(b_xml, "CPN_BAO_PHAT_NH_EXCEL_1");
                                 DataTable dt_cat2 = dt_new.Copy();
                                 //2 ngan;
-                                for (int f = (2001); f < dt_new.Rows.Count; f++)
+                                for (int f = (2000); f < dt_new.Rows.Count; f++)
                                 {
-                                    dt_cat2.Rows.RemoveAt(2001);
+                                    dt_cat2.Rows.RemoveAt(2000);
                                 }
                                 for (int f = 0; f < 1000; f++)
                                 {
@@ -1181,9 +1181,9 @@ namespace QuameFen.Forms.GD
                                 dbsql.P_GOIHAM(b_xml, "CPN_BAO_PHAT_NH_EXCEL_1");
                                 //3 ngan;
                                 DataTable dt_cat3 = dt_new.Copy();
-                                for (int f = (3001); f < dt_new.Rows.Count; f++)
+                                for (int f = (3000); f < dt_new.Rows.Count; f++)
                                 {
-                                    dt_cat3.Rows.RemoveAt(3001);
+                                    dt_cat3.Rows.RemoveAt(3000);
                                 }
                                 for (int f = 0; f < 2000; f++)
                                 {
@@ -1350,7 +1350,6 @@ namespace QuameFen.Forms.GD
                         System.GC.Collect();
                         System.GC.WaitForPendingFinalizers();
                     }
-                    throw;
                 }
             }
             finally

@@ -109,7 +109,7 @@ namespace QuameFen.Forms.GD
 			}
 		}
 		/// <summary>
-		/// Looks up the typed bill number. If it is already in the grid it is just selected.
+		/// Looks up the typed bill number. If it is already in the grid it is left for the caller to select.
 		/// Otherwise, finding it on the server opens it as an amendment bill through
 		/// KTRA_BILL_SDBS.
 		/// </summary>
@@ -123,7 +123,6 @@ namespace QuameFen.Forms.GD
 				if (rowIndex >= 0)
 				{
 					this.gr_lke.Rows[rowIndex].Cells["so_hieu"].Activate();
-					this.gr_lke.PerformAction(UltraGridAction.ToggleRowSel);
 					return;
 				}
 				object[] p = new object[]
@@ -379,10 +378,9 @@ namespace QuameFen.Forms.GD
 							{
 								try
 								{
-									string activeSoId = this.gr_lke.ActiveRow.Cells["so_id"].Value.ToString();
 									object[] invoiceArgs = new object[]
 									{
-										activeSoId
+										soId
 									};
 									DataTable invoice = Cthuvien.dbsql.Fdt_LKE(invoiceArgs, "CPN_INVOICE");
 									if (invoice.Rows.Count > 0)
@@ -415,8 +413,9 @@ namespace QuameFen.Forms.GD
 							{
 							}
 							// For these branches, the template choice adds the suffix _<index>. If
-							// CPN_LOAI_TIEU_DE returns more than one row, the suffix is added a
-							// second time. With index 1 this gives e.g. phieu_thu_1_1.
+							// CPN_LOAI_TIEU_DE returns more than one row, the suffix is added there
+							// only when it was not added here.
+							string reportNameBase = reportName;
 							if (se_nsd.ma_dvi == "101" || se_nsd.ma_dvi == "210" || se_nsd.ma_dvi == "540" || se_nsd.ma_dvi == "682" || se_nsd.ma_dvi == "500" || se_nsd.ma_dvi == "181" || se_nsd.ma_dvi == "182" || se_nsd.ma_dvi == "180" || se_nsd.ma_dvi == "183" || se_nsd.ma_dvi == "184" || se_nsd.ma_dvi == "141" || se_nsd.ma_dvi == "142" || se_nsd.ma_dvi == "480" || se_nsd.ma_dvi == "820" || se_nsd.ma_dvi == "150" || se_nsd.ma_dvi == "560" || se_nsd.ma_dvi == "780")
 							{
 								string template = this.mau_in.SelectedIndex.ToString();
@@ -431,7 +430,7 @@ namespace QuameFen.Forms.GD
 							};
 							DataTable titles = new DataTable();
 							titles = Cthuvien.dbsql.Fdt_LKE(titleArgs, "CPN_LOAI_TIEU_DE");
-							if (titles.Rows.Count > 1)
+							if (titles.Rows.Count > 1 && reportName == reportNameBase)
 							{
 								string template2 = this.mau_in.SelectedIndex.ToString();
 								if (template2 != "0")
@@ -454,26 +453,24 @@ namespace QuameFen.Forms.GD
 							{
 								try
 								{
-									string activeSoId = this.gr_lke.ActiveRow.Cells["so_id"].Value.ToString();
 									object[] packageArgs = new object[]
 									{
-										activeSoId
+										soId
 									};
 									DataTable packages = Cthuvien.dbsql.Fdt_LKE(packageArgs, "CPN_SK_XEM");
 									if (packages.Rows.Count > 0)
 									{
 										// so_kien is added to the receipt table holding the
-										// package count, because the 210 template prints it. This
-										// branch prints only when packages exist.
+										// package count, because the 210 template prints it.
 										reportData.Tables[0].Columns.Add("so_kien");
 										reportData.Tables[0].Rows[0]["so_kien"] = packages.Rows.Count;
-										new BC_KT_printname(reportData, reportName + ".rpt", copies, printerName);
 									}
 									else if (reportName == "PHIEU_THU_210_1")
 									{
 										reportData.Tables[0].Columns.Add("so_kien");
 										reportData.Tables[0].Rows[0]["so_kien"] = "";
 									}
+									new BC_KT_printname(reportData, reportName + ".rpt", copies, printerName);
 								}
 								catch
 								{
@@ -751,9 +748,9 @@ namespace QuameFen.Forms.GD
 				}
 				if (b_kieu == "X")
 				{
-					// Only the timestamped A4 file is opened. In PDF mode this returns, so the
+					// The merged file that was written is opened. In PDF mode this returns, so the
 					// print calls below are not reached from here.
-					Process.Start("C:\\PDF\\bill_ghep" + timeStamp + ".pdf");
+					Process.Start(bien2 == "C" ? "C:\\PDF\\bill_ghep" + timeStamp + ".pdf" : "C:\\PDF\\bill_ghep.pdf");
 					return;
 				}
 				if (se_nsd.ma_dvi == "490")

@@ -341,7 +341,6 @@ namespace QuameFen.Forms.GD
                         GC.Collect();
                         GC.WaitForPendingFinalizers();
                     }
-                    throw;
                 }
             }
             finally
@@ -404,7 +403,7 @@ namespace QuameFen.Forms.GD
 
         private void btnchon_Click(object sender, EventArgs e)
         {
-            diem_rot.ActiveRow.Delete();
+            if (diem_rot.ActiveRow != null) diem_rot.ActiveRow.Delete();
         }
 
         private void so_hieu_KeyDown(object sender, KeyEventArgs e)
@@ -634,8 +633,8 @@ namespace QuameFen.Forms.GD
         }
 
         /// <summary>
-        /// Customers other than "MAP" hide the Sunday fields. Nothing in this handler shows them
-        /// again.
+        /// Customers other than "MAP" hide the Sunday fields. "MAP" shows them again when the
+        /// fifth rental period is chosen, as ky_thue's handler does.
         /// </summary>
         private void ma_kh_ValueChanged(object sender, EventArgs e)
         {
@@ -643,6 +642,11 @@ namespace QuameFen.Forms.GD
             {
                 txt_cn.Visible = false;
                 chu_nhat.Visible = false;
+            }
+            else if (ky_thue.SelectedIndex == 4)
+            {
+                txt_cn.Visible = true;
+                chu_nhat.Visible = true;
             }
         }
 
@@ -766,9 +770,11 @@ namespace QuameFen.Forms.GD
                         // Now we have the number of rows. 
                         // We'll get the count of the number of rows required:
                         int currRowCount = ultraDataSource2.Rows.Count;
-                        // The rows to add are the pasted count minus all rows now in
-                        // ultraDataSource2. For example, pasting 200 rows over 150 adds 50.
-                        int differenceCount = int.Parse(msg) - currRowCount;
+                        // The rows to add are the pasted count minus the rows available from the
+                        // anchor row down. For example, pasting 200 rows at row 0 over 150 adds 50.
+                        UltraGridRow anchorRow = ((UltraGrid)sender).ActiveRow;
+                        int anchorIndex = anchorRow != null ? anchorRow.Index : 0;
+                        int differenceCount = int.Parse(msg) - (currRowCount - anchorIndex);
 
                         // Add on the required number of rows to our row source
                         for (int i = 0; i < differenceCount; i++)

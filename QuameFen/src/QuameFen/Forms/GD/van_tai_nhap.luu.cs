@@ -75,9 +75,7 @@ namespace QuameFen.Forms.GD
         {
             String b_vung = "";
             object[] pas = new object[] { bc_goc };
-            // The origin region comes from CPN_MA_KVUC_DVI with no parameters, so bc_goc only
-            // affects the NOITINH check.
-            DataTable dtkv = dbsql.Fdt_LKE("CPN_MA_KVUC_DVI");
+            DataTable dtkv = dbsql.Fdt_LKE(pas, "CPN_MA_KVUC_DVI");
             string kv_goc = dtkv.Rows[0][0].ToString();
             pas[0] = bc_phat;
             string kv_phat = "";
@@ -326,13 +324,14 @@ namespace QuameFen.Forms.GD
             }
             string tinh_cv = "K";
             // Gives loai "1" to the first row of each province that differs from both the origin
-            // and the destination province. tinh_cv is not reset per row, so once a repeated
-            // province is found, no later row is marked.
+            // and the destination province. tinh_cv is reset for each row, so a repeated
+            // province does not stop later rows from being marked.
             for (int i = 0; i < _dtdrot.Rows.Count; i++)
             {
                 // Rows in the origin or destination province are never marked.
                 if ((_dtdrot.Rows[i]["ma_tinh"].ToString() != tinh_goc) & (_dtdrot.Rows[i]["ma_tinh"].ToString() != noi_phat))
                 {
+                    tinh_cv = "K";
                     for (int h = 0; h < _dtdrot.Rows.Count; h++)
                     {
                         if (_dtdrot.Rows[h]["ma_tinh"].ToString() == _dtdrot.Rows[i]["ma_tinh"].ToString())

@@ -66,6 +66,7 @@ namespace QuameFen.Forms.GD {
                                         if (k == so_hang)
                                             continue;
                                         else {
+                                            gia_cuoc_chinh = 0; gia_phi_khac = 0; p_phi = 0; tong_cuoc = 0;
                                             try {
                                                 gia_cuoc_chinh = float.Parse(dt_luuchuyenden.Rows[k]["cuoc_chinh"].ToString());
                                             }
@@ -142,6 +143,7 @@ namespace QuameFen.Forms.GD {
                                             if (k == so_hang)
                                                 continue;
                                             else {
+                                                gia_cuoc_chinh = 0; gia_phi_khac = 0; p_phi = 0; tong_cuoc = 0;
                                                 try {
                                                     gia_cuoc_chinh = float.Parse(dt_luuchuyenden.Rows[k]["cuoc_chinh"].ToString());
                                                 }
@@ -260,6 +262,7 @@ namespace QuameFen.Forms.GD {
                                     if (k == so_hang)
                                         continue;
                                     else {
+                                        gia_cuoc_chinh = 0; gia_phi_khac = 0; p_phi = 0; tong_cuoc = 0;
                                         try {
                                             gia_cuoc_chinh = float.Parse(dt_luuchuyenden.Rows[k]["cuoc_chinh"].ToString());
                                         }
@@ -401,13 +404,13 @@ namespace QuameFen.Forms.GD {
 
         private void cuoc_chinh_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Enter) {
-                dthu.Value = int.Parse( cuoc_chinh.Value.ToString()) + int.Parse( dvu_db.Value.ToString());
+                dthu.Value = Cthuvien.chuyen.OBJ_N(cuoc_chinh.Value) + Cthuvien.chuyen.OBJ_N(dvu_db.Value);
             }
         }
 
         private void dvu_db_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Enter) {
-                dthu.Value = int.Parse( cuoc_chinh.Value.ToString()) + int.Parse(dvu_db.Value.ToString());
+                dthu.Value = Cthuvien.chuyen.OBJ_N(cuoc_chinh.Value) + Cthuvien.chuyen.OBJ_N(dvu_db.Value);
             }
         }
 
@@ -490,8 +493,9 @@ namespace QuameFen.Forms.GD {
                         msg = msg.Substring(0, rowsCountIndex);
 
                         int totalRows = ultraDataSource3.Rows.Count;
-                        // subtract the row source row counts to get the needed count of rows
-                        int rowsNeeded = int.Parse(msg) - totalRows;
+                        // subtract the row source rows from the anchor row down to get the needed count of rows
+                        Infragistics.Win.UltraWinGrid.UltraGridRow anchorRow = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).ActiveRow;
+                        int rowsNeeded = int.Parse(msg) - (totalRows - (anchorRow != null ? anchorRow.Index : 0));
                         for (int i = 0; i < rowsNeeded; i++) {
                             // this will add an unbound row to the DataSource
                             ultraDataSource3.Rows.Add();
@@ -657,7 +661,7 @@ namespace QuameFen.Forms.GD {
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                 }
-                throw;
+                return;
 
             }
             finally {
@@ -736,6 +740,7 @@ namespace QuameFen.Forms.GD {
 
                 }
                 catch (Exception ex) {
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
 
                 }
                 #endregion

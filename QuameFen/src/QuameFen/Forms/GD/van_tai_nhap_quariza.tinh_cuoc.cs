@@ -80,9 +80,8 @@ namespace QuameFen.Forms.GD
                         {
 
                         }
-                        // Any exception below this point is swallowed by the empty catch at the
-                        // end. The method then returns "C" with the form totals partly updated or
-                        // untouched.
+                        // Any exception below this point is caught at the end, where it is shown
+                        // and the method returns "K".
                         try
                         {
                             if (kluong_qd.Value.ToString() != "")
@@ -242,6 +241,7 @@ namespace QuameFen.Forms.GD
                                     // vehicle capacity (kluong_xe) instead of shipment weight
                                     // (int_kluong).
                                     int l_ma = bang.Fi_TIM_ROW(se.b_dt_ma_kh, "ma", ((Control)this.ma_kh).Text.ToUpper());
+                                    b_gtri_phat = null;
                                     if (l_ma > -1)
                                     {
                                         try
@@ -430,6 +430,10 @@ namespace QuameFen.Forms.GD
                                 }
                                 catch (Exception e)
                                 {
+                                    MessageBox.Show("loi: " + e.Message);
+                                    this.b_thoat = "C";
+                                    this.p_ktra.Visible = false;
+                                    return "K";
                                 }
 
                                 // These surcharge fields are cleared on every run before the
@@ -488,7 +492,7 @@ namespace QuameFen.Forms.GD
                                     }
                                     catch (Exception e)
                                     {
-
+                                        b_thu_khay = 0;
                                     }
                                     try
                                     {
@@ -499,7 +503,7 @@ namespace QuameFen.Forms.GD
                                     }
                                     catch (Exception e)
                                     {
-
+                                        b_thu_khay_tp = 0;
                                     }
 
                                 }
@@ -728,7 +732,10 @@ namespace QuameFen.Forms.GD
                         }
                         catch (Exception e)
                         {
-
+                            MessageBox.Show("loi: " + e.Message);
+                            this.b_thoat = "C";
+                            this.p_ktra.Visible = false;
+                            return "K";
                         }
                     }
                     else

@@ -117,6 +117,12 @@ namespace transporter.Forms.KH
                         ma_cbo.Focus();
                         return;
                     }
+                    if (b_ma_cbo == "")
+                    {
+                        MessageBox.Show("chọn cán bộ thu tiền");
+                        ma_cbo.Focus();
+                        return;
+                    }
                 }
                 string b_ten_cbo_nop = ten_cbo_nop.Text.ToString();
                 string b_so_ct = phieu_thu.Text;
@@ -155,11 +161,22 @@ namespace transporter.Forms.KH
                         // "2024" + "07" + "00" = "20240700".
                         b_ps = b_ps.Substring(2, 4) + b_ps.Substring(0, 2) + "00";
                     }
+                    else if (b_ps.Length == 8 & !b_ps.Contains("/"))
+                    {
+                        // Eight characters with no slash are already yyyyMM00 and are kept as they are.
+                    }
                     else
                     {
-                        // Any other value is read as "MM/yyyy", e.g. "07/2024" gives "20240700".
+                        // Any other value must be "MM/yyyy" or "M/yyyy", e.g. "07/2024" gives "20240700".
                         // New rows from P_MOI use this form.
-                        b_ps = b_ps.Substring(3, 4) + b_ps.Substring(0, 2) + "00";
+                        DateTime b_thang;
+                        if (!DateTime.TryParseExact(b_ps, new string[] { "MM/yyyy", "M/yyyy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AllowWhiteSpaces, out b_thang))
+                        {
+                            MessageBox.Show("Sai định dạng tháng");
+                            gr_thang_thu.Focus();
+                            return;
+                        }
+                        b_ps = b_thang.ToString("yyyyMM", System.Globalization.CultureInfo.InvariantCulture) + "00";
                     }
                     dt_thang_thu.Rows[dr]["thang"] = b_ps;
                     // Strips a ".00" suffix so the amount is a plain integer string, e.g.
@@ -457,8 +474,8 @@ namespace transporter.Forms.KH
             { }
             else
             {
-                // Only SQL errors from the import call are shown. Any other failure, such as a
-                // missing Sheet1, ends the import with no message.
+                // Any failure, such as a missing Sheet1, ends the import with its error's
+                // message.
                 try
                 {
                     System.Data.OleDb.OleDbConnection MyConnection = new System.Data.OleDb.OleDbConnection();
@@ -530,8 +547,9 @@ namespace transporter.Forms.KH
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
             }
         }

@@ -616,6 +616,12 @@ namespace transporter.Forms.KT
                     else
                     {
                         dt_bill = dbsql.Fdt_LKE(_p2, "CPN_BILL_DI_TIM");
+                        if (dt_bill.Rows.Count < 1)
+                        {
+                            MessageBox.Show("loi: Bill khong ton tai :loi");
+                            so_hieu.Focus();
+                            return;
+                        }
                         b_so_id_ctu = dt_bill.Rows[0]["so_id_ctu"].ToString();
                         string ngay_ht1 = dt_bill.Rows[0]["ngay_ht"].ToString();
                         ngay_ht.Text = chuyen.CSO_CNG(ngay_ht1);
@@ -754,7 +760,7 @@ namespace transporter.Forms.KT
                     db1.Columns.Add("bill_dtac", typeof(string));
                     db1.Columns.Add("dchi", typeof(string));
                     // ttdn is an int column, so the text assigned to it from the procedure must
-                    // convert to an integer.
+                    // convert to an integer; an empty one goes in as null.
                     db1.Columns.Add("ttdn", typeof(int));
                     db1.Columns.Add("dvu", typeof(string));
                 }
@@ -786,7 +792,7 @@ namespace transporter.Forms.KT
                     {
                         db_row[6] = db.Rows[i]["bill_dtac"].ToString();
                         db_row[7] = db.Rows[i]["dchi"].ToString();
-                        db_row[8] = db.Rows[i]["ttdn"].ToString();
+                        db_row[8] = (db.Rows[i]["ttdn"].ToString() == "") ? (object)DBNull.Value : db.Rows[i]["ttdn"].ToString();
                         db_row[9] = db.Rows[i]["dvu"].ToString();
                     }
                     db1.Rows.Add(db_row);
@@ -822,7 +828,7 @@ namespace transporter.Forms.KT
             db3.Columns.Add("ten_dvi", typeof(string));
             db3.Columns.Add("ten_bc", typeof(string));
 
-            if (b_nsd.ma_dvi == "200" || b_nsd.ma_dvi == "210")
+            if ((b_nsd.ma_dvi == "200" || b_nsd.ma_dvi == "210") && kieub != "000")
             {
                 db3.Columns.Add("nv_phat", typeof(string));
                 db3.Columns.Add("dtac", typeof(string));

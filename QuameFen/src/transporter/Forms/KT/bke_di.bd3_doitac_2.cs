@@ -169,7 +169,7 @@ public partial class bke_di : fnhap
         dt_tong.Rows[0][2] = ngay_ht.Text;
         dt_tong.Rows[0][3] = v_nsd.ten_dvi;
         dt_tong.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-        dt_tong.Rows[0][5] = so_id_ctu.Text;
+        if (dt_tong.Columns.Contains("cod")) dt_tong.Rows[0][5] = so_id_ctu.Text;
 
         var dt_kl = ds.Tables[1].Copy();
         try
@@ -186,9 +186,12 @@ public partial class bke_di : fnhap
         {
         }
 
-        dt_tong.Rows[0][7] = dt_ds.Rows.Count;
-        dt_tong.Rows[0][8] = ma_dtac.Value.ToString();
-        dt_tong.Rows[0]["cod"] = "";
+        if (dt_tong.Columns.Contains("cod"))
+        {
+            dt_tong.Rows[0][7] = dt_ds.Rows.Count;
+            dt_tong.Rows[0][8] = ma_dtac.Value.ToString();
+            dt_tong.Rows[0]["cod"] = "";
+        }
         ds_in.Tables.Add(dt_tong);
         var tenbc = "bd3_dtac";
         try
@@ -468,7 +471,8 @@ public partial class bke_di : fnhap
             catch
             {
             }
-            b_act_dong = gr_lke.ActiveRow.Index;
+            if (gr_lke.ActiveRow != null)
+                b_act_dong = gr_lke.ActiveRow.Index;
             switch (ss)
             {
                 case "ma_kh":

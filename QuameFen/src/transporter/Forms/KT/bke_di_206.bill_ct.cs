@@ -131,7 +131,7 @@ namespace transporter.Forms.KT
                             // replaces cuoc_bs, and only on the first returned row.
                             if ((dt_bill.Rows[0]["cod"].ToString().Trim() != "") & (dt_bill.Rows[0]["cod"].ToString().Trim() != "0"))
                             {
-                                int cod = int.Parse(dt_bill.Rows[0]["cod"].ToString().Trim());
+                                int cod = Convert.ToInt32(decimal.Parse(dt_bill.Rows[0]["cod"].ToString().Trim()));
                                 string tinh = dt_bill.Rows[0]["tinh"].ToString().Trim();
                                 string huyen = dt_bill.Rows[0]["huyen"].ToString().Trim();
                                 int hoi_cod = P_HOI_CUOC_COD(cod, tinh, huyen);
@@ -273,6 +273,7 @@ namespace transporter.Forms.KT
                         {
                             string ten_cot = gr_lke.DisplayLayout.Bands[0].Columns[i].Key;
                             int kt_row1 = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu.Text.ToUpper());
+                            if (kt_row1 < 0) break;
                             gr_lke.Rows[kt_row1].Cells[ten_cot].Activate();
                             gr_lke.PerformAction(UltraGridAction.EnterEditMode);
                             // Unit 170 sets "K", which makes so_hieu_KeyDown return focus to the
@@ -436,7 +437,7 @@ namespace transporter.Forms.KT
                 // duplicates are removed.
                 if ((dt_bill.Rows[0]["cod"].ToString().Trim() != "") & (dt_bill.Rows[0]["cod"].ToString().Trim() != "0"))
                 {
-                    int cod = int.Parse(dt_bill.Rows[0]["cod"].ToString().Trim());
+                    int cod = Convert.ToInt32(decimal.Parse(dt_bill.Rows[0]["cod"].ToString().Trim()));
                     string tinh = dt_bill.Rows[0]["tinh"].ToString().Trim();
                     string huyen = dt_bill.Rows[0]["huyen"].ToString().Trim();
                     int hoi_cod = P_HOI_CUOC_COD(cod, tinh, huyen);

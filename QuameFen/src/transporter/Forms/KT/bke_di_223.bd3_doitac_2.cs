@@ -181,7 +181,7 @@ namespace transporter.Forms.KT
             dtn.Rows[0][2] = ngay_ht.Text;
             dtn.Rows[0][3] = FNSD.ten_dvi;
             dtn.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-            dtn.Rows[0][5] = so_id_ctu.Text;
+            if (dtn.Columns.Contains("cod")) dtn.Rows[0][5] = so_id_ctu.Text;
             // The manifest procedure must return a second table. Its first row supplies kluong_bke
             // for the units tested just below.
             dttdn = ds1.Tables[1].Copy();
@@ -200,9 +200,12 @@ namespace transporter.Forms.KT
             }
             catch { }
 
-            dtn.Rows[0][7] = dlke.Rows.Count;
-            dtn.Rows[0][8] = ma_dtac.Value.ToString();
-            dtn.Rows[0]["cod"] = "";
+            if (dtn.Columns.Contains("cod"))
+            {
+                dtn.Rows[0][7] = dlke.Rows.Count;
+                dtn.Rows[0][8] = ma_dtac.Value.ToString();
+                dtn.Rows[0]["cod"] = "";
+            }
             object[] d = { "K" + ma_dtac.Text };
             dts.Tables.Add(dtn);
             string b_ten_bc = "bd3_dtac";
@@ -461,7 +464,8 @@ namespace transporter.Forms.KT
                     b_cot = gr_lke.ActiveCell.Column.Key;
                 }
                 catch { }
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                    b_act_dong = gr_lke.ActiveRow.Index;
                 switch (b_cot)
                 {
                     case "ma_chuyen":
@@ -767,7 +771,7 @@ namespace transporter.Forms.KT
             DataTable dt_cuoc_di = null;
             string b_so_id = gr_lke.ActiveRow.Cells["so_id"].Text;
 
-            string b_ma_dtac = ma_dtac.Value.ToString();
+            string b_ma_dtac = Convert.ToString(ma_dtac.Value);
 
             string b_kluong = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim();
             if (b_kluong == "") b_kluong = "0";

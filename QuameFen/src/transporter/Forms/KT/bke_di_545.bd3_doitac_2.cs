@@ -177,7 +177,7 @@ namespace transporter.Forms.KT
             dt2.Rows[0][2] = ngay_ht.Text;
             dt2.Rows[0][3] = a.ten_dvi;
             dt2.Rows[0][4] = "BẢN KÊ ĐỐI TÁC";
-            dt2.Rows[0][5] = so_id_ctu.Text;
+            if (dt2.Columns.Contains("cod")) dt2.Rows[0][5] = so_id_ctu.Text;
             // The total weight for these units comes from the second table of the list query. Any
             // failure is ignored, and the weight cell is left unset.
             dt_bk = ds_dr.Tables[1].Copy();
@@ -193,9 +193,12 @@ namespace transporter.Forms.KT
             {
 
             }
-            dt2.Rows[0][7] = dt_dr.Rows.Count;
-            dt2.Rows[0][8] = ((Infragistics.Win.UltraWinGrid.UltraCombo)ma_dtac).Value.ToString();
-            dt2.Rows[0]["cod"] = "";
+            if (dt2.Columns.Contains("cod"))
+            {
+                dt2.Rows[0][7] = dt_dr.Rows.Count;
+                dt2.Rows[0][8] = ((Infragistics.Win.UltraWinGrid.UltraCombo)ma_dtac).Value.ToString();
+                dt2.Rows[0]["cod"] = "";
+            }
             object[] dtpt = new object[] { "K" + ma_dtac.Text };
             ds_bc_bkdt.Tables.Add(dt2);
             // If the PBP_KIEU_BC lookup fails or has no row, the default template name "bd3_dtac"
@@ -441,7 +444,8 @@ namespace transporter.Forms.KT
                 catch
                 {
                 }
-                b_act_dong = gr_lke.ActiveRow.Index;
+                if (gr_lke.ActiveRow != null)
+                    b_act_dong = gr_lke.ActiveRow.Index;
                 switch (key)
                 {
                     case "ma_kh":

@@ -322,7 +322,7 @@ namespace transporter.Forms.KT
         {
             System.Data.DataTable dtCuoc_donhang = null;
             string b_so_id = gr_lke.ActiveRow.Cells["so_id"].Text;
-            string b_ma_dtac = (string)ma_dtac.Value.ToString();
+            string b_ma_dtac = Convert.ToString(ma_dtac.Value);
             string kluong_phat = gr_lke.ActiveRow.Cells["kluong_phat"].Text.Replace(",", "").Trim();
             if (kluong_phat == "") kluong_phat = "0";
             string tinh = gr_lke.ActiveRow.Cells["tinh"].Text;
@@ -350,6 +350,7 @@ namespace transporter.Forms.KT
                 gr_lke.ActiveRow.Cells["ma_nt"].Value = dtCuoc_donhang.Rows[0]["ma_nt"].ToString();
                 gr_lke.ActiveRow.Cells["ppnl"].Value = dtCuoc_donhang.Rows[0]["ppnl"].ToString();
                 gr_lke.ActiveRow.Cells["vat"].Value = dtCuoc_donhang.Rows[0]["vat"].ToString();
+                bool b_vat_tinh = false;
 
                 if (chk_vat.Checked)
                 {
@@ -359,6 +360,7 @@ namespace transporter.Forms.KT
                     // Other currencies stay unrounded: tong 100 gives vat 10 and tong 110.
                     if ((dtCuoc_donhang.Rows[0]["vat"].ToString().Trim() == "0.0000") || (dtCuoc_donhang.Rows[0]["vat"].ToString().Trim() == ""))
                     {
+                        b_vat_tinh = true;
                         if (dtCuoc_donhang.Rows[0]["ma_nt"].ToString() == "VND")
                         {
                             dtCuoc_donhang.Rows[0]["vat"] = Math.Round((double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString())) * 0.1, 0);
@@ -374,7 +376,7 @@ namespace transporter.Forms.KT
                 if (chk_vat.Checked)
                 {
                     gr_lke.ActiveRow.Cells["vat"].Value = dtCuoc_donhang.Rows[0]["vat"].ToString();
-                    gr_lke.ActiveRow.Cells["tong"].Value = double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString()) + double.Parse(dtCuoc_donhang.Rows[0]["vat"].ToString());
+                    gr_lke.ActiveRow.Cells["tong"].Value = double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString()) + (b_vat_tinh ? 0 : double.Parse(dtCuoc_donhang.Rows[0]["vat"].ToString()));
                 }
                 else
                     gr_lke.ActiveRow.Cells["tong"].Value = double.Parse(dtCuoc_donhang.Rows[0]["tong"].ToString());
@@ -488,7 +490,7 @@ namespace transporter.Forms.KT
 
         /// <summary>
         /// The import needs a partner first and reads only the sheet named Sheet1. A so_bill column
-        /// is renamed to SO_HIEU when present. Any exception ends the import with no message.
+        /// is renamed to SO_HIEU when present. Any exception ends the import with its message.
         /// </summary>
         private void btn_nh_excel_Click(object sender, EventArgs e)
         {
@@ -566,6 +568,7 @@ namespace transporter.Forms.KT
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -395,6 +395,11 @@ namespace transporter.Forms.KT
                 MessageBox.Show("loi: che do tim lac tuyen");
                 return;
             }
+            if (ma_dtac.Value == null)
+            {
+                MessageBox.Show("loi:Chọn bưu tá:loi");
+                return;
+            }
 
             se.se_nsd ta = se.Fse_KTRA();
             DataTable dt = grid2.Fdt_GRID_BANG(gr_lke);
@@ -551,6 +556,11 @@ namespace transporter.Forms.KT
         {
             // Deletion sends the grid rows with action "X" to CPN_KT_XN_BP_BTA_NHAPKHO. That is
             // the 11-parameter procedure, with no piece list.
+            if (ma_dtac.Value == null)
+            {
+                MessageBox.Show("loi:Chọn bưu tá:loi");
+                return;
+            }
             if (MessageBox.Show("Lưu ý: Xóa toàn bộ bưu phẩm trong chứng từ", "Xóa Chứng từ", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 se.se_nsd ta = se.Fse_KTRA();
