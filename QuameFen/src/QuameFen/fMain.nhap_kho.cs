@@ -195,15 +195,7 @@ namespace QuameFen
                 try { f1.Close(); } catch { }
             }
             // Windows opened without an MDI parent, such as report viewers, are closed too.
-            System.Collections.Generic.List<Form> f3 = new System.Collections.Generic.List<Form>();
-            foreach (Form f1 in Application.OpenForms)
-            {
-                if (f1 != this && f1.MdiParent == null && f1.Visible) f3.Add(f1);
-            }
-            foreach (Form f1 in f3)
-            {
-                try { f1.Close(); } catch { }
-            }
+            form2.P_DONG_NGOAI(this);
             // The login form is shown before this window is hidden. The main window is only
             // hidden, not closed, so it stays alive behind the login form.
             Login f2 = new Login();

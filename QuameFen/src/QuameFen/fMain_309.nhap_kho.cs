@@ -287,24 +287,7 @@ namespace QuameFen
                 }
             }
             // Windows opened without an MDI parent, such as report viewers, are closed too.
-            System.Collections.Generic.List<Form> openForms = new System.Collections.Generic.List<Form>();
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form != this && form.MdiParent == null && form.Visible)
-                {
-                    openForms.Add(form);
-                }
-            }
-            foreach (Form form in openForms)
-            {
-                try
-                {
-                    form.Close();
-                }
-                catch
-                {
-                }
-            }
+            form2.P_DONG_NGOAI(this);
             Login mainnew = new Login();
             mainnew.Show();
             // The main window is hidden rather than closed, so it stays alive while the new Login

@@ -750,24 +750,8 @@ namespace QuameFen
                 {
                 }
             }
-            List<Form> openForms = new List<Form>();
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form != this && form.MdiParent == null && form.Visible)
-                {
-                    openForms.Add(form);
-                }
-            }
-            foreach (Form form in openForms)
-            {
-                try
-                {
-                    form.Close();
-                }
-                catch
-                {
-                }
-            }
+            // Windows opened without an MDI parent, such as report viewers, are closed too.
+            form2.P_DONG_NGOAI(this);
             // The login form is shown before this window is hidden, so a visible window always
             // remains. The main window is hidden, not closed, so it stays alive for the next
             // login.
