@@ -267,12 +267,15 @@ namespace Express.Forms.Map
                     if (_instance == null)
                     {
                         _instance = new WaitForm();
+                        ManualResetEvent ready = new ManualResetEvent(false);
+                        _instance.HandleCreated += (s, e) => ready.Set();
                         Thread thread = new Thread(() =>
                         {
                             Application.Run(_instance);
                         });
                         thread.SetApartmentState(ApartmentState.STA);
                         thread.Start();
+                        ready.WaitOne();
                     }
                 }
             }
@@ -286,7 +289,6 @@ namespace Express.Forms.Map
                 // The form belongs to the wait thread, so Close must run there via Invoke.
                 // Clearing _instance inside the same call lets the next ShowWaitForm start a new
                 // form.
-                while (!_instance.IsHandleCreated) Thread.Sleep(10);
                 _instance.Invoke(new Action(() =>
                 {
                     _instance.Close();
