@@ -219,6 +219,25 @@ namespace QuameFen.Tests
             }
         }
 
+        // ---- the items the database must grant: a refusal is shown and nothing opens
+
+        [Theory]
+        [InlineData(typeof(fMain), "100", "MA_DVI", "@p0=N'HT', @p1=N'HHT', @p2=N'X'")]
+        public void An_item_the_database_refuses_shows_its_message_and_opens_nothing(Type window, string dvi, string item, string right)
+        {
+            StandIn.Use();
+            SignIn(dvi);
+            using (var w = (Form)Activator.CreateInstance(window))
+            {
+                int mark = StandIn.Mark();
+                List<string> shown = null;
+                StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\nKhông có quyền\n", () => shown = Dialogs.With(() => ClickMenu(w, item)));
+                Assert.Contains(right, StandIn.First(mark, "CPN_MA_NSD_HOI_Q") ?? "");
+                Assert.Contains(shown, m => m.Contains("Không có quyền"));
+                Assert.Empty(w.MdiChildren);
+            }
+        }
+
         // ---- fMain's costs menu: the drivers' delivery costs
 
         [Fact]

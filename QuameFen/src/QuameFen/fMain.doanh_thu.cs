@@ -747,12 +747,18 @@ namespace QuameFen
 
         private void MA_DVI_Click(object sender, EventArgs e)
         {
-            // The unit master opens without a rights query, unlike the other master-data screens
-            // gated by HT/HHT.
-            var f = form2.Ff_MO("HT_ma_dvi") as HT_ma_dvi ?? new HT_ma_dvi();
-            f.MdiParent = this;
-            f.Show();
-            f.Activate();
+            var b_kt = P_KTRA_QU("HT", "HHT", "X");
+            if (b_kt.Rows[0][0].ToString() == "")
+            {
+                var f = form2.Ff_MO("HT_ma_dvi") as HT_ma_dvi ?? new HT_ma_dvi();
+                f.MdiParent = this;
+                f.Show();
+                f.Activate();
+            }
+            else
+            {
+                MessageBox.Show(b_kt.Rows[0][0].ToString());
+            }
         }
 
         private void VUNG_CUOC_Click(object sender, EventArgs e)
