@@ -241,14 +241,20 @@ namespace QuameFen
         }
         private void MA_DVI_Click(object sender, EventArgs e)
         {
-
-            // No permission query guards the unit code screen. Any logged-in user can open it.
-            HT_ma_dvi htpt = (HT_ma_dvi)Cthuvien.form2.Ff_MO("HT_ma_dvi");
-            if (htpt == null)
-                htpt = new HT_ma_dvi();
-            htpt.MdiParent = this;
-            htpt.Show();
-            htpt.Activate();
+            DataTable dtquyen = P_KTRA_QU("HT", "HHT", "X");
+            if (dtquyen.Rows[0][0].ToString() == "")
+            {
+                HT_ma_dvi htpt = (HT_ma_dvi)Cthuvien.form2.Ff_MO("HT_ma_dvi");
+                if (htpt == null)
+                    htpt = new HT_ma_dvi();
+                htpt.MdiParent = this;
+                htpt.Show();
+                htpt.Activate();
+            }
+            else
+            {
+                MessageBox.Show(dtquyen.Rows[0][0].ToString());
+            }
         }
 
         private void VUNG_CUOC_Click(object sender, EventArgs e)

@@ -68,11 +68,19 @@ namespace QuameFen
         }
         private void ma_dvi_Click_1(object sender, EventArgs e)
         {
-            HT_ma_dvi Frm = (HT_ma_dvi)form2.Ff_MO("HT_ma_dvi");
-            if (Frm == null) { Frm = new HT_ma_dvi(); }
-            Frm.MdiParent = this;
-            Frm.Show();
-            Frm.Activate();
+            DataTable dt_sc = P_KTRA_QU("HT", "HHT", "X");
+            if (dt_sc.Rows[0][0].ToString() == "")
+            {
+                HT_ma_dvi Frm = (HT_ma_dvi)form2.Ff_MO("HT_ma_dvi");
+                if (Frm == null) { Frm = new HT_ma_dvi(); }
+                Frm.MdiParent = this;
+                Frm.Show();
+                Frm.Activate();
+            }
+            else
+            {
+                System.Windows.Forms.MessageBox.Show(dt_sc.Rows[0][0].ToString());
+            }
         }
 
         private void toolStripMenuItem4_Click_2(object sender, EventArgs e)

@@ -515,9 +515,17 @@ namespace QuameFen
 
         private void MA_DVI_Click(object sender, EventArgs e)
         {
-            HT_ma_dvi h = (HT_ma_dvi)Cthuvien.form2.Ff_MO("HT_ma_dvi");
-            if (h == null) h = new HT_ma_dvi();
-            h.MdiParent = this; h.Show(); h.Activate();
+            DataTable ktra = P_KTRA_QU("HT", "HHT", "X");
+            if (ktra.Rows[0][0].ToString() == "")
+            {
+                HT_ma_dvi h = (HT_ma_dvi)Cthuvien.form2.Ff_MO("HT_ma_dvi");
+                if (h == null) h = new HT_ma_dvi();
+                h.MdiParent = this; h.Show(); h.Activate();
+            }
+            else
+            {
+                MessageBox.Show(ktra.Rows[0][0].ToString());
+            }
         }
         private void VUNG_CUOC_Click(object sender, EventArgs e)
         {
