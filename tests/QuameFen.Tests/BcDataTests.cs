@@ -32,7 +32,7 @@ namespace QuameFen.Tests
         public void Parcel_status_report_at_545_opens_listing_the_unit()
         {
             SignIn("545");
-            Shipped(new[] { "HT_SO_LIEU_SESSION", "BP_KIEU_QL_XEM", "CPN_DVI_LKE" }, () =>
+            Shipped(new[] { "HT_SO_LIEU_SESSION", "BP_KIEU_QL_XEM", "CPN_DVI_LKE", "CPN_MA_NSD_HOI_Q" }, () =>
             {
                 Cthuvien.kenh.CHUAN_BI_SO_LIEU_SESSION();
                 using (var w = new QuameFen.fMain_545())

@@ -96,7 +96,8 @@ namespace QuameFen.Tests
                 {
                     f.Show();
                     sql.Take();
-                    Messages(() => { try { F<ToolStripMenuItem>(f, item).PerformClick(); } catch (Exception) { } });
+                    // As a user the database grants the right the item asks for (an empty first cell).
+                    StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Messages(() => { try { F<ToolStripMenuItem>(f, item).PerformClick(); } catch (Exception) { } }));
                     var opened = f.MdiChildren.SingleOrDefault(c => c.GetType().FullName == screen);
                     Assert.NotNull(opened);
                     Assert.True(opened.Visible);
@@ -302,7 +303,7 @@ namespace QuameFen.Tests
                 Form f;
                 if (dvi == "291")
                 {
-                    Messages(() => { try { F<ToolStripMenuItem>(m, "DIEU_HANH").PerformClick(); } catch (Exception) { } });
+                    StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Messages(() => { try { F<ToolStripMenuItem>(m, "DIEU_HANH").PerformClick(); } catch (Exception) { } }));
                     f = m.MdiChildren.OfType<COD.Forms.KT.xem_bao_cao_kthac_291>().Single();
                 }
                 else

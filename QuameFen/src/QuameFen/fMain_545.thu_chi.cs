@@ -555,27 +555,35 @@ namespace QuameFen
             se.se_nsd nsd = se.Fse_KTRA();
             // Units 291 to 299 get the delivery variant of the parcel-status report, which runs
             // its own ten_bao_cao. Every other unit gets the general "tinh_trang_bill" report.
-            if (nsd.ma_dvi == "291" || nsd.ma_dvi == "292" || nsd.ma_dvi == "293" || nsd.ma_dvi == "294" || nsd.ma_dvi == "295" || nsd.ma_dvi == "296" || nsd.ma_dvi == "297" || nsd.ma_dvi == "298" || nsd.ma_dvi == "299")
+            System.Data.DataTable dataTable = P_KTRA_QU("CPN", "KTC", "X");
+            if (dataTable.Rows[0][0].ToString() == "")
             {
-                xem_bao_cao_kthac_291 xem_bao_cao_kthac_ = new xem_bao_cao_kthac_291();
-                xem_bao_cao_kthac_.lable1 = "Báo cáo trạng thái bưu phẩm giao hàng";
-                xem_bao_cao_kthac_.lable2 = "Từ ngày";
-                xem_bao_cao_kthac_.lable3 = "Đến ngày";
-                xem_bao_cao_kthac_.visible3 = true;
-                xem_bao_cao_kthac_.MdiParent = this;
-                xem_bao_cao_kthac_.ten_bao_cao = "tinh_trang_bill_giao_hang";
-                xem_bao_cao_kthac_.Show();
+                if (nsd.ma_dvi == "291" || nsd.ma_dvi == "292" || nsd.ma_dvi == "293" || nsd.ma_dvi == "294" || nsd.ma_dvi == "295" || nsd.ma_dvi == "296" || nsd.ma_dvi == "297" || nsd.ma_dvi == "298" || nsd.ma_dvi == "299")
+                {
+                    xem_bao_cao_kthac_291 xem_bao_cao_kthac_ = new xem_bao_cao_kthac_291();
+                    xem_bao_cao_kthac_.lable1 = "Báo cáo trạng thái bưu phẩm giao hàng";
+                    xem_bao_cao_kthac_.lable2 = "Từ ngày";
+                    xem_bao_cao_kthac_.lable3 = "Đến ngày";
+                    xem_bao_cao_kthac_.visible3 = true;
+                    xem_bao_cao_kthac_.MdiParent = this;
+                    xem_bao_cao_kthac_.ten_bao_cao = "tinh_trang_bill_giao_hang";
+                    xem_bao_cao_kthac_.Show();
+                }
+                else
+                {
+                    xem_bao_cao_khai_thac xem_bao_cao_khai_thac = new xem_bao_cao_khai_thac();
+                    xem_bao_cao_khai_thac.lable1 = "Báo cáo trạng thái bưu phẩm";
+                    xem_bao_cao_khai_thac.lable2 = "Từ ngày";
+                    xem_bao_cao_khai_thac.lable3 = "Đến ngày";
+                    xem_bao_cao_khai_thac.visible3 = true;
+                    xem_bao_cao_khai_thac.MdiParent = this;
+                    xem_bao_cao_khai_thac.ten_bao_cao = "tinh_trang_bill";
+                    xem_bao_cao_khai_thac.Show();
+                }
             }
             else
             {
-                xem_bao_cao_khai_thac xem_bao_cao_khai_thac = new xem_bao_cao_khai_thac();
-                xem_bao_cao_khai_thac.lable1 = "Báo cáo trạng thái bưu phẩm";
-                xem_bao_cao_khai_thac.lable2 = "Từ ngày";
-                xem_bao_cao_khai_thac.lable3 = "Đến ngày";
-                xem_bao_cao_khai_thac.visible3 = true;
-                xem_bao_cao_khai_thac.MdiParent = this;
-                xem_bao_cao_khai_thac.ten_bao_cao = "tinh_trang_bill";
-                xem_bao_cao_khai_thac.Show();
+                MessageBox.Show(dataTable.Rows[0][0].ToString());
             }
         }
         private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
