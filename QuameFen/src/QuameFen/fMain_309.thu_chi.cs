@@ -103,17 +103,22 @@ namespace QuameFen
         private void bCToolStripMenuItem_Click(object sender, EventArgs e)
         {
             
-            // A new report window is made on every click, but unlike the SMS report it is set as a
-            // child of this window.
-            QuameFen.Forms.xem_bao_cao_khai_thac f = new QuameFen.Forms.xem_bao_cao_khai_thac();
-            f.lable1 = "Báo cáo trạng thái bưu phẩm";
-            f.lable2 = "Từ ngày";
-            f.lable3 = "Đến ngày";
-            f.visible3 = true;
-            se.se_nsd ddo = se.Fse_KTRA();
-            f.MdiParent = this;
-            f.ten_bao_cao = "tinh_trang_bill";
-            f.Show();
+            DataTable kq = P_KTRA_QU("CPN", "KTC", "X");
+            if (kq.Rows[0][0].ToString() == "")
+            {
+                // A new report window is made on every click, but unlike the SMS report it is set as a
+                // child of this window.
+                QuameFen.Forms.xem_bao_cao_khai_thac f = new QuameFen.Forms.xem_bao_cao_khai_thac();
+                f.lable1 = "Báo cáo trạng thái bưu phẩm";
+                f.lable2 = "Từ ngày";
+                f.lable3 = "Đến ngày";
+                f.visible3 = true;
+                se.se_nsd ddo = se.Fse_KTRA();
+                f.MdiParent = this;
+                f.ten_bao_cao = "tinh_trang_bill";
+                f.Show();
+            }
+            else { MessageBox.Show(kq.Rows[0][0].ToString()); }
         }
 
 
