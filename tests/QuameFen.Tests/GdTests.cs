@@ -88,6 +88,14 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Complaint_sample_opens_in_Excel_when_the_shell_cannot_open_it()
+        {
+            SignIn("207");
+            using (var f = new frmKhieunai_207())
+                Assert.Empty(Dialogs.With(() => Click(f, "nut3_Click")));
+        }
+
+        [Fact]
         public void Bill_entry_keeps_a_held_batch_through_the_unit_procedure()
         {
             StandIn.Use();

@@ -526,9 +526,6 @@ namespace QuameFen.Forms.GD
                         // would otherwise keep the process alive.
                         GC.Collect(); GC.WaitForPendingFinalizers();
                     }
-                    // Even when Excel opened the file, the first error is rethrown, so this
-                    // handler never ends quietly after a failed shell open.
-                    throw;
                 }
             }
             finally
