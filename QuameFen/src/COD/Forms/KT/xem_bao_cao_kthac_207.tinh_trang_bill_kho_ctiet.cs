@@ -234,31 +234,31 @@ namespace COD.Forms.KT
             // methods must pick the grid the same way.
             if (m_ten_bao_cao == "tinh_trang_bill_dvkh")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_dvkh, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_dvkh, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_kho")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_kho, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_kho, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_ke_toan")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_ke_toan, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_ke_toan, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_sluong_hr")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang_chuyen")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang_chuyen, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang_chuyen, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_ttai_loi")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
 
             // Opens the saved workbook with the application the shell associates with its

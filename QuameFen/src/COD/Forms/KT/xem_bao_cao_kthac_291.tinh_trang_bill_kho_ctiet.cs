@@ -273,27 +273,27 @@ namespace COD.Forms.KT
             string save_ten = Application.StartupPath + "\\output\\baocao" + DateTime.Now.ToString("yyyy_MM_dd_hh_mm_ss") + ".xlsx";
             if (m_ten_bao_cao == "tinh_trang_bill_dvkh")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_dvkh, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_dvkh, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_kho")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_kho, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_kho, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_ke_toan")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_ke_toan, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_ke_toan, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_sluong_hr")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_giao_hang")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_giao_hang, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             else if (m_ten_bao_cao == "tinh_trang_bill_ttai_loi")
             {
-                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                ultraGridExcelExporter1.Export(gr_tt_bill_sluong_hr, save_ten, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
             }
             // Opens the written file with the program Windows associates with its extension.
             Process.Start(save_ten);
