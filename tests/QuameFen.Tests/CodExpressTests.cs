@@ -589,6 +589,17 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Partner_product_mapping_lists_the_products_of_the_signed_in_unit()
+        {
+            SignIn("545");
+            Express.Forms.GD.FrmKhaiBaoGxe f = null;
+            StandIn.Answering("cpn_tp_ds", "ma\nVNPOST\n", () => StandIn.Answering("cpn_ma_loai_sp", "ma\tten\nSP1\tHang\n",
+                () => { f = new Express.Forms.GD.FrmKhaiBaoGxe(); Messages(() => f.Show()); }));
+            using (f)
+                Assert.Contains("@ma_dvi=N'545'", sql.Take().First(l => l.Contains("cpn_ma_loai_sp")));
+        }
+
+        [Fact]
         public void The_vehicle_map_shows_the_vehicles_the_gps_service_reports()
         {
             WebStandIn.Use();

@@ -1097,7 +1097,7 @@ END";
             using (SqlConnection cn = SqlDb.CreateConnection())
             using (SqlCommand cmd = new SqlCommand("SELECT ma, ten FROM cpn_ma_loai_sp WHERE ma_dvi = @ma_dvi ORDER BY ma", cn))
             {
-                cmd.Parameters.AddWithValue("@ma_dvi", "970");
+                cmd.Parameters.AddWithValue("@ma_dvi", ma_dvi);
                 using (SqlDataAdapter da = new SqlDataAdapter(cmd))
                 {
                     dt = new DataTable();
