@@ -440,6 +440,21 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_bills_bagged_pieces_over_its_dispatched_pieces_are_warned_of_whatever_else_the_bag_holds()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
+                // B1's 3 pieces are stored in bag T1; B2 (5 dispatched, none bagged) is put in T1 with 6.
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_sanpham").DataSource = Table("so_hieu,so_kien,so_kien_tui", new object[] { "B1", 3, 3 }, new object[] { "B2", 5, 0 });
+                f.b_dt_tt_tui = Table("ma_tui,so_hieu,so_kien", new object[] { "T1", "B1", 3 });
+                var tui = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tui");
+                tui.DataSource = Table("ma_tui,so_hieu,so_kien", new object[] { "T1", "B2", 6 });
+                tui.Rows[0].Cells["so_kien"].Activate();
+                Assert.Contains(Messages(() => Call(f, "gr_tui_KeyDown", f, new KeyEventArgs(Keys.Enter))), m => m.Contains("Bill B2, Tổng số kiện đóng túi 6 > tổng kiện điều phối 5"));
+            }
+        }
+
+        [Fact]
         public void Enter_in_the_empty_package_and_bag_grids_does_nothing()
         {
             using (var f = new LOG.Forms.KT.dieu_phoi_223())

@@ -111,10 +111,10 @@ namespace LOG.Forms.KT
            
 
 
-            // tt totals so_kien over every saved row of this bag in b_dt_tt_tui, whatever its
-            // bill. Those pieces are subtracted from the entered count, so only the increase over
-            // what is already stored is added to the bill's bagged total.
-            DataTable dt_bill = bang.Fdt_LOC(b_dt_tt_tui, "ma_tui", ma_tui);
+            // tt totals so_kien over the saved rows of this bill in this bag in b_dt_tt_tui. Those
+            // pieces are subtracted from the entered count, so only the increase over what is
+            // already stored is added to the bill's bagged total.
+            DataTable dt_bill = bang.Fdt_LOC(bang.Fdt_LOC(b_dt_tt_tui, "ma_tui", ma_tui), "so_hieu", so_hieu);
             float tt = 0;
 
             for (int j = 0; j < dt_bill.Rows.Count; j++)
@@ -152,9 +152,9 @@ namespace LOG.Forms.KT
                 }
                 catch { }
 
-                // Example: dispatched 10, already bagged 6, entered 5, stored for the bag 2. The
-                // net increase is 3, so ts is 9 and no warning appears. With 6 entered, ts is 10,
-                // which is still allowed. With 7, ts is 11 and the warning is shown.
+                // Example: dispatched 10, already bagged 6, entered 5, stored for the bill in this
+                // bag 2. The net increase is 3, so ts is 9 and no warning appears. With 6 entered,
+                // ts is 10, which is still allowed. With 7, ts is 11 and the warning is shown.
                 ts = da_nhap + so_kien_nhap;
 
                 // On a warning, focus stays on the bag grid so the count can be corrected. Only a
