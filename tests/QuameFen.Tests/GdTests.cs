@@ -635,6 +635,27 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_trip_saved_with_the_date_left_empty_clears_the_form_and_counts_as_saved()
+        {
+            StandIn.Use();
+            SignIn("100");
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_CHUYEN_XE_NH_230"] = "so_id\n701\n" };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap())
+                {
+                    Dialogs.With(() => f.Show());
+                    F<Cthuvien.ngay>(f, "ngay_adung").Text = "";
+                    foreach (string c in new[] { "ma_kh", "kh_gui", "ma_dtac" }) F<Cthuvien.DR_nhapW>(f, c).Value = "X";
+                    // The saved trip (701) stands: the list's date error is shown, and the form is cleared for the next trip.
+                    Assert.Single(Dialogs.With(() => Call(f, "P_NHAP")));
+                    Assert.Equal("K", f.b_thoat);
+                    Assert.Equal("0", F<Cthuvien.ma>(f, "soid").Text);
+                }
+            });
+        }
+
+        [Fact]
         public void Transport_import_stopped_at_an_undeclared_plate_deletes_the_trips_it_saved_and_none_of_an_earlier_import()
         {
             StandIn.Use();
@@ -779,6 +800,21 @@ namespace QuameFen.Tests
                 F<Cthuvien.ngay>(f, "ngay_adung").Text = "";
                 var msgs = Dialogs.With(() => Call(f, "ngay_adung_Leave", f, EventArgs.Empty));
                 Assert.Single(msgs);
+            }
+        }
+
+        [Fact]
+        public void Transport_quariza_list_dates_left_empty_show_an_error()
+        {
+            StandIn.Use();
+            using (var f = new van_tai_nhap_quariza())
+            {
+                foreach (string c in new[] { "tu_ngay", "den_ngay" })
+                {
+                    F<Cthuvien.ngay>(f, c).Text = "";
+                    var msgs = Dialogs.With(() => Call(f, c + "_Leave", f, EventArgs.Empty));
+                    Assert.Single(msgs);
+                }
             }
         }
 

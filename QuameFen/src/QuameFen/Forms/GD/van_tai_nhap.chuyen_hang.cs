@@ -165,14 +165,19 @@ namespace QuameFen.Forms.GD
             Int32 ngay_tra = 0;
             // A date containing "/" passes its first 10 characters to CNG_SO. Otherwise the text
             // is taken as ddMMyyyy digits and rearranged into a yyyyMMdd number.
-            if (this.ngay_adung.Text.Contains("/"))
+            try
             {
-                ngay_tra = Cthuvien.chuyen.CNG_SO(ngay_adung.Text.ToString().Substring(0, 10));
+                if (this.ngay_adung.Text.Contains("/"))
+                {
+                    ngay_tra = Cthuvien.chuyen.CNG_SO(ngay_adung.Text.ToString().Substring(0, 10));
+                }
+                else
+                {
+                    ngay_tra = int.Parse(this.ngay_adung.Text.Substring(4, 4) + this.ngay_adung.Text.Substring(2, 2) + this.ngay_adung.Text.Substring(0, 2));
+                }
             }
-            else
-            {
-                ngay_tra = int.Parse(this.ngay_adung.Text.Substring(4, 4) + this.ngay_adung.Text.Substring(2, 2) + this.ngay_adung.Text.Substring(0, 2));
-            }
+            catch (Exception v)
+            { MessageBox.Show(v.Message); return; }
             Cthuvien.se.se_nsd hk = new Cthuvien.se.se_nsd();
             int trang_thai = 1;
             // "N" in chon asks for status 0. Anything else asks for status 1.

@@ -70,26 +70,31 @@ namespace QuameFen.Forms.GD
             // The date format is chosen by whether ngay_adung contains "/". With a slash, the
             // first 10 characters go to CNG_SO. Without one, the text is read as ddMMyyyy digits
             // and reordered into a yyyyMMdd integer.
-            if (ngay_adung.Text.Contains("/"))
-            {
-                ngay1 = chuyen.CNG_SO(tu_ngay.Text.ToString().Substring(0, 10));
-            }
-            else
-            {
-                ngay1 = int.Parse(tu_ngay.Text.Substring(4, 4) + tu_ngay.Text.Substring(2, 2) + tu_ngay.Text.Substring(0, 2));
-
-            }
-
             int ngay2 = 0;
-            if (ngay_adung.Text.Contains("/"))
+            try
             {
-                ngay2 = chuyen.CNG_SO(den_ngay.Text.ToString().Substring(0, 10));
-            }
-            else
-            {
-                ngay2 = int.Parse(den_ngay.Text.Substring(4, 4) + den_ngay.Text.Substring(2, 2) + den_ngay.Text.Substring(0, 2));
+                if (ngay_adung.Text.Contains("/"))
+                {
+                    ngay1 = chuyen.CNG_SO(tu_ngay.Text.ToString().Substring(0, 10));
+                }
+                else
+                {
+                    ngay1 = int.Parse(tu_ngay.Text.Substring(4, 4) + tu_ngay.Text.Substring(2, 2) + tu_ngay.Text.Substring(0, 2));
 
+                }
+
+                if (ngay_adung.Text.Contains("/"))
+                {
+                    ngay2 = chuyen.CNG_SO(den_ngay.Text.ToString().Substring(0, 10));
+                }
+                else
+                {
+                    ngay2 = int.Parse(den_ngay.Text.Substring(4, 4) + den_ngay.Text.Substring(2, 2) + den_ngay.Text.Substring(0, 2));
+
+                }
             }
+            catch (Exception v)
+            { MessageBox.Show(v.Message); return; }
             Cthuvien.se.se_nsd nsd = new Cthuvien.se.se_nsd();
             string ma_dh = "";
             try
