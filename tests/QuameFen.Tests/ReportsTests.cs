@@ -214,6 +214,30 @@ namespace QuameFen.Tests
             });
         }
 
+        [Fact]
+        public void Route_pay_export_asks_the_procedure_the_view_asked()
+        {
+            Customers();
+            StandIn.Answering(new Dictionary<string, string> { ["BP_KIEU_QL_XEM"] = "NV\tKIEU\nkieu_000\tC\n", ["CPN_MA_TUYENPHAT_XEM"] = "ma\tbcuoc\nT1\tC\n" }, () =>
+            {
+                // As the menu item opens it (fMain.nhap_kho.cs, "Báo cáo thù lao tuyến phát"), at a unit other than 000.
+                using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+                {
+                    f.lable1 = "Báo cáo thù lao tuyến phát";
+                    f.lable2 = "Từ ngày";
+                    f.lable3 = "Đến ngày";
+                    f.visible3 = true;
+                    f.ten_bao_cao = "thu_lao_tuyen_phat";
+                    Dialogs.With(() => f.Show());
+                    sql.Take();
+                    Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
+                    Assert.NotNull(Call1(sql.Take(), "CPN_CN_TUYENPHAT_TINH_1"));
+                    Dialogs.With(() => Job(() => Click(f, "btn_excel_Click")));
+                    Assert.NotNull(Call1(sql.Take(), "CPN_CN_TUYENPHAT_TINH_1"));
+                }
+            });
+        }
+
         // ---- xem_bao_cao_chung: shared reports, the grid exported to Excel
 
         [Fact]

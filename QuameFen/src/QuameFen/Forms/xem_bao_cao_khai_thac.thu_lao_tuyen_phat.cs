@@ -299,11 +299,11 @@ namespace QuameFen.Forms
                     {
                         if (bcuoc_pbo == "C")
                         {
-                            dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_1");
+                            dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_TINH_1");
                         }
                         else
                         {
-                            dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_TINH_1");
+                            dto = dbsql.Fds_LKE(b_tham_so, "CPN_CN_TUYENPHAT_1");
                         }
                     }
 
