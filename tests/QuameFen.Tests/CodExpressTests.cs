@@ -96,7 +96,8 @@ namespace QuameFen.Tests
                 {
                     f.Show();
                     sql.Take();
-                    Messages(() => { try { F<ToolStripMenuItem>(f, item).PerformClick(); } catch (Exception) { } });
+                    // As a user the database grants the right the item asks for (an empty first cell).
+                    StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Messages(() => { try { F<ToolStripMenuItem>(f, item).PerformClick(); } catch (Exception) { } }));
                     var opened = f.MdiChildren.SingleOrDefault(c => c.GetType().FullName == screen);
                     Assert.NotNull(opened);
                     Assert.True(opened.Visible);
@@ -302,7 +303,7 @@ namespace QuameFen.Tests
                 Form f;
                 if (dvi == "291")
                 {
-                    Messages(() => { try { F<ToolStripMenuItem>(m, "DIEU_HANH").PerformClick(); } catch (Exception) { } });
+                    StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Messages(() => { try { F<ToolStripMenuItem>(m, "DIEU_HANH").PerformClick(); } catch (Exception) { } }));
                     f = m.MdiChildren.OfType<COD.Forms.KT.xem_bao_cao_kthac_291>().Single();
                 }
                 else
@@ -436,6 +437,21 @@ namespace QuameFen.Tests
                 string c = sql.Take().LastOrDefault(l => l.Contains("CPN_KT_DP_TUI_NH"));
                 Assert.Contains("@p2=N'G2'", c);
                 Assert.Contains("<ma_tui>T2</ma_tui>", c);
+            }
+        }
+
+        [Fact]
+        public void A_bills_bagged_pieces_over_its_dispatched_pieces_are_warned_of_whatever_else_the_bag_holds()
+        {
+            using (var f = new LOG.Forms.KT.dieu_phoi_223())
+            {
+                // B1's 3 pieces are stored in bag T1; B2 (5 dispatched, none bagged) is put in T1 with 6.
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_sanpham").DataSource = Table("so_hieu,so_kien,so_kien_tui", new object[] { "B1", 3, 3 }, new object[] { "B2", 5, 0 });
+                f.b_dt_tt_tui = Table("ma_tui,so_hieu,so_kien", new object[] { "T1", "B1", 3 });
+                var tui = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_tui");
+                tui.DataSource = Table("ma_tui,so_hieu,so_kien", new object[] { "T1", "B2", 6 });
+                tui.Rows[0].Cells["so_kien"].Activate();
+                Assert.Contains(Messages(() => Call(f, "gr_tui_KeyDown", f, new KeyEventArgs(Keys.Enter))), m => m.Contains("Bill B2, Tổng số kiện đóng túi 6 > tổng kiện điều phối 5"));
             }
         }
 
@@ -586,6 +602,17 @@ namespace QuameFen.Tests
                 Assert.Equal("LỖI KẾT NỐI", F<Label>(f, "lblTrangThai").Text);
                 Assert.Contains("@token=N'Sai tên đăng nhập hoặc mật khẩu'", sql.Take().First(l => l.Contains("Dtac_Account")));
             }
+        }
+
+        [Fact]
+        public void Partner_product_mapping_lists_the_products_of_the_signed_in_unit()
+        {
+            SignIn("545");
+            Express.Forms.GD.FrmKhaiBaoGxe f = null;
+            StandIn.Answering("cpn_tp_ds", "ma\nVNPOST\n", () => StandIn.Answering("cpn_ma_loai_sp", "ma\tten\nSP1\tHang\n",
+                () => { f = new Express.Forms.GD.FrmKhaiBaoGxe(); Messages(() => f.Show()); }));
+            using (f)
+                Assert.Contains("@ma_dvi=N'545'", sql.Take().First(l => l.Contains("cpn_ma_loai_sp")));
         }
 
         [Fact]
