@@ -553,11 +553,11 @@ namespace QuameFen
         private void bCToolStripMenuItem_Click(object sender, EventArgs e)
         {
             se.se_nsd nsd = se.Fse_KTRA();
-            // Units 291 to 299 get the delivery variant of the parcel-status report, which runs
-            // its own ten_bao_cao. Every other unit gets the general "tinh_trang_bill" report.
             System.Data.DataTable dataTable = P_KTRA_QU("CPN", "KTC", "X");
             if (dataTable.Rows[0][0].ToString() == "")
             {
+                // Units 291 to 299 get the delivery variant of the parcel-status report, which runs
+                // its own ten_bao_cao. Every other unit gets the general "tinh_trang_bill" report.
                 if (nsd.ma_dvi == "291" || nsd.ma_dvi == "292" || nsd.ma_dvi == "293" || nsd.ma_dvi == "294" || nsd.ma_dvi == "295" || nsd.ma_dvi == "296" || nsd.ma_dvi == "297" || nsd.ma_dvi == "298" || nsd.ma_dvi == "299")
                 {
                     xem_bao_cao_kthac_291 xem_bao_cao_kthac_ = new xem_bao_cao_kthac_291();
