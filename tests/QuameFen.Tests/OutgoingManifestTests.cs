@@ -9,20 +9,22 @@ namespace QuameFen.Tests
 {
     public class OutgoingManifestTests
     {
-        [Fact]
-        public void A_unit_without_a_template_choice_exports_the_partner_manifest_from_the_shared_template()
+        [Theory]
+        [InlineData(typeof(transporter.Forms.KT.bke_di), "100")]
+        [InlineData(typeof(transporter.Forms.KT.bke_di_223), "223")]
+        public void A_unit_without_a_template_choice_exports_the_partner_manifest_from_the_shared_template(System.Type form, string dvi)
         {
             StandIn.Use();
             var nsd = Cthuvien.se.Fse_KTRA();
             string dvi_cu = nsd.ma_dvi;
-            nsd.ma_dvi = "100";
+            nsd.ma_dvi = dvi;
             string output = Path.Combine(Application.StartupPath, "output");
             Directory.CreateDirectory(output);
             var before = Directory.GetFiles(output).ToList();
             var msg = new List<string>();
             try
             {
-                using (var f = new transporter.Forms.KT.bke_di())
+                using (var f = (Form)System.Activator.CreateInstance(form))
                 {
                     StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\nJT\tJ&T Express\n", () => Dialogs.With(() => f.Show()));
                     F<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "ma_dtac").Value = "JT";

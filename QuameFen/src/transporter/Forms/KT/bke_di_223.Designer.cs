@@ -184,6 +184,7 @@ namespace transporter.Forms.KT
             this.dr_mau.Name = "dr_mau";
             this.dr_mau.Location = new System.Drawing.Point(682, 39);
             this.dr_mau.Size = new System.Drawing.Size(150, 21);
+            this.dr_mau.Visible = false;
             // 
             // so_id_ctu
             // 
