@@ -109,6 +109,7 @@ namespace transporter.Forms.KT
 
             if (nsd.ma_dvi == "590")
             {
+                dtc.Columns.Add("loai_bp", typeof(string));
                 dtc.Columns.Add("dthu", typeof(int));
             }
 
