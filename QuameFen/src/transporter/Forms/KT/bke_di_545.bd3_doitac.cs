@@ -85,6 +85,7 @@ namespace transporter.Forms.KT
             }
             if (fse_ktra.ma_dvi == "590")
             {
+                table.Columns.Add("loai_bp");
                 table.Columns.Add("dthu", typeof(int));
             }
             if (((((((fse_ktra.ma_dvi == "500") || (fse_ktra.ma_dvi == "490")) || (fse_ktra.ma_dvi == "640")) || (fse_ktra.ma_dvi == "641")) || (fse_ktra.ma_dvi == "642")) || (fse_ktra.ma_dvi == "650")) || (fse_ktra.ma_dvi == "651") || (fse_ktra.ma_dvi == "640") || (fse_ktra.ma_dvi == "641"))
