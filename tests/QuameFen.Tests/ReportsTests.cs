@@ -215,6 +215,26 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Parcel_detail_export_at_166_with_no_route_chosen_asks_for_the_parcels()
+        {
+            Customers();
+            SignIn("166");
+            // As the menu item opens it (fMain.nhap_kho.cs, "Thống kê trạng thái phát"); 166 gets "Chi tiết kiện" but no route list.
+            using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+            {
+                f.lable1 = "Báo cáo trạng thái bưu phẩm";
+                f.lable2 = "Từ ngày";
+                f.lable3 = "Đến ngày";
+                f.visible3 = true;
+                f.ten_bao_cao = "tinh_trang_bill";
+                Dialogs.With(() => f.Show());
+                sql.Take();
+                Dialogs.With(() => Click(f, "ultraButton3_Click"));
+                Assert.Contains("@p8=N'', @p9=N'0'", Call1(sql.Take(), "CPN_BP_SK_CTIET_XEM") ?? "");
+            }
+        }
+
+        [Fact]
         public void Route_pay_export_asks_the_procedure_the_view_asked()
         {
             Customers();

@@ -603,8 +603,16 @@ namespace QuameFen.Forms
 
 
             // This report takes the combo's single Value, not its checked rows as the other
-            // reports do. This line is outside any try block.
-            string tuyen_phat = (((Infragistics.Win.UltraWinGrid.UltraCombo)this.dr_tuyenphat).Value).ToString();
+            // reports do. With no route chosen it stays empty.
+            string tuyen_phat = "";
+            try
+            {
+                tuyen_phat = (((Infragistics.Win.UltraWinGrid.UltraCombo)this.dr_tuyenphat).Value).ToString();
+            }
+            catch
+            {
+
+            }
             string mthuecuocquaphat = "0";
             // The procedure receives the checkbox state as the string "1" or "0".
             if (this.chkbc_goc.Checked)
