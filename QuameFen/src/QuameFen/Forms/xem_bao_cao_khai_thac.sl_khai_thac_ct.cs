@@ -898,7 +898,7 @@ namespace QuameFen.Forms
                     }
                     else
                     {
-                        new BC_KT(dataSet, "CHAM_CONG_LX.rpt", "").Show();
+                        new BC_KT(dataSet, ten_bc + ".rpt", "").Show();
                     }
                     return;
                 }
