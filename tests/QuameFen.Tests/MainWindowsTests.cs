@@ -226,6 +226,7 @@ namespace QuameFen.Tests
         [InlineData(typeof(fMain_545), "545", "ma_dvi", "@p0=N'HT', @p1=N'HHT', @p2=N'X'")]
         [InlineData(typeof(fMain_545), "545", "DIEU_HANH", "@p0=N'CPN', @p1=N'KTC', @p2=N'X'")]
         [InlineData(typeof(fMain_309), "309", "DIEU_HANH", "@p0=N'CPN', @p1=N'KTC', @p2=N'X'")]
+        [InlineData(typeof(fMain), "100", "CP_DTAC_TH", "@p0=N'BC', @p1=N'BCP', @p2=N'X'")]
         public void An_item_the_database_refuses_shows_its_message_and_opens_nothing(Type window, string dvi, string item, string right)
         {
             StandIn.Use();
