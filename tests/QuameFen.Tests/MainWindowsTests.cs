@@ -175,6 +175,21 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_module_row_naming_no_menu_item_leaves_the_later_rows_applied()
+        {
+            StandIn.Use();
+            SignIn("137");
+            StandIn.Answering("CPN_DVI_MODULE_LKE", "cap\tmodul\tcap_tren\tan_hien\n2\tKHONG_CO_MUC\tGD\ttrue\n1\tKHIEU_NAI\t\tfalse\n", () =>
+            {
+                using (var f = new fMain_545())
+                {
+                    Dialogs.With(() => f.Show());
+                    Assert.False(F<ToolStripMenuItem>(f, "KHIEU_NAI").Available);
+                }
+            });
+        }
+
+        [Fact]
         public void The_search_menu_opens_the_screen_of_the_signed_in_unit()
         {
             StandIn.Use();
