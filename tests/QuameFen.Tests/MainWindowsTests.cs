@@ -190,6 +190,22 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Logging_out_closes_the_report_windows_opened_outside_the_main_window()
+        {
+            StandIn.Use();
+            SignIn("545");
+            using (var w = new fMain_545())
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Dialogs.With(() => ClickMenu(w, "KNAI"))); // "Báo cáo khiếu nại": a viewer with no MDI parent
+                var r = Application.OpenForms.Cast<Form>().Except(before).OfType<QuameFen.Forms.xem_bao_cao_khai_thac>().Single();
+                Dialogs.With(() => ClickMenu(w, "LOGIN"));
+                Assert.True(r.IsDisposed);
+                foreach (Form l in Application.OpenForms.Cast<Form>().OfType<Login>().ToList()) l.Close();
+            }
+        }
+
+        [Fact]
         public void The_search_menu_opens_the_screen_of_the_signed_in_unit()
         {
             StandIn.Use();
