@@ -175,6 +175,37 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void A_module_row_naming_no_menu_item_leaves_the_later_rows_applied()
+        {
+            StandIn.Use();
+            SignIn("137");
+            StandIn.Answering("CPN_DVI_MODULE_LKE", "cap\tmodul\tcap_tren\tan_hien\n2\tKHONG_CO_MUC\tGD\ttrue\n1\tKHIEU_NAI\t\tfalse\n", () =>
+            {
+                using (var f = new fMain_545())
+                {
+                    Dialogs.With(() => f.Show());
+                    Assert.False(F<ToolStripMenuItem>(f, "KHIEU_NAI").Available);
+                }
+            });
+        }
+
+        [Fact]
+        public void Logging_out_closes_the_report_windows_opened_outside_the_main_window()
+        {
+            StandIn.Use();
+            SignIn("545");
+            using (var w = new fMain_545())
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () => Dialogs.With(() => ClickMenu(w, "KNAI"))); // "Báo cáo khiếu nại": a viewer with no MDI parent
+                var r = Application.OpenForms.Cast<Form>().Except(before).OfType<QuameFen.Forms.xem_bao_cao_khai_thac>().Single();
+                Dialogs.With(() => ClickMenu(w, "LOGIN"));
+                Assert.True(r.IsDisposed);
+                foreach (Form l in Application.OpenForms.Cast<Form>().OfType<Login>().ToList()) l.Close();
+            }
+        }
+
+        [Fact]
         public void The_search_menu_opens_the_screen_of_the_signed_in_unit()
         {
             StandIn.Use();
@@ -226,6 +257,7 @@ namespace QuameFen.Tests
         [InlineData(typeof(fMain_545), "545", "ma_dvi", "@p0=N'HT', @p1=N'HHT', @p2=N'X'")]
         [InlineData(typeof(fMain_545), "545", "DIEU_HANH", "@p0=N'CPN', @p1=N'KTC', @p2=N'X'")]
         [InlineData(typeof(fMain_309), "309", "DIEU_HANH", "@p0=N'CPN', @p1=N'KTC', @p2=N'X'")]
+        [InlineData(typeof(fMain), "100", "CP_DTAC_TH", "@p0=N'BC', @p1=N'BCP', @p2=N'X'")]
         public void An_item_the_database_refuses_shows_its_message_and_opens_nothing(Type window, string dvi, string item, string right)
         {
             StandIn.Use();
