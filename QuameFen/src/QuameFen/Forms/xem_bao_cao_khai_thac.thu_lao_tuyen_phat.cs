@@ -609,10 +609,7 @@ namespace QuameFen.Forms
             {
                 tuyen_phat = (((Infragistics.Win.UltraWinGrid.UltraCombo)this.dr_tuyenphat).Value).ToString();
             }
-            catch
-            {
-
-            }
+            catch { }
             string mthuecuocquaphat = "0";
             // The procedure receives the checkbox state as the string "1" or "0".
             if (this.chkbc_goc.Checked)
