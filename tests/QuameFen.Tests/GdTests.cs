@@ -501,6 +501,48 @@ namespace QuameFen.Tests
             }
         }
 
+        /// <summary>A transport screen shown, with the customer, the loading place (its list as the customer's), the destination and goods chosen.</summary>
+        static void EnterTrip(Form f, string ma_kh, double kluong)
+        {
+            var kho = F<Cthuvien.DR_nhapW>(f, "kh_gui");
+            kho.DataSource = Bang("ma_kho,ten_kho,ma_tinh", new object[] { "KHO1", "Kho 1", "HNI" });
+            kho.ValueMember = "ma_kho"; kho.DisplayMember = "ten_kho"; kho.Value = "KHO1";
+            var noi = F<Cthuvien.DR_nhapW>(f, "ddl_noiphat");
+            noi.DataSource = Ma("HNI"); noi.ValueMember = "ma"; noi.DisplayMember = "ten"; noi.Value = "HNI";
+            var hang = F<Cthuvien.DR_nhap>(f, "dr_hang");
+            hang.DataSource = Ma("1"); hang.ValueMember = "ma"; hang.DisplayMember = "ten"; hang.SelectedValue = "1";
+            F<Cthuvien.DR_nhapW>(f, "ma_kh").Value = ma_kh;
+            F<Cthuvien.so>(f, "kluong").Value = kluong;
+        }
+
+        [Fact]
+        public void Transport_quariza_trip_with_drop_points_from_the_sample_workbook_is_saved()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh,ma_bc", new object[] { "BDH", "HNI", "101000" });
+            se.b_dt_tinh_vtai = Bang("ma,ma_tinh,ten,kvuc", new object[] { "100000", "HNI", "Hà Nội", "B" });
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_CHUYEN_XE_NH_207"] = "so_id\n701\n",
+                ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n" };
+            string path = Workbook("Sheet1", new[] { "ma_diem_rot", "ten_diem_rot", "tinh", "ma_tinh", "ten_kh_nhan" },
+                new[] { "D1", "Diem 1", "BDH", "HNI", "Nhan 1" }, new[] { "D2", "Diem 2", "BDH", "HNI", "Nhan 2" });
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap_quariza())
+                {
+                    Dialogs.With(() => f.Show());
+                    EnterTrip(f, "KH01", 5);
+                    F<Cthuvien.DR_nhapW>(f, "ma_dtac").Value = "JT";
+                    F<Cthuvien.DR_nhapW>(f, "loai_xe").Value = "0";
+                    Dialogs.Picking(path, () => Click(f, "nut3_Click"));
+                    int mark = StandIn.Mark();
+                    Dialogs.With(() => Click(f, "btn_luu_Click"));
+                    Assert.Contains("Diem 2", StandIn.First(mark, "VTAI_CHUYEN_XE_NH_207"));
+                }
+            });
+        }
+
         [Fact]
         public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
         {

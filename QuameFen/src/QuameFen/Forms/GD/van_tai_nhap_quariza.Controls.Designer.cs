@@ -2019,6 +2019,9 @@ namespace QuameFen.Forms.GD
             // diem_rot
             // 
             this.diem_rot.Name = "diem_rot";
+            // The drop points' columns (as a loaded trip builds them), so the entry keys and the save find them before the first load.
+            foreach (string cot in new string[] { "stt", "ma", "tinh", "huyen", "ten", "sl", "trang_thai", "bao_phat", "ma_tinh", "kh_nhan", "ten_huyen", "xa_nhat", "cuoc_chinh", "cuoc_bsung", "tong_cuoc", "dthu", "p_phi" })
+                this.ultraDataSource2.Band.Columns.Add(cot);
             this.diem_rot.DataSource = this.ultraDataSource2;
             this.diem_rot.Location = new System.Drawing.Point(3, 3);
             this.diem_rot.Size = new System.Drawing.Size(437, 116);
