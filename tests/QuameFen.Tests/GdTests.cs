@@ -544,6 +544,26 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_quariza_trip_without_a_tariff_is_reported()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh", new object[] { "HNI", "HNI" });
+            StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () =>
+            {
+                using (var f = new van_tai_nhap_quariza())
+                {
+                    Dialogs.With(() => f.Show());
+                    EnterTrip(f, "KH01", 5);
+                    // The tariff procedure answers no row.
+                    var msgs = Dialogs.With(() => Call(f, "loai_xe_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Contains(msgs, m => m.Contains("loi"));
+                }
+            });
+        }
+
+        [Fact]
         public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
         {
             using (var f = new van_tai_nhap_quariza())
