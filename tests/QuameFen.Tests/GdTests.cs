@@ -564,6 +564,32 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_trip_of_a_customer_missing_from_the_list_is_not_priced_on_the_previous_customers_contract()
+        {
+            StandIn.Use();
+            SignIn("230");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh", new object[] { "HNI", "HNI" });
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["CPN_DTAC_BCUOC"] = "ma\nTPKH01\n" };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap())
+                {
+                    Dialogs.With(() => f.Show());
+                    EnterTrip(f, "KH01", 5);
+                    int mark = StandIn.Mark();
+                    Dialogs.With(() => Click(f, "khong_tai_CheckedChanged"));
+                    Assert.Contains("N'TPKH01'", StandIn.First(mark, "VTAI_GTRI_CUOC_DT"));
+                    // Then a trip of a customer the list lacks.
+                    EnterTrip(f, "KH09", 7);
+                    mark = StandIn.Mark();
+                    Dialogs.With(() => Click(f, "khong_tai_CheckedChanged"));
+                    Assert.DoesNotContain("TPKH01", StandIn.First(mark, "VTAI_GTRI_CUOC_DT"));
+                }
+            });
+        }
+
+        [Fact]
         public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
         {
             using (var f = new van_tai_nhap_quariza())
