@@ -590,6 +590,41 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Transport_quariza_trip_of_two_stops_saved_after_one_of_four_has_no_contractor_drop_fee()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh,ma_bc", new object[] { "BDH", "HNI", "101000" });
+            se.b_dt_tinh_vtai = Bang("ma,ma_tinh,ten,kvuc", new object[] { "100000", "HNI", "Hà Nội", "B" });
+            // A drop costs 100,000, and the contractor 80,000 for each drop beyond the third.
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_GTRI_CUOC_DV_1"] = "tien\tcuoc_dtac\n100000\t80000\n",
+                ["VTAI_CHUYEN_XE_NH_207"] = "so_id\n701\n", ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n" };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap_quariza())
+                {
+                    Dialogs.With(() => f.Show());
+                    var saves = new List<string>();
+                    foreach (int stops in new[] { 4, 2 })
+                    {
+                        EnterTrip(f, "KH01", 5);
+                        F<Cthuvien.DR_nhapW>(f, "ma_dtac").Value = "JT";
+                        F<Cthuvien.DR_nhapW>(f, "loai_xe").Value = "0";
+                        var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                        bang.bang_ultra(ref ds, Bang("ten,tinh,huyen,ma_tinh,xa_nhat", Enumerable.Range(1, stops)
+                            .Select(i => new object[] { "Diem " + i, "Hà Nội", "BDH", "HNI", i == stops ? "X" : "" }).ToArray()), 0);
+                        int mark = StandIn.Mark();
+                        Dialogs.With(() => Click(f, "btn_luu_Click"));
+                        saves.Add(StandIn.First(mark, "VTAI_CHUYEN_XE_NH_207"));
+                    }
+                    Assert.Contains("DIEMROT_TP", saves[0]);
+                    Assert.DoesNotContain("DIEMROT_TP", saves[1]);
+                }
+            });
+        }
+
+        [Fact]
         public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
         {
             using (var f = new van_tai_nhap_quariza())
