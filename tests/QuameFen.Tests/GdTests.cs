@@ -501,6 +501,129 @@ namespace QuameFen.Tests
             }
         }
 
+        /// <summary>A transport screen shown, with the customer, the loading place (its list as the customer's), the destination and goods chosen.</summary>
+        static void EnterTrip(Form f, string ma_kh, double kluong)
+        {
+            var kho = F<Cthuvien.DR_nhapW>(f, "kh_gui");
+            kho.DataSource = Bang("ma_kho,ten_kho,ma_tinh", new object[] { "KHO1", "Kho 1", "HNI" });
+            kho.ValueMember = "ma_kho"; kho.DisplayMember = "ten_kho"; kho.Value = "KHO1";
+            var noi = F<Cthuvien.DR_nhapW>(f, "ddl_noiphat");
+            noi.DataSource = Ma("HNI"); noi.ValueMember = "ma"; noi.DisplayMember = "ten"; noi.Value = "HNI";
+            var hang = F<Cthuvien.DR_nhap>(f, "dr_hang");
+            hang.DataSource = Ma("1"); hang.ValueMember = "ma"; hang.DisplayMember = "ten"; hang.SelectedValue = "1";
+            F<Cthuvien.DR_nhapW>(f, "ma_kh").Value = ma_kh;
+            F<Cthuvien.so>(f, "kluong").Value = kluong;
+        }
+
+        [Fact]
+        public void Transport_quariza_trip_with_drop_points_from_the_sample_workbook_is_saved()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh,ma_bc", new object[] { "BDH", "HNI", "101000" });
+            se.b_dt_tinh_vtai = Bang("ma,ma_tinh,ten,kvuc", new object[] { "100000", "HNI", "Hà Nội", "B" });
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_CHUYEN_XE_NH_207"] = "so_id\n701\n",
+                ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n" };
+            string path = Workbook("Sheet1", new[] { "ma_diem_rot", "ten_diem_rot", "tinh", "ma_tinh", "ten_kh_nhan" },
+                new[] { "D1", "Diem 1", "BDH", "HNI", "Nhan 1" }, new[] { "D2", "Diem 2", "BDH", "HNI", "Nhan 2" });
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap_quariza())
+                {
+                    Dialogs.With(() => f.Show());
+                    EnterTrip(f, "KH01", 5);
+                    F<Cthuvien.DR_nhapW>(f, "ma_dtac").Value = "JT";
+                    F<Cthuvien.DR_nhapW>(f, "loai_xe").Value = "0";
+                    Dialogs.Picking(path, () => Click(f, "nut3_Click"));
+                    int mark = StandIn.Mark();
+                    Dialogs.With(() => Click(f, "btn_luu_Click"));
+                    Assert.Contains("Diem 2", StandIn.First(mark, "VTAI_CHUYEN_XE_NH_207"));
+                }
+            });
+        }
+
+        [Fact]
+        public void Transport_quariza_trip_without_a_tariff_is_reported()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh", new object[] { "HNI", "HNI" });
+            StandIn.Answering("CPN_MA_NSD_HOI_Q", "loi\n\n", () =>
+            {
+                using (var f = new van_tai_nhap_quariza())
+                {
+                    Dialogs.With(() => f.Show());
+                    EnterTrip(f, "KH01", 5);
+                    // The tariff procedure answers no row.
+                    var msgs = Dialogs.With(() => Call(f, "loai_xe_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Contains(msgs, m => m.Contains("loi"));
+                }
+            });
+        }
+
+        [Fact]
+        public void Transport_trip_of_a_customer_missing_from_the_list_is_not_priced_on_the_previous_customers_contract()
+        {
+            StandIn.Use();
+            SignIn("230");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh", new object[] { "HNI", "HNI" });
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["CPN_DTAC_BCUOC"] = "ma\nTPKH01\n" };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap())
+                {
+                    Dialogs.With(() => f.Show());
+                    EnterTrip(f, "KH01", 5);
+                    int mark = StandIn.Mark();
+                    Dialogs.With(() => Click(f, "khong_tai_CheckedChanged"));
+                    Assert.Contains("N'TPKH01'", StandIn.First(mark, "VTAI_GTRI_CUOC_DT"));
+                    // Then a trip of a customer the list lacks.
+                    EnterTrip(f, "KH09", 7);
+                    mark = StandIn.Mark();
+                    Dialogs.With(() => Click(f, "khong_tai_CheckedChanged"));
+                    Assert.DoesNotContain("TPKH01", StandIn.First(mark, "VTAI_GTRI_CUOC_DT"));
+                }
+            });
+        }
+
+        [Fact]
+        public void Transport_quariza_trip_of_two_stops_saved_after_one_of_four_has_no_contractor_drop_fee()
+        {
+            StandIn.Use();
+            SignIn("207");
+            se.b_dt_ma_kh = Bang("ma,ten,loai,nnhan_hcm", new object[] { "KH01", "Khach 1", "1", "" });
+            se.b_dt_huyen = Bang("ma,ma_tinh,ma_bc", new object[] { "BDH", "HNI", "101000" });
+            se.b_dt_tinh_vtai = Bang("ma,ma_tinh,ten,kvuc", new object[] { "100000", "HNI", "Hà Nội", "B" });
+            // A drop costs 100,000, and the contractor 80,000 for each drop beyond the third.
+            var files = new Dictionary<string, string> { ["CPN_MA_NSD_HOI_Q"] = "loi\n\n", ["VTAI_GTRI_CUOC_DV_1"] = "tien\tcuoc_dtac\n100000\t80000\n",
+                ["VTAI_CHUYEN_XE_NH_207"] = "so_id\n701\n", ["bp_ma_bcuoc_dt"] = "ma\tten\nJT\tJ&T Express\n" };
+            StandIn.Answering(files, () =>
+            {
+                using (var f = new van_tai_nhap_quariza())
+                {
+                    Dialogs.With(() => f.Show());
+                    var saves = new List<string>();
+                    foreach (int stops in new[] { 4, 2 })
+                    {
+                        EnterTrip(f, "KH01", 5);
+                        F<Cthuvien.DR_nhapW>(f, "ma_dtac").Value = "JT";
+                        F<Cthuvien.DR_nhapW>(f, "loai_xe").Value = "0";
+                        var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                        bang.bang_ultra(ref ds, Bang("ten,tinh,huyen,ma_tinh,xa_nhat", Enumerable.Range(1, stops)
+                            .Select(i => new object[] { "Diem " + i, "Hà Nội", "BDH", "HNI", i == stops ? "X" : "" }).ToArray()), 0);
+                        int mark = StandIn.Mark();
+                        Dialogs.With(() => Click(f, "btn_luu_Click"));
+                        saves.Add(StandIn.First(mark, "VTAI_CHUYEN_XE_NH_207"));
+                    }
+                    Assert.Contains("DIEMROT_TP", saves[0]);
+                    Assert.DoesNotContain("DIEMROT_TP", saves[1]);
+                }
+            });
+        }
+
         [Fact]
         public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
         {
