@@ -61,5 +61,25 @@ namespace QuameFen.Tests
                 Assert.Equal(x, F<Control>(f, "kluong_phat").Left);
             }
         }
+
+        [Fact]
+        public void A_manifest_opened_with_no_bills_yet_locks_the_columns_whose_toggles_are_off()
+        {
+            StandIn.Use();
+            var nsd = Cthuvien.se.Fse_KTRA();
+            string dvi_cu = nsd.ma_dvi;
+            nsd.ma_dvi = "530";
+            try
+            {
+                using (var f = new transporter.Forms.KT.bke_di())
+                {
+                    Dialogs.With(() => f.Show()); // the grid holds no bill yet
+                    var cols = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DisplayLayout.Bands[0].Columns;
+                    Assert.Equal(Infragistics.Win.UltraWinGrid.Activation.Disabled, cols["ma_kh"].CellActivation);
+                    Assert.Equal(Infragistics.Win.UltraWinGrid.Activation.Disabled, cols["tinh"].CellActivation);
+                }
+            }
+            finally { nsd.ma_dvi = dvi_cu; }
+        }
     }
 }

@@ -345,7 +345,7 @@ namespace transporter.Forms.KT
                 dr_den.DataSource = dt_den;
                 // Each entry control is moved to the left edge of its matching grid column in row
                 // 0. If the grid has no rows, or a cell has no UI element yet, the exception skips
-                // the remaining moves and CT_MOI as well.
+                // the remaining moves; CT_MOI runs after them all the same.
                 try
                 {
                     Rectangle head = gr_lke.Rows[0].Cells["kluong"].GetUIElement().Rect;
@@ -364,11 +364,11 @@ namespace transporter.Forms.KT
                     cuoc_bs.Left = head7.Left; 
                     Rectangle head8 = gr_lke.Rows[0].Cells["ghi_chu"].GetUIElement().Rect;
                     ghi_chu.Left = head8.Left;
-                    CT_MOI();
                 }
                 catch
                 {
                 }
+                CT_MOI();
 
             }
             // This builds "ma-ten; " for each row. For example, rows (A, X) and (B, Y) give "A-X;

@@ -126,7 +126,7 @@ namespace transporter.Forms.KT
                 {
                     // Each check box is moved over its grid column using the first row's cell
                     // position. If the grid has no rows or a cell has no UI element, the catch
-                    // skips the remaining moves and also skips CT_MOI.
+                    // skips the remaining moves; CT_MOI runs after them all the same.
                     Rectangle x1 = gr_lke.Rows[0].Cells["kluong"].GetUIElement().Rect;
                     kluong_phat.Left = x1.Left;
 
@@ -150,9 +150,9 @@ namespace transporter.Forms.KT
 
                     Rectangle x12 = gr_lke.Rows[0].Cells["ghi_chu"].GetUIElement().Rect;
                     ghi_chu.Left = x12.Left;
-                    CT_MOI();
                 }
                 catch { }
+                CT_MOI();
             }
 
             DataTable dtn1 = Cthuvien.se.b_dt_sp.Copy();

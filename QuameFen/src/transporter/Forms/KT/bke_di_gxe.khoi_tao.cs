@@ -321,7 +321,7 @@ namespace transporter.Forms.KT
                 dr_den.DataSource = dt2;
                 // Every control here is lined up with the left edge of its column in row 0. If the
                 // grid has no first row, the indexer throws, and the catch skips the rest of the
-                // alignment and CT_MOI.
+                // alignment; CT_MOI runs after it all the same.
                 try
                 {
                     Rectangle rect_Cell1 = gr_lke.Rows[0].Cells["kluong"].GetUIElement().Rect;
@@ -347,9 +347,9 @@ namespace transporter.Forms.KT
 
                     Rectangle rect_Cell8 = gr_lke.Rows[0].Cells["ghi_chu"].GetUIElement().Rect;
                     ghi_chu.Left = rect_Cell8.Left;
-                    CT_MOI();
                 }
                 catch { }
+                CT_MOI();
             }
             // Builds one line such as "01-A; 02-B; ", which ends with a trailing separator. An
             // empty table leaves the text blank.
