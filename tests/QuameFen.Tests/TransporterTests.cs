@@ -680,6 +680,35 @@ namespace QuameFen.Tests
             }
         }
 
+        [Fact]
+        public void A_viettel_manifest_of_unit_207_saves_the_orders_made_before_a_refused_parcel_and_lists_that_parcel()
+        {
+            WebStandIn.Use();
+            int web = WebStandIn.Mark();
+            Cthuvien.se.Fse_KTRA().ma_dvi = "207";
+            using (var f = new transporter.Forms.KT.bke_di_206())
+            {
+                F<Control>(f, "ngay_ht").Text = "14/12/2026";
+                F<Control>(f, "ten_ctu").Text = "BK VTLMT";
+                Pick(F<Control>(f, "ma_dtac"), "VTLMT");
+                var uds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource1"); // the scanned bills, as the scan binds them
+                Cthuvien.bang.bang_ultra(ref uds, Table("so_hieu,so_id,ma_kh,tinh,huyen,dchi,kluong,cod,ppnl,tong,cuoc_phat,cuoc_bs,dv_bs,ghi_chu,kluong_phat,loai_bp_phat,bill_dtac,stt",
+                    new object[] { "EB207V", "7", "KH01", "HN", "Đống Đa", "12 Láng Hạ", "1.2", "0", "", "", "", "", "", "", "", "", "", "" },
+                    new object[] { "EB207V_1", "8", "KH01", "HN", "Đống Đa", "", "1.2", "0", "", "", "", "", "", "", "", "", "", "" })); // no receiver address
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = uds;
+                List<string> msg = null;
+                StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\nVTLMT\tViettel Post MT\n", () =>
+                    StandIn.Answering("CPN_DT_BP_VIETTEL", "tinh\tquan_huyen\tphuong_xa\tten_nhan\tdt_nhan\tghi_chu\tso_kien\tdt_gui\tten_gui\tkgia\tcod\tkluong\n"
+                        + "Hà Nội\tĐống Đa\tLáng Hạ\tNguyễn Văn A\t0901234567\tTài liệu\t1\t0241234567\tCPN\t0\t0\t1200\n\nten_hang\tso_luong\nTài liệu\t1\n",
+                        () => msg = Messages(() => Click(f, "btn_xn_Click"))));
+                Assert.Equal(2, WebStandIn.Since(web, "/viettelpost/viettel_tao_don").Count);
+                Assert.Matches("<bill_dtac>1[0-9]{11}</bill_dtac>", Sent("CPN_KT_XN_BP_CUOC_DI_207_1")); // the order number Viettel gave the first parcel
+                Assert.Equal(2, msg.Count);
+                Assert.Contains("Xác nhận số liệu đi thành công", msg[0]);
+                Assert.Contains("Bill lỗi: EB207V_1-huyện:Đống Đa xã:Láng Hạ", msg[1]);
+            }
+        }
+
         // ---- bke_kh_temp_206: customers' own bills
 
         [Fact]

@@ -333,15 +333,17 @@ namespace transporter.Forms.KT
                         {
                             string loi = dtb_tao_don.Rows[0]["loi"].ToString();
                             // "Order already exists" is not fatal. bill_dtac keeps whatever it
-                            // held and the loop continues. Any other error aborts before the save.
+                            // held and the loop continues. Any other error lists the parcel in dt.
                             if (loi.Contains("Đơn hàng đã tồn tại"))
                             {
 
                             }
                             else
                             {
-                                MessageBox.Show("Lỗi huyện:" + huyen + " xã:" + xa + " bill:" + bill + " " + loi);
-                                return;
+                                dt.Rows.Add();
+                                int dt_row = dt.Rows.Count - 1;
+                                dt.Rows[dt_row]["so_hieu"] = bill;
+                                dt.Rows[dt_row]["loi"] = "huyện:" + huyen + " xã:" + xa + " " + loi;
                             }
                         }
 
