@@ -150,9 +150,8 @@ namespace transporter.Forms.KT
                 DataTable dt = dtb_khac_hang.Clone();
                 dt.Columns.Add("loi", typeof(string));
                 // Partner codes are compared exactly, so at most one of the booking blocks below
-                // runs per confirmation. In this block the first rejected parcel shows a message
-                // and returns before the save. Parcels booked earlier in the loop have their codes
-                // only in this in-memory table.
+                // runs per confirmation. A parcel the partner rejects goes to dt, and the loop
+                // goes on, so the codes of the parcels booked are saved below.
                 if (ma_dt == "JVT" & (_user.ma_dvi == "163" | _user.ma_dvi == "164" | _user.ma_dvi == "165" | _user.ma_dvi == "167"))
                 {
                     for (int i = 0; i < dtb_khac_hang.Rows.Count; i++)
@@ -233,8 +232,10 @@ namespace transporter.Forms.KT
                             if (reason == "B051") reason = "Sender’s address Errors，the customer is allowed to send packages within the address of provinces that belongs to the branch of the customer’s account only.";
 
 
-                            MessageBox.Show("Lỗi bill: " + bill + " " + dtb_tao_don.Rows[0]["reason"].ToString() + " " + reason);
-                            return;
+                            dt.Rows.Add();
+                            int dt_row = dt.Rows.Count - 1;
+                            dt.Rows[dt_row]["so_hieu"] = bill;
+                            dt.Rows[dt_row]["loi"] = dtb_tao_don.Rows[0]["reason"].ToString() + " " + reason;
 
 
                         }
