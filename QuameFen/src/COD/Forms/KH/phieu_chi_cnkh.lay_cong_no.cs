@@ -298,7 +298,7 @@ namespace COD.Forms.KH
                     }
                     else
                     {
-                        BC_KT f = new BC_KT(ds1, rpt + ".rpt", "1");
+                        BC_KT_printname f = new BC_KT_printname(ds1, rpt + ".rpt", "1", printerName);
                     }
                 }
                 catch (Exception ex) { }

@@ -327,7 +327,7 @@ namespace transporter.Forms.KH
                     }
                     else
                     {
-                        QuameFen.BC_KT b = new QuameFen.BC_KT(as_kt, bc + ".rpt", "1");
+                        QuameFen.BC_KT_printname b = new QuameFen.BC_KT_printname(as_kt, bc + ".rpt", "1", ptien);
                     }
 
                 }
