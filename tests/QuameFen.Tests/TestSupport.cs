@@ -206,6 +206,10 @@ namespace QuameFen.Tests
         public static List<string> Printing(Action job) => Answering<PrintDialog>(owner =>
             ((Button)typeof(PrintDialog).GetField("accept_button", All).GetValue(owner)).PerformClick(), job);
 
+        /// <summary>Runs the job, pressing Cancel in the print dialog it opens as a user does; returns the messages the job shows.</summary>
+        public static List<string> CancellingPrint(Action job) => Answering<PrintDialog>(owner =>
+            ((Button)typeof(PrintDialog).GetField("cancel_button", All).GetValue(owner)).PerformClick(), job);
+
         /// <summary>Runs the job, answering each dialog of kind D it opens (Mono's dialog form, whose owner is the dialog); returns the messages the job shows.</summary>
         static List<string> Answering<D>(Action<D> answer, Action job) where D : CommonDialog
         {

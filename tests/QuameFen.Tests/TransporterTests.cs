@@ -1015,6 +1015,21 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Cancelling_the_print_dialog_prints_no_receipt()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "291";
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                Messages(() => f.Show());
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = Table("so_hieu,so_id,xac_nhan", new object[] { "G001", "61", "X" });
+                Cthuvien.se.b_bc_goc_url = "";
+                StandIn.Answering("CPN_PHIEU_THU_206_1", "so_hieu\tbill_dtac\tbill_kh\tbarcode\tbarcode_dtac\tbarcode_kh\tqr_code\nG001\t\t\t\t\t\t\n",
+                    () => Dialogs.CancellingPrint(() => Click(f, "btn_in_nhieu_Click")));
+                Assert.Empty(StandIn.Since(mark, "CPN_PHIEU_THU_206_1"));
+            }
+        }
+
+        [Fact]
         public void Outgoing_confirm_to_247_refuses_a_bill_with_cod()
         {
             var msg = ConfirmOutgoing("770", "247", "50000");

@@ -188,7 +188,7 @@ namespace transporter.Forms.KT
             {
                 b_bill_a4 = "K";
             }
-            // The PDF path needs no printer. If the dialog is cancelled, printer stays empty.
+            // The PDF path needs no printer. If the dialog is cancelled, nothing is printed.
             if (b_kieu != "X")
             {
                 printDialog1.Document = printDocument1;
@@ -197,6 +197,7 @@ namespace transporter.Forms.KT
                 {
                     printer = printDocument1.PrinterSettings.PrinterName;
                 }
+                else if (b_kieu != "xem") return;
             }
 
             b_bill_bphat = "C";

@@ -92,9 +92,10 @@ namespace transporter.Forms.KT
 
             if (result == DialogResult.OK)
             {
-                // machinename stays empty if the dialog is not confirmed.
+                // A cancelled dialog prints nothing.
                 machinename = printDocument1.PrinterSettings.PrinterName;
             }
+            else return;
 
             DataTable dtlk = grid2.Fdt_CTRUC_BANG(gr_lke);
             grid2.P_THEM_CHON(ref dtlk, gr_lke);
