@@ -844,6 +844,35 @@ namespace QuameFen.Tests
             Assert.Contains("N'42'", sk[1]);
         }
 
+        [Fact]
+        public void Xem_at_490_makes_the_paired_receipt_pdf_that_the_merge_names()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "490";
+            Cthuvien.se.b_bc_goc_url = "";
+            System.IO.Directory.CreateDirectory("C:/PDF"); // C:\PDF of the program, as MONO_IOMAP writes it
+            string pdf = "C:/PDF/mau_chung_T041.pdf";
+            System.IO.File.Delete(pdf);
+            StandIn.Answering(new Dictionary<string, string>
+            {
+                ["CPN_LOAI_TIEU_DE"] = "ten\nA4\n",
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_TIM_KIEM_BP_850"] = "so_id\tso_hieu\n41\tT041\n42\tT042\n",
+                ["CPN_PHIEU_THU"] = "so_hieu\nT041\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.tim_kiem_850())
+                {
+                    f.Show();
+                    Click(f, "tim_Click");
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_bp");
+                    foreach (var r in gr.Rows) r.Selected = true;
+                    Messages(() => Job(() => Click(f, "btn_in_Click"))); // the merged file opens in Windows' PDF viewer, not here
+                }
+            });
+            Assert.True(System.IO.File.Exists(pdf));
+            System.IO.File.Delete(pdf);
+        }
+
         // ---- manifests: the handlers the screens' controls now reach
 
         /// <summary>Makes row 0 of the grid the active one, as a click on it does.</summary>

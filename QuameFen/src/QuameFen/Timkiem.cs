@@ -1194,7 +1194,7 @@ namespace QuameFen
                                 }
                                 else
                                 {
-                                    BC_KT frm1 = new BC_KT(dataset_in, TEN_BC + ".rpt", "1");
+                                    BC_KT_PDF frm1 = new BC_KT_PDF(dataset_in, TEN_BC + ".rpt", "1000", chuoi_in_thi, sohieu);
                                 }
                             }
                             else

@@ -1223,7 +1223,7 @@ namespace transporter.Forms.KT
 									}
 									else
 									{
-										QuameFen.BC_KT rpt = new QuameFen.BC_KT(ds_bill, ten_bc_in + ".rpt", "1");
+										QuameFen.BC_KT_PDF rpt = new QuameFen.BC_KT_PDF(ds_bill, ten_bc_in + ".rpt", "1000", name_printer, i_so_hieu);
 									}
 								}
 							}
