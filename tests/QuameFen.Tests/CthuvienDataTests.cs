@@ -153,6 +153,43 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Two_full_a4_bills_on_one_a4_keep_the_upper_bill_in_the_upper_half()
+        {
+            var tep = new System.Collections.Generic.List<string>();
+            foreach (var bill in new[] { "B001", "B002" })
+            {
+                string f = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bill-" + Guid.NewGuid().ToString("N") + ".pdf");
+                using (var fs = new System.IO.FileStream(f, System.IO.FileMode.Create))
+                using (var doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4))
+                {
+                    iTextSharp.text.pdf.PdfWriter.GetInstance(doc, fs);
+                    doc.Open();
+                    doc.Add(new iTextSharp.text.Paragraph("Phieu thu " + bill));
+                    doc.Close();
+                }
+                tep.Add(f);
+            }
+            string ra = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bill_ghep-" + Guid.NewGuid().ToString("N") + ".pdf");
+            try
+            {
+                lenh.ghep_PDF(tep, ra, "A4", "khac");
+                var r = new iTextSharp.text.pdf.PdfReader(ra);
+                string nd = System.Text.Encoding.ASCII.GetString(r.GetPageContent(1));
+                r.Close();
+                // The first bill drawn (the upper one) is clipped to the sheet's upper half, y 420.9 to 841.9.
+                var clip = System.Text.RegularExpressions.Regex.Match(nd, @"([-\d.]+) ([-\d.]+) ([-\d.]+) ([-\d.]+) re\s+W\s+n");
+                Assert.True(clip.Success && clip.Index < nd.IndexOf(" Do"), nd);
+                Assert.InRange(double.Parse(clip.Groups[2].Value, System.Globalization.CultureInfo.InvariantCulture), 420, 422);
+                Assert.InRange(double.Parse(clip.Groups[4].Value, System.Globalization.CultureInfo.InvariantCulture), 420, 422);
+            }
+            finally
+            {
+                foreach (var f in tep) System.IO.File.Delete(f);
+                System.IO.File.Delete(ra);
+            }
+        }
+
+        [Fact]
         public void Sign_in_asks_the_database_and_keeps_what_the_user_typed()
         {
             StandIn.Use();

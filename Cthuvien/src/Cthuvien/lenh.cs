@@ -673,8 +673,13 @@ namespace Cthuvien
                 if (laNuaTren)
                 {
                     // With no shift, the top half of the source page lands in the upper half of
-                    // the sheet.
+                    // the sheet. The clip keeps its lower half off the lower half of the sheet.
+                    cb.SaveState();
+                    cb.Rectangle(0f, halfH, fullW, halfH);
+                    cb.Clip();
+                    cb.NewPath();
                     cb.AddTemplate(page, 1f, 0, 0, 1f, 0f, 0f);
+                    cb.RestoreState();
                 }
                 else
                 {
