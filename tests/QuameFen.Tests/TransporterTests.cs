@@ -873,6 +873,35 @@ namespace QuameFen.Tests
             Assert.Contains("N'42'", sk[1]);
         }
 
+        [Fact]
+        public void Xem_at_490_makes_the_paired_receipt_pdf_that_the_merge_names()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "490";
+            Cthuvien.se.b_bc_goc_url = "";
+            System.IO.Directory.CreateDirectory("C:/PDF"); // C:\PDF of the program, as MONO_IOMAP writes it
+            string pdf = "C:/PDF/mau_chung_T041.pdf";
+            System.IO.File.Delete(pdf);
+            StandIn.Answering(new Dictionary<string, string>
+            {
+                ["CPN_LOAI_TIEU_DE"] = "ten\nA4\n",
+                ["PBP_KIEU_BC"] = "ten_bc\tkieu\nmau_chung\t\n",
+                ["CPN_TIM_KIEM_BP_850"] = "so_id\tso_hieu\n41\tT041\n42\tT042\n",
+                ["CPN_PHIEU_THU"] = "so_hieu\nT041\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.tim_kiem_850())
+                {
+                    f.Show();
+                    Click(f, "tim_Click");
+                    var gr = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_bp");
+                    foreach (var r in gr.Rows) r.Selected = true;
+                    Messages(() => Job(() => Click(f, "btn_in_Click"))); // the merged file opens in Windows' PDF viewer, not here
+                }
+            });
+            Assert.True(System.IO.File.Exists(pdf));
+            System.IO.File.Delete(pdf);
+        }
+
         // ---- manifests: the handlers the screens' controls now reach
 
         /// <summary>Makes row 0 of the grid the active one, as a click on it does.</summary>
@@ -1040,6 +1069,21 @@ namespace QuameFen.Tests
                 Assert.Empty(msg);
                 Assert.Equal(2, StandIn.Calls(mark).Count(l => l.Contains("CPN_PHIEU_THU_206_1"))); // each ticked bill's receipt
                 Assert.EndsWith("phieu_thu_207.rpt", Cthuvien.se.b_bc_goc_url);
+            }
+        }
+
+        [Fact]
+        public void Cancelling_the_print_dialog_prints_no_receipt()
+        {
+            Cthuvien.se.Fse_KTRA().ma_dvi = "291";
+            using (var f = new transporter.Forms.KT.bke_di_gxe())
+            {
+                Messages(() => f.Show());
+                F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").DataSource = Table("so_hieu,so_id,xac_nhan", new object[] { "G001", "61", "X" });
+                Cthuvien.se.b_bc_goc_url = "";
+                StandIn.Answering("CPN_PHIEU_THU_206_1", "so_hieu\tbill_dtac\tbill_kh\tbarcode\tbarcode_dtac\tbarcode_kh\tqr_code\nG001\t\t\t\t\t\t\n",
+                    () => Dialogs.CancellingPrint(() => Click(f, "btn_in_nhieu_Click")));
+                Assert.Empty(StandIn.Since(mark, "CPN_PHIEU_THU_206_1"));
             }
         }
 
