@@ -151,18 +151,20 @@ namespace QuameFen.Tests
 
         // ---- xem_bao_cao_khai_thac: operations reports (fMain.nhap_kho.cs "Bill chưa hoàn thành")
 
+        /// <summary>The operations report screen as fMain.nhap_kho.cs's items open it: a title, two dates, a report name.</summary>
+        static QuameFen.Forms.xem_bao_cao_khai_thac KhaiThac(string lable1, string ten_bao_cao)
+        {
+            var f = new QuameFen.Forms.xem_bao_cao_khai_thac { lable1 = lable1, lable2 = "Từ ngày", lable3 = "Đến ngày", visible3 = true, ten_bao_cao = ten_bao_cao };
+            Dialogs.With(() => f.Show());
+            return f;
+        }
+
         [Fact]
         public void Unfinished_bills_report_sends_the_two_days_and_the_customer()
         {
             Customers();
-            using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+            using (var f = KhaiThac("Bill chưa hoàn thành", "bill_treo"))
             {
-                f.lable1 = "Bill chưa hoàn thành";
-                f.lable2 = "Từ ngày";
-                f.lable3 = "Đến ngày";
-                f.visible3 = true;
-                f.ten_bao_cao = "bill_treo";
-                f.Show();
                 F<MaskedTextBox>(f, "ngay_d").Text = "01/11/2026";
                 F<MaskedTextBox>(f, "ngay_c").Text = "30/11/2026";
                 Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
@@ -198,14 +200,8 @@ namespace QuameFen.Tests
             StandIn.Answering("CPN_BP_TT_BILL_DLAY_XEM_163_2", "so_hieu\ttrang_thai\nBILL631\tĐang phát\nBILL632\tĐã phát\n", () =>
             {
                 // As the menu item opens it (fMain.nhap_kho.cs, "Thống kê trạng thái phát").
-                using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+                using (var f = KhaiThac("Báo cáo trạng thái bưu phẩm", "tinh_trang_bill"))
                 {
-                    f.lable1 = "Báo cáo trạng thái bưu phẩm";
-                    f.lable2 = "Từ ngày";
-                    f.lable3 = "Đến ngày";
-                    f.visible3 = true;
-                    f.ten_bao_cao = "tinh_trang_bill";
-                    Dialogs.With(() => f.Show());
                     Dialogs.With(() => Click(f, "ultraButton1_Click"));
                     var cells = Exported(() => Dialogs.With(() => Job(() => Click(f, "btn_excel_Click"))));
                     Assert.Contains("BILL631", cells);
@@ -220,14 +216,8 @@ namespace QuameFen.Tests
             Customers();
             SignIn("166");
             // As the menu item opens it (fMain.nhap_kho.cs, "Thống kê trạng thái phát"); 166 gets "Chi tiết kiện" but no route list.
-            using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+            using (var f = KhaiThac("Báo cáo trạng thái bưu phẩm", "tinh_trang_bill"))
             {
-                f.lable1 = "Báo cáo trạng thái bưu phẩm";
-                f.lable2 = "Từ ngày";
-                f.lable3 = "Đến ngày";
-                f.visible3 = true;
-                f.ten_bao_cao = "tinh_trang_bill";
-                Dialogs.With(() => f.Show());
                 sql.Take();
                 Dialogs.With(() => Click(f, "ultraButton3_Click"));
                 Assert.Contains("@p8=N'', @p9=N'0'", Call1(sql.Take(), "CPN_BP_SK_CTIET_XEM") ?? "");
@@ -241,14 +231,8 @@ namespace QuameFen.Tests
             StandIn.Answering(new Dictionary<string, string> { ["BP_KIEU_QL_XEM"] = "NV\tKIEU\nkieu_000\tC\n", ["CPN_MA_TUYENPHAT_XEM"] = "ma\tbcuoc\nT1\tC\n" }, () =>
             {
                 // As the menu item opens it (fMain.nhap_kho.cs, "Báo cáo thù lao tuyến phát"), at a unit other than 000.
-                using (var f = new QuameFen.Forms.xem_bao_cao_khai_thac())
+                using (var f = KhaiThac("Báo cáo thù lao tuyến phát", "thu_lao_tuyen_phat"))
                 {
-                    f.lable1 = "Báo cáo thù lao tuyến phát";
-                    f.lable2 = "Từ ngày";
-                    f.lable3 = "Đến ngày";
-                    f.visible3 = true;
-                    f.ten_bao_cao = "thu_lao_tuyen_phat";
-                    Dialogs.With(() => f.Show());
                     sql.Take();
                     Dialogs.With(() => Job(() => Click(f, "ultraButton1_Click")));
                     Assert.NotNull(Call1(sql.Take(), "CPN_CN_TUYENPHAT_TINH_1"));
