@@ -653,8 +653,10 @@ namespace QuameFen.Tests
             Assert.Contains("Bill lỗi: EB970_2-Thiếu số điện thoại hoặc địa chỉ người nhận", msg[1]);
         }
 
-        [Fact]
-        public void A_247_manifest_of_unit_211_whose_token_call_is_refused_lists_each_bill_after_the_save()
+        [Theory]
+        [InlineData("0", "")] // the web stand-in knows no such 247 account
+        [InlineData("50000", "tuyến 247 ko nhận cod")]
+        public void A_247_manifest_of_unit_211_lists_each_refused_bill_after_the_save(string cod, string why)
         {
             WebStandIn.Use();
             Cthuvien.se.Fse_KTRA().ma_dvi = "211";
@@ -671,12 +673,12 @@ namespace QuameFen.Tests
                 List<string> msg = null;
                 StandIn.Answering("BP_MA_BCUOC_DT", "ma\tten\n247DPLBD\t247 Bình Dương\n", () =>
                     StandIn.Answering("CPN_DT_BP_247", "cod\tquan_huyen\tphuong_xa\tten_nhan\tdt_nhan\tghi_chu\tloai_bp\tdv\ttinh\tkgia\tkluong\n"
-                        + "0\tĐống Đa\tLáng Hạ\tNguyễn Văn A\t0901234567\tTài liệu\t1\tCPN\tHà Nội\t0\t1.2\n",
-                        () => msg = Messages(() => Click(f, "btn_xn_Click")))); // the web stand-in knows no such 247 account
+                        + cod + "\tĐống Đa\tLáng Hạ\tNguyễn Văn A\t0901234567\tTài liệu\t1\tCPN\tHà Nội\t0\t1.2\n",
+                        () => msg = Messages(() => Click(f, "btn_xn_Click"))));
                 Assert.NotNull(Sent("CPN_KT_XN_BP_CUOC_DI_207_1"));
                 Assert.Equal(2, msg.Count);
                 Assert.Contains("Xác nhận số liệu đi thành công", msg[0]);
-                Assert.Matches("Bill lỗi: EB211-.+EB211_1-", msg[1]);
+                Assert.Matches("Bill lỗi: EB211-.+EB211_1-" + why, msg[1]);
             }
         }
 

@@ -843,7 +843,7 @@ namespace transporter.Forms.KT
                     {
                         // An exception inside a row (a failed token or order call) puts the bill
                         // and its message in the failure list, and the loop moves on to the next
-                        // row. The return on a COD mismatch still leaves the whole method.
+                        // row. A parcel with COD goes there too.
                         try
                         {
                             string bill = dtb_khac_hang.Rows[dong]["so_hieu"].ToString();
@@ -859,9 +859,9 @@ namespace transporter.Forms.KT
                             }
                             string dchi = dtb_khac_hang.Rows[dong]["dchi"].ToString();
                             DataTable dtb = P_BILL_GOC(so_id);
-                            // COD arrives with a ".00" suffix, so "0.00" becomes "0". Any COD
-                            // other than 0 or empty stops the whole confirmation before the save,
-                            // because this route does not accept COD.
+                            // COD arrives with a ".00" suffix, so "0.00" becomes "0". A parcel with
+                            // any COD other than 0 or empty is not booked but listed, because this
+                            // route does not accept COD.
                             string cod = dtb.Rows[0]["cod"].ToString().Replace(".00", "");
                             string huyen = dtb.Rows[0]["quan_huyen"].ToString();
                             if (cod == "0" || cod == "")
@@ -870,8 +870,7 @@ namespace transporter.Forms.KT
                             }
                             else
                             {
-                                MessageBox.Show("Lỗi bill: " + bill + " tuyến 247 ko nhận cod");
-                                return;
+                                throw new Exception("tuyến 247 ko nhận cod");
                             }
                             string xa = dtb.Rows[0]["phuong_xa"].ToString();
                             string ten_nhan = dtb.Rows[0]["ten_nhan"].ToString();
