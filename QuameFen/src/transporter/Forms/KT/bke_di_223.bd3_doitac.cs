@@ -345,18 +345,16 @@ namespace transporter.Forms.KT
             catch { }
             if (((nsd.ma_dvi == "560" || nsd.ma_dvi == "141" || nsd.ma_dvi == "230" || nsd.ma_dvi == "142" || nsd.ma_dvi == "148" || nsd.ma_dvi == "251" || nsd.ma_dvi == "250" || nsd.ma_dvi == "252" || nsd.ma_dvi == "253" || nsd.ma_dvi == "254" || nsd.ma_dvi == "255" || nsd.ma_dvi == "530" || nsd.ma_dvi == "531" || nsd.ma_dvi == "610" || nsd.ma_dvi == "611" || nsd.ma_dvi == "630" || nsd.ma_dvi == "631" || nsd.ma_dvi == "650" || nsd.ma_dvi == "651" || nsd.ma_dvi == "260" || nsd.ma_dvi == "261" || nsd.ma_dvi == "262" || nsd.ma_dvi == "570" || nsd.ma_dvi == "571" || nsd.ma_dvi == "572" || nsd.ma_dvi == "720" || nsd.ma_dvi == "590" || nsd.ma_dvi == "730" || nsd.ma_dvi == "740" || nsd.ma_dvi == "741" || nsd.ma_dvi == "743" || nsd.ma_dvi == "680" || nsd.ma_dvi == "681" || nsd.ma_dvi == "682" || nsd.ma_dvi == "683" || nsd.ma_dvi == "684" || nsd.ma_dvi == "685" || nsd.ma_dvi == "150" || nsd.ma_dvi == "260" || nsd.ma_dvi == "300" || nsd.ma_dvi == "460" || nsd.ma_dvi == "360" || nsd.ma_dvi == "642" || nsd.ma_dvi == "320" || nsd.ma_dvi == "620" || nsd.ma_dvi == "470" || nsd.ma_dvi == "380" || nsd.ma_dvi == "390" || nsd.ma_dvi == "400" || nsd.ma_dvi == "401" || nsd.ma_dvi == "402" || nsd.ma_dvi == "290" || nsd.ma_dvi == "420" || nsd.ma_dvi == "430" || nsd.ma_dvi == "310" || nsd.ma_dvi == "450" || nsd.ma_dvi == "190" || nsd.ma_dvi == "500" || nsd.ma_dvi == "330" || nsd.ma_dvi == "331" || nsd.ma_dvi == "332" || nsd.ma_dvi == "280" || nsd.ma_dvi == "340" || nsd.ma_dvi == "660" || nsd.ma_dvi == "460" || nsd.ma_dvi == "850" || nsd.ma_dvi == "210" || nsd.ma_dvi == "900" || nsd.ma_dvi == "920" || nsd.ma_dvi == "910" || nsd.ma_dvi == "890" || nsd.ma_dvi == "510" || nsd.ma_dvi == "350" || nsd.ma_dvi == "351" || nsd.ma_dvi == "930" || nsd.ma_dvi == "130" || nsd.ma_dvi == "950" || nsd.ma_dvi == "490" || nsd.ma_dvi == "640" || nsd.ma_dvi == "641" || nsd.ma_dvi == "642" || nsd.ma_dvi == "650" || nsd.ma_dvi == "651" || nsd.ma_dvi == "520" || nsd.ma_dvi == "160" || nsd.ma_dvi == "170" || nsd.ma_dvi == "120" || nsd.ma_dvi == "710" || nsd.ma_dvi == "550" || b_kieu_cty == "740" || nsd.ma_dvi == "990" || nsd.ma_dvi == "780" || nsd.ma_dvi == "700" || nsd.ma_dvi == "860" || nsd.ma_dvi == "861" || nsd.ma_dvi == "840" || nsd.ma_dvi == "841" || nsd.ma_dvi == "842") && b_so_cot == 1))
             {
-                // These writes go by index, so they rely on the order in which the header columns
-                // were added above.
-                dt2.Rows[0][5] = b_so_bke;
+                dt2.Rows[0]["so_bke"] = b_so_bke;
                 // Totals are taken over dt, so for 620 they include the sokien values defaulted to
                 // "1" in the row loop.
-                dt2.Rows[0][6] = bang.Fn_TIM_TONG(dt, "kluong");
-                dt2.Rows[0][7] = dt.Rows.Count;
+                dt2.Rows[0]["tong_kl"] = bang.Fn_TIM_TONG(dt, "kluong");
+                dt2.Rows[0]["tong_sl"] = dt.Rows.Count;
                 try
                 {
-                    dt2.Rows[0][8] = ma_dtac1;
+                    dt2.Rows[0]["dtac"] = ma_dtac1;
                     // The list number is wrapped in '*', so "BK01" becomes "*BK01*".
-                    dt2.Rows[0][9] = "*" + b_so_bke + "*";
+                    dt2.Rows[0]["barcode"] = "*" + b_so_bke + "*";
                 }
                 catch { }
                 if (nsd.ma_dvi == "620")
