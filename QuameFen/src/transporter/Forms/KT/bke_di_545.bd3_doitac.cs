@@ -307,15 +307,15 @@ namespace transporter.Forms.KT
             }
             if ((!(fse_ktra.ma_dvi != "560" && fse_ktra.ma_dvi != "141" && fse_ktra.ma_dvi != "230" && fse_ktra.ma_dvi != "142" && fse_ktra.ma_dvi != "148" && fse_ktra.ma_dvi != "251" && fse_ktra.ma_dvi != "250" && fse_ktra.ma_dvi != "252" && fse_ktra.ma_dvi != "253" && fse_ktra.ma_dvi != "254" && fse_ktra.ma_dvi != "255" && fse_ktra.ma_dvi != "530" && fse_ktra.ma_dvi != "531" && fse_ktra.ma_dvi != "610" && fse_ktra.ma_dvi != "611" && fse_ktra.ma_dvi != "630" && fse_ktra.ma_dvi != "631" && fse_ktra.ma_dvi != "650" && fse_ktra.ma_dvi != "651" && fse_ktra.ma_dvi != "260" && fse_ktra.ma_dvi != "261" && fse_ktra.ma_dvi != "262" && fse_ktra.ma_dvi != "570" && fse_ktra.ma_dvi != "571" && fse_ktra.ma_dvi != "572" && fse_ktra.ma_dvi != "720" && fse_ktra.ma_dvi != "590" && fse_ktra.ma_dvi != "730" && fse_ktra.ma_dvi != "740" && fse_ktra.ma_dvi != "741" && fse_ktra.ma_dvi != "743" && fse_ktra.ma_dvi != "680" && fse_ktra.ma_dvi != "681" && fse_ktra.ma_dvi != "682" && fse_ktra.ma_dvi != "683" && fse_ktra.ma_dvi != "684" && fse_ktra.ma_dvi != "685" && fse_ktra.ma_dvi != "150" && fse_ktra.ma_dvi != "300" && fse_ktra.ma_dvi != "460" && fse_ktra.ma_dvi != "360" && fse_ktra.ma_dvi != "642" && fse_ktra.ma_dvi != "320" && fse_ktra.ma_dvi != "620" && fse_ktra.ma_dvi != "470" && fse_ktra.ma_dvi != "380" && fse_ktra.ma_dvi != "390" && fse_ktra.ma_dvi != "400" && fse_ktra.ma_dvi != "401" && fse_ktra.ma_dvi != "402" && fse_ktra.ma_dvi != "290" && fse_ktra.ma_dvi != "420" && fse_ktra.ma_dvi != "430" && fse_ktra.ma_dvi != "310" && fse_ktra.ma_dvi != "450" && fse_ktra.ma_dvi != "190" && fse_ktra.ma_dvi != "500" && fse_ktra.ma_dvi != "330" && fse_ktra.ma_dvi != "331" && fse_ktra.ma_dvi != "332" && fse_ktra.ma_dvi != "280" && fse_ktra.ma_dvi != "340" && fse_ktra.ma_dvi != "660" && fse_ktra.ma_dvi != "850" && fse_ktra.ma_dvi != "210" && fse_ktra.ma_dvi != "900" && fse_ktra.ma_dvi != "920" && fse_ktra.ma_dvi != "910" && fse_ktra.ma_dvi != "890" && fse_ktra.ma_dvi != "510" && fse_ktra.ma_dvi != "350" && fse_ktra.ma_dvi != "351" && fse_ktra.ma_dvi != "930" && fse_ktra.ma_dvi != "130" && fse_ktra.ma_dvi != "950" && fse_ktra.ma_dvi != "490" && fse_ktra.ma_dvi != "640" && fse_ktra.ma_dvi != "641" && fse_ktra.ma_dvi != "520" && fse_ktra.ma_dvi != "160" && fse_ktra.ma_dvi != "170" && fse_ktra.ma_dvi != "120" && fse_ktra.ma_dvi != "710" && fse_ktra.ma_dvi != "550" && b_kieu_cty != "740" && fse_ktra.ma_dvi != "990" && fse_ktra.ma_dvi != "780" && fse_ktra.ma_dvi != "700" && fse_ktra.ma_dvi != "860" && fse_ktra.ma_dvi != "861" && fse_ktra.ma_dvi != "840" && fse_ktra.ma_dvi != "841") || fse_ktra.ma_dvi == "842") && b_so_cot == 1)
             {
-                dt.Rows[0][5] = b_so_bke;
+                dt.Rows[0]["so_bke"] = b_so_bke;
                 // Totals are read from dt_, the query result, not from the built table, so they do
                 // not depend on which table is sent.
-                dt.Rows[0][6] = bang.Fn_TIM_TONG(dt_, "kluong");
-                dt.Rows[0][7] = dt_.Rows.Count;
+                dt.Rows[0]["tong_kl"] = bang.Fn_TIM_TONG(dt_, "kluong");
+                dt.Rows[0]["tong_sl"] = dt_.Rows.Count;
                 try
                 {
-                    dt.Rows[0][8] = text3;
-                    dt.Rows[0][9] = "*" + b_so_bke + "*";
+                    dt.Rows[0]["dtac"] = text3;
+                    dt.Rows[0]["barcode"] = "*" + b_so_bke + "*";
                 }
                 catch
                 {
