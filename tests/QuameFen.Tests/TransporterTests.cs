@@ -522,6 +522,31 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Outgoing_off_route_search_leaves_the_cursor_on_the_found_bills_row()
+        {
+            StandIn.Answering(new Dictionary<string, string>
+            {
+                ["CPN_BP_TON"] = "stt\tso_id\tso_hieu\tkluong\ttinh\n1\t61\tG001\t1200\tHNI\n",
+                ["CPN_SO_HIEU_CTU"] = "so_id\n72\n",
+                ["CPN_BILL_DI_TIM"] = "so_id_ctu\tngay_ht\n20261214654321\t20261214\n",
+                ["CPN_CTU_DI_CUOC_PHAT_XN_CT_207"] = "stt\tso_id\tngay_ht\tma_kh\tso_hieu\tkluong\ttinh\thuyen\tcod\tkluong_phat\tloai_bp_phat\tdv_bs\tcuoc_phat\tcuoc_bs\tghi_chu\tdchi\tbill_dtac\n"
+                    + "1\t71\t20261214\tKH01\tB001\t100\tHNI\t\t0\t100\t\t\t0\t0\t\t\t\n2\t72\t20261214\tKH01\tB002\t200\tHNI\t\t0\t200\t\t\t0\t0\t\t\t\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_di_206())
+                {
+                    f.CreateControl();
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    Click(f, "btn_ton_Click"); // the pending bills give the grid its columns
+                    F<CheckBox>(f, "chk_lactuyen").Checked = true;
+                    F<Control>(f, "so_hieu").Text = "B002";
+                    Messages(() => Call(f, "so_hieu_KeyDown", f, new KeyEventArgs(Keys.Return)));
+                    Assert.Equal("B002", F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_lke").ActiveRow.Cells["so_hieu"].Text);
+                }
+            });
+        }
+
+        [Fact]
         public void Outgoing_confirm_is_refused_in_off_route_search_mode()
         {
             using (var f = new transporter.Forms.KT.bke_di_206())

@@ -22,6 +22,7 @@ namespace transporter.Forms.KT
             if (e.KeyCode == Keys.Return)
             { if (so_hieu.Text.Trim() != "")
                 {
+                    string so_hieu_quet = so_hieu.Text.ToUpper();
                     BILL_CT();
                     so_hieu.Text = "";
                     if (bill_dtac.Checked)
@@ -35,7 +36,8 @@ namespace transporter.Forms.KT
                     else
                     {
                         // b_so_row_tim is 0 both for a new bill and for a match on row 0. Either
-                        // way row 0 is activated.
+                        // way the scanned bill's row is activated; a bill not in the grid leaves
+                        // focus in the box.
                         if (b_so_row_tim > 0)
                         {
                             gr_lke.Rows[b_so_row_tim].Activate();
@@ -43,7 +45,9 @@ namespace transporter.Forms.KT
                         else
                         {
                             b_so_hieu_enter = "1";
-                            gr_lke.Rows[0].Activate();
+                            int kt_row_quet = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu_quet);
+                            if (kt_row_quet < 0) { so_hieu.Focus(); return; }
+                            gr_lke.Rows[kt_row_quet].Activate();
                         }
                         string ten_cot = P_COT_SUA();
                         if (ten_cot != "")
