@@ -521,19 +521,21 @@ namespace QuameFen.Tests
             }
         }
 
-        [Fact]
-        public void Outgoing_off_route_search_leaves_the_cursor_on_the_found_bills_row()
+        [Theory]
+        [InlineData(typeof(transporter.Forms.KT.bke_di_206), "CPN_CTU_DI_CUOC_PHAT_XN_CT_207")]
+        [InlineData(typeof(transporter.Forms.KT.bke_di), "CPN_CTU_DI_CUOC_PHAT_XN_CT")]
+        public void Outgoing_off_route_search_leaves_the_cursor_on_the_found_bills_row(Type form, string list)
         {
             StandIn.Answering(new Dictionary<string, string>
             {
                 ["CPN_BP_TON"] = "stt\tso_id\tso_hieu\tkluong\ttinh\n1\t61\tG001\t1200\tHNI\n",
                 ["CPN_SO_HIEU_CTU"] = "so_id\n72\n",
                 ["CPN_BILL_DI_TIM"] = "so_id_ctu\tngay_ht\n20261214654321\t20261214\n",
-                ["CPN_CTU_DI_CUOC_PHAT_XN_CT_207"] = "stt\tso_id\tngay_ht\tma_kh\tso_hieu\tkluong\ttinh\thuyen\tcod\tkluong_phat\tloai_bp_phat\tdv_bs\tcuoc_phat\tcuoc_bs\tghi_chu\tdchi\tbill_dtac\n"
+                [list] = "stt\tso_id\tngay_ht\tma_kh\tso_hieu\tkluong\ttinh\thuyen\tcod\tkluong_phat\tloai_bp_phat\tdv_bs\tcuoc_phat\tcuoc_bs\tghi_chu\tdchi\tbill_dtac\n"
                     + "1\t71\t20261214\tKH01\tB001\t100\tHNI\t\t0\t100\t\t\t0\t0\t\t\t\n2\t72\t20261214\tKH01\tB002\t200\tHNI\t\t0\t200\t\t\t0\t0\t\t\t\n",
             }, () =>
             {
-                using (var f = new transporter.Forms.KT.bke_di_206())
+                using (var f = (Form)Activator.CreateInstance(form))
                 {
                     f.CreateControl();
                     Pick(F<Control>(f, "ma_dtac"), "DT01");

@@ -602,6 +602,7 @@ namespace transporter.Forms.KT
             {
                 if (so_hieu.Text.Trim() != "")
                 {
+                    string so_hieu_quet = so_hieu.Text.ToUpper();
                     BILL_CT();
                     // The box is cleared after BILL_CT has read it, ready for the next scan.
                     so_hieu.Text = "";
@@ -622,9 +623,11 @@ namespace transporter.Forms.KT
                     else
                     {
                         b_so_hieu_enter = "1";
-                        // Editing starts on the first grid row, which throws if the grid has no
-                        // rows.
-                        gr_lke.Rows[0].Activate();
+                        // Editing starts on the scanned bill's row; a bill not in the grid leaves
+                        // focus in the box.
+                        int i_quet = grid2.Fi_TIM_ROW(gr_lke, "so_hieu", so_hieu_quet);
+                        if (i_quet < 0) { so_hieu.Focus(); return; }
+                        gr_lke.Rows[i_quet].Activate();
                         string b_cot_sua = P_COT_SUA();
                         if (b_cot_sua != "")
                         {
