@@ -1236,9 +1236,8 @@ namespace QuameFen
                     }
 
                     // Opening a .pdf path through Process.Start shows it in the viewer Windows has
-                    // set for PDF files. Office 955 always opens the A5 file; the others open the
-                    // A5 file or the A4 file according to in_pdf2.
-                    if (nsd.ma_dvi == "955")
+                    // set for PDF files. The A5 file or the A4 file is opened according to in_pdf2.
+                    if (nsd.ma_dvi == "955" & in_pdf2 == "C")
                     {
                         Process.Start("C:\\PDF\\bill_ghep.pdf");
                     }

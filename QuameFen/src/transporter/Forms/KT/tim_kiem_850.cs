@@ -1270,10 +1270,9 @@ namespace transporter.Forms.KT
 						}
 						if (b_kieu == "X")
 						{
-										// The file opened must be the one just merged. Unit 955
-										// and A5 runs use bill_ghep.pdf, and the rest use the
-										// timestamped file.
-										if (se_kt.ma_dvi == "955")
+										// The file opened must be the one just merged. A5 runs
+										// use bill_ghep.pdf, and the rest use the timestamped file.
+										if (se_kt.ma_dvi == "955" & b_mau_a5 == "C")
 										{
 													System.Diagnostics.Process.Start("C:\\PDF\\bill_ghep.pdf");
 												}
