@@ -747,6 +747,7 @@ namespace QuameFen
                                 dt = dbsql.Fdt_LKE(p3, "CPN_PHIEU_THU");
                                 dt.Columns.Add("qr_code");
                                 sohieu = dt.Rows[0]["so_hieu"].ToString();
+                                qrcode = "";
                                 try
                                 {
                                     if(sohieu!="")

@@ -731,6 +731,7 @@ namespace transporter.Forms.KT
 								df_bill = dbsql.Fdt_LKE(p, "CPN_PHIEU_THU");
 								df_bill.Columns.Add("qr_code");
 								string i_so_hieu = df_bill.Rows[0]["so_hieu"].ToString();
+								i_qr_cpn = "";
 								try
 								{
 									if (i_so_hieu != "")
