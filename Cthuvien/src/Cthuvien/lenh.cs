@@ -740,6 +740,7 @@ namespace Cthuvien
                 };
 
                 var process = Process.Start(processStartInfo);
+                process.WaitForExit(20000); // the handler spools the file before it is ended, as InFilePdfNgam waits
                 if (!process.HasExited)
                 {
                     process.Kill();
