@@ -874,9 +874,9 @@ namespace QuameFen.Forms.GD
                 }
                 if (b_kieu == "X")
                 {
-                    // Only the timestamped A4 file is opened. In PDF mode this returns, so the
+                    // The merged file that was written is opened. In PDF mode this returns, so the
                     // print calls below are not reached from here.
-                    Process.Start("C:\\PDF\\bill_ghep" + timeStamp + ".pdf");
+                    Process.Start(bien2 == "C" ? "C:\\PDF\\bill_ghep" + timeStamp + ".pdf" : "C:\\PDF\\bill_ghep.pdf");
                     return;
                 }
                 if (se_nsd.ma_dvi == "490")
