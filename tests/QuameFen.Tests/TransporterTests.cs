@@ -383,6 +383,33 @@ namespace QuameFen.Tests
         }
 
         [Fact]
+        public void Incoming_223_confirms_the_shown_trip_after_another_trip_fails_to_load()
+        {
+            StandIn.Answering(new Dictionary<string, string>
+            {
+                ["CPN_BP_DEN_XN_LKE_1"] = "so_id_ctu\tten_ctu\n20261214000001\tBK1\n20261214000002\tBK2\n",
+                ["CPN_CTU_DEN_CT_ID_223"] = "so_hieu\tso_id\txac_nhan\tma_chuyen\nB001\t71\tX\tC01\n",
+            }, () =>
+            {
+                using (var f = new transporter.Forms.KT.bke_den_223())
+                {
+                    Messages(() => f.Show());
+                    Pick(F<Control>(f, "ma_dtac"), "DT01");
+                    var xn = F<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "gr_ctu_xn");
+                    xn.Rows[0].Activate();
+                    Call(f, "gr_ctu_xn_ClickCell", f, null);
+                    System.IO.File.Delete(System.IO.Path.Combine(StandIn.Folder, "CPN_CTU_DEN_CT_ID_223.tsv")); // the second trip's load gets no answer
+                    xn.Rows[1].Activate();
+                    Call(f, "gr_ctu_xn_ClickCell", f, null);
+                    Messages(() => Click(f, "btn_xn_Click"));
+                    string c = Sent("CPN_KT_XN_BP_DEN_223");
+                    Assert.Contains("B001", c);
+                    Assert.Contains("20261214000001", c);
+                }
+            });
+        }
+
+        [Fact]
         public void Incoming_confirm_refuses_a_date_it_cannot_read()
         {
             using (var f = new transporter.Forms.KT.bke_den())

@@ -186,7 +186,8 @@ namespace transporter.Forms.KT
         private void gr_ctu_xn_ClickCell(object sender, ClickCellEventArgs e)
         {
             // Errors are swallowed, so a click with no active row or a failed load changes nothing
-            // visible.
+            // visible; the trip id goes back to the trip whose bills the grid still shows.
+            string b_so_id_cu = b_so_id_ctu;
             try
             {
                 b_so_id_ctu = gr_ctu_xn.ActiveRow.Cells["so_id_ctu"].Value.ToString().Trim();
@@ -195,6 +196,8 @@ namespace transporter.Forms.KT
             }
             catch (Exception)
             {
+                b_so_id_ctu = b_so_id_cu;
+                txtso_id_ctu_den.Text = b_so_id_cu;
             }
         }
         private void btnchon_Click(object sender, EventArgs e)
