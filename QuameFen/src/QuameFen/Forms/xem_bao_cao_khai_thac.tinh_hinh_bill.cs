@@ -441,7 +441,8 @@ namespace QuameFen.Forms
 
         void tinh_hinh_bill_ctiet_excel(string b_kieu_in)
         {
-            string trang_thai = tt_phat.Value.ToString();
+            string trang_thai = "";
+            try { trang_thai = tt_phat.Value.ToString(); } catch { }
             Cthuvien.se.se_nsd ggt_se = Cthuvien.se.Fse_KTRA();
             string kieu_hinh_bc = "";
             try
