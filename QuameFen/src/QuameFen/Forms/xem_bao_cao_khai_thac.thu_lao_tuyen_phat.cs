@@ -1129,8 +1129,13 @@ namespace QuameFen.Forms
         /// </summary>
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
-            progressBarForm = new ProgressBarForm(100);
-            progressBarForm.Show();
+            // The form is created and shown on the UI thread, as van_tai_nhap_quariza does, where
+            // ProgressChanged and RunWorkerCompleted reach it.
+            Invoke((Delegate)new Action(delegate ()
+            {
+                progressBarForm = new ProgressBarForm(100);
+                progressBarForm.Show();
+            }));
 
             // Ticks once per second. When checkxuly is 1 the counter jumps to value, that step is
             // reported and the loop ends. While checkxuly stays 0 the last step is never reported:
