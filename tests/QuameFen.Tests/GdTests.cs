@@ -748,6 +748,25 @@ namespace QuameFen.Tests
             }
         }
 
+        [Theory]
+        [InlineData("diem_rot_ClickCell", "xa_nhat", "")]
+        public void Transport_farthest_stop_totals_each_other_stop_once(string handler, string cot, string xa_nhat)
+        {
+            using (var f = new van_tai_nhap())
+            {
+                F<Cthuvien.ma>(f, "soid").Text = "5";
+                var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
+                // The second stop is priced, the third not yet.
+                bang.bang_ultra(ref ds, Bang("ma,xa_nhat,huyen,ma_tinh,sl,cuoc_chinh,cuoc_bsung,p_phi,tong_cuoc,dthu",
+                    new object[] { "D1", xa_nhat, "", "HNI", "1", "", "", "", "", "" },
+                    new object[] { "D2", "", "", "HNI", "1", "100000", "0", "0", "100000", "100000" },
+                    new object[] { "D3", "", "", "HNI", "1", "", "", "", "", "" }), 0);
+                F<UltraGrid>(f, "diem_rot").Rows[0].Cells[cot].Activate();
+                Dialogs.With(() => Call(f, handler, handler == "P_DIEM_ROT" ? new object[0] : new object[] { f, null }));
+                Assert.Equal(100000d, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc_chinh").Value));
+            }
+        }
+
         [Fact]
         public void Transport_paste_of_three_drop_points_from_the_second_row_adds_the_rows_it_lacks()
         {
