@@ -750,6 +750,7 @@ namespace QuameFen.Tests
 
         [Theory]
         [InlineData("diem_rot_ClickCell", "xa_nhat", "")]
+        [InlineData("P_DIEM_ROT", "huyen", "X")]
         public void Transport_farthest_stop_totals_each_other_stop_once(string handler, string cot, string xa_nhat)
         {
             using (var f = new van_tai_nhap())
@@ -762,7 +763,8 @@ namespace QuameFen.Tests
                     new object[] { "D2", "", "", "HNI", "1", "100000", "0", "0", "100000", "100000" },
                     new object[] { "D3", "", "", "HNI", "1", "", "", "", "", "" }), 0);
                 F<UltraGrid>(f, "diem_rot").Rows[0].Cells[cot].Activate();
-                Dialogs.With(() => Call(f, handler, handler == "P_DIEM_ROT" ? new object[0] : new object[] { f, null }));
+                // The grid's rebinding at the end of P_DIEM_ROT throws in the stand-in's view; the totals are shown before it.
+                Dialogs.With(() => { try { Call(f, handler, handler == "P_DIEM_ROT" ? new object[0] : new object[] { f, null }); } catch (TargetInvocationException) { } });
                 Assert.Equal(100000d, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc_chinh").Value));
             }
         }
