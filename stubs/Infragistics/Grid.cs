@@ -490,9 +490,13 @@ namespace Infragistics.Win.UltraWinGrid
                 view.DataSource = null;
                 view.Columns.Clear();
                 if (bound != null) view.DataSource = bound.List;
+                if (bound?.Table != null) { bound.Table.TableClearing -= Table_Clearing; bound.Table.TableClearing += Table_Clearing; }
             }
             finally { applying = false; }
         }
+
+        /// <summary>Rows cleared (the source emptied or refilled) take the edit in progress with them: it is dropped.</summary>
+        private void Table_Clearing(object sender, DataTableClearEventArgs e) { if (sender == bound?.Table && view.IsCurrentCellInEditMode) view.CancelEdit(); }
 
         internal override void ApplyLayout()
         {

@@ -763,8 +763,7 @@ namespace QuameFen.Tests
                     new object[] { "D2", "", "", "HNI", "1", "100000", "0", "0", "100000", "100000" },
                     new object[] { "D3", "", "", "HNI", "1", "", "", "", "", "" }), 0);
                 F<UltraGrid>(f, "diem_rot").Rows[0].Cells[cot].Activate();
-                // The grid's rebinding at the end of P_DIEM_ROT throws in the stand-in's view; the totals are shown before it.
-                Dialogs.With(() => { try { Call(f, handler, handler == "P_DIEM_ROT" ? new object[0] : new object[] { f, null }); } catch (TargetInvocationException) { } });
+                Dialogs.With(() => Call(f, handler, handler == "P_DIEM_ROT" ? new object[0] : new object[] { f, null }));
                 Assert.Equal(100000d, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc_chinh").Value));
             }
         }
