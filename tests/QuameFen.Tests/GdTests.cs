@@ -625,24 +625,6 @@ namespace QuameFen.Tests
         }
 
         [Fact]
-        public void Transport_quariza_farthest_stop_totals_each_other_stop_once()
-        {
-            using (var f = new van_tai_nhap_quariza())
-            {
-                F<Cthuvien.ma>(f, "soid").Text = "5";
-                var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
-                // The second stop is priced, the third not yet.
-                bang.bang_ultra(ref ds, Bang("ma,xa_nhat,huyen,ma_tinh,sl,cuoc_chinh,cuoc_bsung,p_phi,tong_cuoc,dthu",
-                    new object[] { "D1", "", "", "HNI", "1", "", "", "", "", "" },
-                    new object[] { "D2", "", "", "HNI", "1", "100000", "0", "0", "100000", "100000" },
-                    new object[] { "D3", "", "", "HNI", "1", "", "", "", "", "" }), 0);
-                F<UltraGrid>(f, "diem_rot").Rows[0].Cells["xa_nhat"].Activate();
-                Call(f, "diem_rot_ClickCell", f, null);
-                Assert.Equal(100000d, Convert.ToDouble(F<Cthuvien.so>(f, "cuoc_chinh").Value));
-            }
-        }
-
-        [Fact]
         public void Transport_quariza_enter_on_a_fractional_freight_totals_the_revenue()
         {
             using (var f = new van_tai_nhap_quariza())
@@ -749,11 +731,12 @@ namespace QuameFen.Tests
         }
 
         [Theory]
-        [InlineData("diem_rot_ClickCell", "xa_nhat", "")]
-        [InlineData("P_DIEM_ROT", "huyen", "X")]
-        public void Transport_farthest_stop_totals_each_other_stop_once(string handler, string cot, string xa_nhat)
+        [InlineData(typeof(van_tai_nhap_quariza), "diem_rot_ClickCell", "xa_nhat", "")]
+        [InlineData(typeof(van_tai_nhap), "diem_rot_ClickCell", "xa_nhat", "")]
+        [InlineData(typeof(van_tai_nhap), "P_DIEM_ROT", "huyen", "X")]
+        public void Transport_farthest_stop_totals_each_other_stop_once(Type form, string handler, string cot, string xa_nhat)
         {
-            using (var f = new van_tai_nhap())
+            using (var f = (Form)Activator.CreateInstance(form))
             {
                 F<Cthuvien.ma>(f, "soid").Text = "5";
                 var ds = F<Infragistics.Win.UltraWinDataSource.UltraDataSource>(f, "ultraDataSource2");
